@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+#pragma warning disable 1591        // remove warnings for missing XML code comments
+
+namespace Mist.Common
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ResetShipTicket")]
+    public partial class S2C_ResetShipTicket : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Unlike the other replies, this one uses the general NetResult enum, not
+        /// DiscoveryShipResult.
+        /// </summary>
+        public S2C_ResetShipTicket() {}
+        
+        private NetResult _res;
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public NetResult res
+        {
+            get { return _res; }
+            set { _res = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    
+}

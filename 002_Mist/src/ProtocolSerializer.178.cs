@@ -1,0 +1,775 @@
+using System;
+using Mist.TreasureDiscoveryShipData;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ProtocolSerializer : TypeModel
+{
+    static void Write(DiscoveryShipCabinReward a, ProtoWriter b)
+    {
+        DiscoveryShipCabinReward _a = a;
+        // Rejects any subclass of DiscoveryShipCabinReward, because this writer only knows the
+        // five fields below. Without the check, a derived type's extra state would be dropped
+        // silently from the output.
+        if((object) ((object) _a).GetType() != typeof(DiscoveryShipCabinReward))
+        {
+            ThrowUnexpectedSubtype(typeof(DiscoveryShipCabinReward),((object) _a).GetType());
+        }
+        { // shipType (0) - DiscoveryShipType
+            DiscoveryShipType _l1_ = a.shipType;
+            ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+            // This mapping repeats the one in Write(DiscoveryShipType), and the read side repeats
+            // Read(DiscoveryShipType). Adding or renumbering a ship type means changing all four
+            // switches to match. The wire number comes from the case literal, not from the enum's
+            // own value.
+            switch((System.Int32) _l1_)
+            {
+                case (int)(DiscoveryShipType.EXPLORE):
+                {
+                    ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+                }
+                break;
+                case (int)(DiscoveryShipType.DEEP_SEA):
+                {
+                    ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+                }
+                break;
+                case (int)(DiscoveryShipType.PRECIOUS_METALS):
+                {
+                    ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+                }
+                break;
+                case (int)(DiscoveryShipType.GEMS):
+                {
+                    ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+                }
+                break;
+                case (int)(DiscoveryShipType.PRECIOUS_GEMS):
+                {
+                    ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+                }
+                break;
+                case (int)(DiscoveryShipType.UNMANNED):
+                {
+                    ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+                }
+                break;
+                default:
+                {
+                    // A shipType outside the six known members throws, so a message is never
+                    // written with an undefined ship type. The break after it is never reached.
+                    ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) _l1_);
+                }
+                break;
+            }
+        }
+        { // cabinID (1) - System.Int32
+            int _l2_ = a.cabinID;
+            // cabinID is always written, even when it is zero. For example, 300 goes out as header
+            // 0x10 followed by the varint bytes 0xAC 0x02. A negative cabinID is sign-extended and
+            // costs ten varint bytes.
+            ProtoWriter.WriteFieldHeader(2,(WireType) WireType.Variant,(ProtoWriter) b);
+            ProtoWriter.WriteInt32(_l2_,(ProtoWriter) b);
+        }
+        { // targetName (2) - System.String
+            System.String _l3_ = a.targetName;
+            // A null targetName writes no field 3 at all, and a reader then keeps whatever
+            // targetName its instance already holds. An empty string is different: it is written
+            // as a header plus a zero length byte.
+            if(_l3_ != null)
+            {
+                // The header for field 3 with the length-delimited wire type is the single byte
+                // 0x1A, that is (3 << 3) | 2. The UTF-8 byte length follows it, then the bytes.
+                ProtoWriter.WriteFieldHeader(3,(WireType) WireType.String,(ProtoWriter) b);
+                ProtoWriter.WriteString(_l3_,(ProtoWriter) b);
+            }
+        }
+        { // targetID (3) - System.Int64
+            long _l4_ = a.targetID;
+            ProtoWriter.WriteFieldHeader(4,(WireType) WireType.Variant,(ProtoWriter) b);
+            // targetID is written as a plain varint, not zigzag. Any negative ID therefore takes
+            // the full ten bytes.
+            ProtoWriter.WriteInt64(_l4_,(ProtoWriter) b);
+        }
+        { // sendMailNum (4) - System.Int32
+            int _l5_ = a.sendMailNum;
+            // sendMailNum is always written, even when it is zero. A reader therefore cannot tell
+            // "sent as 0" apart from "never set".
+            ProtoWriter.WriteFieldHeader(5,(WireType) WireType.Variant,(ProtoWriter) b);
+            ProtoWriter.WriteInt32(_l5_,(ProtoWriter) b);
+        }
+        // Writes out any fields that Read kept as extension data but does not know. A message can
+        // then pass through this code without losing fields added by a newer sender. They always
+        // come after the known fields 1 to 5.
+        ProtoWriter.AppendExtensionData((IExtensible) a,(ProtoWriter) b);
+    }
+    static DiscoveryShipCabinReward Read(DiscoveryShipCabinReward a, ProtoReader b)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message. If a field number repeats, the
+        // later value overwrites the earlier one for every field here.
+        while((num = b.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case (int)(1):
+                {
+                    { // shipType (0) - DiscoveryShipType
+                        DiscoveryShipType _l7_ = default(DiscoveryShipType);
+                        // The target object is created only when the first field arrives, and each
+                        // case repeats this check. NoteObject registers the new instance with the
+                        // reader before it is filled in, as the other cases and the post-loop
+                        // check also do.
+                        if((object) a == null)
+                        {
+                            DiscoveryShipCabinReward _l6_ = new DiscoveryShipCabinReward();
+                            ProtoReader.NoteObject((System.Object) _l6_,(ProtoReader) b);
+                            a = _l6_;
+                        }
+                        int _l7n_ = b.ReadInt32();
+                        switch(_l7n_)
+                        {
+                            case 1:
+                            {
+                                _l7_ = (DiscoveryShipType.EXPLORE);
+                            }
+                            break;
+                            case 2:
+                            {
+                                _l7_ = (DiscoveryShipType.DEEP_SEA);
+                            }
+                            break;
+                            case 3:
+                            {
+                                _l7_ = (DiscoveryShipType.PRECIOUS_METALS);
+                            }
+                            break;
+                            case 4:
+                            {
+                                _l7_ = (DiscoveryShipType.GEMS);
+                            }
+                            break;
+                            case 5:
+                            {
+                                _l7_ = (DiscoveryShipType.PRECIOUS_GEMS);
+                            }
+                            break;
+                            case 6:
+                            {
+                                _l7_ = (DiscoveryShipType.UNMANNED);
+                            }
+                            break;
+                            default:
+                            {
+                                // An unknown ship number on the wire throws rather than storing an
+                                // undefined enum value in shipType.
+                                b.ThrowEnumException(typeof(DiscoveryShipType), _l7n_);
+                            }
+                            break;
+                        }
+                        // shipType is set only after a valid number has been mapped. An invalid
+                        // number throws first and leaves the previous value untouched.
+                        a.shipType = (DiscoveryShipType) _l7_;
+                    }
+                    // shipType
+                    break;
+                }
+                case (int)(2):
+                {
+                    { // cabinID (1) - System.Int32
+                        if((object) a == null)
+                        {
+                            DiscoveryShipCabinReward _l8_ = new DiscoveryShipCabinReward();
+                            ProtoReader.NoteObject((System.Object) _l8_,(ProtoReader) b);
+                            a = _l8_;
+                        }
+                        System.Int32 _l9_ = b.ReadInt32();
+                        a.cabinID = (System.Int32) _l9_;
+                    }
+                    // cabinID
+                    break;
+                }
+                case (int)(3):
+                {
+                    { // targetName (2) - System.String
+                        if((object) a == null)
+                        {
+                            DiscoveryShipCabinReward _l10_ = new DiscoveryShipCabinReward();
+                            ProtoReader.NoteObject((System.Object) _l10_,(ProtoReader) b);
+                            a = _l10_;
+                        }
+                        System.String _l11_ = b.ReadString();
+                        // Assigns only when a string was actually read, so a null result leaves
+                        // the existing targetName in place.
+                        if(_l11_ != (System.String) null)
+                        {
+                            a.targetName = (System.String) _l11_;
+                        }
+                    }
+                    // targetName
+                    break;
+                }
+                case (int)(4):
+                {
+                    { // targetID (3) - System.Int64
+                        if((object) a == null)
+                        {
+                            DiscoveryShipCabinReward _l12_ = new DiscoveryShipCabinReward();
+                            ProtoReader.NoteObject((System.Object) _l12_,(ProtoReader) b);
+                            a = _l12_;
+                        }
+                        System.Int64 _l13_ = b.ReadInt64();
+                        a.targetID = (System.Int64) _l13_;
+                    }
+                    // targetID
+                    break;
+                }
+                case (int)(5):
+                {
+                    { // sendMailNum (4) - System.Int32
+                        if((object) a == null)
+                        {
+                            DiscoveryShipCabinReward _l14_ = new DiscoveryShipCabinReward();
+                            ProtoReader.NoteObject((System.Object) _l14_,(ProtoReader) b);
+                            a = _l14_;
+                        }
+                        System.Int32 _l15_ = b.ReadInt32();
+                        a.sendMailNum = (System.Int32) _l15_;
+                    }
+                    // sendMailNum
+                    break;
+                }
+                default:
+                {
+                    if((object) a == null)
+                    {
+                        DiscoveryShipCabinReward _l16_ = new DiscoveryShipCabinReward();
+                        ProtoReader.NoteObject((System.Object) _l16_,(ProtoReader) b);
+                        a = _l16_;
+                    }
+                    // Any field number other than 1 to 5 is kept as extension data instead of
+                    // being skipped. Write then sends it back out after the known fields.
+                    b.AppendExtensionData((IExtensible) a);
+                }
+                break;
+            }
+        }
+        // An empty message has no field headers, so the loop never creates the object. This makes
+        // sure the caller always gets an instance, with every field at its default, and never
+        // null.
+        if((object) a == null)
+        {
+            DiscoveryShipCabinReward _l17_ = new DiscoveryShipCabinReward();
+            ProtoReader.NoteObject((System.Object) _l17_,(ProtoReader) b);
+            a = _l17_;
+        }
+        return a;
+    }
+    /// <summary>
+    /// This writes a standalone result code as field 1, as a varint. Only the 27 listed members are
+    /// accepted, and any other value throws.
+    /// </summary>
+    static void Write(DiscoveryShipResult a, ProtoWriter b)
+    {
+        // The wire number is chosen by the switch below, not by this cast. The enum's own
+        // numbering can change without changing the bytes, as long as the case literals stay the
+        // same.
+        System.Int32 _l18_ = (System.Int32) a;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        switch((System.Int32) _l18_)
+        {
+            case (int)(DiscoveryShipResult.COMMON):
+            {
+                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.RAI_ERROR):
+            {
+                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NOT_ENOUGH_RESOURCE):
+            {
+                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.CONFIG_ERROR):
+            {
+                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.CARBIN_NOT_EMPTY):
+            {
+                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NOT_AN_EMPTY_CABIN):
+            {
+                ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+            }
+            break;
+            // No result maps to wire value 7. A peer that sends 7 gets an enum exception from
+            // Read, and values from 8 up keep their numbers.
+            case (int)(DiscoveryShipResult.NOT_ONGOING):
+            {
+                ProtoWriter.WriteInt32(8, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NO_WORK_RIGHT):
+            {
+                ProtoWriter.WriteInt32(9, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.GET_REWARD_COLDING_TIME):
+            {
+                ProtoWriter.WriteInt32(10, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.SHIP_IS_EMPTY):
+            {
+                ProtoWriter.WriteInt32(11, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NOT_TARGET_CABIN):
+            {
+                ProtoWriter.WriteInt32(12, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.CABIN_GET_REWARD):
+            {
+                ProtoWriter.WriteInt32(13, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.DATA_ERROR):
+            {
+                ProtoWriter.WriteInt32(14, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NOT_ACTIVITY):
+            {
+                ProtoWriter.WriteInt32(15, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_EXPLORE_NOT_OPEN):
+            {
+                ProtoWriter.WriteInt32(16, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_CAN_NOT_GO_CONTINUE):
+            {
+                ProtoWriter.WriteInt32(17, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_CAN_NOT_GO_SAFETY_ZONE_CONTINUE):
+            {
+                ProtoWriter.WriteInt32(18, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_SAFETY_ZONE_IN_CD):
+            {
+                ProtoWriter.WriteInt32(19, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_SHIPCABIN_EXIT):
+            {
+                ProtoWriter.WriteInt32(20, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_SYSTEM_DESTROY):
+            {
+                ProtoWriter.WriteInt32(21, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_RETRY_COUNT_ERROR):
+            {
+                ProtoWriter.WriteInt32(22, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_MONSTER_DIE):
+            {
+                ProtoWriter.WriteInt32(23, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_MONSTER_REFRESH):
+            {
+                ProtoWriter.WriteInt32(24, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_RETRY_ENEMY_CAMP_COUNT_ERROR):
+            {
+                ProtoWriter.WriteInt32(25, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_PLAYER_DIE):
+            {
+                ProtoWriter.WriteInt32(26, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_WORK_EXCEPTION):
+            {
+                ProtoWriter.WriteInt32(27, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipResult.NF_SAFETY_ZONE_ALERT_COUNT_ERROR):
+            {
+                ProtoWriter.WriteInt32(28, (ProtoWriter) b);
+            }
+            break;
+            default:
+            {
+                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+            }
+            break;
+        }
+    }
+    /// <summary>
+    /// This reads only the varint value of the current field, without reading a field header. The
+    /// incoming argument plays no part in the result.
+    /// </summary>
+    static DiscoveryShipResult Read(DiscoveryShipResult a, ProtoReader b)
+    {
+        {
+            DiscoveryShipResult _l19_ = default(DiscoveryShipResult);
+            // Only 1 to 6 and 8 to 28 are accepted. Zero, negatives and anything above 28 throw.
+            int _l19n_ = b.ReadInt32();
+            switch(_l19n_)
+            {
+                case 1:
+                {
+                    _l19_ = (DiscoveryShipResult.COMMON);
+                }
+                break;
+                case 2:
+                {
+                    _l19_ = (DiscoveryShipResult.RAI_ERROR);
+                }
+                break;
+                case 3:
+                {
+                    _l19_ = (DiscoveryShipResult.NOT_ENOUGH_RESOURCE);
+                }
+                break;
+                case 4:
+                {
+                    _l19_ = (DiscoveryShipResult.CONFIG_ERROR);
+                }
+                break;
+                case 5:
+                {
+                    _l19_ = (DiscoveryShipResult.CARBIN_NOT_EMPTY);
+                }
+                break;
+                case 6:
+                {
+                    _l19_ = (DiscoveryShipResult.NOT_AN_EMPTY_CABIN);
+                }
+                break;
+                // Wire value 7 has no case here, so it falls to the default and throws. This is
+                // the same gap as in Write.
+                case 8:
+                {
+                    _l19_ = (DiscoveryShipResult.NOT_ONGOING);
+                }
+                break;
+                case 9:
+                {
+                    _l19_ = (DiscoveryShipResult.NO_WORK_RIGHT);
+                }
+                break;
+                case 10:
+                {
+                    _l19_ = (DiscoveryShipResult.GET_REWARD_COLDING_TIME);
+                }
+                break;
+                case 11:
+                {
+                    _l19_ = (DiscoveryShipResult.SHIP_IS_EMPTY);
+                }
+                break;
+                case 12:
+                {
+                    _l19_ = (DiscoveryShipResult.NOT_TARGET_CABIN);
+                }
+                break;
+                case 13:
+                {
+                    _l19_ = (DiscoveryShipResult.CABIN_GET_REWARD);
+                }
+                break;
+                case 14:
+                {
+                    _l19_ = (DiscoveryShipResult.DATA_ERROR);
+                }
+                break;
+                case 15:
+                {
+                    _l19_ = (DiscoveryShipResult.NOT_ACTIVITY);
+                }
+                break;
+                case 16:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_EXPLORE_NOT_OPEN);
+                }
+                break;
+                case 17:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_CAN_NOT_GO_CONTINUE);
+                }
+                break;
+                case 18:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_CAN_NOT_GO_SAFETY_ZONE_CONTINUE);
+                }
+                break;
+                case 19:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_SAFETY_ZONE_IN_CD);
+                }
+                break;
+                case 20:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_SHIPCABIN_EXIT);
+                }
+                break;
+                case 21:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_SYSTEM_DESTROY);
+                }
+                break;
+                case 22:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_RETRY_COUNT_ERROR);
+                }
+                break;
+                case 23:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_MONSTER_DIE);
+                }
+                break;
+                case 24:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_MONSTER_REFRESH);
+                }
+                break;
+                case 25:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_RETRY_ENEMY_CAMP_COUNT_ERROR);
+                }
+                break;
+                case 26:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_PLAYER_DIE);
+                }
+                break;
+                case 27:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_WORK_EXCEPTION);
+                }
+                break;
+                case 28:
+                {
+                    _l19_ = (DiscoveryShipResult.NF_SAFETY_ZONE_ALERT_COUNT_ERROR);
+                }
+                break;
+                default:
+                {
+                    b.ThrowEnumException(typeof(DiscoveryShipResult), _l19n_);
+                }
+                break;
+            }
+            return (DiscoveryShipResult) _l19_;
+        }
+    }
+    /// <summary>
+    /// The cabin status maps wire values 1 to 5. Any other member value throws instead of being
+    /// written.
+    /// </summary>
+    static void Write(ShipCabinStatus a, ProtoWriter b)
+    {
+        System.Int32 _l20_ = (System.Int32) a;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        switch((System.Int32) _l20_)
+        {
+            case (int)(ShipCabinStatus.EMPTY):
+            {
+                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+            }
+            break;
+            case (int)(ShipCabinStatus.REWARD):
+            {
+                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+            }
+            break;
+            case (int)(ShipCabinStatus.MONSTER):
+            {
+                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+            }
+            break;
+            case (int)(ShipCabinStatus.SAFETY_ZONE):
+            {
+                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+            }
+            break;
+            case (int)(ShipCabinStatus.STATUE):
+            {
+                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+            }
+            break;
+            default:
+            {
+                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+            }
+            break;
+        }
+    }
+    static ShipCabinStatus Read(ShipCabinStatus a, ProtoReader b)
+    {
+        {
+            ShipCabinStatus _l21_ = default(ShipCabinStatus);
+            // Only 1 to 5 are valid here. Zero and any other number throw, so this never returns
+            // the default status by accident.
+            int _l21n_ = b.ReadInt32();
+            switch(_l21n_)
+            {
+                case 1:
+                {
+                    _l21_ = (ShipCabinStatus.EMPTY);
+                }
+                break;
+                case 2:
+                {
+                    _l21_ = (ShipCabinStatus.REWARD);
+                }
+                break;
+                case 3:
+                {
+                    _l21_ = (ShipCabinStatus.MONSTER);
+                }
+                break;
+                case 4:
+                {
+                    _l21_ = (ShipCabinStatus.SAFETY_ZONE);
+                }
+                break;
+                case 5:
+                {
+                    _l21_ = (ShipCabinStatus.STATUE);
+                }
+                break;
+                default:
+                {
+                    b.ThrowEnumException(typeof(ShipCabinStatus), _l21n_);
+                }
+                break;
+            }
+            return (ShipCabinStatus) _l21_;
+        }
+    }
+    /// <summary>
+    /// This is the standalone form of the ship type mapping that is also inlined in the reward
+    /// message writer. Both must list the same six members with the same wire numbers.
+    /// </summary>
+    static void Write(DiscoveryShipType a, ProtoWriter b)
+    {
+        System.Int32 _l22_ = (System.Int32) a;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        switch((System.Int32) _l22_)
+        {
+            case (int)(DiscoveryShipType.EXPLORE):
+            {
+                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipType.DEEP_SEA):
+            {
+                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipType.PRECIOUS_METALS):
+            {
+                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipType.GEMS):
+            {
+                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipType.PRECIOUS_GEMS):
+            {
+                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+            }
+            break;
+            case (int)(DiscoveryShipType.UNMANNED):
+            {
+                ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+            }
+            break;
+            default:
+            {
+                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+            }
+            break;
+        }
+    }
+    static DiscoveryShipType Read(DiscoveryShipType a, ProtoReader b)
+    {
+        {
+            DiscoveryShipType _l23_ = default(DiscoveryShipType);
+            // Only 1 to 6 are accepted. An unknown number throws rather than being cast through to
+            // an undefined ship type.
+            int _l23n_ = b.ReadInt32();
+            switch(_l23n_)
+            {
+                case 1:
+                {
+                    _l23_ = (DiscoveryShipType.EXPLORE);
+                }
+                break;
+                case 2:
+                {
+                    _l23_ = (DiscoveryShipType.DEEP_SEA);
+                }
+                break;
+                case 3:
+                {
+                    _l23_ = (DiscoveryShipType.PRECIOUS_METALS);
+                }
+                break;
+                case 4:
+                {
+                    _l23_ = (DiscoveryShipType.GEMS);
+                }
+                break;
+                case 5:
+                {
+                    _l23_ = (DiscoveryShipType.PRECIOUS_GEMS);
+                }
+                break;
+                case 6:
+                {
+                    _l23_ = (DiscoveryShipType.UNMANNED);
+                }
+                break;
+                default:
+                {
+                    b.ThrowEnumException(typeof(DiscoveryShipType), _l23n_);
+                }
+                break;
+            }
+            return (DiscoveryShipType) _l23_;
+        }
+    }
+    /// <summary>
+    /// Returns the key for types this model serializes. It returns -1 for any type not in
+    /// knownTypes, which tells the type model this serializer does not handle that type.
+    /// </summary>
+    protected override int GetKeyImpl(Type type)
+    {
+        if(knownTypes.TryGetValue(type, out int key))
+        {
+            return key;
+        }
+        return -1;
+    }
+}

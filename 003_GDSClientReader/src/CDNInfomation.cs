@@ -1,0 +1,10 @@
+public class CDNInfomation
+{
+	/// <summary>
+	/// Empty constructor; the class holds no state.
+	/// </summary>
+	public CDNInfomation()
+	{
+
+	}
+}

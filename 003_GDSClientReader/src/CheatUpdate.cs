@@ -1,0 +1,12 @@
+using UnityEngine;
+using Aperture;
+
+/// <summary>
+/// This component registers no commands.
+/// </summary>
+public class CheatUpdate : CheatBase
+{
+    public CheatUpdate()
+    {
+    }
+}

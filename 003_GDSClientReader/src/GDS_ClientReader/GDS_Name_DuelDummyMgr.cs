@@ -1,0 +1,133 @@
+using System.IO;
+using System.Collections.Generic;
+using GDS_ClientDefine;
+
+namespace GDS_ClientReader
+{
+    // GDS_ManagerReader 클래스를 상속 받습니다.
+    public class GDS_Name_DuelDummyMgr : GDS_ManagerReader
+	{
+        // int는 ID값을 의미합니다.
+        public Dictionary<int, GDS_Name_DuelDummy> DataList = new Dictionary<int, GDS_Name_DuelDummy>();
+        // 생성자 입니다.
+        public GDS_Name_DuelDummyMgr() {}
+
+        // DataList를 읽어 들일 때 사용하는 함수입니다. 반드시 써 주셔야 합니다.
+        private void ReadRecode(BinaryReader Reader)
+        {
+            // A record is just an ID followed by a length-prefixed name.
+            GDS_Name_DuelDummy TableData = new GDS_Name_DuelDummy();
+            TableData.ID = Reader.ReadInt32();
+            TableData.Name = Reader.ReadString();
+
+            // A duplicate ID throws and halts loading.
+            DataList.Add(TableData.ID, TableData);
+        }
+        // 파일 잠금 여부를 체크하는 기능
+        public static bool IsFileLocked(FileInfo file)
+        {
+            FileStream stream = null;
+            try
+            {
+                // An exclusive open serves as the lock probe and is closed in finally.
+                stream = file.Open(FileMode.Open, FileAccess.Read, FileShare.None);
+            }
+            catch (DirectoryNotFoundException e) { throw e; }
+            catch (FileNotFoundException e_) { throw e_; }
+            catch (IOException)
+            {
+                //the file is unavailable because it is:
+                //still being written to
+                //or being processed by another thread
+                return true;
+            }
+            finally
+            {
+                if (stream != null)
+                    stream.Close();
+            }
+
+            //file is not locked
+            return false;
+        }
+        // DataList를 해당 경로의 실제 파일을 읽어서 DataList에 채워 넣을 때 사용하는 함수입니다.
+        public override void LoadDataFile(string DataFilePath)
+        {
+            FileInfo file = new FileInfo(DataFilePath);
+            while (true)
+            {
+                if (IsFileLocked(file) == true)
+                {
+                    // Retries every second without limit.
+                    System.Threading.Thread.Sleep(1000);
+                    continue;
+                }
+
+                // Header: 16-bit type, 16-bit version, 32-bit count.
+                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                int FileType = Reader.ReadInt16();
+                // Only type 5098 is accepted.
+                if (FileType != 5098)
+                {
+                    throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+                }
+
+                int FileVer = Reader.ReadInt16();
+                // The version must be at least 1.
+                if (FileVer < 1)
+                {
+                    throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+                }
+
+                // A count larger than the data present ends in an end-of-stream exception.
+                int iRecoreNum = Reader.ReadInt32();
+                for (int i = 0; i < iRecoreNum; ++i)
+                {
+                    ReadRecode(Reader);
+                }
+
+                Reader.Close();
+                break;
+            }
+        }
+
+        public override void LoadDataFromMemory(byte[] bytes)
+        {
+            // Reads the same format from a byte array.
+            BinaryReader Reader = new BinaryReader(new MemoryStream(bytes));
+
+            int FileType = Reader.ReadInt16();
+            if (FileType != 5098)
+            {
+                throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+            }
+
+            int FileVer = Reader.ReadInt16();
+            if (FileVer < 1)
+            {
+                throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+            }
+
+            int iRecoreNum = Reader.ReadInt32();
+            for (int i = 0; i < iRecoreNum; ++i)
+            {
+                ReadRecode(Reader);
+            }
+            Reader.Close();
+        }
+
+        // DataList의 내용을 txt 파일로 덤프 할 때 사용하는 함수입니다.
+        public void DumpTable(string DumpBaseDir)
+        {
+            // Name_DuelDummy.txt is overwritten on each dump.
+            StreamWriter Writer = new StreamWriter(DumpBaseDir + "\\Name_DuelDummy" + ".txt");
+            Writer.WriteLine("-------------------------------- Dump Table = Name_DuelDummy -----------------------------------");
+            foreach (KeyValuePair<int, GDS_Name_DuelDummy> Iter in DataList)
+            {
+                Writer.WriteLine(Iter.Value.GetDebugString());
+            }
+
+            Writer.Close();
+        }
+	}
+}

@@ -1,0 +1,152 @@
+using System.IO;
+using System.Collections.Generic;
+using System.Threading;
+using GDS_ClientDefine;
+
+namespace GDS_ClientReader
+{
+	/// <summary>
+	/// Player table keyed by ID. Loading adds to DataList without clearing it, so a second load
+	/// throws on the first repeated ID.
+	/// </summary>
+	public class GDS_PlayerMgr : GDS_ManagerReader
+	{
+		public Dictionary<int ,GDS_Player>	DataList = new Dictionary<int ,GDS_Player>();
+	
+		public GDS_PlayerMgr()
+		{
+		}
+	
+	/// <summary>
+	/// Any IOException other than a missing file or directory counts as a lock. Returns false only
+	/// when an exclusive read open succeeds.
+	/// </summary>
+	public static bool IsFileLocked(FileInfo file)
+	{
+		FileStream stream = null;
+		try
+		{
+			stream = file.Open(FileMode.Open, FileAccess.Read, FileShare.None);
+		}
+		catch (DirectoryNotFoundException e)
+		{
+			throw e;
+		}
+		catch (FileNotFoundException e)
+		{
+			throw e;
+		}
+		catch (IOException)
+		{
+			return true;
+		}
+		finally
+		{
+			if ( stream != null ) stream.Close();
+		}
+	
+		return false;
+	}
+
+		public override void LoadDataFile(string DataFilePath)
+		{
+			FileInfo _aFile = new FileInfo(DataFilePath);
+
+
+			// Polls once a second until the file can be opened exclusively, with no retry limit.
+			for ( ; ; )
+			{
+				if(IsFileLocked(_aFile))
+				{
+					Thread.Sleep(1000);
+					continue;
+				}
+
+
+				BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+				// Header layout is Int16 type tag, Int16 version, Int32 record count, then the
+				// records.
+				int id = _br.ReadInt16();
+				if(id != 5098)
+				{
+					throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+				}
+				int ver = _br.ReadInt16();
+				if(ver < GDS_CONST.MinDataVersion)
+				{
+					throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+				}
+				int cnt = _br.ReadInt32();
+	
+				for(int i=0;i<cnt;i++)
+				{
+					ReadRecode(_br);
+				}
+				_br.Close();
+				break;
+			}
+		}
+
+
+		public override void LoadDataFromMemory(byte[] bytes)
+		{
+			BinaryReader _br = new BinaryReader(new MemoryStream(bytes));
+			int id = _br.ReadInt16();
+			if(id != 5098)
+			{
+				throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+			}
+			int ver = _br.ReadInt16();
+			if(ver < GDS_CONST.MinDataVersion)
+			{
+				throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+			}
+			int cnt = _br.ReadInt32();
+
+			for(int i=0;i<cnt;i++)
+			{
+				ReadRecode(_br);
+			}
+			_br.Close();
+		}
+
+
+
+		/// <summary>
+		/// Read order must match the file: Int32 ID, string Name, Int16 class, three Int32 skills,
+		/// two Int16 classes. A duplicate ID throws ArgumentException.
+		/// </summary>
+		void ReadRecode(BinaryReader Reader)
+		{
+			GDS_Player data = new GDS_Player();
+			data.ID = Reader.ReadInt32();
+			data.Name = Reader.ReadString();
+			// Enum values are stored as Int16 and cast without a range check, so an unknown number
+			// becomes an undefined enum value.
+			data.ClassType = (GDE_ClassType) Reader.ReadInt16();
+			data.ActiveSkill_1 = Reader.ReadInt32();
+			data.ActiveSkill_2 = Reader.ReadInt32();
+			data.ActiveSkill_3 = Reader.ReadInt32();
+			data.CharacterGet_2 = (GDE_ClassType) Reader.ReadInt16();
+			data.CharacterGet_3 = (GDE_ClassType) Reader.ReadInt16();
+
+			DataList.Add(data.ID , data);
+		}
+
+
+
+		public void DumpTable(string DumpBaseDir)
+		{
+			// Appends a backslash separator to the directory and overwrites any existing file.
+			StreamWriter w = new StreamWriter(DumpBaseDir + "\\Player.txt");
+
+			w.WriteLine("-------------------------------- Dump Table = Player -----------------------------------");
+			foreach(KeyValuePair<int, GDS_Player> pair in DataList)
+			{
+				w.WriteLine(pair.Value.GetDebugString());
+			}
+
+			w.Close();
+		}
+	}
+}

@@ -1,0 +1,144 @@
+using System.IO;
+using System.Collections.Generic;
+using System.Threading;
+using GDS_ClientDefine;
+
+namespace GDS_ClientReader
+{
+	/// <summary>
+	/// Team level table keyed by Lv. It has the same layout as the player level table but is read
+	/// from its own file.
+	/// </summary>
+	public class GDS_TeamLevelMgr : GDS_ManagerReader
+	{
+		public Dictionary<int ,GDS_TeamLevel>	DataList = new Dictionary<int ,GDS_TeamLevel>();
+	
+		public GDS_TeamLevelMgr()
+		{
+		}
+	
+	/// <summary>
+	/// Any IOException other than a missing file or directory counts as a lock. Returns false only
+	/// when an exclusive read open succeeds.
+	/// </summary>
+	public static bool IsFileLocked(FileInfo file)
+	{
+		FileStream stream = null;
+		try
+		{
+			stream = file.Open(FileMode.Open, FileAccess.Read, FileShare.None);
+		}
+		catch (DirectoryNotFoundException e)
+		{
+			throw e;
+		}
+		catch (FileNotFoundException e)
+		{
+			throw e;
+		}
+		catch (IOException)
+		{
+			return true;
+		}
+		finally
+		{
+			if ( stream != null ) stream.Close();
+		}
+	
+		return false;
+	}
+
+		public override void LoadDataFile(string DataFilePath)
+		{
+			FileInfo _aFile = new FileInfo(DataFilePath);
+
+
+			// Polls once a second until the file can be opened exclusively, with no retry limit.
+			for ( ; ; )
+			{
+				if(IsFileLocked(_aFile))
+				{
+					Thread.Sleep(1000);
+					continue;
+				}
+
+
+				BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+				// Header layout is Int16 type tag, Int16 version, Int32 record count, then the
+				// records.
+				int id = _br.ReadInt16();
+				if(id != 5098)
+				{
+					throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+				}
+				int ver = _br.ReadInt16();
+				if(ver < GDS_CONST.MinDataVersion)
+				{
+					throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+				}
+				int cnt = _br.ReadInt32();
+	
+				for(int i=0;i<cnt;i++)
+				{
+					ReadRecode(_br);
+				}
+				_br.Close();
+				break;
+			}
+		}
+
+
+		public override void LoadDataFromMemory(byte[] bytes)
+		{
+			BinaryReader _br = new BinaryReader(new MemoryStream(bytes));
+			int id = _br.ReadInt16();
+			if(id != 5098)
+			{
+				throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+			}
+			int ver = _br.ReadInt16();
+			if(ver < GDS_CONST.MinDataVersion)
+			{
+				throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+			}
+			int cnt = _br.ReadInt32();
+
+			for(int i=0;i<cnt;i++)
+			{
+				ReadRecode(_br);
+			}
+			_br.Close();
+		}
+
+
+
+		/// <summary>
+		/// Each record is two Int32 values, Lv then ReqExp, so 8 bytes. A repeated Lv throws
+		/// ArgumentException.
+		/// </summary>
+		void ReadRecode(BinaryReader Reader)
+		{
+			GDS_TeamLevel data = new GDS_TeamLevel();
+			data.Lv = Reader.ReadInt32();
+			data.ReqExp = Reader.ReadInt32();
+
+			DataList.Add(data.Lv , data);
+		}
+
+
+
+		public void DumpTable(string DumpBaseDir)
+		{
+			// Appends a backslash separator to the directory and overwrites any existing file.
+			StreamWriter w = new StreamWriter(DumpBaseDir + "\\TeamLevel.txt");
+
+			w.WriteLine("-------------------------------- Dump Table = TeamLevel -----------------------------------");
+			foreach(KeyValuePair<int, GDS_TeamLevel> pair in DataList)
+			{
+				w.WriteLine(pair.Value.GetDebugString());
+			}
+
+			w.Close();
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no members; used only as a marker component.
+/// </summary>
+public class SortingLayerExposed : MonoBehaviour {
+
+}
