@@ -16,7 +16,7 @@ namespace Mist.Common
         /// IsRequired makes protobuf-net write PID even when it holds an empty string, so tag 1 is
         /// present in every message where PID is set.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string PID
         {
             get { return _PID; }
@@ -58,7 +58,7 @@ namespace Mist.Common
         private string _username = "";
 
         [global::System.ComponentModel.DefaultValue("")]
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"username", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"username", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string username
         {
             get { return _username; }
@@ -77,7 +77,7 @@ namespace Mist.Common
         /// </summary>
         private string _PID;
 
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string PID
         {
             get { return _PID; }
@@ -85,7 +85,7 @@ namespace Mist.Common
         }
         private string _gamecode;
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gamecode", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gamecode", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gamecode
         {
             get { return _gamecode; }
@@ -93,7 +93,7 @@ namespace Mist.Common
         }
         private string _gametoken;
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"gametoken", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"gametoken", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gametoken
         {
             get { return _gametoken; }
@@ -105,7 +105,7 @@ namespace Mist.Common
         /// A bool goes on the wire as a one-byte varint, 0 or 1. Because it is required, false is
         /// still sent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"authfenreto", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"authfenreto", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool authfenreto
         {
             get { return _authfenreto; }
@@ -145,7 +145,7 @@ namespace Mist.Common
         private string _gameserver_ip = "";
 
         [global::System.ComponentModel.DefaultValue("")]
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gameserver_ip", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gameserver_ip", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gameserver_ip
         {
             get { return _gameserver_ip; }
@@ -166,7 +166,7 @@ namespace Mist.Common
         private string _securekey = "";
 
         [global::System.ComponentModel.DefaultValue("")]
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"securekey", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"securekey", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string securekey
         {
             get { return _securekey; }
@@ -194,7 +194,7 @@ namespace Mist.Common
         /// </summary>
         private string _PID;
 
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"PID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string PID
         {
             get { return _PID; }
@@ -202,7 +202,7 @@ namespace Mist.Common
         }
         private string _gamecode;
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gamecode", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"gamecode", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gamecode
         {
             get { return _gamecode; }
@@ -210,7 +210,7 @@ namespace Mist.Common
         }
         private string _gametoken;
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"gametoken", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"gametoken", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gametoken
         {
             get { return _gametoken; }
@@ -218,7 +218,7 @@ namespace Mist.Common
         }
         private string _playername;
 
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"playername", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"playername", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string playername
         {
             get { return _playername; }
@@ -237,7 +237,7 @@ namespace Mist.Common
         }
         private string _language;
 
-        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string language
         {
             get { return _language; }
@@ -245,7 +245,7 @@ namespace Mist.Common
         }
         private string _country;
 
-        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"country", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"country", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string country
         {
             get { return _country; }
@@ -253,7 +253,7 @@ namespace Mist.Common
         }
         private string _region;
 
-        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"region", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"region", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string region
         {
             get { return _region; }
@@ -265,7 +265,7 @@ namespace Mist.Common
         /// </summary>
         private bool _authfenreto;
 
-        [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"authfenreto", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"authfenreto", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool authfenreto
         {
             get { return _authfenreto; }
@@ -303,7 +303,7 @@ namespace Mist.Common
         private string _gameserver_ip = "";
 
         [global::System.ComponentModel.DefaultValue("")]
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gameserver_ip", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"gameserver_ip", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string gameserver_ip
         {
             get { return _gameserver_ip; }
@@ -321,7 +321,7 @@ namespace Mist.Common
         private string _securekey = "";
 
         [global::System.ComponentModel.DefaultValue("")]
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"securekey", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"securekey", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string securekey
         {
             get { return _securekey; }

@@ -39,555 +39,555 @@ public sealed partial class ProtocolSerializer : TypeModel
                     switch (num1)
                     {
                         case 1:
-                            result = NetResult.RES_SUCCESS;
+                            result = NetResult.NR_OK;
                             break;
                         case 2:
-                            result = NetResult.POWER_NOT_ENOUGHT;
+                            result = NetResult.NR_Error;
                             break;
                         case 3:
-                            result = NetResult.PLAYER_MAX_LEVEL;
+                            result = NetResult.NR_InvalidItem;
                             break;
                         case 4:
-                            result = NetResult.HAS_NO_POWER;
+                            result = NetResult.NR_InvalidPlayerID;
                             break;
                         case 5:
-                            result = NetResult.COPY_HP_TOO_LOW;
+                            result = NetResult.NR_InvalidSecurityKey;
                             break;
                         case 6:
-                            result = NetResult.COPY_ALREADY_PASSED;
+                            result = NetResult.NR_InvalidCharacter;
                             break;
                         case 7:
-                            result = NetResult.COPY_NOT_FINISH_PRIOR;
+                            result = NetResult.NR_AlreadyFriend;
                             break;
                         // Wire number 8 has no case here, so it goes to the default branch and is
                         // rejected like any other unlisted number.
                         case 9:
-                            result = NetResult.COPY_NOT_PASSED;
+                            result = NetResult.NR_OverPendingCount;
                             break;
                         case 10:
-                            result = NetResult.COPY_CANNOT_SWEEP;
+                            result = NetResult.NR_InvalidFriendID;
                             break;
                         case 11:
-                            result = NetResult.COPY_LOCK;
+                            result = NetResult.NR_InvalidStageID;
                             break;
                         case 12:
-                            result = NetResult.COPY_REQ2;
+                            result = NetResult.NR_OverStageClearCount;
                             break;
                         case 13:
-                            result = NetResult.COPY_TIMEOUT;
+                            result = NetResult.NR_NoMoreStage;
                             break;
                         case 14:
-                            result = NetResult.JINGJI_CANNOT_FINISH;
+                            result = NetResult.NR_InvalidNextStageID;
                             break;
                         case 15:
-                            result = NetResult.RES_FAIL;
+                            result = NetResult.NR_InvalidEndGameUser;
                             break;
                         case 16:
-                            result = NetResult.PROPERTY_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidCertificateKey;
                             break;
                         case 17:
-                            result = NetResult.NO_MORE_FREE_WASH_TIMES;
+                            result = NetResult.NR_InvalidStageClearTime;
                             break;
                         case 18:
-                            result = NetResult.PROPERTY_MORE_THAN_LIMIT;
+                            result = NetResult.NR_UnusualPlayerEnterStage;
                             break;
                         case 19:
-                            result = NetResult.COPY_ELITE_PREIOR_COPY_NOT_COMPLETED;
+                            result = NetResult.NR_AlreadyGameStageIn;
                             break;
                         case 20:
-                            result = NetResult.NUMBER_NOT_ENOUGH;
+                            result = NetResult.NR_NotEnoughBattery;
                             break;
                         case 21:
-                            result = NetResult.TIME_NOT_READY;
+                            result = NetResult.NR_ServerSystemErr;
                             break;
                         case 22:
-                            result = NetResult.AREA_NOT_MATCH;
+                            result = NetResult.NR_ServerDropItemErr;
                             break;
                         case 23:
-                            result = NetResult.PARTNER_GOTO_MAX;
+                            result = NetResult.NR_ServerFindDropErr;
                             break;
                         case 24:
-                            result = NetResult.PARTNER_TWO_SAME_TABLE;
+                            result = NetResult.NR_InvalidRewardItemType;
                             break;
                         case 25:
-                            result = NetResult.BAG_FULL;
+                            result = NetResult.NR_NotEnoughGold;
                             break;
                         case 26:
-                            result = NetResult.FORCE_NOT_UPGRADE;
+                            result = NetResult.NR_NotEnoughGem;
                             break;
                         case 27:
-                            result = NetResult.FORCE_NOT_SELECTED;
+                            result = NetResult.NR_RewardStateError;
                             break;
                         case 28:
-                            result = NetResult.PARTNER_NOT_FOUND;
+                            result = NetResult.NR_InvalidSelectionIndex;
                             break;
                         case 29:
-                            result = NetResult.PARTNER_SAME_TABLE_MORE;
+                            result = NetResult.NR_InvalidStageMode;
                             break;
                         case 30:
-                            result = NetResult.TARGET_PARTNER_NOT_FOUND;
+                            result = NetResult.NR_NotEnoughChallengePoint;
                             break;
                         case 31:
-                            result = NetResult.SRC_PARTNER_NOT_FOUND;
+                            result = NetResult.NR_InvalidOccupyItemType;
                             break;
                         case 32:
-                            result = NetResult.PARTNER_SAME_TABLE_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidEquipType;
                             break;
                         case 33:
-                            result = NetResult.ITEM_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidItemID;
                             break;
                         case 34:
-                            result = NetResult.ITEM_NOT_EXIST;
+                            result = NetResult.NR_InitDBError;
                             break;
                         case 35:
-                            result = NetResult.CANNOT_STRONG;
+                            result = NetResult.NR_AlreadyConnectedUser;
                             break;
                         case 36:
-                            result = NetResult.MONEY_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidStageState;
                             break;
                         case 37:
-                            result = NetResult.BIND_MONEY_NOT_ENOUGH;
+                            result = NetResult.NR_OccpyPointFull;
                             break;
                         case 38:
-                            result = NetResult.PARTNER_IS_WOKING;
+                            result = NetResult.NR_ItemPowerUpExpFull;
                             break;
                         case 39:
-                            result = NetResult.PARTNER_POSITION_FULL;
+                            result = NetResult.NR_NotEnoughPowerupSton;
                             break;
                         case 40:
-                            result = NetResult.LIFE_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidEnchantID;
                             break;
                         case 41:
-                            result = NetResult.PARTNER_NOT_REST;
+                            result = NetResult.NR_ItemLevelUpExpFull;
                             break;
                         case 42:
-                            result = NetResult.WRONG_PARAM;
+                            result = NetResult.NR_InvalidUpgradeID;
                             break;
                         case 43:
-                            result = NetResult.FORCE_LEVEL_FULL;
+                            result = NetResult.NR_NotEnoughUpgradeSton;
                             break;
                         case 44:
-                            result = NetResult.PARAM_NOT_EXIST;
+                            result = NetResult.NR_MissionFailed;
                             break;
                         case 45:
-                            result = NetResult.PARTNER_NOT_IN_FORCE;
+                            result = NetResult.NR_NoInServer;
                             break;
                         case 46:
-                            result = NetResult.PARTNER_NOT_IN_TABLE;
+                            result = NetResult.NR_RequireNickName;
                             break;
                         case 47:
-                            result = NetResult.SERVER_ERROR;
+                            result = NetResult.NR_InvalidNickNameLength;
                             break;
                         case 48:
-                            result = NetResult.PARTNER_TABLE_LIMIT;
+                            result = NetResult.NR_DuplicatedNickName;
                             break;
                         case 49:
-                            result = NetResult.PARTNER_NOT_OPEN;
+                            result = NetResult.NR_InvalidCharacterType;
                             break;
                         case 50:
-                            result = NetResult.PARTNER_STATUS_ERROR;
+                            result = NetResult.NR_DuplicatedCharaterType;
                             break;
                         case 51:
-                            result = NetResult.CANNOT_ADD_OUT_FORCE;
+                            result = NetResult.NR_InvalidUserDBID;
                             break;
                         case 52:
-                            result = NetResult.SKILL_BOOK_FULL;
+                            result = NetResult.NR_InvalidActiveSkillID;
                             break;
                         case 53:
-                            result = NetResult.EQUIP_BOOK_FULL;
+                            result = NetResult.NR_FullActiveSkillLevel;
                             break;
                         case 54:
-                            result = NetResult.EQUIP_BAG_FULL;
+                            result = NetResult.NR_NotEnoughCharacterLevel;
                             break;
                         case 55:
-                            result = NetResult.SOUL_BAG_FULL;
+                            result = NetResult.NR_InvalidPassiveSkillID;
                             break;
                         case 56:
-                            result = NetResult.STRIDE_FULL;
+                            result = NetResult.NR_FullPassiveSkillLevel;
                             break;
                         case 57:
-                            result = NetResult.PLAYER_FIGHT_CHANGED;
+                            result = NetResult.NR_ClientTimeOut;
                             break;
                         case 58:
-                            result = NetResult.FIGHT_FORCE_IS_INFERIOR;
+                            result = NetResult.NR_NickNameLengthTooShort;
                             break;
                         case 59:
-                            result = NetResult.JINGJI_NOT_READY;
+                            result = NetResult.NR_NickNameLengthTooLong;
                             break;
                         case 60:
-                            result = NetResult.JINGJI_NOT_TOP;
+                            result = NetResult.NR_InvalidChatChannel;
                             break;
                         case 61:
-                            result = NetResult.ARENA_PLAYER_NOT_FOUND;
+                            result = NetResult.NR_InvalidChangeItemID;
                             break;
                         case 62:
-                            result = NetResult.PARTNER_IN_TABLE_CANT_TRAINING;
+                            result = NetResult.NR_InvalidMailSerialID;
                             break;
                         case 63:
-                            result = NetResult.LIANJI_ING;
+                            result = NetResult.NR_InvalidShopItemID;
                             break;
                         case 64:
-                            result = NetResult.IN_LIANJI_SEQ;
+                            result = NetResult.NR_NotEnoughPriceValue;
                             break;
                         case 65:
-                            result = NetResult.NOT_IN_LIANJI_SEQ;
+                            result = NetResult.NR_InvalidVenderType;
                             break;
                         case 66:
-                            result = NetResult.NOT_IN_JINGJI;
+                            result = NetResult.NR_OverflowReqChallengeRankPageIdx;
                             break;
                         case 67:
-                            result = NetResult.PARTNER_WOKING;
+                            result = NetResult.NR_InvalidChallengeType;
                             break;
                         case 68:
-                            result = NetResult.IS_FULL;
+                            result = NetResult.NR_NotFoundTargetInfo;
                             break;
                         case 69:
-                            result = NetResult.JINGJI_ACTIVE_CLOSED;
+                            result = NetResult.NR_NotFoundRankInfo;
                             break;
                         case 70:
-                            result = NetResult.IN_TRAINING;
+                            result = NetResult.NR_NotFoundChallengeDuelInfo;
                             break;
                         case 71:
-                            result = NetResult.IN_FIGHT;
+                            result = NetResult.NR_NotFoundPlayerBattleInfo;
                             break;
                         case 72:
-                            result = NetResult.IN_COPY;
+                            result = NetResult.NR_AlreadyInChallengeStage;
                             break;
                         case 73:
-                            result = NetResult.IN_TRADE;
+                            result = NetResult.NR_InvalidEndChallengeStage;
                             break;
                         case 74:
-                            result = NetResult.IN_ESCORT;
+                            result = NetResult.NR_FailCertificateKeyCheck;
                             break;
                         case 75:
-                            result = NetResult.OUT_DEST_DISTANCE;
+                            result = NetResult.NR_InvalidShopPriceType;
                             break;
                         case 76:
-                            result = NetResult.PARTNER_IS_SALING;
+                            result = NetResult.NR_InvalidShopScriptInfo;
                             break;
                         case 77:
-                            result = NetResult.PARTNER_IS_DEAL;
+                            result = NetResult.NR_FailCreateItem;
                             break;
                         case 78:
-                            result = NetResult.PARTNER_IS_FIGHTING;
+                            result = NetResult.NR_InvalidMailStartIdx;
                             break;
                         case 79:
-                            result = NetResult.PARTNER_IS_INLINEUP;
+                            result = NetResult.NR_NotFoundDetailMailInfo;
                             break;
                         case 80:
-                            result = NetResult.PARTNER_IS_INREST;
+                            result = NetResult.NR_NotFoundStartBuffScript;
                             break;
                         case 81:
-                            result = NetResult.IN_GENSHOU;
+                            result = NetResult.NR_InvalidGoodsType;
                             break;
                         case 82:
-                            result = NetResult.LUCKY_SPRING_OFFLINE;
+                            result = NetResult.NR_NotFoundChallengeStage;
                             break;
                         case 83:
-                            result = NetResult.LUCKY_SPRING_EMPTY;
+                            result = NetResult.NR_NotFoundChallengeDuelScript;
                             break;
                         case 84:
-                            result = NetResult.STRIDE_NLOCK;
+                            result = NetResult.NR_ChallengeDuelTimeOver;
                             break;
                         case 85:
-                            result = NetResult.SPIRIT_NOT_ENOUGH;
+                            result = NetResult.NR_NotEnoughTicket;
                             break;
                         case 86:
-                            result = NetResult.NOT_IN_SPIRIT_TRANSPORT;
+                            result = NetResult.NR_NotEnoughLoginTimeRewardTime;
                             break;
                         case 87:
-                            result = NetResult.SPIRIT_TRANSPORT_ING;
+                            result = NetResult.NR_InvalidMetaForceID;
                             break;
                         case 88:
-                            result = NetResult.IS_SPIRIT_TRANSPORT;
+                            result = NetResult.NR_FullMetaForceLevel;
                             break;
                         case 89:
-                            result = NetResult.SPIRIT_TRANSPORT_OUT_DISTANCE;
+                            result = NetResult.NR_NotEnoughMetaForceExp;
                             break;
                         case 90:
-                            result = NetResult.CROSS_REAL_ERROR;
+                            result = NetResult.NR_InvalidMetaForceLevelUpOrder;
                             break;
                         case 91:
-                            result = NetResult.IN_SKY_CROSS;
+                            result = NetResult.NR_NotEnoughModePoint;
                             break;
                         case 92:
-                            result = NetResult.STRIDE_NUM_NOT_ENOUGH;
+                            result = NetResult.NR_NotEnoughSweepTicket;
                             break;
                         case 93:
-                            result = NetResult.CROSS_REAL_NOT_OPEN;
+                            result = NetResult.NR_NotClearStage;
                             break;
                         case 94:
-                            result = NetResult.EQUIP_BAG_INFO_ERROR;
+                            result = NetResult.NR_FailNotCompleteMission;
                             break;
                         case 95:
-                            result = NetResult.CROSS_HAS_JOIN;
+                            result = NetResult.NR_NotFoundMissionScript;
                             break;
                         case 96:
-                            result = NetResult.NOT_IN_CROSS_MAP;
+                            result = NetResult.NR_InvalidMissionRewardType;
                             break;
                         case 97:
-                            result = NetResult.CANT_GIVERBACK;
+                            result = NetResult.NR_NotFoundContestsShopInfo;
                             break;
                         case 98:
-                            result = NetResult.IN_SPIRIT_TRANSPORT;
+                            result = NetResult.NR_InvalidShopType;
                             break;
                         case 99:
-                            result = NetResult.IN_GUILD_FIGHT;
+                            result = NetResult.NR_NotUsableItem;
                             break;
                         case 100:
-                            result = NetResult.IS_GUILD_FIGHT;
+                            result = NetResult.NR_GameScriptErr;
                             break;
                         case 101:
-                            result = NetResult.JOIN_FORCE_TIME_LIMIT;
+                            result = NetResult.NR_InvalidShopReqTeamLV;
                             break;
                         case 102:
-                            result = NetResult.PARTNER_IS_LIANJI_ING;
+                            result = NetResult.NR_NM_Session;
                             break;
                         case 103:
-                            result = NetResult.PARTNER_IS_IN_LIANJI_RIGHT_NOW;
+                            result = NetResult.NR_NM_Protocol;
                             break;
                         case 104:
-                            result = NetResult.EXP_FULL;
+                            result = NetResult.NR_NM_System;
                             break;
                         case 105:
-                            result = NetResult.EQUIP_FORMOST;
+                            result = NetResult.NR_NM_InvalidDataFormat;
                             break;
                         case 106:
-                            result = NetResult.EQUIP_UP_LIMIT;
+                            result = NetResult.NR_NM_NotExistGameToken;
                             break;
                         case 107:
-                            result = NetResult.VIP_LEVEL_NOT_ENOUGH;
+                            result = NetResult.NR_NM_NotLatestGameToken;
                             break;
                         case 108:
-                            result = NetResult.KUCANGDING_LIMIT;
+                            result = NetResult.NR_InvalidTimeContainerID;
                             break;
                         case 109:
-                            result = NetResult.KUCANG_NOT_ENOUGH;
+                            result = NetResult.NR_HaveNoItemToConsume;
                             break;
                         case 110:
-                            result = NetResult.SHOP_ITEM_SMALL_ZERO;
+                            result = NetResult.NR_FailedToDefaultItemCreation;
                             break;
                         case 111:
-                            result = NetResult.PARTNER_GOTO_MAX_WITH_TABLE_PAEMEMT;
+                            result = NetResult.NR_FailedToMetaforceDBCreation;
                             break;
                         case 112:
-                            result = NetResult.PARTNER_NUMBER_EQUAL_TO_COPY_PEOPLE;
+                            result = NetResult.NR_FailedToDefaultActiveSkill;
                             break;
                         case 113:
-                            result = NetResult.RYB_LG_POSION_NOT_ENOUGH;
+                            result = NetResult.NR_FailedToDefaultBattery;
                             break;
                         case 114:
-                            result = NetResult.RYB_CANCEL_FALSE;
+                            result = NetResult.NR_CouldNotFoundDefaultHero;
                             break;
                         case 115:
-                            result = NetResult.GOT_REWARD;
+                            result = NetResult.NR_AlreadyEnterChannel;
                             break;
                         case 116:
-                            result = NetResult.QUEST_UNFINISH;
+                            result = NetResult.NR_InvalidChatUser;
                             break;
                         case 117:
-                            result = NetResult.QUEST_UNGIVE;
+                            result = NetResult.NR_InvalidChannelNumber;
                             break;
                         case 118:
-                            result = NetResult.QUEST_UNAVAIL;
+                            result = NetResult.NR_InvalidGuild;
                             break;
                         case 119:
-                            result = NetResult.QUEST_NOT_REPEAT;
+                            result = NetResult.NR_BlockPlayer;
                             break;
                         case 120:
-                            result = NetResult.QUEST_ACCEPTING;
+                            result = NetResult.NR_NotEnoughItemExp;
                             break;
                         case 121:
-                            result = NetResult.FREECALL_FAIL;
+                            result = NetResult.NR_InvalidAccount;
                             break;
                         case 122:
-                            result = NetResult.TEAM_CANNOT_STRIDE;
+                            result = NetResult.NR_DBSaveError;
                             break;
                         case 123:
-                            result = NetResult.FREECALL_AT_WAR;
+                            result = NetResult.NR_FenretoConnectionErr;
                             break;
                         case 124:
-                            result = NetResult.NOT_ENOUGH_YUANBAO;
+                            result = NetResult.NR_FenreToAuthError;
                             break;
                         case 125:
-                            result = NetResult.GUILD_NOT_IN;
+                            result = NetResult.NR_ERR_SESSION;
                             break;
                         case 126:
-                            result = NetResult.GUILD_PRIV_NOT_ENOUGH;
+                            result = NetResult.NR_ERR_PROTOCOL;
                             break;
                         case 127:
-                            result = NetResult.GUILD_APPLY_EXIST;
+                            result = NetResult.NR_ERR_SYSTEM;
                             break;
                         case 128:
-                            result = NetResult.GUILD_APPLY_FULL;
+                            result = NetResult.NR_ERR_INVALID_DATA_FORMAT;
                             break;
                         case 129:
-                            result = NetResult.GUILD_NPC_FULL;
+                            result = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                             break;
                         case 130:
-                            result = NetResult.GUILD_NOT_ENOUGH_GCENTER;
+                            result = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                             break;
                         case 131:
-                            result = NetResult.GUILD_NAME_EMPTY;
+                            result = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                             break;
                         case 132:
-                            result = NetResult.GUILD_NAME_EXIST;
+                            result = NetResult.NR_ERR_NOT_SUPPORTED;
                             break;
                         case 133:
-                            result = NetResult.GUILD_EXIST;
+                            result = NetResult.NR_ERR_INVALID_KEY_LENGTH;
                             break;
                         case 134:
-                            result = NetResult.GUILD_OCUPY;
+                            result = NetResult.NR_ERR_TIMEOUT;
                             break;
                         case 135:
-                            result = NetResult.GUILD_POWER_FULL;
+                            result = NetResult.NR_DuplicatedAccount;
                             break;
                         case 136:
-                            result = NetResult.GUILD_SAME_BUILDING;
+                            result = NetResult.NR_DuplicatedPlayerInfoDB;
                             break;
                         case 137:
-                            result = NetResult.GUILD_NOT_FOUND;
+                            result = NetResult.NR_DuplicatedPlayerStatusDB;
                             break;
                         case 138:
-                            result = NetResult.GUILD_HAS_APPLY;
+                            result = NetResult.NR_InvalidResourceInfo;
                             break;
                         case 139:
-                            result = NetResult.GUILD_ENERGY_NOT_ENOUGH;
+                            result = NetResult.NR_NotEnoughOccupyRewardTime;
                             break;
                         case 140:
-                            result = NetResult.PARTNER_HAS_NOT_SOUL_EQUIPED;
+                            result = NetResult.NR_OverflowRivivalCount;
                             break;
                         case 141:
-                            result = NetResult.PARTNER_ALREADY_EQUIP_SOUL;
+                            result = NetResult.NR_NotEnoughChallengeEnterCount;
                             break;
                         case 142:
-                            result = NetResult.ALREADY_HAS_SOUL_IN_SLOT;
+                            result = NetResult.NR_NotEnoughMetaForceResource;
                             break;
                         case 143:
-                            result = NetResult.SOUL_INFO_ERROR;
+                            result = NetResult.NR_FailStageTimeOver;
                             break;
                         case 144:
-                            result = NetResult.SHOP_ITEM_NOT_FOUND;
+                            result = NetResult.NR_InvalidDungeonType;
                             break;
                         case 145:
-                            result = NetResult.SHOP_MONEY_NOT_ENOUGH;
+                            result = NetResult.NR_NotExistFriend;
                             break;
                         case 146:
-                            result = NetResult.SHOP_ITEM_COUNT_NOT_ENOUGH;
+                            result = NetResult.NR_OverflowFriendInviteCount;
                             break;
                         case 147:
-                            result = NetResult.SHOP_ITEM_COUNT_NOT_MATCH;
+                            result = NetResult.NR_OverflowFriendDeleteCount;
                             break;
                         case 148:
-                            result = NetResult.SHOP_ITEM_CAN_NOT_PLU;
+                            result = NetResult.NR_NotEnoughTimeToSendFriendGift;
                             break;
                         case 149:
-                            result = NetResult.CZ_CARD_NOT_FOUND;
+                            result = NetResult.NR_OverflowFriendCount;
                             break;
                         case 150:
-                            result = NetResult.CZ_CARD_CAN_NOT_USED;
+                            result = NetResult.NR_OverflowTargetFriendCount;
                             break;
                         case 151:
-                            result = NetResult.CZ_CARD_HAS_USED;
+                            result = NetResult.NR_LoginError;
                             break;
                         case 152:
-                            result = NetResult.LVYOU_LV_NOT_ENOUGH;
+                            result = NetResult.NR_InvisibleShopItem;
                             break;
                         case 153:
-                            result = NetResult.LOTTERY_PARTNER_FULL;
+                            result = NetResult.NR_InvalidShopSequence;
                             break;
                         case 154:
-                            result = NetResult.PARTNER_NOT_EXP_PARTNER;
+                            result = NetResult.NR_AlreadyLoadedShopData;
                             break;
                         case 155:
-                            result = NetResult.EXP_PARTNER_NOT_ENOUGH;
+                            result = NetResult.NR_UnusableNickName;
                             break;
                         case 156:
-                            result = NetResult.TOWER_ALREADY_CHALLENGED;
+                            result = NetResult.NR_ContentsSwitchOff;
                             break;
                         case 157:
-                            result = NetResult.CHANGE_NAME_SAME;
+                            result = NetResult.NR_OverFlowFriendGiftRecvCount;
                             break;
                         case 158:
-                            result = NetResult.CHANGE_NAME_EXIST;
+                            result = NetResult.NR_NotFoundFriendInfoByName;
                             break;
                         case 159:
-                            result = NetResult.GUILD_NAME_CHANGE_END;
+                            result = NetResult.NR_NotFoundFriendInfoInServer;
                             break;
                         case 160:
-                            result = NetResult.NAME_CHANGE_END;
+                            result = NetResult.NR_GameServerIsFull;
                             break;
                         case 161:
-                            result = NetResult.MAX_FRIEND;
+                            result = NetResult.NR_InvalidParam;
                             break;
                         case 162:
-                            result = NetResult.MAX_BLACK;
+                            result = NetResult.NR_InvalidSellType;
                             break;
                         case 163:
-                            result = NetResult.FRIEND_EXIST;
+                            result = NetResult.NR_InventoryIsFull;
                             break;
                         case 164:
-                            result = NetResult.FRIEND_NOT_FOUND;
+                            result = NetResult.NR_OverPackageLimitCount;
                             break;
                         case 165:
-                            result = NetResult.CLEAR_PK_NOT_ENOUGH_HUIYI;
+                            result = NetResult.NR_NoMorePurchase;
                             break;
                         case 166:
-                            result = NetResult.CLEAR_PK_CD_NOT_READY;
+                            result = NetResult.NR_NotFoundTutorialStepScript;
                             break;
                         case 167:
-                            result = NetResult.CLEAR_PK_VALUE_TO_ZERO;
+                            result = NetResult.NR_ReconnectInSameSession;
                             break;
                         case 168:
-                            result = NetResult.YBLC_NOT_ENOUGH;
+                            result = NetResult.NR_InvalidPortraitID;
                             break;
                         case 169:
-                            result = NetResult.YBLC_OPENED;
+                            result = NetResult.NR_InvalidAppVersion;
                             break;
                         case 170:
-                            result = NetResult.NOT_IN_GUILD;
+                            result = NetResult.NR_NotEnoughActUpResource;
                             break;
                         case 171:
-                            result = NetResult.GUILD_PRIV_NOT_ENOUGH_PRL;
+                            result = NetResult.NR_NotEnoughPlayerEnableAct;
                             break;
                         case 172:
-                            result = NetResult.GUILD_NOT_MONEY;
+                            result = NetResult.NR_AlreadyBeginPlatformQuest;
                             break;
                         case 173:
-                            result = NetResult.GUILD_EIGHT_HAS_APPLY_ENOUGH;
+                            result = NetResult.NR_AlreadyCompletePlatformQuest;
                             break;
                         case 174:
-                            result = NetResult.SON_CDKEY_NOT_FOUND;
+                            result = NetResult.NR_NotInProgressPlatformQuest;
                             break;
                         case 175:
-                            result = NetResult.SON_CDKEY_HAD_USED;
+                            result = NetResult.NR_InvalidPlatformQuestID;
                             break;
                         case 176:
-                            result = NetResult.SON_CDKEY_NOT_BEGIN;
+                            result = NetResult.NR_NotEnoughTeamLevel;
                             break;
                         case 177:
-                            result = NetResult.SON_CDKEY_HAVE_OVERDUE;
+                            result = NetResult.NR_NotClearedPrevStage;
                             break;
                         case 178:
-                            result = NetResult.HAS_CHALLENGED;
+                            result = NetResult.NR_ServerChecking;
                             break;
                         case 179:
-                            result = NetResult.JINGJI_CHALLENGE_OFFLINE;
+                            result = NetResult.NR_RedisConnectError;
                             break;
                         case 180:
-                            result = NetResult.TONGTIANTA_ID_ERROR;
+                            result = NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                             break;
                         case 181:
-                            result = NetResult.TONGTIANTA_SRIPE_FLOOR;
+                            result = NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                             break;
                         case 182:
-                            result = NetResult.TONGTIANTA_SRIPE_NO_FLOOR;
+                            result = NetResult.NR_InvalidSpecialOfferRewardType;
                             break;
                         case 183:
-                            result = NetResult.TONGTIANTA_SRIPE_IN_ALLFLOOR;
+                            result = NetResult.NR_FullChatChannel;
                             break;
                         case 184:
-                            result = NetResult.MOUNT_SAME_LV;
+                            result = NetResult.NR_DoReboot;
                             break;
                         default:
                             // Unknown result codes end the read with an exception. The message is

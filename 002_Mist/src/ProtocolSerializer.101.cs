@@ -20,556 +20,556 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 			// editing a literal here changes what readers receive. SUCCESS through
 			// UNEXPECTED_ERROR map to 1 through 7.
 			switch(val) {
-				case Mist.Common.NetResult.SUCCESS:
+				case Mist.Common.NetResult.NR_OK:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case Mist.Common.NetResult.INVALID_USERNAME:
+				case Mist.Common.NetResult.NR_Error:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case Mist.Common.NetResult.INVALID_ACCESS_TOKEN:
+				case Mist.Common.NetResult.NR_InvalidItem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case Mist.Common.NetResult.PERMISSION_DENIED:
+				case Mist.Common.NetResult.NR_InvalidPlayerID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case Mist.Common.NetResult.WRONG_PARAMETER:
+				case Mist.Common.NetResult.NR_InvalidSecurityKey:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
-				case Mist.Common.NetResult.UNKNOWN_ERROR:
+				case Mist.Common.NetResult.NR_InvalidCharacter:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 					break;
-				case Mist.Common.NetResult.UNEXPECTED_ERROR:
+				case Mist.Common.NetResult.NR_AlreadyFriend:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 					break;
 				// From here on, each DEPRECATED_RESULT_n is written as n minus 1. For example,
 				// DEPRECATED_RESULT_10 goes out as 9 and DEPRECATED_RESULT_185 as 184. No case
 				// writes 8, so 1 to 7 and 9 to 184 are the only values this field can carry.
-				case Mist.Common.NetResult.DEPRECATED_RESULT_10:
+				case Mist.Common.NetResult.NR_OverPendingCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_11:
+				case Mist.Common.NetResult.NR_InvalidFriendID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_12:
+				case Mist.Common.NetResult.NR_InvalidStageID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_13:
+				case Mist.Common.NetResult.NR_OverStageClearCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_14:
+				case Mist.Common.NetResult.NR_NoMoreStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_15:
+				case Mist.Common.NetResult.NR_InvalidNextStageID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_16:
+				case Mist.Common.NetResult.NR_InvalidEndGameUser:
 					ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_17:
+				case Mist.Common.NetResult.NR_InvalidCertificateKey:
 					ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_18:
+				case Mist.Common.NetResult.NR_InvalidStageClearTime:
 					ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_19:
+				case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_20:
+				case Mist.Common.NetResult.NR_AlreadyGameStageIn:
 					ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_21:
+				case Mist.Common.NetResult.NR_NotEnoughBattery:
 					ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_22:
+				case Mist.Common.NetResult.NR_ServerSystemErr:
 					ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_23:
+				case Mist.Common.NetResult.NR_ServerDropItemErr:
 					ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_24:
+				case Mist.Common.NetResult.NR_ServerFindDropErr:
 					ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_25:
+				case Mist.Common.NetResult.NR_InvalidRewardItemType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_26:
+				case Mist.Common.NetResult.NR_NotEnoughGold:
 					ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_27:
+				case Mist.Common.NetResult.NR_NotEnoughGem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_28:
+				case Mist.Common.NetResult.NR_RewardStateError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_29:
+				case Mist.Common.NetResult.NR_InvalidSelectionIndex:
 					ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_30:
+				case Mist.Common.NetResult.NR_InvalidStageMode:
 					ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_31:
+				case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
 					ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_32:
+				case Mist.Common.NetResult.NR_InvalidOccupyItemType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_33:
+				case Mist.Common.NetResult.NR_InvalidEquipType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_34:
+				case Mist.Common.NetResult.NR_InvalidItemID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_35:
+				case Mist.Common.NetResult.NR_InitDBError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_36:
+				case Mist.Common.NetResult.NR_AlreadyConnectedUser:
 					ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_37:
+				case Mist.Common.NetResult.NR_InvalidStageState:
 					ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_38:
+				case Mist.Common.NetResult.NR_OccpyPointFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_39:
+				case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_40:
+				case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
 					ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_41:
+				case Mist.Common.NetResult.NR_InvalidEnchantID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_42:
+				case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_43:
+				case Mist.Common.NetResult.NR_InvalidUpgradeID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_44:
+				case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
 					ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_45:
+				case Mist.Common.NetResult.NR_MissionFailed:
 					ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_46:
+				case Mist.Common.NetResult.NR_NoInServer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_47:
+				case Mist.Common.NetResult.NR_RequireNickName:
 					ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_48:
+				case Mist.Common.NetResult.NR_InvalidNickNameLength:
 					ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_49:
+				case Mist.Common.NetResult.NR_DuplicatedNickName:
 					ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_50:
+				case Mist.Common.NetResult.NR_InvalidCharacterType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_51:
+				case Mist.Common.NetResult.NR_DuplicatedCharaterType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_52:
+				case Mist.Common.NetResult.NR_InvalidUserDBID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_53:
+				case Mist.Common.NetResult.NR_InvalidActiveSkillID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_54:
+				case Mist.Common.NetResult.NR_FullActiveSkillLevel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_55:
+				case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_56:
+				case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_57:
+				case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_58:
+				case Mist.Common.NetResult.NR_ClientTimeOut:
 					ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_59:
+				case Mist.Common.NetResult.NR_NickNameLengthTooShort:
 					ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_60:
+				case Mist.Common.NetResult.NR_NickNameLengthTooLong:
 					ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_61:
+				case Mist.Common.NetResult.NR_InvalidChatChannel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_62:
+				case Mist.Common.NetResult.NR_InvalidChangeItemID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_63:
+				case Mist.Common.NetResult.NR_InvalidMailSerialID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_64:
+				case Mist.Common.NetResult.NR_InvalidShopItemID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_65:
+				case Mist.Common.NetResult.NR_NotEnoughPriceValue:
 					ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_66:
+				case Mist.Common.NetResult.NR_InvalidVenderType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_67:
+				case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
 					ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_68:
+				case Mist.Common.NetResult.NR_InvalidChallengeType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_69:
+				case Mist.Common.NetResult.NR_NotFoundTargetInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_70:
+				case Mist.Common.NetResult.NR_NotFoundRankInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_71:
+				case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_72:
+				case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_73:
+				case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_74:
+				case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_75:
+				case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
 					ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_76:
+				case Mist.Common.NetResult.NR_InvalidShopPriceType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_77:
+				case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_78:
+				case Mist.Common.NetResult.NR_FailCreateItem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_79:
+				case Mist.Common.NetResult.NR_InvalidMailStartIdx:
 					ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_80:
+				case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_81:
+				case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
 					ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_82:
+				case Mist.Common.NetResult.NR_InvalidGoodsType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_83:
+				case Mist.Common.NetResult.NR_NotFoundChallengeStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_84:
+				case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
 					ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_85:
+				case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
 					ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_86:
+				case Mist.Common.NetResult.NR_NotEnoughTicket:
 					ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_87:
+				case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
 					ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_88:
+				case Mist.Common.NetResult.NR_InvalidMetaForceID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_89:
+				case Mist.Common.NetResult.NR_FullMetaForceLevel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_90:
+				case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
 					ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_91:
+				case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
 					ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_92:
+				case Mist.Common.NetResult.NR_NotEnoughModePoint:
 					ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_93:
+				case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
 					ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_94:
+				case Mist.Common.NetResult.NR_NotClearStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_95:
+				case Mist.Common.NetResult.NR_FailNotCompleteMission:
 					ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_96:
+				case Mist.Common.NetResult.NR_NotFoundMissionScript:
 					ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_97:
+				case Mist.Common.NetResult.NR_InvalidMissionRewardType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_98:
+				case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_99:
+				case Mist.Common.NetResult.NR_InvalidShopType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_100:
+				case Mist.Common.NetResult.NR_NotUsableItem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_101:
+				case Mist.Common.NetResult.NR_GameScriptErr:
 					ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_102:
+				case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
 					ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_103:
+				case Mist.Common.NetResult.NR_NM_Session:
 					ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_104:
+				case Mist.Common.NetResult.NR_NM_Protocol:
 					ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_105:
+				case Mist.Common.NetResult.NR_NM_System:
 					ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_106:
+				case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
 					ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_107:
+				case Mist.Common.NetResult.NR_NM_NotExistGameToken:
 					ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_108:
+				case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
 					ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_109:
+				case Mist.Common.NetResult.NR_InvalidTimeContainerID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_110:
+				case Mist.Common.NetResult.NR_HaveNoItemToConsume:
 					ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_111:
+				case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
 					ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_112:
+				case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
 					ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_113:
+				case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
 					ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_114:
+				case Mist.Common.NetResult.NR_FailedToDefaultBattery:
 					ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_115:
+				case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
 					ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_116:
+				case Mist.Common.NetResult.NR_AlreadyEnterChannel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_117:
+				case Mist.Common.NetResult.NR_InvalidChatUser:
 					ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_118:
+				case Mist.Common.NetResult.NR_InvalidChannelNumber:
 					ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_119:
+				case Mist.Common.NetResult.NR_InvalidGuild:
 					ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_120:
+				case Mist.Common.NetResult.NR_BlockPlayer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_121:
+				case Mist.Common.NetResult.NR_NotEnoughItemExp:
 					ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_122:
+				case Mist.Common.NetResult.NR_InvalidAccount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_123:
+				case Mist.Common.NetResult.NR_DBSaveError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_124:
+				case Mist.Common.NetResult.NR_FenretoConnectionErr:
 					ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_125:
+				case Mist.Common.NetResult.NR_FenreToAuthError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_126:
+				case Mist.Common.NetResult.NR_ERR_SESSION:
 					ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_127:
+				case Mist.Common.NetResult.NR_ERR_PROTOCOL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_128:
+				case Mist.Common.NetResult.NR_ERR_SYSTEM:
 					ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_129:
+				case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_130:
+				case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 					ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_131:
+				case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 					ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_132:
+				case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_133:
+				case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
 					ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_134:
+				case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
 					ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_135:
+				case Mist.Common.NetResult.NR_ERR_TIMEOUT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_136:
+				case Mist.Common.NetResult.NR_DuplicatedAccount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_137:
+				case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
 					ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_138:
+				case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
 					ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_139:
+				case Mist.Common.NetResult.NR_InvalidResourceInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_140:
+				case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
 					ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_141:
+				case Mist.Common.NetResult.NR_OverflowRivivalCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_142:
+				case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_143:
+				case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
 					ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_144:
+				case Mist.Common.NetResult.NR_FailStageTimeOver:
 					ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_145:
+				case Mist.Common.NetResult.NR_InvalidDungeonType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_146:
+				case Mist.Common.NetResult.NR_NotExistFriend:
 					ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_147:
+				case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_148:
+				case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_149:
+				case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
 					ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_150:
+				case Mist.Common.NetResult.NR_OverflowFriendCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_151:
+				case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_152:
+				case Mist.Common.NetResult.NR_LoginError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_153:
+				case Mist.Common.NetResult.NR_InvisibleShopItem:
 					ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_154:
+				case Mist.Common.NetResult.NR_InvalidShopSequence:
 					ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_155:
+				case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
 					ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_156:
+				case Mist.Common.NetResult.NR_UnusableNickName:
 					ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_157:
+				case Mist.Common.NetResult.NR_ContentsSwitchOff:
 					ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_158:
+				case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_159:
+				case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
 					ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_160:
+				case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
 					ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_161:
+				case Mist.Common.NetResult.NR_GameServerIsFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_162:
+				case Mist.Common.NetResult.NR_InvalidParam:
 					ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_163:
+				case Mist.Common.NetResult.NR_InvalidSellType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_164:
+				case Mist.Common.NetResult.NR_InventoryIsFull:
 					ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_165:
+				case Mist.Common.NetResult.NR_OverPackageLimitCount:
 					ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_166:
+				case Mist.Common.NetResult.NR_NoMorePurchase:
 					ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_167:
+				case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
 					ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_168:
+				case Mist.Common.NetResult.NR_ReconnectInSameSession:
 					ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_169:
+				case Mist.Common.NetResult.NR_InvalidPortraitID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_170:
+				case Mist.Common.NetResult.NR_InvalidAppVersion:
 					ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_171:
+				case Mist.Common.NetResult.NR_NotEnoughActUpResource:
 					ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_172:
+				case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
 					ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_173:
+				case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
 					ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_174:
+				case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
 					ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_175:
+				case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
 					ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_176:
+				case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_177:
+				case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_178:
+				case Mist.Common.NetResult.NR_NotClearedPrevStage:
 					ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_179:
+				case Mist.Common.NetResult.NR_ServerChecking:
 					ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_180:
+				case Mist.Common.NetResult.NR_RedisConnectError:
 					ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_181:
+				case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 					ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_182:
+				case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 					ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_183:
+				case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
 					ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_184:
+				case Mist.Common.NetResult.NR_FullChatChannel:
 					ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
 					break;
-				case Mist.Common.NetResult.DEPRECATED_RESULT_185:
+				case Mist.Common.NetResult.NR_DoReboot:
 					ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
 					break;
 				// Any NetResult value without a case, such as an integer cast to the enum, throws

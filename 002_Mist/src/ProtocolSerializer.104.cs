@@ -12,567 +12,567 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 		// The header is written before the result is checked. Field 1 is always present, even for
 		// the success code, because this writer never skips a value that equals a default. The tag
 		// byte is (1 << 3) | 0 = 0x08.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each result is written as a fixed wire number chosen here, not as the enum's own numeric
 		// value. The reader must map numbers back to results with exactly the same table.
 		// Renumbering or reusing a number changes how peers read every reply. A new result needs a
 		// new, unused number.
 		switch(Pexp.res) {
-			case global::Mist.Common.NetResult.X2_EC_NONE:
+			case global::Mist.Common.NetResult.NR_OK:
 				// Success goes out as 1, not 0, so the whole field reads as the two bytes 0x08
 				// 0x01.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_FAIL:
+			case global::Mist.Common.NetResult.NR_Error:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_WRONG_PACKET_SEQUENCE_ID:
+			case global::Mist.Common.NetResult.NR_InvalidItem:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_GOLD:
+			case global::Mist.Common.NetResult.NR_InvalidPlayerID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_UNIT:
+			case global::Mist.Common.NetResult.NR_InvalidSecurityKey:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NUM_OUT_OF_RANGE:
+			case global::Mist.Common.NetResult.NR_InvalidCharacter:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_ACCOUNT_ID:
+			case global::Mist.Common.NetResult.NR_AlreadyFriend:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_HAVE_AUTHORIZATION:
+			case global::Mist.Common.NetResult.NR_OverPendingCount:
 				// Wire number 8 is skipped. The codes jump from 7 to 9, so no result is ever sent
 				// as 8, and a new result should not be given 8 without matching it on the reading
 				// side.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_CONNECTED_REDIS_SERVER:
+			case global::Mist.Common.NetResult.NR_InvalidFriendID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_VALID_PACKET:
+			case global::Mist.Common.NetResult.NR_InvalidStageID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_INVALID_INPUT_VALUE:
+			case global::Mist.Common.NetResult.NR_OverStageClearCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_TIME_UP:
+			case global::Mist.Common.NetResult.NR_NoMoreStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NAME_SIZE_OVER:
+			case global::Mist.Common.NetResult.NR_InvalidNextStageID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_DB_FAIL:
+			case global::Mist.Common.NetResult.NR_InvalidEndGameUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_CASH:
+			case global::Mist.Common.NetResult.NR_InvalidCertificateKey:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_RUBY_LIGHT:
+			case global::Mist.Common.NetResult.NR_InvalidStageClearTime:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_CERTKEY:
+			case global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHAT_MESSAGE_LENGTH_OVER:
+			case global::Mist.Common.NetResult.NR_AlreadyGameStageIn:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHIEF_FORMATION_NOT_SETTING:
+			case global::Mist.Common.NetResult.NR_NotEnoughBattery:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST:
+			case global::Mist.Common.NetResult.NR_ServerSystemErr:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_MSG_NOT_EXIST:
+			case global::Mist.Common.NetResult.NR_ServerDropItemErr:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_KNOWN_STAGE:
+			case global::Mist.Common.NetResult.NR_ServerFindDropErr:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_INVALID_BUFF_TYPE:
+			case global::Mist.Common.NetResult.NR_InvalidRewardItemType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BUFF_TYPE_FULL:
+			case global::Mist.Common.NetResult.NR_NotEnoughGold:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_LAST_STAGE_NOT_CLEAR:
+			case global::Mist.Common.NetResult.NR_NotEnoughGem:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_USER_CERTKEY:
+			case global::Mist.Common.NetResult.NR_RewardStateError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SERVER_INVALID_INPUT_VALUE:
+			case global::Mist.Common.NetResult.NR_InvalidSelectionIndex:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SERVER_CHIEF_FORMATION_NOT_SETTING:
+			case global::Mist.Common.NetResult.NR_InvalidStageMode:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_INVALID_SEASON_INDEX:
+			case global::Mist.Common.NetResult.NR_NotEnoughChallengePoint:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SERVER_LIMIT_TIME:
+			case global::Mist.Common.NetResult.NR_InvalidOccupyItemType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_NOT_EXIST_USER:
+			case global::Mist.Common.NetResult.NR_InvalidEquipType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_NOT_EXIST_RIVAL:
+			case global::Mist.Common.NetResult.NR_InvalidItemID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_NEW_RIVAL_NOT_FOUND:
+			case global::Mist.Common.NetResult.NR_InitDBError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_INVALID_BATTLE_KEY:
+			case global::Mist.Common.NetResult.NR_AlreadyConnectedUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_INVALID_SEASON:
+			case global::Mist.Common.NetResult.NR_InvalidStageState:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_ALREADY_CHANGED_RIVAL:
+			case global::Mist.Common.NetResult.NR_OccpyPointFull:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVALID_OWNER:
+			case global::Mist.Common.NetResult.NR_ItemPowerUpExpFull:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_ALREADY_HAVE:
+			case global::Mist.Common.NetResult.NR_NotEnoughPowerupSton:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVITE_TOO_MANY_INFO:
+			case global::Mist.Common.NetResult.NR_InvalidEnchantID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVITE_USER_NOT_RECEIVE:
+			case global::Mist.Common.NetResult.NR_ItemLevelUpExpFull:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVITE_USER_ALREADY_HAVE:
+			case global::Mist.Common.NetResult.NR_InvalidUpgradeID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVITE_CANCEL_USER_WRONG:
+			case global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_EXIST:
+			case global::Mist.Common.NetResult.NR_MissionFailed:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_CANCEL_JOIN_USER_WRONG:
+			case global::Mist.Common.NetResult.NR_NoInServer:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_ALREADY_KICK_USER:
+			case global::Mist.Common.NetResult.NR_RequireNickName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_CANT_BAN_SELF:
+			case global::Mist.Common.NetResult.NR_InvalidNickNameLength:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_ALREADY_RECEIVE:
+			case global::Mist.Common.NetResult.NR_DuplicatedNickName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVALID_RANK_NO:
+			case global::Mist.Common.NetResult.NR_InvalidCharacterType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_SAME_USER:
+			case global::Mist.Common.NetResult.NR_DuplicatedCharaterType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_RENAME_TIME_UP:
+			case global::Mist.Common.NetResult.NR_InvalidUserDBID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVALID_MEMBER_ID:
+			case global::Mist.Common.NetResult.NR_InvalidActiveSkillID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_EXIST_INVITE:
+			case global::Mist.Common.NetResult.NR_FullActiveSkillLevel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVALID_USER:
+			case global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SET_RESULT_FAIL:
+			case global::Mist.Common.NetResult.NR_InvalidPassiveSkillID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHALLENGE_FAIL:
+			case global::Mist.Common.NetResult.NR_FullPassiveSkillLevel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHALLENGE_VICTORY:
+			case global::Mist.Common.NetResult.NR_ClientTimeOut:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_RAID_FAIL:
+			case global::Mist.Common.NetResult.NR_NickNameLengthTooShort:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_RAID_VICTORY:
+			case global::Mist.Common.NetResult.NR_NickNameLengthTooLong:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ALL_USER_REVIVAL_FAIL:
+			case global::Mist.Common.NetResult.NR_InvalidChatChannel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_REVIVAL_POTION:
+			case global::Mist.Common.NetResult.NR_InvalidChangeItemID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_GUILD_RAID:
+			case global::Mist.Common.NetResult.NR_InvalidMailSerialID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_TODAY_THIRD_RAID_DUNGEON:
+			case global::Mist.Common.NetResult.NR_InvalidShopItemID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_STAGE_RESET_COUNT:
+			case global::Mist.Common.NetResult.NR_NotEnoughPriceValue:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHANGE_STAGE_RESET_COUNT_OVER:
+			case global::Mist.Common.NetResult.NR_InvalidVenderType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_GUILD_RAID_POINT:
+			case global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ID_ALREADY_EXIST:
+			case global::Mist.Common.NetResult.NR_InvalidChallengeType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_ID:
+			case global::Mist.Common.NetResult.NR_NotFoundTargetInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_PASSWORD:
+			case global::Mist.Common.NetResult.NR_NotFoundRankInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_FAIL_ACCOUNT_CREATE:
+			case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_LOAD_FAIL_ROLE_DATA:
+			case global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_CHANNEL:
+			case global::Mist.Common.NetResult.NR_AlreadyInChallengeStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_EXIST_CHANNEL:
+			case global::Mist.Common.NetResult.NR_InvalidEndChallengeStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CANT_SEND_CHAT:
+			case global::Mist.Common.NetResult.NR_FailCertificateKeyCheck:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CHAT_TYPE_ERROR:
+			case global::Mist.Common.NetResult.NR_InvalidShopPriceType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GM_CHAT_NICKNAME_WRONG:
+			case global::Mist.Common.NetResult.NR_InvalidShopScriptInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_NOT_EXIST:
+			case global::Mist.Common.NetResult.NR_FailCreateItem:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_EXIST_MEMBER:
+			case global::Mist.Common.NetResult.NR_InvalidMailStartIdx:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_TIMEATTACK_NOT_CLEAR_STAGE:
+			case global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_OPEN_LEVEL:
+			case global::Mist.Common.NetResult.NR_NotFoundStartBuffScript:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_SELECT_INFO:
+			case global::Mist.Common.NetResult.NR_InvalidGoodsType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SERVER_PENALTY:
+			case global::Mist.Common.NetResult.NR_NotFoundChallengeStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SERVER_STATE_IS_NOT_NORMAL:
+			case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_PRESENT_INVEN:
+			case global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_INVALID_MESSAGE:
+			case global::Mist.Common.NetResult.NR_NotEnoughTicket:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_EXPIRED_MESSAGE:
+			case global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_IS_NOT_ANONYMOUS_USER:
+			case global::Mist.Common.NetResult.NR_InvalidMetaForceID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_IN_SIDE_HELP:
+			case global::Mist.Common.NetResult.NR_FullMetaForceLevel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_OUT_SIDE_HELP:
+			case global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_NOT_READY_USER:
+			case global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_CANT_PLAY_STAGE:
+			case global::Mist.Common.NetResult.NR_NotEnoughModePoint:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_INVALID_PARTY:
+			case global::Mist.Common.NetResult.NR_NotEnoughSweepTicket:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_LIMIT_TIME:
+			case global::Mist.Common.NetResult.NR_NotClearStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_NOT_ENOUGH_ENERGY:
+			case global::Mist.Common.NetResult.NR_FailNotCompleteMission:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_ENERGY_TIME_UP:
+			case global::Mist.Common.NetResult.NR_NotFoundMissionScript:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_ENERGY_IS_FULL:
+			case global::Mist.Common.NetResult.NR_InvalidMissionRewardType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_INVALID_SEASON:
+			case global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_SWEEP_POINT:
+			case global::Mist.Common.NetResult.NR_InvalidShopType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_SWEEP_POINT_TIME_UP:
+			case global::Mist.Common.NetResult.NR_NotUsableItem:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_EXIST_APPLY_USER:
+			case global::Mist.Common.NetResult.NR_GameScriptErr:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_ALREADY_APPLY:
+			case global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_LOGIN_INVALID_STATE:
+			case global::Mist.Common.NetResult.NR_NM_Session:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_PERMISSIONS_DIFF:
+			case global::Mist.Common.NetResult.NR_NM_Protocol:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_NOT_SAME:
+			case global::Mist.Common.NetResult.NR_NM_System:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ENOUGH_USER_LEVEL:
+			case global::Mist.Common.NetResult.NR_NM_InvalidDataFormat:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_RAID_NOT_KILL_BOSS:
+			case global::Mist.Common.NetResult.NR_NM_NotExistGameToken:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_ENOUGH_MEMBER:
+			case global::Mist.Common.NetResult.NR_NM_NotLatestGameToken:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_HAVE_NO_CHIEF:
+			case global::Mist.Common.NetResult.NR_InvalidTimeContainerID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_RAID_SEASON_RESULT:
+			case global::Mist.Common.NetResult.NR_HaveNoItemToConsume:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_RAID_INVALID_SEASON:
+			case global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_MAX_LEVEL:
+			case global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_NOT_ENOUGH_MATERIAL:
+			case global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_NOT_ENOUGH_RANK:
+			case global::Mist.Common.NetResult.NR_FailedToDefaultBattery:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_NOT_ENOUGH_GUILD_LEVEL:
+			case global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_NOT_POSSIBLE_ANY_MORE:
+			case global::Mist.Common.NetResult.NR_AlreadyEnterChannel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_IS_ALREADY_LEVEL_UP:
+			case global::Mist.Common.NetResult.NR_InvalidChatUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_IS_ALREADY_RANK_UP:
+			case global::Mist.Common.NetResult.NR_InvalidChannelNumber:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_PET_CANT_USE_GP:
+			case global::Mist.Common.NetResult.NR_InvalidGuild:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_APPEND_ASIAN_OVERFLOW:
+			case global::Mist.Common.NetResult.NR_BlockPlayer:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_APPEND_AMERICAN_OVERFLOW:
+			case global::Mist.Common.NetResult.NR_NotEnoughItemExp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_APPEND_EUROPIAN_OVERFLOW:
+			case global::Mist.Common.NetResult.NR_InvalidAccount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_CREATE_ROLE_TIMEOUT:
+			case global::Mist.Common.NetResult.NR_DBSaveError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_CANT_MOVE_VOICE_CHANNEL:
+			case global::Mist.Common.NetResult.NR_FenretoConnectionErr:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)123, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_DENY_SEND_CHAT:
+			case global::Mist.Common.NetResult.NR_FenreToAuthError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)124, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MXP_MAX:
+			case global::Mist.Common.NetResult.NR_ERR_SESSION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)125, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_SERVER_ERROR:
+			case global::Mist.Common.NetResult.NR_ERR_PROTOCOL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)126, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_INVALID_ID_PW:
+			case global::Mist.Common.NetResult.NR_ERR_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)127, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_AUTH_FAIL_LEVEL:
+			case global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
 				// From this case on, the wire numbers are 128 or above, so the varint needs two
 				// bytes instead of one. For example, 128 is sent as 0x80 0x01, and the highest
 				// value, 184, as 0xB8 0x01.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)128, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_ALREADY_KICK_USER:
+			case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)129, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_TARGET_NOT_EXIST_ROOM:
+			case global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_WAITING_ROOM:
+			case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_ALLOW_AREA:
+			case global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_INVALID_RENEWAL_VERSION:
+			case global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)133, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_IS_ALREADY_OPEN:
+			case global::Mist.Common.NetResult.NR_ERR_TIMEOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)134, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_NOT_MASTER:
+			case global::Mist.Common.NetResult.NR_DuplicatedAccount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)135, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_INVALID_CLASS:
+			case global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)136, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_PLAYING_AUCTION:
+			case global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)137, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_NO_SEAT:
+			case global::Mist.Common.NetResult.NR_InvalidResourceInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)138, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_CANT_TIP:
+			case global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)139, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_CANT_AUCTION_START:
+			case global::Mist.Common.NetResult.NR_OverflowRivivalCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VIDEO_NOT_ROOM_KING:
+			case global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VIDEO_NOT_NICKNAME:
+			case global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_MISSION:
+			case global::Mist.Common.NetResult.NR_FailStageTimeOver:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_COMPLETE_MISSION:
+			case global::Mist.Common.NetResult.NR_InvalidDungeonType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ALREADY_REWARD_MISSION:
+			case global::Mist.Common.NetResult.NR_NotExistFriend:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)145, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_USER_INFO_MAIL_APPEND_OVERFLOW:
+			case global::Mist.Common.NetResult.NR_OverflowFriendInviteCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_LOAD_BASE_INFO:
+			case global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_WRONG_LOGIN_REQ_VAR_MAJOR:
+			case global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_WRONG_LOGIN_REQ_VAR_MINOR:
+			case global::Mist.Common.NetResult.NR_OverflowFriendCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_RELOAD_BIG_FILE:
+			case global::Mist.Common.NetResult.NR_OverflowTargetFriendCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_RELOAD_ALL_FILE:
+			case global::Mist.Common.NetResult.NR_LoginError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_REQUEST_BIG_FILE_TO_CHANNEL:
+			case global::Mist.Common.NetResult.NR_InvisibleShopItem:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_REQUEST_ALL_FILE_TO_CHANNEL:
+			case global::Mist.Common.NetResult.NR_InvalidShopSequence:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_REVIVAL_FAIL:
+			case global::Mist.Common.NetResult.NR_AlreadyLoadedShopData:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_ROYALEVELING_NOT_REVIVAL_POTION:
+			case global::Mist.Common.NetResult.NR_UnusableNickName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_CLEAR_EVENT_MISSION:
+			case global::Mist.Common.NetResult.NR_ContentsSwitchOff:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_GUILD_INVITE_USER_ALREADY_KICK:
+			case global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)157, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_PVP_CHANGE_COUNT_WRONG:
+			case global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)158, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_OUT_SIDE_HELP_UNLIMIT:
+			case global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_WEBRTC_TO_RIM_TOKEN_ERROR:
+			case global::Mist.Common.NetResult.NR_GameServerIsFull:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_RIM_TO_WEBRTC_TOKEN_ERROR:
+			case global::Mist.Common.NetResult.NR_InvalidParam:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_DEF_FAILED:
+			case global::Mist.Common.NetResult.NR_InvalidSellType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EELIST_FAILED:
+			case global::Mist.Common.NetResult.NR_InventoryIsFull:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)163, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEJOINCHAN_FAILED:
+			case global::Mist.Common.NetResult.NR_OverPackageLimitCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)164, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEPART_FAILED:
+			case global::Mist.Common.NetResult.NR_NoMorePurchase:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)165, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEMOVE_FAILED:
+			case global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)166, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEKICK_FAILED:
+			case global::Mist.Common.NetResult.NR_ReconnectInSameSession:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)167, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EETIP_FAILED:
+			case global::Mist.Common.NetResult.NR_InvalidPortraitID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)168, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEAUCTIONSTART_FAILED:
+			case global::Mist.Common.NetResult.NR_InvalidAppVersion:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)169, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_ALREADY_KICK_ME:
+			case global::Mist.Common.NetResult.NR_NotEnoughActUpResource:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)170, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_KICK_TO_ME:
+			case global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)171, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_MANAGE_MAX_KICK:
+			case global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)172, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_SERVER_ERROR:
+			case global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)173, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_NOT_REGIST:
+			case global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)174, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_ALREADY_REGIST:
+			case global::Mist.Common.NetResult.NR_InvalidPlatformQuestID:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)175, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_NOT_ENOUGH_ASSET:
+			case global::Mist.Common.NetResult.NR_NotEnoughTeamLevel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)176, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_NOT_EXIST:
+			case global::Mist.Common.NetResult.NR_NotClearedPrevStage:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)177, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_WRONG_TRANSFER_ASSET:
+			case global::Mist.Common.NetResult.NR_ServerChecking:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)178, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_WRONG_TRANSFER_FORMAT:
+			case global::Mist.Common.NetResult.NR_RedisConnectError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)179, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_WRONG_TRANSFER:
+			case global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)180, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_TRANSFER_ING:
+			case global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)181, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_NOT_EXIST_BLOCKCHAI_ACCOUNT_ID:
+			case global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)182, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_BLOCKCHAIN_WRONG_ZENVALOR_SUPPLY:
+			case global::Mist.Common.NetResult.NR_FullChatChannel:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)183, writer);
 				break;
-			case global::Mist.Common.NetResult.X2_EC_VOICE_EEMUTE_FAILED:
+			case global::Mist.Common.NetResult.NR_DoReboot:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)184, writer);
 				break;
 			default:
@@ -598,7 +598,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 			// ten bytes on the wire, while 0 to 127 take one byte. For example, 300 is sent as
 			// 0xAC 0x02.
 			int tmp = Pexp.curr_value;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 		}
 		{
@@ -606,7 +606,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 			// present and is written as a plain int32, not through the enum table above, so any
 			// integer passes through without checking.
 			int tmp = Pexp.start_buff_type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 		}
 		// Extension data is appended after the known fields, which keeps fields the reader did not

@@ -4,7 +4,7 @@ using Mist.Common;
 /// Holds the protobuf-net read and write routines for the time-attack stage messages. Field numbers
 /// used here must match those of the peer on the other end.
 /// </summary>
-public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills the start-stage reply from field 1 res, 2 cert_key, 3 curr_value and 4
@@ -99,25 +99,25 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 switch (num2)
                 {
                     case 1:
-                        netResult = NetResult.OK;
+                        netResult = NetResult.NR_OK;
                         break;
                     case 2:
-                        netResult = NetResult.DUPLICATE;
+                        netResult = NetResult.NR_Error;
                         break;
                     case 3:
-                        netResult = NetResult.ERROR;
+                        netResult = NetResult.NR_InvalidItem;
                         break;
                     case 4:
-                        netResult = NetResult.TIMEOUT;
+                        netResult = NetResult.NR_InvalidPlayerID;
                         break;
                     case 5:
-                        netResult = NetResult.DATA_ERROR;
+                        netResult = NetResult.NR_InvalidSecurityKey;
                         break;
                     case 6:
-                        netResult = NetResult.BAD_PARAM;
+                        netResult = NetResult.NR_InvalidCharacter;
                         break;
                     case 7:
-                        netResult = NetResult.NOTFOUND;
+                        netResult = NetResult.NR_AlreadyFriend;
                         break;
                     // These values are cast straight to NetResult without a named member. Every
                     // value listed here is accepted, and every value left out of all cases ends in
@@ -191,334 +191,334 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         netResult = (NetResult)num2;
                         break;
                     case 9:
-                        netResult = NetResult.INCREASE_ERROR;
+                        netResult = NetResult.NR_OverPendingCount;
                         break;
                     case 10:
-                        netResult = NetResult.STATE_ERROR;
+                        netResult = NetResult.NR_InvalidFriendID;
                         break;
                     case 11:
-                        netResult = NetResult.MONEY_ERROR;
+                        netResult = NetResult.NR_InvalidStageID;
                         break;
                     case 12:
-                        netResult = NetResult.DELETE_ERROR;
+                        netResult = NetResult.NR_OverStageClearCount;
                         break;
                     case 13:
-                        netResult = NetResult.DISABLE;
+                        netResult = NetResult.NR_NoMoreStage;
                         break;
                     case 14:
-                        netResult = NetResult.PK_STATE;
+                        netResult = NetResult.NR_InvalidNextStageID;
                         break;
                     case 15:
-                        netResult = NetResult.LEVEL_ERROR;
+                        netResult = NetResult.NR_InvalidEndGameUser;
                         break;
                     case 17:
-                        netResult = NetResult.DICE_COLOR;
+                        netResult = NetResult.NR_InvalidStageClearTime;
                         break;
                     case 19:
-                        netResult = NetResult.CASH_ERROR;
+                        netResult = NetResult.NR_AlreadyGameStageIn;
                         break;
                     case 20:
-                        netResult = NetResult.EXPIER;
+                        netResult = NetResult.NR_NotEnoughBattery;
                         break;
                     case 21:
-                        netResult = NetResult.ALREADY_REGIST;
+                        netResult = NetResult.NR_ServerSystemErr;
                         break;
                     case 22:
-                        netResult = NetResult.ERROR_RATE;
+                        netResult = NetResult.NR_ServerDropItemErr;
                         break;
                     case 23:
-                        netResult = NetResult.REGIST_FULL;
+                        netResult = NetResult.NR_ServerFindDropErr;
                         break;
                     case 24:
-                        netResult = NetResult.REGIST_FIRST;
+                        netResult = NetResult.NR_InvalidRewardItemType;
                         break;
                     case 25:
-                        netResult = NetResult.LUCKY_ALREADY;
+                        netResult = NetResult.NR_NotEnoughGold;
                         break;
                     case 26:
-                        netResult = NetResult.OUTRANGE;
+                        netResult = NetResult.NR_NotEnoughGem;
                         break;
                     case 27:
-                        netResult = NetResult.DISABLE_PK_STATE;
+                        netResult = NetResult.NR_RewardStateError;
                         break;
                     case 28:
-                        netResult = NetResult.CHECK_ERROR;
+                        netResult = NetResult.NR_InvalidSelectionIndex;
                         break;
                     case 29:
-                        netResult = NetResult.MAX_CNT;
+                        netResult = NetResult.NR_InvalidStageMode;
                         break;
                     case 30:
-                        netResult = NetResult.NO_DICE_ITEM;
+                        netResult = NetResult.NR_NotEnoughChallengePoint;
                         break;
                     case 31:
-                        netResult = NetResult.ALREADY_DICE;
+                        netResult = NetResult.NR_InvalidOccupyItemType;
                         break;
                     case 32:
-                        netResult = NetResult.CONDITION_ERR;
+                        netResult = NetResult.NR_InvalidEquipType;
                         break;
                     case 49:
-                        netResult = NetResult.SELF_ATTACK;
+                        netResult = NetResult.NR_InvalidCharacterType;
                         break;
                     case 51:
-                        netResult = NetResult.DICE_ERROR;
+                        netResult = NetResult.NR_InvalidUserDBID;
                         break;
                     case 52:
-                        netResult = NetResult.PK_DISABLE_MAP;
+                        netResult = NetResult.NR_InvalidActiveSkillID;
                         break;
                     case 53:
-                        netResult = NetResult.DICEKING_INFORM;
+                        netResult = NetResult.NR_FullActiveSkillLevel;
                         break;
                     case 55:
-                        netResult = NetResult.REGIST_LIMIT;
+                        netResult = NetResult.NR_InvalidPassiveSkillID;
                         break;
                     case 56:
-                        netResult = NetResult.INVITED_TODAY_END;
+                        netResult = NetResult.NR_FullPassiveSkillLevel;
                         break;
                     case 57:
-                        netResult = NetResult.INVITED_WEEK_END;
+                        netResult = NetResult.NR_ClientTimeOut;
                         break;
                     case 58:
-                        netResult = NetResult.OTHER_LUCKY_MEMBER;
+                        netResult = NetResult.NR_NickNameLengthTooShort;
                         break;
                     case 59:
-                        netResult = NetResult.ROLL_EQUAL;
+                        netResult = NetResult.NR_NickNameLengthTooLong;
                         break;
                     case 60:
-                        netResult = NetResult.ONLY_LUCKY;
+                        netResult = NetResult.NR_InvalidChatChannel;
                         break;
                     case 62:
-                        netResult = NetResult.PARTY_INVEST;
+                        netResult = NetResult.NR_InvalidMailSerialID;
                         break;
                     case 63:
-                        netResult = NetResult.NOT_MATCH_PARTY;
+                        netResult = NetResult.NR_InvalidShopItemID;
                         break;
                     case 64:
-                        netResult = NetResult.NOT_MATCH_PARTY_MEMBER;
+                        netResult = NetResult.NR_NotEnoughPriceValue;
                         break;
                     case 65:
-                        netResult = NetResult.TRANSFER_MAP_ERROR;
+                        netResult = NetResult.NR_InvalidVenderType;
                         break;
                     case 66:
-                        netResult = NetResult.INVEST_SETTING_ERROR;
+                        netResult = NetResult.NR_OverflowReqChallengeRankPageIdx;
                         break;
                     case 67:
-                        netResult = NetResult.UNISON_SETTING_ERROR;
+                        netResult = NetResult.NR_InvalidChallengeType;
                         break;
                     case 68:
-                        netResult = NetResult.INVEST_TIMEID_ERROR;
+                        netResult = NetResult.NR_NotFoundTargetInfo;
                         break;
                     case 69:
-                        netResult = NetResult.PK_DISABLE_MAP_WORLD;
+                        netResult = NetResult.NR_NotFoundRankInfo;
                         break;
                     case 80:
-                        netResult = NetResult.GUILD_REJECT_QUESTKILLMON;
+                        netResult = NetResult.NR_NotFoundStartBuffScript;
                         break;
                     case 84:
-                        netResult = NetResult.GOLDKEY_DUPLICATION;
+                        netResult = NetResult.NR_ChallengeDuelTimeOver;
                         break;
                     case 85:
-                        netResult = NetResult.BAD_KEY;
+                        netResult = NetResult.NR_NotEnoughTicket;
                         break;
                     case 86:
-                        netResult = NetResult.INVEST_STEP;
+                        netResult = NetResult.NR_NotEnoughLoginTimeRewardTime;
                         break;
                     case 87:
-                        netResult = NetResult.CONTROL_ERROR;
+                        netResult = NetResult.NR_InvalidMetaForceID;
                         break;
                     case 88:
-                        netResult = NetResult.INVITED_EVENTPERIOD_END;
+                        netResult = NetResult.NR_FullMetaForceLevel;
                         break;
                     case 89:
-                        netResult = NetResult.INVITED_EVENT_END;
+                        netResult = NetResult.NR_NotEnoughMetaForceExp;
                         break;
                     case 90:
-                        netResult = NetResult.FRIENDNO_ERROR;
+                        netResult = NetResult.NR_InvalidMetaForceLevelUpOrder;
                         break;
                     case 91:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_PERIOD_END;
+                        netResult = NetResult.NR_NotEnoughModePoint;
                         break;
                     case 92:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_ALREADY_COMPLETE;
+                        netResult = NetResult.NR_NotEnoughSweepTicket;
                         break;
                     case 93:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_STEP_ERROR;
+                        netResult = NetResult.NR_NotClearStage;
                         break;
                     case 94:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_DAY_END;
+                        netResult = NetResult.NR_FailNotCompleteMission;
                         break;
                     case 95:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_WEEK_END;
+                        netResult = NetResult.NR_NotFoundMissionScript;
                         break;
                     case 96:
-                        netResult = NetResult.ACIIEVEMENT_CATEGORY_MONTH_END;
+                        netResult = NetResult.NR_InvalidMissionRewardType;
                         break;
                     case 99:
-                        netResult = NetResult.NOTICING;
+                        netResult = NetResult.NR_NotUsableItem;
                         break;
                     case 101:
-                        netResult = NetResult.NEED_MASTERY_ATTACK;
+                        netResult = NetResult.NR_InvalidShopReqTeamLV;
                         break;
                     case 102:
-                        netResult = NetResult.NOT_FOUND_ALL;
+                        netResult = NetResult.NR_NM_Session;
                         break;
                     case 103:
-                        netResult = NetResult.NOT_FOUND_ITEM;
+                        netResult = NetResult.NR_NM_Protocol;
                         break;
                     case 104:
-                        netResult = NetResult.NOT_FOUND_PET;
+                        netResult = NetResult.NR_NM_System;
                         break;
                     case 106:
-                        netResult = NetResult.NOT_COST_ITEM_LVUP_BWSUCCESS;
+                        netResult = NetResult.NR_NM_NotExistGameToken;
                         break;
                     case 107:
-                        netResult = NetResult.NOT_REMAIN_CASH;
+                        netResult = NetResult.NR_NM_NotLatestGameToken;
                         break;
                     case 108:
-                        netResult = NetResult.NOT_MATCH_VERSION;
+                        netResult = NetResult.NR_InvalidTimeContainerID;
                         break;
                     case 111:
-                        netResult = NetResult.ACCESS_NON_PERMIT;
+                        netResult = NetResult.NR_FailedToMetaforceDBCreation;
                         break;
                     case 112:
-                        netResult = NetResult.IP_BLOCKED;
+                        netResult = NetResult.NR_FailedToDefaultActiveSkill;
                         break;
                     case 113:
-                        netResult = NetResult.MACADDR_BLOCKED;
+                        netResult = NetResult.NR_FailedToDefaultBattery;
                         break;
                     case 114:
-                        netResult = NetResult.CPU_UNIQUE_BLOCKED;
+                        netResult = NetResult.NR_CouldNotFoundDefaultHero;
                         break;
                     case 118:
-                        netResult = NetResult.ALREADY_COLLECTED;
+                        netResult = NetResult.NR_InvalidGuild;
                         break;
                     case 119:
-                        netResult = NetResult.ALREADY_REWAREDED;
+                        netResult = NetResult.NR_BlockPlayer;
                         break;
                     case 120:
-                        netResult = NetResult.CHECK_TIME;
+                        netResult = NetResult.NR_NotEnoughItemExp;
                         break;
                     case 121:
-                        netResult = NetResult.INVEST_LIMIT_TOTAL;
+                        netResult = NetResult.NR_InvalidAccount;
                         break;
                     case 122:
-                        netResult = NetResult.INVEST_LIMIT_DAY;
+                        netResult = NetResult.NR_DBSaveError;
                         break;
                     case 123:
-                        netResult = NetResult.NOT_FOUND_ITEM_IN_GATHER;
+                        netResult = NetResult.NR_FenretoConnectionErr;
                         break;
                     case 124:
-                        netResult = NetResult.NOT_FOUND_ITEM_IN_FARM;
+                        netResult = NetResult.NR_FenreToAuthError;
                         break;
                     case 125:
-                        netResult = NetResult.NOT_FOUND_ITEM_IN_EXCHANGE;
+                        netResult = NetResult.NR_ERR_SESSION;
                         break;
                     case 126:
-                        netResult = NetResult.GIFT_REC_LOG;
+                        netResult = NetResult.NR_ERR_PROTOCOL;
                         break;
                     case 128:
-                        netResult = NetResult.EVENT_REC_LOG;
+                        netResult = NetResult.NR_ERR_INVALID_DATA_FORMAT;
                         break;
                     case 129:
-                        netResult = NetResult.NOT_ENOUGH_LINE;
+                        netResult = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                         break;
                     case 130:
-                        netResult = NetResult.SPECIAL_SKILL_NOT_GATHER;
+                        netResult = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                         break;
                     case 131:
-                        netResult = NetResult.NOT_SEASON_RARE;
+                        netResult = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                         break;
                     case 132:
-                        netResult = NetResult.NON_SEASON_WING;
+                        netResult = NetResult.NR_ERR_NOT_SUPPORTED;
                         break;
                     case 133:
-                        netResult = NetResult.INVEST_EXTENSION_SUCCESS;
+                        netResult = NetResult.NR_ERR_INVALID_KEY_LENGTH;
                         break;
                     case 134:
-                        netResult = NetResult.INVEST_NOT_FOUND_ROUND;
+                        netResult = NetResult.NR_ERR_TIMEOUT;
                         break;
                     case 135:
-                        netResult = NetResult.INVEST_NOT_INVESTABLE;
+                        netResult = NetResult.NR_DuplicatedAccount;
                         break;
                     case 136:
-                        netResult = NetResult.NOT_FOUND_ITEM_IN_AUCTION;
+                        netResult = NetResult.NR_DuplicatedPlayerInfoDB;
                         break;
                     case 137:
-                        netResult = NetResult.ITEM_SEAL_FAIL;
+                        netResult = NetResult.NR_DuplicatedPlayerStatusDB;
                         break;
                     case 138:
-                        netResult = NetResult.GOBLIN_SUCCESS;
+                        netResult = NetResult.NR_InvalidResourceInfo;
                         break;
                     case 139:
-                        netResult = NetResult.GOBLIN_FINISHED;
+                        netResult = NetResult.NR_NotEnoughOccupyRewardTime;
                         break;
                     case 140:
-                        netResult = NetResult.GOBLIN_NOT_JOIN;
+                        netResult = NetResult.NR_OverflowRivivalCount;
                         break;
                     case 141:
-                        netResult = NetResult.GOBLIN_FULL;
+                        netResult = NetResult.NR_NotEnoughChallengeEnterCount;
                         break;
                     case 142:
-                        netResult = NetResult.GOBLIN_NOT_USE_CASH;
+                        netResult = NetResult.NR_NotEnoughMetaForceResource;
                         break;
                     case 143:
-                        netResult = NetResult.GOBLIN_NEED_SEASON_RARE;
+                        netResult = NetResult.NR_FailStageTimeOver;
                         break;
                     case 144:
-                        netResult = NetResult.GOBLIN_NOT_NOT_POSSIBLE_ITEM_TYPE;
+                        netResult = NetResult.NR_InvalidDungeonType;
                         break;
                     case 145:
-                        netResult = NetResult.GOBLIN_NOT_TRADABLE;
+                        netResult = NetResult.NR_NotExistFriend;
                         break;
                     case 146:
-                        netResult = NetResult.GOBLIN_NOT_OWNED;
+                        netResult = NetResult.NR_OverflowFriendInviteCount;
                         break;
                     case 147:
-                        netResult = NetResult.GOBLIN_NOT_SAME;
+                        netResult = NetResult.NR_OverflowFriendDeleteCount;
                         break;
                     case 148:
-                        netResult = NetResult.GOBLIN_NOT_FOUND_FREESLOT_ITEM;
+                        netResult = NetResult.NR_NotEnoughTimeToSendFriendGift;
                         break;
                     case 149:
-                        netResult = NetResult.GOBLIN_SALE_LIMIT;
+                        netResult = NetResult.NR_OverflowFriendCount;
                         break;
                     case 150:
-                        netResult = NetResult.GOBLIN_WORLD;
+                        netResult = NetResult.NR_OverflowTargetFriendCount;
                         break;
                     case 151:
-                        netResult = NetResult.GOBLIN_REWARD_NONE;
+                        netResult = NetResult.NR_LoginError;
                         break;
                     case 152:
-                        netResult = NetResult.GOBLIN_POINT_NONE;
+                        netResult = NetResult.NR_InvisibleShopItem;
                         break;
                     case 155:
-                        netResult = NetResult.CHAT_POINT_UPDATE_FALIED;
+                        netResult = NetResult.NR_UnusableNickName;
                         break;
                     case 156:
-                        netResult = NetResult.NOT_FOUND_EQUIP_IN_EXCHANGE;
+                        netResult = NetResult.NR_ContentsSwitchOff;
                         break;
                     case 162:
-                        netResult = NetResult.MYEQUIP_COUNT_EXCEEDED;
+                        netResult = NetResult.NR_InvalidSellType;
                         break;
                     case 165:
-                        netResult = NetResult.MYEQUIP_EQUIP_NOT_FOUND;
+                        netResult = NetResult.NR_NoMorePurchase;
                         break;
                     case 166:
-                        netResult = NetResult.MYEQUIP_NOT_FOUND_ITEM;
+                        netResult = NetResult.NR_NotFoundTutorialStepScript;
                         break;
                     case 174:
-                        netResult = NetResult.CHAT_TIMEOUT;
+                        netResult = NetResult.NR_NotInProgressPlatformQuest;
                         break;
                     case 175:
-                        netResult = NetResult.EVENT_INDUN_BUFF_USE_ITEM_PACKAGE;
+                        netResult = NetResult.NR_InvalidPlatformQuestID;
                         break;
                     case 176:
-                        netResult = NetResult.EVENT_INDUN_BUFF_USE_ITEM_NORMAL;
+                        netResult = NetResult.NR_NotEnoughTeamLevel;
                         break;
                     case 177:
-                        netResult = NetResult.EVENT_INDUN_BUFF_USE_ITEM_MAPMOVE;
+                        netResult = NetResult.NR_NotClearedPrevStage;
                         break;
                     case 179:
-                        netResult = NetResult.CASH_RANKING_OUTERRANK;
+                        netResult = NetResult.NR_RedisConnectError;
                         break;
                     // Any wire value without a case here, including 0 and 8, makes the reader
                     // throw through ThrowEnumException instead of storing an undefined NetResult.

@@ -30,554 +30,554 @@ public sealed partial class ProtocolSerializer : TypeModel
 		switch (res)
 		{
 		// No member maps to 0, so every result written here is a non-zero number.
-		case Mist.Common.NetResult.Success:
+		case Mist.Common.NetResult.NR_OK:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Mist.Common.NetResult.ServerError:
+		case Mist.Common.NetResult.NR_Error:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Mist.Common.NetResult.UnknownProtocol:
+		case Mist.Common.NetResult.NR_InvalidItem:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Mist.Common.NetResult.InvalidProtocol:
+		case Mist.Common.NetResult.NR_InvalidPlayerID:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Mist.Common.NetResult.InvalidProtocolArgv:
+		case Mist.Common.NetResult.NR_InvalidSecurityKey:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case Mist.Common.NetResult.InvalidOperation:
+		case Mist.Common.NetResult.NR_InvalidCharacter:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case Mist.Common.NetResult.DBAccessFailed:
+		case Mist.Common.NetResult.NR_AlreadyFriend:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
 		// Number 8 is not produced by any member, so the numbering jumps from 7 to 9 here.
-		case Mist.Common.NetResult.ProtocolAccessDenied:
+		case Mist.Common.NetResult.NR_OverPendingCount:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case Mist.Common.NetResult.InvalidServerState:
+		case Mist.Common.NetResult.NR_InvalidFriendID:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case Mist.Common.NetResult.InternalError:
+		case Mist.Common.NetResult.NR_InvalidStageID:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case Mist.Common.NetResult.UserNotExist:
+		case Mist.Common.NetResult.NR_OverStageClearCount:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case Mist.Common.NetResult.InvalidAccessToken:
+		case Mist.Common.NetResult.NR_NoMoreStage:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case Mist.Common.NetResult.DeactivatedAccount:
+		case Mist.Common.NetResult.NR_InvalidNextStageID:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case Mist.Common.NetResult.SuspendedAccount:
+		case Mist.Common.NetResult.NR_InvalidEndGameUser:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case Mist.Common.NetResult.UnhandedProtocol:
+		case Mist.Common.NetResult.NR_InvalidCertificateKey:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case Mist.Common.NetResult.CharAlreadyExist:
+		case Mist.Common.NetResult.NR_InvalidStageClearTime:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case Mist.Common.NetResult.NotEnoughRewardQuantity:
+		case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case Mist.Common.NetResult.InvalidNickName:
+		case Mist.Common.NetResult.NR_AlreadyGameStageIn:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case Mist.Common.NetResult.InvalidStage:
+		case Mist.Common.NetResult.NR_NotEnoughBattery:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case Mist.Common.NetResult.UnknownBadword:
+		case Mist.Common.NetResult.NR_ServerSystemErr:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case Mist.Common.NetResult.NotArriveReservedTime:
+		case Mist.Common.NetResult.NR_ServerDropItemErr:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case Mist.Common.NetResult.DoesNotTodaySlotMatchtime:
+		case Mist.Common.NetResult.NR_ServerFindDropErr:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case Mist.Common.NetResult.UnknownProduct:
+		case Mist.Common.NetResult.NR_InvalidRewardItemType:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case Mist.Common.NetResult.UnknownCouponProduct:
+		case Mist.Common.NetResult.NR_NotEnoughGold:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case Mist.Common.NetResult.NotCompareCouponInfomation:
+		case Mist.Common.NetResult.NR_NotEnoughGem:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case Mist.Common.NetResult.NotUsedCoupon:
+		case Mist.Common.NetResult.NR_RewardStateError:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case Mist.Common.NetResult.NotCompletedCouponCeremony:
+		case Mist.Common.NetResult.NR_InvalidSelectionIndex:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyCompletedCouponCeremony:
+		case Mist.Common.NetResult.NR_InvalidStageMode:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case Mist.Common.NetResult.NotEnoughItemQuantity:
+		case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case Mist.Common.NetResult.LackOfLevel:
+		case Mist.Common.NetResult.NR_InvalidOccupyItemType:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case Mist.Common.NetResult.NotRegisteredInUserVariableInformation:
+		case Mist.Common.NetResult.NR_InvalidEquipType:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case Mist.Common.NetResult.InfomationMalformed:
+		case Mist.Common.NetResult.NR_InvalidItemID:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyExistCharacterInformation:
+		case Mist.Common.NetResult.NR_InitDBError:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case Mist.Common.NetResult.NotExistCharacterInformation:
+		case Mist.Common.NetResult.NR_AlreadyConnectedUser:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyCompletedTutorial:
+		case Mist.Common.NetResult.NR_InvalidStageState:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case Mist.Common.NetResult.FailedCreateNewCharacter:
+		case Mist.Common.NetResult.NR_OccpyPointFull:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case Mist.Common.NetResult.ConfigUsingClientFailedLoad:
+		case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case Mist.Common.NetResult.ConfigUsingServerFailedLoad:
+		case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case Mist.Common.NetResult.ConfigUsingServerIncompatibility:
+		case Mist.Common.NetResult.NR_InvalidEnchantID:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case Mist.Common.NetResult.TargetTeleportStageNotExist:
+		case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case Mist.Common.NetResult.UnknownQuest:
+		case Mist.Common.NetResult.NR_InvalidUpgradeID:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case Mist.Common.NetResult.UnknownFormula:
+		case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyDoneDailyeQuest:
+		case Mist.Common.NetResult.NR_MissionFailed:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case Mist.Common.NetResult.InvalidBadwordLang:
+		case Mist.Common.NetResult.NR_NoInServer:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case Mist.Common.NetResult.BWInternalError:
+		case Mist.Common.NetResult.NR_RequireNickName:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case Mist.Common.NetResult.UnknownBadWordServerError:
+		case Mist.Common.NetResult.NR_InvalidNickNameLength:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case Mist.Common.NetResult.NotExistStaticQuestId:
+		case Mist.Common.NetResult.NR_DuplicatedNickName:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case Mist.Common.NetResult.ZegoTokenGenFailed:
+		case Mist.Common.NetResult.NR_InvalidCharacterType:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case Mist.Common.NetResult.StackersClearDataNotFound:
+		case Mist.Common.NetResult.NR_DuplicatedCharaterType:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case Mist.Common.NetResult.StackersResultOver:
+		case Mist.Common.NetResult.NR_InvalidUserDBID:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case Mist.Common.NetResult.ManufacturingFail:
+		case Mist.Common.NetResult.NR_InvalidActiveSkillID:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case Mist.Common.NetResult.LackOfMoney:
+		case Mist.Common.NetResult.NR_FullActiveSkillLevel:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyReceiveReward:
+		case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case Mist.Common.NetResult.NotYetReceiveItem:
+		case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case Mist.Common.NetResult.NotAllowedMeansWork:
+		case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case Mist.Common.NetResult.NotYetTodayMeansWorkReward:
+		case Mist.Common.NetResult.NR_ClientTimeOut:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case Mist.Common.NetResult.NotIncludedInMaintenanceTarget:
+		case Mist.Common.NetResult.NR_NickNameLengthTooShort:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case Mist.Common.NetResult.StaticContentsAssetPackageDownloadUrlNotFound:
+		case Mist.Common.NetResult.NR_NickNameLengthTooLong:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case Mist.Common.NetResult.InvalidAssetBundleResourceID:
+		case Mist.Common.NetResult.NR_InvalidChatChannel:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case Mist.Common.NetResult.NotExistAssetBundleResourceID:
+		case Mist.Common.NetResult.NR_InvalidChangeItemID:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case Mist.Common.NetResult.NotEnoughItem:
+		case Mist.Common.NetResult.NR_InvalidMailSerialID:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case Mist.Common.NetResult.ImpossibleBattleGroup:
+		case Mist.Common.NetResult.NR_InvalidShopItemID:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case Mist.Common.NetResult.InvalidMemberCount:
+		case Mist.Common.NetResult.NR_NotEnoughPriceValue:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case Mist.Common.NetResult.NotOccurredBattleReport:
+		case Mist.Common.NetResult.NR_InvalidVenderType:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case Mist.Common.NetResult.EndedMatchingModeBeforeMatchFxied:
+		case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case Mist.Common.NetResult.CanceledMatchingModeBeforeMatchFxied:
+		case Mist.Common.NetResult.NR_InvalidChallengeType:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case Mist.Common.NetResult.InvalidRaidStage:
+		case Mist.Common.NetResult.NR_NotFoundTargetInfo:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyParticipateRaid:
+		case Mist.Common.NetResult.NR_NotFoundRankInfo:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyRegisterBattleGroup:
+		case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case Mist.Common.NetResult.InvalidBattleGroupConditionSlotID:
+		case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case Mist.Common.NetResult.InvalidBattleGroupConditionUnitClass:
+		case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case Mist.Common.NetResult.FailedFenretoAuthentication:
+		case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case Mist.Common.NetResult.InvalidFenretoUserInformation:
+		case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case Mist.Common.NetResult.TargetUserSuspended:
+		case Mist.Common.NetResult.NR_InvalidShopPriceType:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case Mist.Common.NetResult.CenterLoadFailed:
+		case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case Mist.Common.NetResult.CenterShutDown:
+		case Mist.Common.NetResult.NR_FailCreateItem:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case Mist.Common.NetResult.CanNotEndPartyBoss:
+		case Mist.Common.NetResult.NR_InvalidMailStartIdx:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case Mist.Common.NetResult.CanNotLoadPartyBoss:
+		case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case Mist.Common.NetResult.ErrorReceiptCode:
+		case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case Mist.Common.NetResult.BattleGroupMemberCountMismatch:
+		case Mist.Common.NetResult.NR_InvalidGoodsType:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case Mist.Common.NetResult.BattleGroupMemberUnknownUnitType:
+		case Mist.Common.NetResult.NR_NotFoundChallengeStage:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case Mist.Common.NetResult.BattleGroupMemberInvalidTransformationCount:
+		case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case Mist.Common.NetResult.BattleGroupMemberInvalidUnitClass:
+		case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyExist:
+		case Mist.Common.NetResult.NR_NotEnoughTicket:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyNickname:
+		case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case Mist.Common.NetResult.InvalidGuildInfo:
+		case Mist.Common.NetResult.NR_InvalidMetaForceID:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterAuthToken:
+		case Mist.Common.NetResult.NR_FullMetaForceLevel:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterId:
+		case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterSignature:
+		case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterPublicKey:
+		case Mist.Common.NetResult.NR_NotEnoughModePoint:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterSalt:
+		case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case Mist.Common.NetResult.gamecenterTimeStamp:
+		case Mist.Common.NetResult.NR_NotClearStage:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case Mist.Common.NetResult.InDevelopmentStage:
+		case Mist.Common.NetResult.NR_FailNotCompleteMission:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case Mist.Common.NetResult.NotInGuild:
+		case Mist.Common.NetResult.NR_NotFoundMissionScript:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case Mist.Common.NetResult.FailLoadGuildInfo:
+		case Mist.Common.NetResult.NR_InvalidMissionRewardType:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case Mist.Common.NetResult.UnknownLeagueType:
+		case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case Mist.Common.NetResult.GM_FaildDBSchema_MIn_Version:
+		case Mist.Common.NetResult.NR_InvalidShopType:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case Mist.Common.NetResult.GM_FaildDBSchema_Not_Found:
+		case Mist.Common.NetResult.NR_NotUsableItem:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case Mist.Common.NetResult.GM_FaildStack_Tutorial_Quest:
+		case Mist.Common.NetResult.NR_GameScriptErr:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
-		case Mist.Common.NetResult.StackersWinCountFull:
+		case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
 			ProtoWriter.WriteInt32(101, dest);
 			break;
-		case Mist.Common.NetResult.NotEnoughRunningManRankingAward:
+		case Mist.Common.NetResult.NR_NM_Session:
 			ProtoWriter.WriteInt32(102, dest);
 			break;
-		case Mist.Common.NetResult.AdminNotifyFaceBookAppKey:
+		case Mist.Common.NetResult.NR_NM_Protocol:
 			ProtoWriter.WriteInt32(103, dest);
 			break;
-		case Mist.Common.NetResult.AdminNotifyFaceBookAppSecretKey:
+		case Mist.Common.NetResult.NR_NM_System:
 			ProtoWriter.WriteInt32(104, dest);
 			break;
-		case Mist.Common.NetResult.AdminNotifySteamPublisherWebAPIKey:
+		case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
 			ProtoWriter.WriteInt32(105, dest);
 			break;
-		case Mist.Common.NetResult.SteamAuthenticateUserTicketError:
+		case Mist.Common.NetResult.NR_NM_NotExistGameToken:
 			ProtoWriter.WriteInt32(106, dest);
 			break;
-		case Mist.Common.NetResult.SteamAPICallFailure:
+		case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
 			ProtoWriter.WriteInt32(107, dest);
 			break;
-		case Mist.Common.NetResult.UnknowFaceBookUserError:
+		case Mist.Common.NetResult.NR_InvalidTimeContainerID:
 			ProtoWriter.WriteInt32(108, dest);
 			break;
-		case Mist.Common.NetResult.NotValidDuplicationKey:
+		case Mist.Common.NetResult.NR_HaveNoItemToConsume:
 			ProtoWriter.WriteInt32(109, dest);
 			break;
-		case Mist.Common.NetResult.PkRankingNotFound:
+		case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
 			ProtoWriter.WriteInt32(110, dest);
 			break;
-		case Mist.Common.NetResult.NotOpenChallange:
+		case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
 			ProtoWriter.WriteInt32(111, dest);
 			break;
-		case Mist.Common.NetResult.ContentsQuestFullMail:
+		case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
 			ProtoWriter.WriteInt32(112, dest);
 			break;
-		case Mist.Common.NetResult.ConfigError:
+		case Mist.Common.NetResult.NR_FailedToDefaultBattery:
 			ProtoWriter.WriteInt32(113, dest);
 			break;
-		case Mist.Common.NetResult.MasterDataUpdateFail:
+		case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
 			ProtoWriter.WriteInt32(114, dest);
 			break;
-		case Mist.Common.NetResult.RunningManRankingOvercrowdingError:
+		case Mist.Common.NetResult.NR_AlreadyEnterChannel:
 			ProtoWriter.WriteInt32(115, dest);
 			break;
-		case Mist.Common.NetResult.ResetRunningMan:
+		case Mist.Common.NetResult.NR_InvalidChatUser:
 			ProtoWriter.WriteInt32(116, dest);
 			break;
-		case Mist.Common.NetResult.BlockedBattleReport:
+		case Mist.Common.NetResult.NR_InvalidChannelNumber:
 			ProtoWriter.WriteInt32(117, dest);
 			break;
-		case Mist.Common.NetResult.BlockedPvP:
+		case Mist.Common.NetResult.NR_InvalidGuild:
 			ProtoWriter.WriteInt32(118, dest);
 			break;
-		case Mist.Common.NetResult.NotDateForLeagueContentsResetPoint:
+		case Mist.Common.NetResult.NR_BlockPlayer:
 			ProtoWriter.WriteInt32(119, dest);
 			break;
-		case Mist.Common.NetResult.NotRunningManSpotClearCount:
+		case Mist.Common.NetResult.NR_NotEnoughItemExp:
 			ProtoWriter.WriteInt32(120, dest);
 			break;
-		case Mist.Common.NetResult.GamecenterEmailAuthTimeout:
+		case Mist.Common.NetResult.NR_InvalidAccount:
 			ProtoWriter.WriteInt32(121, dest);
 			break;
-		case Mist.Common.NetResult.GageAuthCheckFail:
+		case Mist.Common.NetResult.NR_DBSaveError:
 			ProtoWriter.WriteInt32(122, dest);
 			break;
-		case Mist.Common.NetResult.GageConnectTimeout:
+		case Mist.Common.NetResult.NR_FenretoConnectionErr:
 			ProtoWriter.WriteInt32(123, dest);
 			break;
-		case Mist.Common.NetResult.PasswrodEncryptFail:
+		case Mist.Common.NetResult.NR_FenreToAuthError:
 			ProtoWriter.WriteInt32(124, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyInviteGuild:
+		case Mist.Common.NetResult.NR_ERR_SESSION:
 			ProtoWriter.WriteInt32(125, dest);
 			break;
-		case Mist.Common.NetResult.NotSingleWorldBoss:
+		case Mist.Common.NetResult.NR_ERR_PROTOCOL:
 			ProtoWriter.WriteInt32(126, dest);
 			break;
-		case Mist.Common.NetResult.SingleWorldBossIsEmpty:
+		case Mist.Common.NetResult.NR_ERR_SYSTEM:
 			ProtoWriter.WriteInt32(127, dest);
 			break;
-		case Mist.Common.NetResult.CloseTimeLimit:
+		case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
 			ProtoWriter.WriteInt32(128, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyRestartClear:
+		case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 			ProtoWriter.WriteInt32(129, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyBattleProessing:
+		case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 			ProtoWriter.WriteInt32(130, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyUpdateVersion:
+		case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 			ProtoWriter.WriteInt32(131, dest);
 			break;
-		case Mist.Common.NetResult.CantNotMatchRuleType:
+		case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
 			ProtoWriter.WriteInt32(132, dest);
 			break;
-		case Mist.Common.NetResult.NBMAccessTimeout:
+		case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
 			ProtoWriter.WriteInt32(133, dest);
 			break;
-		case Mist.Common.NetResult.InvalidLeagueType:
+		case Mist.Common.NetResult.NR_ERR_TIMEOUT:
 			ProtoWriter.WriteInt32(134, dest);
 			break;
-		case Mist.Common.NetResult.NotSelectLeagueType:
+		case Mist.Common.NetResult.NR_DuplicatedAccount:
 			ProtoWriter.WriteInt32(135, dest);
 			break;
-		case Mist.Common.NetResult.TodayUsedResetLeague:
+		case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
 			ProtoWriter.WriteInt32(136, dest);
 			break;
-		case Mist.Common.NetResult.NotSelectRewardLeague:
+		case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
 			ProtoWriter.WriteInt32(137, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyReceiveLeagueReward:
+		case Mist.Common.NetResult.NR_InvalidResourceInfo:
 			ProtoWriter.WriteInt32(138, dest);
 			break;
-		case Mist.Common.NetResult.IsNotTerm:
+		case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
 			ProtoWriter.WriteInt32(139, dest);
 			break;
-		case Mist.Common.NetResult.NotFoundLeagueScore:
+		case Mist.Common.NetResult.NR_OverflowRivivalCount:
 			ProtoWriter.WriteInt32(140, dest);
 			break;
-		case Mist.Common.NetResult.DoneReceiveLeagueSlotReward:
+		case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
 			ProtoWriter.WriteInt32(141, dest);
 			break;
-		case Mist.Common.NetResult.ExistOpenWorldBoss:
+		case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
 			ProtoWriter.WriteInt32(142, dest);
 			break;
-		case Mist.Common.NetResult.ExistGuildWorldBoss:
+		case Mist.Common.NetResult.NR_FailStageTimeOver:
 			ProtoWriter.WriteInt32(143, dest);
 			break;
-		case Mist.Common.NetResult.ExistWorldBossReload:
+		case Mist.Common.NetResult.NR_InvalidDungeonType:
 			ProtoWriter.WriteInt32(144, dest);
 			break;
-		case Mist.Common.NetResult.Fail_LoadBowlingGame:
+		case Mist.Common.NetResult.NR_NotExistFriend:
 			ProtoWriter.WriteInt32(145, dest);
 			break;
-		case Mist.Common.NetResult.BowlingUpdateFailed:
+		case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
 			ProtoWriter.WriteInt32(146, dest);
 			break;
-		case Mist.Common.NetResult.BowlingClearTimesOver:
+		case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
 			ProtoWriter.WriteInt32(147, dest);
 			break;
-		case Mist.Common.NetResult.CounterAttackFrameLog_Empty:
+		case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
 			ProtoWriter.WriteInt32(148, dest);
 			break;
-		case Mist.Common.NetResult.Fail_LoadEventAttendance:
+		case Mist.Common.NetResult.NR_OverflowFriendCount:
 			ProtoWriter.WriteInt32(149, dest);
 			break;
-		case Mist.Common.NetResult.NotEnableShortKey:
+		case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
 			ProtoWriter.WriteInt32(150, dest);
 			break;
-		case Mist.Common.NetResult.LeagueNoRankingData:
+		case Mist.Common.NetResult.NR_LoginError:
 			ProtoWriter.WriteInt32(151, dest);
 			break;
-		case Mist.Common.NetResult.WorldBossCreateFailed:
+		case Mist.Common.NetResult.NR_InvisibleShopItem:
 			ProtoWriter.WriteInt32(152, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyReceiveRankingReward:
+		case Mist.Common.NetResult.NR_InvalidShopSequence:
 			ProtoWriter.WriteInt32(153, dest);
 			break;
-		case Mist.Common.NetResult.AlreadySettlementClanLeaderReward:
+		case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
 			ProtoWriter.WriteInt32(154, dest);
 			break;
-		case Mist.Common.NetResult.InsufficientUnlockCondition:
+		case Mist.Common.NetResult.NR_UnusableNickName:
 			ProtoWriter.WriteInt32(155, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyReceiveReward_UnlockAchievement:
+		case Mist.Common.NetResult.NR_ContentsSwitchOff:
 			ProtoWriter.WriteInt32(156, dest);
 			break;
-		case Mist.Common.NetResult.TimeOver_GrowthBooster:
+		case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
 			ProtoWriter.WriteInt32(157, dest);
 			break;
-		case Mist.Common.NetResult.GuildRankingNotFound:
+		case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
 			ProtoWriter.WriteInt32(158, dest);
 			break;
-		case Mist.Common.NetResult.NotComeLvWantGreeting:
+		case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
 			ProtoWriter.WriteInt32(159, dest);
 			break;
-		case Mist.Common.NetResult.NotComeWithoutFriends:
+		case Mist.Common.NetResult.NR_GameServerIsFull:
 			ProtoWriter.WriteInt32(160, dest);
 			break;
-		case Mist.Common.NetResult.FullWantGreeting:
+		case Mist.Common.NetResult.NR_InvalidParam:
 			ProtoWriter.WriteInt32(161, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyAskedForHeartRequest:
+		case Mist.Common.NetResult.NR_InvalidSellType:
 			ProtoWriter.WriteInt32(162, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyAskedForGreeting:
+		case Mist.Common.NetResult.NR_InventoryIsFull:
 			ProtoWriter.WriteInt32(163, dest);
 			break;
-		case Mist.Common.NetResult.NotValidRequest:
+		case Mist.Common.NetResult.NR_OverPackageLimitCount:
 			ProtoWriter.WriteInt32(164, dest);
 			break;
-		case Mist.Common.NetResult.FullHeartRequestCount:
+		case Mist.Common.NetResult.NR_NoMorePurchase:
 			ProtoWriter.WriteInt32(165, dest);
 			break;
-		case Mist.Common.NetResult.YouHaveHeartRequest:
+		case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
 			ProtoWriter.WriteInt32(166, dest);
 			break;
-		case Mist.Common.NetResult.ExpiredHeartRequest:
+		case Mist.Common.NetResult.NR_ReconnectInSameSession:
 			ProtoWriter.WriteInt32(167, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyHandlerOfRequset:
+		case Mist.Common.NetResult.NR_InvalidPortraitID:
 			ProtoWriter.WriteInt32(168, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyConsumerOfRequest:
+		case Mist.Common.NetResult.NR_InvalidAppVersion:
 			ProtoWriter.WriteInt32(169, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyReceiveReward_InGreeting:
+		case Mist.Common.NetResult.NR_NotEnoughActUpResource:
 			ProtoWriter.WriteInt32(170, dest);
 			break;
-		case Mist.Common.NetResult.DoNotAskHeartRequest_Greeting:
+		case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
 			ProtoWriter.WriteInt32(171, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyDoneGreeting:
+		case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
 			ProtoWriter.WriteInt32(172, dest);
 			break;
-		case Mist.Common.NetResult.CantGreetingCenterIsNULL:
+		case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
 			ProtoWriter.WriteInt32(173, dest);
 			break;
-		case Mist.Common.NetResult.OneSubordinateCannotJoin:
+		case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
 			ProtoWriter.WriteInt32(174, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyIn_Student:
+		case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
 			ProtoWriter.WriteInt32(175, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyIn_Master:
+		case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
 			ProtoWriter.WriteInt32(176, dest);
 			break;
-		case Mist.Common.NetResult.FullStudentCount:
+		case Mist.Common.NetResult.NR_NotClearedPrevStage:
 			ProtoWriter.WriteInt32(177, dest);
 			break;
-		case Mist.Common.NetResult.RequestThree:
+		case Mist.Common.NetResult.NR_ServerChecking:
 			ProtoWriter.WriteInt32(178, dest);
 			break;
-		case Mist.Common.NetResult.WorkerBookDataNotFound:
+		case Mist.Common.NetResult.NR_RedisConnectError:
 			ProtoWriter.WriteInt32(179, dest);
 			break;
-		case Mist.Common.NetResult.NotReceivedEnableReward:
+		case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 			ProtoWriter.WriteInt32(180, dest);
 			break;
-		case Mist.Common.NetResult.TutorialRabbunMissionFail:
+		case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 			ProtoWriter.WriteInt32(181, dest);
 			break;
-		case Mist.Common.NetResult.AlreadyBanned:
+		case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
 			ProtoWriter.WriteInt32(182, dest);
 			break;
-		case Mist.Common.NetResult.InvalidAccessRight:
+		case Mist.Common.NetResult.NR_FullChatChannel:
 			ProtoWriter.WriteInt32(183, dest);
 			break;
-		case Mist.Common.NetResult.DataIntegrity:
+		case Mist.Common.NetResult.NR_DoReboot:
 			ProtoWriter.WriteInt32(184, dest);
 			break;
 		default:

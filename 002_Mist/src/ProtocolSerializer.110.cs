@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using Mist.Common;
 
-public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(Mist.Common.S2C_Challenge_SoloRaid_Start_Stage obj, ProtoBuf.ProtoWriter writer) {
 		// An exact type match is required, so subclasses throw instead of being written with only
@@ -14,7 +14,7 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		
 		Mist.Common.NetResult __currval__res = obj.res;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		int __currval__res_value = (int)__currval__res;
 		// Only codes 1–7 and 9–184 are written; 0, 8 or any other value throws after the field 1
 		// header is already out.
@@ -32,11 +32,11 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		
 		int __currval__curr_value = obj.curr_value;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(__currval__curr_value, writer);
 		
 		int __currval__start_buff_type = obj.start_buff_type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(__currval__start_buff_type, writer);
 		
 		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);

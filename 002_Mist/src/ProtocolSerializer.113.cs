@@ -120,553 +120,553 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// default and raise the reader's enum error instead of being stored.
 				switch (num2 = b.ReadInt32()) {
 				case 1:
-					d = Mist.Common.NetResult.OK;
+					d = Mist.Common.NetResult.NR_OK;
 					break;
 				case 2:
-					d = Mist.Common.NetResult.Cancel;
+					d = Mist.Common.NetResult.NR_Error;
 					break;
 				case 3:
-					d = Mist.Common.NetResult.Back;
+					d = Mist.Common.NetResult.NR_InvalidItem;
 					break;
 				case 4:
-					d = Mist.Common.NetResult.Abort;
+					d = Mist.Common.NetResult.NR_InvalidPlayerID;
 					break;
 				case 5:
-					d = Mist.Common.NetResult.Fail;
+					d = Mist.Common.NetResult.NR_InvalidSecurityKey;
 					break;
 				case 6:
-					d = Mist.Common.NetResult.Exception;
+					d = Mist.Common.NetResult.NR_InvalidCharacter;
 					break;
 				case 7:
-					d = Mist.Common.NetResult.Disconnect;
+					d = Mist.Common.NetResult.NR_AlreadyFriend;
 					break;
 				case 9:
-					d = Mist.Common.NetResult.TimeOut;
+					d = Mist.Common.NetResult.NR_OverPendingCount;
 					break;
 				case 10:
-					d = Mist.Common.NetResult.DeviceLock;
+					d = Mist.Common.NetResult.NR_InvalidFriendID;
 					break;
 				case 11:
-					d = Mist.Common.NetResult.SocketError;
+					d = Mist.Common.NetResult.NR_InvalidStageID;
 					break;
 				case 12:
-					d = Mist.Common.NetResult.SendError;
+					d = Mist.Common.NetResult.NR_OverStageClearCount;
 					break;
 				case 13:
-					d = Mist.Common.NetResult.RecvError;
+					d = Mist.Common.NetResult.NR_NoMoreStage;
 					break;
 				case 14:
-					d = Mist.Common.NetResult.MallWeb;
+					d = Mist.Common.NetResult.NR_InvalidNextStageID;
 					break;
 				case 15:
-					d = Mist.Common.NetResult.BadVersion;
+					d = Mist.Common.NetResult.NR_InvalidEndGameUser;
 					break;
 				case 16:
-					d = Mist.Common.NetResult.LoadStageError;
+					d = Mist.Common.NetResult.NR_InvalidCertificateKey;
 					break;
 				case 17:
-					d = Mist.Common.NetResult.NoInstanceRule;
+					d = Mist.Common.NetResult.NR_InvalidStageClearTime;
 					break;
 				case 18:
-					d = Mist.Common.NetResult.EntryLimit;
+					d = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 					break;
 				case 19:
-					d = Mist.Common.NetResult.NoLauncher;
+					d = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 					break;
 				case 20:
-					d = Mist.Common.NetResult.CommitError;
+					d = Mist.Common.NetResult.NR_NotEnoughBattery;
 					break;
 				case 21:
-					d = Mist.Common.NetResult.MaxWallError;
+					d = Mist.Common.NetResult.NR_ServerSystemErr;
 					break;
 				case 22:
-					d = Mist.Common.NetResult.JsonParser;
+					d = Mist.Common.NetResult.NR_ServerDropItemErr;
 					break;
 				case 23:
-					d = Mist.Common.NetResult.AdIdentifierEmpty;
+					d = Mist.Common.NetResult.NR_ServerFindDropErr;
 					break;
 				case 24:
-					d = Mist.Common.NetResult.RewardLimit;
+					d = Mist.Common.NetResult.NR_InvalidRewardItemType;
 					break;
 				case 25:
-					d = Mist.Common.NetResult.Platform;
+					d = Mist.Common.NetResult.NR_NotEnoughGold;
 					break;
 				case 26:
-					d = Mist.Common.NetResult.AlreadySendReport;
+					d = Mist.Common.NetResult.NR_NotEnoughGem;
 					break;
 				case 27:
-					d = Mist.Common.NetResult.SocialLingo;
+					d = Mist.Common.NetResult.NR_RewardStateError;
 					break;
 				case 28:
-					d = Mist.Common.NetResult.DevVersion;
+					d = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 					break;
 				case 29:
-					d = Mist.Common.NetResult.EventError;
+					d = Mist.Common.NetResult.NR_InvalidStageMode;
 					break;
 				case 30:
-					d = Mist.Common.NetResult.DifferentIds;
+					d = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 					break;
 				case 31:
-					d = Mist.Common.NetResult.IPAddress_And_PortError;
+					d = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 					break;
 				case 32:
-					d = Mist.Common.NetResult.EditorOutOfRange;
+					d = Mist.Common.NetResult.NR_InvalidEquipType;
 					break;
 				case 33:
-					d = Mist.Common.NetResult.EffectReInit;
+					d = Mist.Common.NetResult.NR_InvalidItemID;
 					break;
 				case 34:
-					d = Mist.Common.NetResult.EffectPlay;
+					d = Mist.Common.NetResult.NR_InitDBError;
 					break;
 				case 35:
-					d = Mist.Common.NetResult.DoNotChange;
+					d = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 					break;
 				case 36:
-					d = Mist.Common.NetResult.ItemOutOfLimit;
+					d = Mist.Common.NetResult.NR_InvalidStageState;
 					break;
 				case 37:
-					d = Mist.Common.NetResult.NoItem;
+					d = Mist.Common.NetResult.NR_OccpyPointFull;
 					break;
 				case 38:
-					d = Mist.Common.NetResult.CreateItemError;
+					d = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 					break;
 				case 39:
-					d = Mist.Common.NetResult.CreateItemSkillTree;
+					d = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 					break;
 				case 40:
-					d = Mist.Common.NetResult.BadRequest;
+					d = Mist.Common.NetResult.NR_InvalidEnchantID;
 					break;
 				case 41:
-					d = Mist.Common.NetResult.ExistNickName;
+					d = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 					break;
 				case 42:
-					d = Mist.Common.NetResult.UpdateFail;
+					d = Mist.Common.NetResult.NR_InvalidUpgradeID;
 					break;
 				case 43:
-					d = Mist.Common.NetResult.Lock;
+					d = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 					break;
 				case 44:
-					d = Mist.Common.NetResult.NotExistProtocol;
+					d = Mist.Common.NetResult.NR_MissionFailed;
 					break;
 				case 45:
-					d = Mist.Common.NetResult.DifferentClientVersion;
+					d = Mist.Common.NetResult.NR_NoInServer;
 					break;
 				case 46:
-					d = Mist.Common.NetResult.ErrorSendQueue;
+					d = Mist.Common.NetResult.NR_RequireNickName;
 					break;
 				case 47:
-					d = Mist.Common.NetResult.ErrorStartServer;
+					d = Mist.Common.NetResult.NR_InvalidNickNameLength;
 					break;
 				case 48:
-					d = Mist.Common.NetResult.ErrorReadConfig;
+					d = Mist.Common.NetResult.NR_DuplicatedNickName;
 					break;
 				case 49:
-					d = Mist.Common.NetResult.ErrorChangeServerState;
+					d = Mist.Common.NetResult.NR_InvalidCharacterType;
 					break;
 				case 50:
-					d = Mist.Common.NetResult.NullDatabase;
+					d = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 					break;
 				case 51:
-					d = Mist.Common.NetResult.ErrorConfig;
+					d = Mist.Common.NetResult.NR_InvalidUserDBID;
 					break;
 				case 52:
-					d = Mist.Common.NetResult.ErrorSQL;
+					d = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 					break;
 				case 53:
-					d = Mist.Common.NetResult.BadEquip;
+					d = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 					break;
 				case 54:
-					d = Mist.Common.NetResult.ExistUUID;
+					d = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 					break;
 				case 55:
-					d = Mist.Common.NetResult.LowLevelSubServerSameLanguageError;
+					d = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 					break;
 				case 56:
-					d = Mist.Common.NetResult.ProgressAlreadyRegisteredLifeSpan;
+					d = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 					break;
 				case 57:
-					d = Mist.Common.NetResult.NotProgressAlreadyRegisteredLifeSpan;
+					d = Mist.Common.NetResult.NR_ClientTimeOut;
 					break;
 				case 58:
-					d = Mist.Common.NetResult.NotRegisteredLifeSpanNPC;
+					d = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 					break;
 				case 59:
-					d = Mist.Common.NetResult.BadGuild;
+					d = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 					break;
 				case 60:
-					d = Mist.Common.NetResult.ExistGuild;
+					d = Mist.Common.NetResult.NR_InvalidChatChannel;
 					break;
 				case 61:
-					d = Mist.Common.NetResult.LowGuildMemberLevel;
+					d = Mist.Common.NetResult.NR_InvalidChangeItemID;
 					break;
 				case 62:
-					d = Mist.Common.NetResult.LowGuildMasterLevel;
+					d = Mist.Common.NetResult.NR_InvalidMailSerialID;
 					break;
 				case 63:
-					d = Mist.Common.NetResult.GuildError;
+					d = Mist.Common.NetResult.NR_InvalidShopItemID;
 					break;
 				case 64:
-					d = Mist.Common.NetResult.InvalidName;
+					d = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 					break;
 				case 65:
-					d = Mist.Common.NetResult.OutOfRange;
+					d = Mist.Common.NetResult.NR_InvalidVenderType;
 					break;
 				case 66:
-					d = Mist.Common.NetResult.NotAwake;
+					d = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 					break;
 				case 67:
-					d = Mist.Common.NetResult.DoesNotUpgrade;
+					d = Mist.Common.NetResult.NR_InvalidChallengeType;
 					break;
 				case 68:
-					d = Mist.Common.NetResult.MissionError;
+					d = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 					break;
 				case 69:
-					d = Mist.Common.NetResult.RealityError;
+					d = Mist.Common.NetResult.NR_NotFoundRankInfo;
 					break;
 				case 70:
-					d = Mist.Common.NetResult.RealityResetFatigueError;
+					d = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 					break;
 				case 71:
-					d = Mist.Common.NetResult.BadCode;
+					d = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 					break;
 				case 72:
-					d = Mist.Common.NetResult.Difficulty;
+					d = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 					break;
 				case 73:
-					d = Mist.Common.NetResult.DifferentProtocol;
+					d = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 					break;
 				case 74:
-					d = Mist.Common.NetResult.NotExpandInvenSlot;
+					d = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 					break;
 				case 75:
-					d = Mist.Common.NetResult.NotStackItem;
+					d = Mist.Common.NetResult.NR_InvalidShopPriceType;
 					break;
 				case 76:
-					d = Mist.Common.NetResult.InvalidInventory;
+					d = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 					break;
 				case 77:
-					d = Mist.Common.NetResult.SlotIdentifyError;
+					d = Mist.Common.NetResult.NR_FailCreateItem;
 					break;
 				case 78:
-					d = Mist.Common.NetResult.StackTypeError;
+					d = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 					break;
 				case 79:
-					d = Mist.Common.NetResult.ToolTypeError;
+					d = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 					break;
 				case 80:
-					d = Mist.Common.NetResult.NotExistItem;
+					d = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 					break;
 				case 81:
-					d = Mist.Common.NetResult.EqualToolType;
+					d = Mist.Common.NetResult.NR_InvalidGoodsType;
 					break;
 				case 82:
-					d = Mist.Common.NetResult.PartsTypeError;
+					d = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 					break;
 				case 83:
-					d = Mist.Common.NetResult.ProhibitionPartsIdentifyDrag;
+					d = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 					break;
 				case 84:
-					d = Mist.Common.NetResult.ShortageLuney;
+					d = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 					break;
 				case 85:
-					d = Mist.Common.NetResult.PartsAmountError;
+					d = Mist.Common.NetResult.NR_NotEnoughTicket;
 					break;
 				case 86:
-					d = Mist.Common.NetResult.DifferentPartsIndex;
+					d = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 					break;
 				case 87:
-					d = Mist.Common.NetResult.LackPartsIndex;
+					d = Mist.Common.NetResult.NR_InvalidMetaForceID;
 					break;
 				case 88:
-					d = Mist.Common.NetResult.ShortPartsRegisterPrice;
+					d = Mist.Common.NetResult.NR_FullMetaForceLevel;
 					break;
 				case 89:
-					d = Mist.Common.NetResult.EqualItemIdentifyDrop;
+					d = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 					break;
 				case 90:
-					d = Mist.Common.NetResult.OutOfStackValue;
+					d = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 					break;
 				case 91:
-					d = Mist.Common.NetResult.InvalidItem;
+					d = Mist.Common.NetResult.NR_NotEnoughModePoint;
 					break;
 				case 92:
-					d = Mist.Common.NetResult.EnoughCharge;
+					d = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 					break;
 				case 93:
-					d = Mist.Common.NetResult.LackAsset;
+					d = Mist.Common.NetResult.NR_NotClearStage;
 					break;
 				case 94:
-					d = Mist.Common.NetResult.BadMallItem;
+					d = Mist.Common.NetResult.NR_FailNotCompleteMission;
 					break;
 				case 95:
-					d = Mist.Common.NetResult.EqualConditionItem;
+					d = Mist.Common.NetResult.NR_NotFoundMissionScript;
 					break;
 				case 96:
-					d = Mist.Common.NetResult.NoneClickBtn;
+					d = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 					break;
 				case 97:
-					d = Mist.Common.NetResult.LimitedTime;
+					d = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 					break;
 				case 98:
-					d = Mist.Common.NetResult.LimitedCount;
+					d = Mist.Common.NetResult.NR_InvalidShopType;
 					break;
 				case 99:
-					d = Mist.Common.NetResult.Level;
+					d = Mist.Common.NetResult.NR_NotUsableItem;
 					break;
 				case 100:
-					d = Mist.Common.NetResult.Recipe;
+					d = Mist.Common.NetResult.NR_GameScriptErr;
 					break;
 				case 101:
-					d = Mist.Common.NetResult.Pay;
+					d = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 					break;
 				case 102:
-					d = Mist.Common.NetResult.Heal;
+					d = Mist.Common.NetResult.NR_NM_Session;
 					break;
 				case 103:
-					d = Mist.Common.NetResult.Release;
+					d = Mist.Common.NetResult.NR_NM_Protocol;
 					break;
 				case 104:
-					d = Mist.Common.NetResult.noslot;
+					d = Mist.Common.NetResult.NR_NM_System;
 					break;
 				case 105:
-					d = Mist.Common.NetResult.sell_AlreadyOpenAuction;
+					d = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 					break;
 				case 106:
-					d = Mist.Common.NetResult.sell_AuctionCountOverflow;
+					d = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 					break;
 				case 107:
-					d = Mist.Common.NetResult.sell_OverMaxPrice;
+					d = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 					break;
 				case 108:
-					d = Mist.Common.NetResult.sell_LowLuney;
+					d = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 					break;
 				case 109:
-					d = Mist.Common.NetResult.sell_LowInstantBuyPrice;
+					d = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 					break;
 				case 110:
-					d = Mist.Common.NetResult.sell_InstantBuyUnknownableItem;
+					d = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 					break;
 				case 111:
-					d = Mist.Common.NetResult.sell_IsNotFairPrice;
+					d = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 					break;
 				case 112:
-					d = Mist.Common.NetResult.sell_CannotSale;
+					d = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 					break;
 				case 113:
-					d = Mist.Common.NetResult.sell_OverMaxStack;
+					d = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 					break;
 				case 114:
-					d = Mist.Common.NetResult.sell_AlreadyLoginCountMission;
+					d = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 					break;
 				case 115:
-					d = Mist.Common.NetResult.buy_AuctionCountOverflow;
+					d = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 					break;
 				case 116:
-					d = Mist.Common.NetResult.buy_AlreadyLoginCountMission;
+					d = Mist.Common.NetResult.NR_InvalidChatUser;
 					break;
 				case 117:
-					d = Mist.Common.NetResult.buy_AlreadyRetrive;
+					d = Mist.Common.NetResult.NR_InvalidChannelNumber;
 					break;
 				case 118:
-					d = Mist.Common.NetResult.buy_OverMaxOwnItemNum;
+					d = Mist.Common.NetResult.NR_InvalidGuild;
 					break;
 				case 119:
-					d = Mist.Common.NetResult.auction_IsNotRegistAuctionTime;
+					d = Mist.Common.NetResult.NR_BlockPlayer;
 					break;
 				case 120:
-					d = Mist.Common.NetResult.sale_InvalidPeriod;
+					d = Mist.Common.NetResult.NR_NotEnoughItemExp;
 					break;
 				case 121:
-					d = Mist.Common.NetResult.sale_IsNotRegistSaleTime;
+					d = Mist.Common.NetResult.NR_InvalidAccount;
 					break;
 				case 122:
-					d = Mist.Common.NetResult.sale_OverMaxSaleCount;
+					d = Mist.Common.NetResult.NR_DBSaveError;
 					break;
 				case 123:
-					d = Mist.Common.NetResult.sale_OverLimitCount;
+					d = Mist.Common.NetResult.NR_FenretoConnectionErr;
 					break;
 				case 124:
-					d = Mist.Common.NetResult.sale_OverMaxPrice;
+					d = Mist.Common.NetResult.NR_FenreToAuthError;
 					break;
 				case 125:
-					d = Mist.Common.NetResult.gde_JumpStageIsLockclientR;
+					d = Mist.Common.NetResult.NR_ERR_SESSION;
 					break;
 				case 126:
-					d = Mist.Common.NetResult.gde_NextsubStageIsLockclientR;
+					d = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 					break;
 				case 127:
-					d = Mist.Common.NetResult.gde_NextStageIsLock;
+					d = Mist.Common.NetResult.NR_ERR_SYSTEM;
 					break;
 				case 128:
-					d = Mist.Common.NetResult.gde_HardStageReset;
+					d = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 					break;
 				case 129:
-					d = Mist.Common.NetResult.gde_OverMaxOwnItemNum;
+					d = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 					break;
 				case 130:
-					d = Mist.Common.NetResult.challenge_OverMaxCountremovetimequest;
+					d = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 					break;
 				case 131:
-					d = Mist.Common.NetResult.challenge_entranceCountOver;
+					d = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 					break;
 				case 132:
-					d = Mist.Common.NetResult.challenge_RequiredAllTemensFree;
+					d = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 					break;
 				case 133:
-					d = Mist.Common.NetResult.challenge_NeedToBuyHeritage;
+					d = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 					break;
 				case 134:
-					d = Mist.Common.NetResult.CoreOverCharacterLv;
+					d = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 					break;
 				case 135:
-					d = Mist.Common.NetResult.exp_UnopenedContent;
+					d = Mist.Common.NetResult.NR_DuplicatedAccount;
 					break;
 				case 136:
-					d = Mist.Common.NetResult.exp_TimeShortage;
+					d = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 					break;
 				case 137:
-					d = Mist.Common.NetResult.exp_level;
+					d = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 					break;
 				case 138:
-					d = Mist.Common.NetResult.exp_OverLimitCount;
+					d = Mist.Common.NetResult.NR_InvalidResourceInfo;
 					break;
 				case 139:
-					d = Mist.Common.NetResult.exp_OverMaxCount;
+					d = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 					break;
 				case 140:
-					d = Mist.Common.NetResult.mail_min;
+					d = Mist.Common.NetResult.NR_OverflowRivivalCount;
 					break;
 				case 141:
-					d = Mist.Common.NetResult.mail_max;
+					d = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 					break;
 				case 142:
-					d = Mist.Common.NetResult.guild_low;
+					d = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 					break;
 				case 143:
-					d = Mist.Common.NetResult.OverParticipatedId;
+					d = Mist.Common.NetResult.NR_FailStageTimeOver;
 					break;
 				case 144:
-					d = Mist.Common.NetResult.hungry_charge;
+					d = Mist.Common.NetResult.NR_InvalidDungeonType;
 					break;
 				case 145:
-					d = Mist.Common.NetResult.ClientOutOfRangeAreaValue;
+					d = Mist.Common.NetResult.NR_NotExistFriend;
 					break;
 				case 146:
-					d = Mist.Common.NetResult.Normal;
+					d = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 					break;
 				case 147:
-					d = Mist.Common.NetResult.NoMeasurement;
+					d = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 					break;
 				case 148:
-					d = Mist.Common.NetResult.StackOverflow;
+					d = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 					break;
 				case 149:
-					d = Mist.Common.NetResult.EventTimeOut;
+					d = Mist.Common.NetResult.NR_OverflowFriendCount;
 					break;
 				case 150:
-					d = Mist.Common.NetResult.NothingGetter;
+					d = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 					break;
 				case 151:
-					d = Mist.Common.NetResult.CancelTransfer;
+					d = Mist.Common.NetResult.NR_LoginError;
 					break;
 				case 152:
-					d = Mist.Common.NetResult.CancelPhotoBooth;
+					d = Mist.Common.NetResult.NR_InvisibleShopItem;
 					break;
 				case 153:
-					d = Mist.Common.NetResult.AIZ_NotDefindVersion;
+					d = Mist.Common.NetResult.NR_InvalidShopSequence;
 					break;
 				case 154:
-					d = Mist.Common.NetResult.AIZ_NetworkError;
+					d = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 					break;
 				case 155:
-					d = Mist.Common.NetResult.HaveGuildRoleName;
+					d = Mist.Common.NetResult.NR_UnusableNickName;
 					break;
 				case 156:
-					d = Mist.Common.NetResult.GuildResearchRequestIsFull;
+					d = Mist.Common.NetResult.NR_ContentsSwitchOff;
 					break;
 				case 157:
-					d = Mist.Common.NetResult.BracingNotLinked;
+					d = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 					break;
 				case 158:
-					d = Mist.Common.NetResult.GameServerVerifyFail;
+					d = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 					break;
 				case 159:
-					d = Mist.Common.NetResult.GameServerVerifyCharFail;
+					d = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 					break;
 				case 160:
-					d = Mist.Common.NetResult.GameServerVerifyExpire;
+					d = Mist.Common.NetResult.NR_GameServerIsFull;
 					break;
 				case 161:
-					d = Mist.Common.NetResult.GameServerVerifyItemFail;
+					d = Mist.Common.NetResult.NR_InvalidParam;
 					break;
 				case 162:
-					d = Mist.Common.NetResult.GameServerVerifyMoneyFail;
+					d = Mist.Common.NetResult.NR_InvalidSellType;
 					break;
 				case 163:
-					d = Mist.Common.NetResult.GameServerVerifyStoneFail;
+					d = Mist.Common.NetResult.NR_InventoryIsFull;
 					break;
 				case 164:
-					d = Mist.Common.NetResult.EntryFail;
+					d = Mist.Common.NetResult.NR_OverPackageLimitCount;
 					break;
 				case 165:
-					d = Mist.Common.NetResult.mails_count_max;
+					d = Mist.Common.NetResult.NR_NoMorePurchase;
 					break;
 				case 166:
-					d = Mist.Common.NetResult.mail_day_max;
+					d = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 					break;
 				case 167:
-					d = Mist.Common.NetResult.event_not_span;
+					d = Mist.Common.NetResult.NR_ReconnectInSameSession;
 					break;
 				case 168:
-					d = Mist.Common.NetResult.YearView360TimeOut;
+					d = Mist.Common.NetResult.NR_InvalidPortraitID;
 					break;
 				case 169:
-					d = Mist.Common.NetResult.YearView360ErrorGoods;
+					d = Mist.Common.NetResult.NR_InvalidAppVersion;
 					break;
 				case 170:
-					d = Mist.Common.NetResult.YearView360ErrorCoupon;
+					d = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 					break;
 				case 171:
-					d = Mist.Common.NetResult.YearView360ErrorEvent;
+					d = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 					break;
 				case 172:
-					d = Mist.Common.NetResult.YearView360ErrorLogin;
+					d = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 					break;
 				case 173:
-					d = Mist.Common.NetResult.YearView360NeedStamps;
+					d = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 					break;
 				case 174:
-					d = Mist.Common.NetResult.YearView360NeedCoupons;
+					d = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 					break;
 				case 175:
-					d = Mist.Common.NetResult.YearView360UsedCoupon;
+					d = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 					break;
 				case 176:
-					d = Mist.Common.NetResult.NotLoginedWorldServer;
+					d = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 					break;
 				case 177:
-					d = Mist.Common.NetResult.DbCheat;
+					d = Mist.Common.NetResult.NR_NotClearedPrevStage;
 					break;
 				case 178:
-					d = Mist.Common.NetResult.ClassNotReset;
+					d = Mist.Common.NetResult.NR_ServerChecking;
 					break;
 				case 179:
-					d = Mist.Common.NetResult.worker_shortage;
+					d = Mist.Common.NetResult.NR_RedisConnectError;
 					break;
 				case 180:
-					d = Mist.Common.NetResult.TransferError;
+					d = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 					break;
 				case 181:
-					d = Mist.Common.NetResult.pvp_ImbalanceBetweenTeams;
+					d = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 					break;
 				case 182:
-					d = Mist.Common.NetResult.ItemSendGiftLimit;
+					d = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 					break;
 				case 183:
-					d = Mist.Common.NetResult.HousingMoneyZero;
+					d = Mist.Common.NetResult.NR_FullChatChannel;
 					break;
 				case 184:
-					d = Mist.Common.NetResult.HousingInstallationRestrictions;
+					d = Mist.Common.NetResult.NR_DoReboot;
 					break;
 				default:
 					b.ThrowEnumException(typeof(Mist.Common.NetResult), num2);
@@ -702,7 +702,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		// The header is written unconditionally, so the field goes out even when the value is 0.
 		// The header byte is (1 << 3) | 0 = 0x08; for example, gde_dungeon_type 3 encodes as 0x08
 		// 0x03.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(gde_dungeon_type, b);
 		// Unknown fields previously captured on read are written after the known field, keeping
 		// them in the outgoing message.

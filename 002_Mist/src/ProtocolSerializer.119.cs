@@ -33,553 +33,553 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                         // not just the enum.
                         switch(number) {
                             case 1:
-                                result = Mist.Common.NetResult.Success;
+                                result = Mist.Common.NetResult.NR_OK;
                                 break;
                             case 2:
-                                result = Mist.Common.NetResult.Fail;
+                                result = Mist.Common.NetResult.NR_Error;
                                 break;
                             case 3:
-                                result = Mist.Common.NetResult.DBError;
+                                result = Mist.Common.NetResult.NR_InvalidItem;
                                 break;
                             case 4:
-                                result = Mist.Common.NetResult.WrongVersion;
+                                result = Mist.Common.NetResult.NR_InvalidPlayerID;
                                 break;
                             case 5:
-                                result = Mist.Common.NetResult.IDEmpty;
+                                result = Mist.Common.NetResult.NR_InvalidSecurityKey;
                                 break;
                             case 6:
-                                result = Mist.Common.NetResult.IDTooLong;
+                                result = Mist.Common.NetResult.NR_InvalidCharacter;
                                 break;
                             case 7:
-                                result = Mist.Common.NetResult.IDContainInvalidCharacter;
+                                result = Mist.Common.NetResult.NR_AlreadyFriend;
                                 break;
                             case 9:
-                                result = Mist.Common.NetResult.PassEmpty;
+                                result = Mist.Common.NetResult.NR_OverPendingCount;
                                 break;
                             case 10:
-                                result = Mist.Common.NetResult.PassTooLong;
+                                result = Mist.Common.NetResult.NR_InvalidFriendID;
                                 break;
                             case 11:
-                                result = Mist.Common.NetResult.PassContainInvalidCharacter;
+                                result = Mist.Common.NetResult.NR_InvalidStageID;
                                 break;
                             case 12:
-                                result = Mist.Common.NetResult.NickNameEmpty;
+                                result = Mist.Common.NetResult.NR_OverStageClearCount;
                                 break;
                             case 13:
-                                result = Mist.Common.NetResult.NickNameTooLong;
+                                result = Mist.Common.NetResult.NR_NoMoreStage;
                                 break;
                             case 14:
-                                result = Mist.Common.NetResult.NickNameContainInvalidCharacter;
+                                result = Mist.Common.NetResult.NR_InvalidNextStageID;
                                 break;
                             case 15:
-                                result = Mist.Common.NetResult.AlreadyUsedID;
+                                result = Mist.Common.NetResult.NR_InvalidEndGameUser;
                                 break;
                             case 16:
-                                result = Mist.Common.NetResult.AlreadyUsedNickName;
+                                result = Mist.Common.NetResult.NR_InvalidCertificateKey;
                                 break;
                             case 17:
-                                result = Mist.Common.NetResult.CannotFindID;
+                                result = Mist.Common.NetResult.NR_InvalidStageClearTime;
                                 break;
                             case 18:
-                                result = Mist.Common.NetResult.WrongPass;
+                                result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                                 break;
                             case 19:
-                                result = Mist.Common.NetResult.AlreadyAccessed;
+                                result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                                 break;
                             case 20:
-                                result = Mist.Common.NetResult.LoadCharacterFail;
+                                result = Mist.Common.NetResult.NR_NotEnoughBattery;
                                 break;
                             case 21:
-                                result = Mist.Common.NetResult.AlreadyEquipedTitle;
+                                result = Mist.Common.NetResult.NR_ServerSystemErr;
                                 break;
                             case 22:
-                                result = Mist.Common.NetResult.NotMyTitle;
+                                result = Mist.Common.NetResult.NR_ServerDropItemErr;
                                 break;
                             case 23:
-                                result = Mist.Common.NetResult.UnEquipTitleFail;
+                                result = Mist.Common.NetResult.NR_ServerFindDropErr;
                                 break;
                             case 24:
-                                result = Mist.Common.NetResult.CannotFindItemInBag;
+                                result = Mist.Common.NetResult.NR_InvalidRewardItemType;
                                 break;
                             case 25:
-                                result = Mist.Common.NetResult.NotEnoughItem;
+                                result = Mist.Common.NetResult.NR_NotEnoughGold;
                                 break;
                             case 26:
-                                result = Mist.Common.NetResult.NotTargetType;
+                                result = Mist.Common.NetResult.NR_NotEnoughGem;
                                 break;
                             case 27:
-                                result = Mist.Common.NetResult.CannotFindItemInWearSet;
+                                result = Mist.Common.NetResult.NR_RewardStateError;
                                 break;
                             case 28:
-                                result = Mist.Common.NetResult.NotMatchPosition;
+                                result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                                 break;
                             case 29:
-                                result = Mist.Common.NetResult.NotMatchTitlePosition;
+                                result = Mist.Common.NetResult.NR_InvalidStageMode;
                                 break;
                             case 30:
-                                result = Mist.Common.NetResult.NotEnoughMoney;
+                                result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                                 break;
                             case 31:
-                                result = Mist.Common.NetResult.BuyItemFailDB;
+                                result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                                 break;
                             case 32:
-                                result = Mist.Common.NetResult.SellItemFailDB;
+                                result = Mist.Common.NetResult.NR_InvalidEquipType;
                                 break;
                             case 33:
-                                result = Mist.Common.NetResult.NotMatchClan;
+                                result = Mist.Common.NetResult.NR_InvalidItemID;
                                 break;
                             case 34:
-                                result = Mist.Common.NetResult.CannotJoinClan;
+                                result = Mist.Common.NetResult.NR_InitDBError;
                                 break;
                             case 35:
-                                result = Mist.Common.NetResult.AlreadyUsedClanName;
+                                result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                                 break;
                             case 36:
-                                result = Mist.Common.NetResult.AlreadyMaster;
+                                result = Mist.Common.NetResult.NR_InvalidStageState;
                                 break;
                             case 37:
-                                result = Mist.Common.NetResult.ClanStorageError;
+                                result = Mist.Common.NetResult.NR_OccpyPointFull;
                                 break;
                             case 38:
-                                result = Mist.Common.NetResult.NotEnoughAp;
+                                result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                                 break;
                             case 39:
-                                result = Mist.Common.NetResult.MaxAp;
+                                result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                                 break;
                             case 40:
-                                result = Mist.Common.NetResult.NotEnoughTf;
+                                result = Mist.Common.NetResult.NR_InvalidEnchantID;
                                 break;
                             case 41:
-                                result = Mist.Common.NetResult.NotMatchTime;
+                                result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                                 break;
                             case 42:
-                                result = Mist.Common.NetResult.ChatTooLong;
+                                result = Mist.Common.NetResult.NR_InvalidUpgradeID;
                                 break;
                             case 43:
-                                result = Mist.Common.NetResult.CannotEnterClanChange;
+                                result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                                 break;
                             case 44:
-                                result = Mist.Common.NetResult.ClanStorageNotAvailable;
+                                result = Mist.Common.NetResult.NR_MissionFailed;
                                 break;
                             case 45:
-                                result = Mist.Common.NetResult.PacketParseError;
+                                result = Mist.Common.NetResult.NR_NoInServer;
                                 break;
                             case 46:
-                                result = Mist.Common.NetResult.TotalTimeOver;
+                                result = Mist.Common.NetResult.NR_RequireNickName;
                                 break;
                             case 47:
-                                result = Mist.Common.NetResult.NotEnoughDtp;
+                                result = Mist.Common.NetResult.NR_InvalidNickNameLength;
                                 break;
                             case 48:
-                                result = Mist.Common.NetResult.CannotFindOthersInfo;
+                                result = Mist.Common.NetResult.NR_DuplicatedNickName;
                                 break;
                             case 49:
-                                result = Mist.Common.NetResult.LearnedSkill;
+                                result = Mist.Common.NetResult.NR_InvalidCharacterType;
                                 break;
                             case 50:
-                                result = Mist.Common.NetResult.InvalidPos;
+                                result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                                 break;
                             case 51:
-                                result = Mist.Common.NetResult.BreakSkillFailDB;
+                                result = Mist.Common.NetResult.NR_InvalidUserDBID;
                                 break;
                             case 52:
-                                result = Mist.Common.NetResult.cannotDetailLoadCharacter;
+                                result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                                 break;
                             case 53:
-                                result = Mist.Common.NetResult.cannotDetailLoadCharacterItemInfo;
+                                result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                                 break;
                             case 54:
-                                result = Mist.Common.NetResult.AlreadyEquipedItem;
+                                result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                                 break;
                             case 55:
-                                result = Mist.Common.NetResult.OccupiedPos;
+                                result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                                 break;
                             case 56:
-                                result = Mist.Common.NetResult.NotAuthority;
+                                result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                                 break;
                             case 57:
-                                result = Mist.Common.NetResult.LvUpFailWasteUp;
+                                result = Mist.Common.NetResult.NR_ClientTimeOut;
                                 break;
                             case 58:
-                                result = Mist.Common.NetResult.UnableToUseSkillPassiveTypeError;
+                                result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                                 break;
                             case 59:
-                                result = Mist.Common.NetResult.MaxLevelError;
+                                result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                                 break;
                             case 60:
-                                result = Mist.Common.NetResult.LackOfMaterial;
+                                result = Mist.Common.NetResult.NR_InvalidChatChannel;
                                 break;
                             case 61:
-                                result = Mist.Common.NetResult.BlacksmithFailDB;
+                                result = Mist.Common.NetResult.NR_InvalidChangeItemID;
                                 break;
                             case 62:
-                                result = Mist.Common.NetResult.LackOfAmountError;
+                                result = Mist.Common.NetResult.NR_InvalidMailSerialID;
                                 break;
                             case 63:
-                                result = Mist.Common.NetResult.DifferentItemNameError;
+                                result = Mist.Common.NetResult.NR_InvalidShopItemID;
                                 break;
                             case 64:
-                                result = Mist.Common.NetResult.DifferentItemGradeError;
+                                result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                                 break;
                             case 65:
-                                result = Mist.Common.NetResult.LackOfQualifiedMaterial;
+                                result = Mist.Common.NetResult.NR_InvalidVenderType;
                                 break;
                             case 66:
-                                result = Mist.Common.NetResult.MoreThanMaxStackSize;
+                                result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                                 break;
                             case 67:
-                                result = Mist.Common.NetResult.MoreThanMax;
+                                result = Mist.Common.NetResult.NR_InvalidChallengeType;
                                 break;
                             case 68:
-                                result = Mist.Common.NetResult.ClanSkillTPNotEnough;
+                                result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                                 break;
                             case 69:
-                                result = Mist.Common.NetResult.BuyCoupleNotEnoughCP;
+                                result = Mist.Common.NetResult.NR_NotFoundRankInfo;
                                 break;
                             case 70:
-                                result = Mist.Common.NetResult.BuyCoupleNotOpenSkillSet;
+                                result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                                 break;
                             case 71:
-                                result = Mist.Common.NetResult.BuyCoupleCantChangeSkillSetDB;
+                                result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                                 break;
                             case 72:
-                                result = Mist.Common.NetResult.BlacksmithResetFailDB;
+                                result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                                 break;
                             case 73:
-                                result = Mist.Common.NetResult.NotPingSmurf;
+                                result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                                 break;
                             case 74:
-                                result = Mist.Common.NetResult.ClanCampNotExist;
+                                result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                                 break;
                             case 75:
-                                result = Mist.Common.NetResult.ClanCampNotEstablished;
+                                result = Mist.Common.NetResult.NR_InvalidShopPriceType;
                                 break;
                             case 76:
-                                result = Mist.Common.NetResult.ClanCampCannotResetProfit;
+                                result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                                 break;
                             case 77:
-                                result = Mist.Common.NetResult.ClanCampCannotWithdrawProfit;
+                                result = Mist.Common.NetResult.NR_FailCreateItem;
                                 break;
                             case 78:
-                                result = Mist.Common.NetResult.ClanCampTerritoryNotExist;
+                                result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                                 break;
                             case 79:
-                                result = Mist.Common.NetResult.ClanCampTerritoryNotOccupied;
+                                result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                                 break;
                             case 80:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotOccupy;
+                                result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                                 break;
                             case 81:
-                                result = Mist.Common.NetResult.ClanCampTerritoryOccupyAlreadyFull;
+                                result = Mist.Common.NetResult.NR_InvalidGoodsType;
                                 break;
                             case 82:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotRegisterGuild;
+                                result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                                 break;
                             case 83:
-                                result = Mist.Common.NetResult.ClanCampCannotRegisterGuild;
+                                result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                                 break;
                             case 84:
-                                result = Mist.Common.NetResult.ClanCampCannotWithdrawGuild;
+                                result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                                 break;
                             case 85:
-                                result = Mist.Common.NetResult.ClanCampCannotChangeActivate;
+                                result = Mist.Common.NetResult.NR_NotEnoughTicket;
                                 break;
                             case 86:
-                                result = Mist.Common.NetResult.ClanCampCannotActivate;
+                                result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                                 break;
                             case 87:
-                                result = Mist.Common.NetResult.ClanCampCannotChangeVisible;
+                                result = Mist.Common.NetResult.NR_InvalidMetaForceID;
                                 break;
                             case 88:
-                                result = Mist.Common.NetResult.ClanCampCannotVisible;
+                                result = Mist.Common.NetResult.NR_FullMetaForceLevel;
                                 break;
                             case 89:
-                                result = Mist.Common.NetResult.ClanCampGuildNotHaveAnyTerritory;
+                                result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                                 break;
                             case 90:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeExist;
+                                result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                                 break;
                             case 91:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBePeaceTime;
+                                result = Mist.Common.NetResult.NR_NotEnoughModePoint;
                                 break;
                             case 92:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeChallengePeriod;
+                                result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                                 break;
                             case 93:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeOwnChallenge;
+                                result = Mist.Common.NetResult.NR_NotClearStage;
                                 break;
                             case 94:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeUnOccupied;
+                                result = Mist.Common.NetResult.NR_FailNotCompleteMission;
                                 break;
                             case 95:
-                                result = Mist.Common.NetResult.ClanCampCannotAttackTerritory;
+                                result = Mist.Common.NetResult.NR_NotFoundMissionScript;
                                 break;
                             case 96:
-                                result = Mist.Common.NetResult.ClanCampCannotAttackOccupyGuild;
+                                result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                                 break;
                             case 97:
-                                result = Mist.Common.NetResult.ClanCampCannotAttackDailyMax;
+                                result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                                 break;
                             case 98:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotAttack;
+                                result = Mist.Common.NetResult.NR_InvalidShopType;
                                 break;
                             case 99:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeOpenSite;
+                                result = Mist.Common.NetResult.NR_NotUsableItem;
                                 break;
                             case 100:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotOpenSite;
+                                result = Mist.Common.NetResult.NR_GameScriptErr;
                                 break;
                             case 101:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeUnOccupiedOrDefence;
+                                result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                                 break;
                             case 102:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotChangeName;
+                                result = Mist.Common.NetResult.NR_NM_Session;
                                 break;
                             case 103:
-                                result = Mist.Common.NetResult.ClanCampTerritoryCannotChangeDesc;
+                                result = Mist.Common.NetResult.NR_NM_Protocol;
                                 break;
                             case 104:
-                                result = Mist.Common.NetResult.ClanCampGuildMustBeOccupyOtherTerritoryToChangeName;
+                                result = Mist.Common.NetResult.NR_NM_System;
                                 break;
                             case 105:
-                                result = Mist.Common.NetResult.ClanCampGuildMustBePayOneMillionMeso;
+                                result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                                 break;
                             case 106:
-                                result = Mist.Common.NetResult.ClanCampGuildMustBeClanMaster;
+                                result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                                 break;
                             case 107:
-                                result = Mist.Common.NetResult.ClanCampTerritoryMustBeHighEnoughRank;
+                                result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                                 break;
                             case 108:
-                                result = Mist.Common.NetResult.ArenaBeginRemoveOld;
+                                result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                                 break;
                             case 109:
-                                result = Mist.Common.NetResult.ArenaBeginTooManyStart;
+                                result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                                 break;
                             case 110:
-                                result = Mist.Common.NetResult.ArenaJoinErrorCheckTimeout;
+                                result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                                 break;
                             case 111:
-                                result = Mist.Common.NetResult.ArenaJoinErrorPlayerCountFull;
+                                result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                                 break;
                             case 112:
-                                result = Mist.Common.NetResult.ArenaJoinErrorNotRecruitStatus;
+                                result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                                 break;
                             case 113:
-                                result = Mist.Common.NetResult.ArenaJoinErrorAlreadyJoined;
+                                result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                                 break;
                             case 114:
-                                result = Mist.Common.NetResult.ArenaOutHostCannotLeave;
+                                result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                                 break;
                             case 115:
-                                result = Mist.Common.NetResult.ArenaOutNotJoined;
+                                result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                                 break;
                             case 116:
-                                result = Mist.Common.NetResult.ArenaCannotStartOnlyHost;
+                                result = Mist.Common.NetResult.NR_InvalidChatUser;
                                 break;
                             case 117:
-                                result = Mist.Common.NetResult.ArenaCannotStartPlayerNotEnough;
+                                result = Mist.Common.NetResult.NR_InvalidChannelNumber;
                                 break;
                             case 118:
-                                result = Mist.Common.NetResult.ArenaCannotChangeBalanceHost;
+                                result = Mist.Common.NetResult.NR_InvalidGuild;
                                 break;
                             case 119:
-                                result = Mist.Common.NetResult.ArenaCannotStartBalanceRule;
+                                result = Mist.Common.NetResult.NR_BlockPlayer;
                                 break;
                             case 120:
-                                result = Mist.Common.NetResult.ArenaListRecruitRequestNothingToDo;
+                                result = Mist.Common.NetResult.NR_NotEnoughItemExp;
                                 break;
                             case 121:
-                                result = Mist.Common.NetResult.ArenaCannotMakeRoomShortEntrance;
+                                result = Mist.Common.NetResult.NR_InvalidAccount;
                                 break;
                             case 122:
-                                result = Mist.Common.NetResult.ArenaMonsterDBDataNULL;
+                                result = Mist.Common.NetResult.NR_DBSaveError;
                                 break;
                             case 123:
-                                result = Mist.Common.NetResult.ArenaAIControlStartTrueOrNumControl;
+                                result = Mist.Common.NetResult.NR_FenretoConnectionErr;
                                 break;
                             case 124:
-                                result = Mist.Common.NetResult.cannotUseSkillLackOfAp;
+                                result = Mist.Common.NetResult.NR_FenreToAuthError;
                                 break;
                             case 125:
-                                result = Mist.Common.NetResult.StoryDungeonNotSMBalancing;
+                                result = Mist.Common.NetResult.NR_ERR_SESSION;
                                 break;
                             case 126:
-                                result = Mist.Common.NetResult.BossDungeonLevelRestrictionError;
+                                result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                                 break;
                             case 127:
-                                result = Mist.Common.NetResult.DungeonCannotEnterNotEnoughStartCondition;
+                                result = Mist.Common.NetResult.NR_ERR_SYSTEM;
                                 break;
                             case 128:
-                                result = Mist.Common.NetResult.CannotUseSkillInTownError;
+                                result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                                 break;
                             case 129:
-                                result = Mist.Common.NetResult.NotEnoughRemainCount;
+                                result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                                 break;
                             case 130:
-                                result = Mist.Common.NetResult.NotEnoughContributionPoint;
+                                result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                                 break;
                             case 131:
-                                result = Mist.Common.NetResult.CannotFindServer;
+                                result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                                 break;
                             case 132:
-                                result = Mist.Common.NetResult.AlreadyConnectAccount;
+                                result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                                 break;
                             case 133:
-                                result = Mist.Common.NetResult.GlobalTriggerCountOver;
+                                result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                                 break;
                             case 134:
-                                result = Mist.Common.NetResult.NotEnoughWallet;
+                                result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                                 break;
                             case 135:
-                                result = Mist.Common.NetResult.EventLoginFail;
+                                result = Mist.Common.NetResult.NR_DuplicatedAccount;
                                 break;
                             case 136:
-                                result = Mist.Common.NetResult.EventNotOpen;
+                                result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                                 break;
                             case 137:
-                                result = Mist.Common.NetResult.EventRewardNullError;
+                                result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                                 break;
                             case 138:
-                                result = Mist.Common.NetResult.AlreadyRecvEventReward;
+                                result = Mist.Common.NetResult.NR_InvalidResourceInfo;
                                 break;
                             case 139:
-                                result = Mist.Common.NetResult.NotExistNaveBar;
+                                result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                                 break;
                             case 140:
-                                result = Mist.Common.NetResult.NotPossibileChangeNamveBarTab;
+                                result = Mist.Common.NetResult.NR_OverflowRivivalCount;
                                 break;
                             case 141:
-                                result = Mist.Common.NetResult.CannotChangeBalance;
+                                result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                                 break;
                             case 142:
-                                result = Mist.Common.NetResult.ParanormalTimeRestrictionError;
+                                result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                                 break;
                             case 143:
-                                result = Mist.Common.NetResult.BalanceSuccessNot;
+                                result = Mist.Common.NetResult.NR_FailStageTimeOver;
                                 break;
                             case 144:
-                                result = Mist.Common.NetResult.RankRewardDateBefore;
+                                result = Mist.Common.NetResult.NR_InvalidDungeonType;
                                 break;
                             case 145:
-                                result = Mist.Common.NetResult.RankNotRanking;
+                                result = Mist.Common.NetResult.NR_NotExistFriend;
                                 break;
                             case 146:
-                                result = Mist.Common.NetResult.RankAlreadyRecv;
+                                result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                                 break;
                             case 147:
-                                result = Mist.Common.NetResult.NotPossibleAdvertisePackageResetSameTime;
+                                result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                                 break;
                             case 148:
-                                result = Mist.Common.NetResult.ClientVersionInconsistency;
+                                result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                                 break;
                             case 149:
-                                result = Mist.Common.NetResult.CouponTable;
+                                result = Mist.Common.NetResult.NR_OverflowFriendCount;
                                 break;
                             case 150:
-                                result = Mist.Common.NetResult.CouponCode;
+                                result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                                 break;
                             case 151:
-                                result = Mist.Common.NetResult.CouponAlreadyExpired;
+                                result = Mist.Common.NetResult.NR_LoginError;
                                 break;
                             case 152:
-                                result = Mist.Common.NetResult.CouponAlreadyUsedAll;
+                                result = Mist.Common.NetResult.NR_InvisibleShopItem;
                                 break;
                             case 153:
-                                result = Mist.Common.NetResult.CouponAlreadyUsedItem;
+                                result = Mist.Common.NetResult.NR_InvalidShopSequence;
                                 break;
                             case 154:
-                                result = Mist.Common.NetResult.CouponAlreadyUsedCard;
+                                result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                                 break;
                             case 155:
-                                result = Mist.Common.NetResult.CouponAlreadyJoinGroup;
+                                result = Mist.Common.NetResult.NR_UnusableNickName;
                                 break;
                             case 156:
-                                result = Mist.Common.NetResult.CouponAlreadyUsedGroup;
+                                result = Mist.Common.NetResult.NR_ContentsSwitchOff;
                                 break;
                             case 157:
-                                result = Mist.Common.NetResult.CouponAlreadyUsedCharacter;
+                                result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                                 break;
                             case 158:
-                                result = Mist.Common.NetResult.CharacterSelectInvenEmpty;
+                                result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                                 break;
                             case 159:
-                                result = Mist.Common.NetResult.LobbyAlreadyReceivedPackage;
+                                result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                                 break;
                             case 160:
-                                result = Mist.Common.NetResult.IsSeal;
+                                result = Mist.Common.NetResult.NR_GameServerIsFull;
                                 break;
                             case 161:
-                                result = Mist.Common.NetResult.WrongCash;
+                                result = Mist.Common.NetResult.NR_InvalidParam;
                                 break;
                             case 162:
-                                result = Mist.Common.NetResult.OptionIdxOver;
+                                result = Mist.Common.NetResult.NR_InvalidSellType;
                                 break;
                             case 163:
-                                result = Mist.Common.NetResult.RatioSumOver;
+                                result = Mist.Common.NetResult.NR_InventoryIsFull;
                                 break;
                             case 164:
-                                result = Mist.Common.NetResult.CouponLackOfItem;
+                                result = Mist.Common.NetResult.NR_OverPackageLimitCount;
                                 break;
                             case 165:
-                                result = Mist.Common.NetResult.AlreadyDailyGiftRecvComplete;
+                                result = Mist.Common.NetResult.NR_NoMorePurchase;
                                 break;
                             case 166:
-                                result = Mist.Common.NetResult.AlreadyShardQuestRecvComplete;
+                                result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                                 break;
                             case 167:
-                                result = Mist.Common.NetResult.CannotDailyGiftRecvNotComplete;
+                                result = Mist.Common.NetResult.NR_ReconnectInSameSession;
                                 break;
                             case 168:
-                                result = Mist.Common.NetResult.NotBuyPackageEvent;
+                                result = Mist.Common.NetResult.NR_InvalidPortraitID;
                                 break;
                             case 169:
-                                result = Mist.Common.NetResult.ClanStoryMissionClanMasterOnly;
+                                result = Mist.Common.NetResult.NR_InvalidAppVersion;
                                 break;
                             case 170:
-                                result = Mist.Common.NetResult.ClanStoryMissionClanLevelLow;
+                                result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                                 break;
                             case 171:
-                                result = Mist.Common.NetResult.ClanStoryMissionMaxClearCount;
+                                result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                                 break;
                             case 172:
-                                result = Mist.Common.NetResult.ClanStoryMissionCampTerritoryNotOccupied;
+                                result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                                 break;
                             case 173:
-                                result = Mist.Common.NetResult.ClanStoryMissionNotWontedTime;
+                                result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                                 break;
                             case 174:
-                                result = Mist.Common.NetResult.ClanStoryMissionUnOccupied;
+                                result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                                 break;
                             case 175:
-                                result = Mist.Common.NetResult.ClanStoryMissionSkillUsed;
+                                result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                                 break;
                             case 176:
-                                result = Mist.Common.NetResult.ClanStoryMissionClanMasterCantWontMission;
+                                result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                                 break;
                             case 177:
-                                result = Mist.Common.NetResult.ClanStoryMissionAlreadyWant;
+                                result = Mist.Common.NetResult.NR_NotClearedPrevStage;
                                 break;
                             case 178:
-                                result = Mist.Common.NetResult.ClanStoryMissionNotWant;
+                                result = Mist.Common.NetResult.NR_ServerChecking;
                                 break;
                             case 179:
-                                result = Mist.Common.NetResult.InvalidData;
+                                result = Mist.Common.NetResult.NR_RedisConnectError;
                                 break;
                             case 180:
-                                result = Mist.Common.NetResult.CanNotCreatePlayerWhileLobShutDown;
+                                result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                                 break;
                             case 181:
-                                result = Mist.Common.NetResult.NotMatchMaxCharCount;
+                                result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                                 break;
                             case 182:
-                                result = Mist.Common.NetResult.CannotChangeClanName;
+                                result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                                 break;
                             case 183:
-                                result = Mist.Common.NetResult.NotOwnSkillPage;
+                                result = Mist.Common.NetResult.NR_FullChatChannel;
                                 break;
                             case 184:
-                                result = Mist.Common.NetResult.DungeonCannotEnterClanTerritoryCntZero;
+                                result = Mist.Common.NetResult.NR_DoReboot;
                                 break;
                             default:
                                 // Wire numbers with no case here, such as 0, 8 or anything above
@@ -695,7 +695,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         // wire and a reader never has to fall back to a default for it. Example: shop type 3
         // encodes as 0x08 0x03. The tag 0x08 is 1 shifted left by 3, plus wire type 0 for varint.
         // A negative shop type is sign-extended and takes ten bytes after the tag.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(shopType, writer);
         // Extension data is appended after field 1. Unknown fields kept from an earlier read of
         // this object are sent back unchanged, following the known field.

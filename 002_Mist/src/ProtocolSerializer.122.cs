@@ -19,7 +19,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         // The default here is overwritten by the next line before it is used, so it never reaches
         // the wire on its own.
-        global::Mist.Common.NetResult __field_res = global::Mist.Common.NetResult.NET_SUCCESS;
+        global::Mist.Common.NetResult __field_res = global::Mist.Common.NetResult.NR_OK;
         __field_res = instance.res;
         // Field 1 is always written, even for NET_SUCCESS. The optional fields below are
         // different, because they are skipped when zero. The tag byte is (1 << 3) | 0 = 0x08, and
@@ -30,553 +30,553 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// existing number must never be reassigned. No case produces 8.
 		switch (__field_res)
 		{
-		    case global::Mist.Common.NetResult.NET_SUCCESS:
+		    case global::Mist.Common.NetResult.NR_OK:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_MATCHTYPE:
+            case global::Mist.Common.NetResult.NR_Error:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OBSERVERTYPE:
+            case global::Mist.Common.NetResult.NR_InvalidItem:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OBJECT:
+            case global::Mist.Common.NetResult.NR_InvalidPlayerID:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_IN_CHANNEL:
+            case global::Mist.Common.NetResult.NR_InvalidSecurityKey:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREAD_EXIST_USER:
+            case global::Mist.Common.NetResult.NR_InvalidCharacter:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_PACKET:
+            case global::Mist.Common.NetResult.NR_AlreadyFriend:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_LOGIN:
+            case global::Mist.Common.NetResult.NR_OverPendingCount:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_LEADER:
+            case global::Mist.Common.NetResult.NR_InvalidFriendID:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_ROOM:
+            case global::Mist.Common.NetResult.NR_InvalidStageID:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_READY:
+            case global::Mist.Common.NetResult.NR_OverStageClearCount:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OPERATION:
+            case global::Mist.Common.NetResult.NR_NoMoreStage:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ACCESS_TIME_OVER:
+            case global::Mist.Common.NetResult.NR_InvalidNextStageID:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_MISSING_OBSERVER:
+            case global::Mist.Common.NetResult.NR_InvalidEndGameUser:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EMPTY_ROOM:
+            case global::Mist.Common.NetResult.NR_InvalidCertificateKey:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_CONNECTION:
+            case global::Mist.Common.NetResult.NR_InvalidStageClearTime:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_PLAYERINFO:
+            case global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ROOM_FULL_PEOPLE:
+            case global::Mist.Common.NetResult.NR_AlreadyGameStageIn:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_USER:
+            case global::Mist.Common.NetResult.NR_NotEnoughBattery:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_SYSTEM:
+            case global::Mist.Common.NetResult.NR_ServerSystemErr:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_UNABLE_JOIN_ROOM:
+            case global::Mist.Common.NetResult.NR_ServerDropItemErr:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_START_GAME:
+            case global::Mist.Common.NetResult.NR_ServerFindDropErr:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_SERVER_STOP:
+            case global::Mist.Common.NetResult.NR_InvalidRewardItemType:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NO_BALANCE:
+            case global::Mist.Common.NetResult.NR_NotEnoughGold:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NO_GAME_DATA:
+            case global::Mist.Common.NetResult.NR_NotEnoughGem:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_STADIUM:
+            case global::Mist.Common.NetResult.NR_RewardStateError:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_READY:
+            case global::Mist.Common.NetResult.NR_InvalidSelectionIndex:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_MEMBER:
+            case global::Mist.Common.NetResult.NR_InvalidStageMode:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_DAT_SIZE:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_MAX_FRIEND_COUNT:
+            case global::Mist.Common.NetResult.NR_InvalidOccupyItemType:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_FRIEND:
+            case global::Mist.Common.NetResult.NR_InvalidEquipType:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_EXIST_FRIEND:
+            case global::Mist.Common.NetResult.NR_InvalidItemID:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_MESSAGE:
+            case global::Mist.Common.NetResult.NR_InitDBError:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NO_FRIEND_MESSAGE:
+            case global::Mist.Common.NetResult.NR_AlreadyConnectedUser:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FRIEND_IN_OTHER_CHANNEL:
+            case global::Mist.Common.NetResult.NR_InvalidStageState:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FRIEND_MESSSAGE_TIME_UNOVER:
+            case global::Mist.Common.NetResult.NR_OccpyPointFull:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_CLOSED_CHANNEL:
+            case global::Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ARGUMENT:
+            case global::Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_IN_DATA:
+            case global::Mist.Common.NetResult.NR_InvalidEnchantID:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_DATA:
+            case global::Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_STORAGE_EXCEEDS:
+            case global::Mist.Common.NetResult.NR_InvalidUpgradeID:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_VERSION:
+            case global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_SPECTATOR_ROOM:
+            case global::Mist.Common.NetResult.NR_MissionFailed:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_CHANNEL:
+            case global::Mist.Common.NetResult.NR_NoInServer:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_WRONG_IP:
+            case global::Mist.Common.NetResult.NR_RequireNickName:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_USER:
+            case global::Mist.Common.NetResult.NR_InvalidNickNameLength:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_PLAYING:
+            case global::Mist.Common.NetResult.NR_DuplicatedNickName:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_MATCH_USER:
+            case global::Mist.Common.NetResult.NR_InvalidCharacterType:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_CONNECT_UNSYNC_SUCCESS:
+            case global::Mist.Common.NetResult.NR_DuplicatedCharaterType:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_CONNECT_SYNC_SUCCESS:
+            case global::Mist.Common.NetResult.NR_InvalidUserDBID:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_LOGINID:
+            case global::Mist.Common.NetResult.NR_InvalidActiveSkillID:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_PASSWORD:
+            case global::Mist.Common.NetResult.NR_FullActiveSkillLevel:
                 ProtoWriter.WriteInt32(53, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DUPLICATION_LOGINID:
+            case global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                 ProtoWriter.WriteInt32(54, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DUPLICATION_NICKNAME:
+            case global::Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                 ProtoWriter.WriteInt32(55, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_TOO_LONG_NICKNAME:
+            case global::Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_TOO_LONG_LOGINID:
+            case global::Mist.Common.NetResult.NR_ClientTimeOut:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_STRING_NICKNAME:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 ProtoWriter.WriteInt32(58, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_STRING_LOGINID:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 ProtoWriter.WriteInt32(59, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_STRING_PASSWORD:
+            case global::Mist.Common.NetResult.NR_InvalidChatChannel:
                 ProtoWriter.WriteInt32(60, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_DUNGEON:
+            case global::Mist.Common.NetResult.NR_InvalidChangeItemID:
                 ProtoWriter.WriteInt32(61, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_WARP:
+            case global::Mist.Common.NetResult.NR_InvalidMailSerialID:
                 ProtoWriter.WriteInt32(62, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_GAME_FAIL_TO_START:
+            case global::Mist.Common.NetResult.NR_InvalidShopItemID:
                 ProtoWriter.WriteInt32(63, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALL_PLAYER_IS_DEAD:
+            case global::Mist.Common.NetResult.NR_NotEnoughPriceValue:
                 ProtoWriter.WriteInt32(64, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DROP_ITEM:
+            case global::Mist.Common.NetResult.NR_InvalidVenderType:
                 ProtoWriter.WriteInt32(65, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_OPEN_BOX:
+            case global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoWriter.WriteInt32(66, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ADD_PLAYER_WEAPON:
+            case global::Mist.Common.NetResult.NR_InvalidChallengeType:
                 ProtoWriter.WriteInt32(67, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ADD_ABIL_POINT:
+            case global::Mist.Common.NetResult.NR_NotFoundTargetInfo:
                 ProtoWriter.WriteInt32(68, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_XGUILD_ID:
+            case global::Mist.Common.NetResult.NR_NotFoundRankInfo:
                 ProtoWriter.WriteInt32(69, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoWriter.WriteInt32(70, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_CAPTAINED_GUILD:
+            case global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoWriter.WriteInt32(71, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_CONNECTION:
+            case global::Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                 ProtoWriter.WriteInt32(72, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ITEM_INFO:
+            case global::Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                 ProtoWriter.WriteInt32(73, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_ITEM_ENCHANTED_INFO:
+            case global::Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                 ProtoWriter.WriteInt32(74, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_ITEM_IN_USERBOX:
+            case global::Mist.Common.NetResult.NR_InvalidShopPriceType:
                 ProtoWriter.WriteInt32(75, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ITEM_SERIAL:
+            case global::Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                 ProtoWriter.WriteInt32(76, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ITEM_METHOD:
+            case global::Mist.Common.NetResult.NR_FailCreateItem:
                 ProtoWriter.WriteInt32(77, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_RECEIVED_TODAY_ATTEND_ITEM:
+            case global::Mist.Common.NetResult.NR_InvalidMailStartIdx:
                 ProtoWriter.WriteInt32(78, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_COUPON_REWARD_ITEM:
+            case global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                 ProtoWriter.WriteInt32(79, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ITEM_COUNT:
+            case global::Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                 ProtoWriter.WriteInt32(80, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_CERTWRONG_MATCH_NICK:
+            case global::Mist.Common.NetResult.NR_InvalidGoodsType:
                 ProtoWriter.WriteInt32(81, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OPTIONAL_SKIN_INDEX:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeStage:
                 ProtoWriter.WriteInt32(82, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ADVANCED_MATERIAL:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoWriter.WriteInt32(83, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_INRESPONSIVENESS_MATCH:
+            case global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                 ProtoWriter.WriteInt32(84, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_OLD_PLAYER_WEPON:
+            case global::Mist.Common.NetResult.NR_NotEnoughTicket:
                 ProtoWriter.WriteInt32(85, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_LEAVE_ROOM_FORCIBLY:
+            case global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoWriter.WriteInt32(86, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_BLOCK_USER:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceID:
                 ProtoWriter.WriteInt32(87, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_REJECT_CONNECTION_FROM_ADDRESS:
+            case global::Mist.Common.NetResult.NR_FullMetaForceLevel:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OUTSOURCING_OFFER_ID:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                 ProtoWriter.WriteInt32(89, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_OUTSOURCING_TO_SUCCEED_VALUE:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoWriter.WriteInt32(90, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_PROGRESS_OUTSOURCING_OFFER:
+            case global::Mist.Common.NetResult.NR_NotEnoughModePoint:
                 ProtoWriter.WriteInt32(91, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DIED_ARENA_TYPE_MATCH_USER:
+            case global::Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                 ProtoWriter.WriteInt32(92, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DIED_ARENA_TYPE_MATCH:
+            case global::Mist.Common.NetResult.NR_NotClearStage:
                 ProtoWriter.WriteInt32(93, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_CHAT_MESSAGE:
+            case global::Mist.Common.NetResult.NR_FailNotCompleteMission:
                 ProtoWriter.WriteInt32(94, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_KEYBOARD_INPUT_MESSAGE:
+            case global::Mist.Common.NetResult.NR_NotFoundMissionScript:
                 ProtoWriter.WriteInt32(95, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_INPUT_KEY_VALUE:
+            case global::Mist.Common.NetResult.NR_InvalidMissionRewardType:
                 ProtoWriter.WriteInt32(96, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_TARGET_SERIAL:
+            case global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                 ProtoWriter.WriteInt32(97, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_DEFAULT_ABIL:
+            case global::Mist.Common.NetResult.NR_InvalidShopType:
                 ProtoWriter.WriteInt32(98, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_DESTROY_AB_POINT:
+            case global::Mist.Common.NetResult.NR_NotUsableItem:
                 ProtoWriter.WriteInt32(99, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ABILITY_UP_POINT:
+            case global::Mist.Common.NetResult.NR_GameScriptErr:
                 ProtoWriter.WriteInt32(100, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_AVAILABLE_ABILITY_UP_POINT_TODAY:
+            case global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                 ProtoWriter.WriteInt32(101, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_USER_GUILD:
+            case global::Mist.Common.NetResult.NR_NM_Session:
                 ProtoWriter.WriteInt32(102, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_GUILD_ASSET:
+            case global::Mist.Common.NetResult.NR_NM_Protocol:
                 ProtoWriter.WriteInt32(103, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EMPTY_GUILD_MATERIAL:
+            case global::Mist.Common.NetResult.NR_NM_System:
                 ProtoWriter.WriteInt32(104, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_GUILD_ASSET_OVERFLOWED:
+            case global::Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                 ProtoWriter.WriteInt32(105, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_GUILD_MATERIAL_OVERFLOWED:
+            case global::Mist.Common.NetResult.NR_NM_NotExistGameToken:
                 ProtoWriter.WriteInt32(106, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_EXP:
+            case global::Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                 ProtoWriter.WriteInt32(107, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_ASSET:
+            case global::Mist.Common.NetResult.NR_InvalidTimeContainerID:
                 ProtoWriter.WriteInt32(108, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_MATERIAL:
+            case global::Mist.Common.NetResult.NR_HaveNoItemToConsume:
                 ProtoWriter.WriteInt32(109, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_COUNSEL_SERIAL:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                 ProtoWriter.WriteInt32(110, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_DELETED_GUILD_COUNSEL_REQUEST_DATA:
+            case global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoWriter.WriteInt32(111, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_AUTHORITY:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoWriter.WriteInt32(112, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_GUILD_MATERIAL:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultBattery:
                 ProtoWriter.WriteInt32(113, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_ADVANCED_MATERIAL:
+            case global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoWriter.WriteInt32(114, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_REWARD_REQUEST:
+            case global::Mist.Common.NetResult.NR_AlreadyEnterChannel:
                 ProtoWriter.WriteInt32(115, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_REWARD_ITEM:
+            case global::Mist.Common.NetResult.NR_InvalidChatUser:
                 ProtoWriter.WriteInt32(116, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_REWARD_REQUEST_SERIAL:
+            case global::Mist.Common.NetResult.NR_InvalidChannelNumber:
                 ProtoWriter.WriteInt32(117, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_GUILD_ASSET_NOT_EMPTY:
+            case global::Mist.Common.NetResult.NR_InvalidGuild:
                 ProtoWriter.WriteInt32(118, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_GUILD_ADVANCED_MATERIAL_NOT_EMPTY:
+            case global::Mist.Common.NetResult.NR_BlockPlayer:
                 ProtoWriter.WriteInt32(119, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_GUILD_MATERIAL_NOT_EMPTY:
+            case global::Mist.Common.NetResult.NR_NotEnoughItemExp:
                 ProtoWriter.WriteInt32(120, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_GUILD_ADVANCED_MATERIAL_OVERFLOWED:
+            case global::Mist.Common.NetResult.NR_InvalidAccount:
                 ProtoWriter.WriteInt32(121, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_READ_IDX:
+            case global::Mist.Common.NetResult.NR_DBSaveError:
                 ProtoWriter.WriteInt32(122, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_UPGRADE_REQ:
+            case global::Mist.Common.NetResult.NR_FenretoConnectionErr:
                 ProtoWriter.WriteInt32(123, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_GUILD_ASSET_REQUEST:
+            case global::Mist.Common.NetResult.NR_FenreToAuthError:
                 ProtoWriter.WriteInt32(124, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_GUILD_ASSET:
+            case global::Mist.Common.NetResult.NR_ERR_SESSION:
                 ProtoWriter.WriteInt32(125, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_EXIST_GUILD_COUNSEL_REQUEST_DATA:
+            case global::Mist.Common.NetResult.NR_ERR_PROTOCOL:
                 ProtoWriter.WriteInt32(126, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_NEWS:
+            case global::Mist.Common.NetResult.NR_ERR_SYSTEM:
                 ProtoWriter.WriteInt32(127, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_DOCUMENT:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoWriter.WriteInt32(128, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_TRADE_TIMEOUT:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoWriter.WriteInt32(129, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_TRADE_SELF:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoWriter.WriteInt32(130, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_TRADE_NICKNAME:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoWriter.WriteInt32(131, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EXPIRED_TIME_ITEM:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoWriter.WriteInt32(132, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_TRADE_REQUESTER:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoWriter.WriteInt32(133, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_TRADE_RESPONDENT:
+            case global::Mist.Common.NetResult.NR_ERR_TIMEOUT:
                 ProtoWriter.WriteInt32(134, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_MODIFY_GUILD_GRADE_LV5:
+            case global::Mist.Common.NetResult.NR_DuplicatedAccount:
                 ProtoWriter.WriteInt32(135, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_UNREISTER_CODE:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoWriter.WriteInt32(136, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_ARENA:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoWriter.WriteInt32(137, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_REDIS_RANKING_SCAN:
+            case global::Mist.Common.NetResult.NR_InvalidResourceInfo:
                 ProtoWriter.WriteInt32(138, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_REDIS_EXPIRED_SCAN:
+            case global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoWriter.WriteInt32(139, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_REDIS_SERIAL_COUNTER:
+            case global::Mist.Common.NetResult.NR_OverflowRivivalCount:
                 ProtoWriter.WriteInt32(140, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_SUBJECT_OVER_LENGTH:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoWriter.WriteInt32(141, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_DOCUMENT_SERIAL:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                 ProtoWriter.WriteInt32(142, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_ITEM_USE_NOT_IN_CASTLE:
+            case global::Mist.Common.NetResult.NR_FailStageTimeOver:
                 ProtoWriter.WriteInt32(143, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_ITEM_USE_IN_SIEGE:
+            case global::Mist.Common.NetResult.NR_InvalidDungeonType:
                 ProtoWriter.WriteInt32(144, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_ITEM_USE_DUPLICATION:
+            case global::Mist.Common.NetResult.NR_NotExistFriend:
                 ProtoWriter.WriteInt32(145, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FULL_RESIDENT_LIST:
+            case global::Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                 ProtoWriter.WriteInt32(146, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_CHARACTER_COUNT:
+            case global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                 ProtoWriter.WriteInt32(147, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_NICKNAME_LEN:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoWriter.WriteInt32(148, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_PRESENT_LEN:
+            case global::Mist.Common.NetResult.NR_OverflowFriendCount:
                 ProtoWriter.WriteInt32(149, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EXIST_CHARACTER:
+            case global::Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                 ProtoWriter.WriteInt32(150, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EXIST_WHITE_SPACE:
+            case global::Mist.Common.NetResult.NR_LoginError:
                 ProtoWriter.WriteInt32(151, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_EXIST_MUM_ONE_CHARACTER:
+            case global::Mist.Common.NetResult.NR_InvisibleShopItem:
                 ProtoWriter.WriteInt32(152, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_GUILD_NEWS_CONTENT_LEN:
+            case global::Mist.Common.NetResult.NR_InvalidShopSequence:
                 ProtoWriter.WriteInt32(153, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_FAIL_TO_SMS:
+            case global::Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                 ProtoWriter.WriteInt32(154, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_USE_CSCS:
+            case global::Mist.Common.NetResult.NR_UnusableNickName:
                 ProtoWriter.WriteInt32(155, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_ENOUGH_BALANCE:
+            case global::Mist.Common.NetResult.NR_ContentsSwitchOff:
                 ProtoWriter.WriteInt32(156, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_TO_MOVE_CESS_PHONENUMBER:
+            case global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoWriter.WriteInt32(157, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_BOX:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                 ProtoWriter.WriteInt32(158, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_READER:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoWriter.WriteInt32(159, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_RESPONSER:
+            case global::Mist.Common.NetResult.NR_GameServerIsFull:
                 ProtoWriter.WriteInt32(160, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_DECIDE:
+            case global::Mist.Common.NetResult.NR_InvalidParam:
                 ProtoWriter.WriteInt32(161, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_MAX_INDEX:
+            case global::Mist.Common.NetResult.NR_InvalidSellType:
                 ProtoWriter.WriteInt32(162, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_READER_CLASS:
+            case global::Mist.Common.NetResult.NR_InventoryIsFull:
                 ProtoWriter.WriteInt32(163, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_RESPONSER_CLASS:
+            case global::Mist.Common.NetResult.NR_OverPackageLimitCount:
                 ProtoWriter.WriteInt32(164, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_DECIDE_CLASS:
+            case global::Mist.Common.NetResult.NR_NoMorePurchase:
                 ProtoWriter.WriteInt32(165, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_CHARACER_FOR_OLD_PLAYER:
+            case global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                 ProtoWriter.WriteInt32(166, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_EVENT_CODE:
+            case global::Mist.Common.NetResult.NR_ReconnectInSameSession:
                 ProtoWriter.WriteInt32(167, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_DONOT_REQUEST_OLD_PLAYER_REWARD_FALG:
+            case global::Mist.Common.NetResult.NR_InvalidPortraitID:
                 ProtoWriter.WriteInt32(168, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_ENOUGH_OLD_PLAYER_CHARACTER_CANDIDATE:
+            case global::Mist.Common.NetResult.NR_InvalidAppVersion:
                 ProtoWriter.WriteInt32(169, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_NOT_RESOLVED_CHARACTER_CONNECT_OLD_PLAYER:
+            case global::Mist.Common.NetResult.NR_NotEnoughActUpResource:
                 ProtoWriter.WriteInt32(170, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_JOB_QUEST_MAX_INDEX:
+            case global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoWriter.WriteInt32(171, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_BOUNTY_QUEST_SUB_BOSS_CODE:
+            case global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoWriter.WriteInt32(172, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_RESISTED_COUPONCODE:
+            case global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoWriter.WriteInt32(173, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_JOB_QUEST_DATA:
+            case global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                 ProtoWriter.WriteInt32(174, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_BLOCKED_USERNAME:
+            case global::Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                 ProtoWriter.WriteInt32(175, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_BLOCKED_CHARACTERNAME:
+            case global::Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                 ProtoWriter.WriteInt32(176, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_BLOCKED_GUILDNAME:
+            case global::Mist.Common.NetResult.NR_NotClearedPrevStage:
                 ProtoWriter.WriteInt32(177, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_SYNC_ERROR:
+            case global::Mist.Common.NetResult.NR_ServerChecking:
                 ProtoWriter.WriteInt32(178, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_ALREADY_ACCESS_USER:
+            case global::Mist.Common.NetResult.NR_RedisConnectError:
                 ProtoWriter.WriteInt32(179, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INSUFFICIENT_POINT:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoWriter.WriteInt32(180, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_CODE:
+            case global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoWriter.WriteInt32(181, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_PARAM:
+            case global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoWriter.WriteInt32(182, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_WRITE_MAIL:
+            case global::Mist.Common.NetResult.NR_FullChatChannel:
                 ProtoWriter.WriteInt32(183, writer);
                 break;
-            case global::Mist.Common.NetResult.NET_INVALID_POST_BUTTON_TYPE:
+            case global::Mist.Common.NetResult.NR_DoReboot:
                 ProtoWriter.WriteInt32(184, writer);
                 break;
             default:

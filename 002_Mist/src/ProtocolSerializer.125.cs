@@ -107,925 +107,925 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // For example, kOk goes out as the tag byte 0x08 (field 1, wire type Variant) followed
             // by 0x01.
-            case ((int)(Mist.Common.NetResult.kOk)):
+            case ((int)(Mist.Common.NetResult.NR_OK)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInvalidParam)):
+            case ((int)(Mist.Common.NetResult.NR_Error)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kError)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidItem)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotFound)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidPlayerID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kDataError)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidSecurityKey)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNetDataError)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidCharacter)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kDataVersionMatch)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyFriend)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
                     break;
                 }
             // Protocol number 8 is never written by this switch. The sequence steps from 7
             // straight to 9 here, and every later member keeps that offset.
-            case ((int)(Mist.Common.NetResult.kParamError)):
+            case ((int)(Mist.Common.NetResult.NR_OverPendingCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNeedRoleID)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidFriendID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAccountUserExists)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidStageID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCSDLoadFailed)):
+            case ((int)(Mist.Common.NetResult.NR_OverStageClearCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCheckFailed)):
+            case ((int)(Mist.Common.NetResult.NR_NoMoreStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAlready_Bind)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidNextStageID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAccount_Not_Exists)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidEndGameUser)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kErrAuthority)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidCertificateKey)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoChange)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidStageClearTime)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLessMinLevel)):
+            case ((int)(Mist.Common.NetResult.NR_UnusualPlayerEnterStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPartnerBunk)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyGameStageIn)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTowerNoPass)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughBattery)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPrivLess)):
+            case ((int)(Mist.Common.NetResult.NR_ServerSystemErr)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(21)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotGuild)):
+            case ((int)(Mist.Common.NetResult.NR_ServerDropItemErr)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(22)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOtherinGroup)):
+            case ((int)(Mist.Common.NetResult.NR_ServerFindDropErr)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(23)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOtherTeaming)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidRewardItemType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(24)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoAnyMember)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughGold)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(25)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInsufficient_LeaderShip)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughGem)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(26)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInsufficient_Money)):
+            case ((int)(Mist.Common.NetResult.NR_RewardStateError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(27)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kWrongTime)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidSelectionIndex)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(28)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInConfrontation)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidStageMode)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(29)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGuildStatueFull)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughChallengePoint)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(30)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluTimeOut)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidOccupyItemType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(31)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluWrong)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidEquipType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(32)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluAning)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidItemID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(33)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluNotExist)):
+            case ((int)(Mist.Common.NetResult.NR_InitDBError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(34)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluOwn)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyConnectedUser)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(35)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluMax)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidStageState)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(36)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTitleIlluWearing)):
+            case ((int)(Mist.Common.NetResult.NR_OccpyPointFull)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(37)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMoneyNotEnough)):
+            case ((int)(Mist.Common.NetResult.NR_ItemPowerUpExpFull)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(38)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCopyStoneNotEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughPowerupSton)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(39)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPVPCointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidEnchantID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(40)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kRefreshNumEnough)):
+            case ((int)(Mist.Common.NetResult.NR_ItemLevelUpExpFull)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(41)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPVPChallengeEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidUpgradeID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(42)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAddRefreshNumEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughUpgradeSton)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(43)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackCopyStone)):
+            case ((int)(Mist.Common.NetResult.NR_MissionFailed)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(44)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackHardCopyStone)):
+            case ((int)(Mist.Common.NetResult.NR_NoInServer)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(45)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackPVPCoin)):
+            case ((int)(Mist.Common.NetResult.NR_RequireNickName)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(46)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackAction)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidNickNameLength)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(47)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackPVPPower)):
+            case ((int)(Mist.Common.NetResult.NR_DuplicatedNickName)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(48)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackDiamond)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidCharacterType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(49)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackFightPoint)):
+            case ((int)(Mist.Common.NetResult.NR_DuplicatedCharaterType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(50)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kEliteAssActEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidUserDBID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(51)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kWorldBossNotExist)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidActiveSkillID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(52)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kWorldBossNotBorn)):
+            case ((int)(Mist.Common.NetResult.NR_FullActiveSkillLevel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(53)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kWorldBossAlreadyDie)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughCharacterLevel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(54)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackAnnouncement)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidPassiveSkillID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(55)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTowerAssistNoPass)):
+            case ((int)(Mist.Common.NetResult.NR_FullPassiveSkillLevel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(56)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kEliteCopyNotOpen)):
+            case ((int)(Mist.Common.NetResult.NR_ClientTimeOut)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(57)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackTimedCopyStone)):
+            case ((int)(Mist.Common.NetResult.NR_NickNameLengthTooShort)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(58)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackElementStone)):
+            case ((int)(Mist.Common.NetResult.NR_NickNameLengthTooLong)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(59)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackVigor)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidChatChannel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(60)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMaxCrit)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidChangeItemID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(61)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoSelectExp)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidMailSerialID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(62)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPlayerExpFull)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopItemID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(63)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackAssistStone)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughPriceValue)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(64)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kIsBetting)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidVenderType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(65)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kFormerFailed)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(66)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNeedFormerCount)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidChallengeType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(67)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kArgentsMax)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundTargetInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(68)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kIsReplace)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundRankInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(69)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoSelectAvator)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(70)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kRpcErr)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(71)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kWearing)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyInChallengeStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(72)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotWear)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidEndChallengeStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(73)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kArgentsIDError)):
+            case ((int)(Mist.Common.NetResult.NR_FailCertificateKeyCheck)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(74)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCopyStoneNotEnough10)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopPriceType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(75)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetNotOnline)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopScriptInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(76)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kVerifyCpde)):
+            case ((int)(Mist.Common.NetResult.NR_FailCreateItem)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(77)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOLDTime)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidMailStartIdx)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(78)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotExistItem)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundDetailMailInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(79)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOverMaxDrinking)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundStartBuffScript)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(80)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOverMaxDoubleExp)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidGoodsType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(81)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOnceCards)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundChallengeStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(82)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExpCards)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundChallengeDuelScript)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackMonthCard)):
+            case ((int)(Mist.Common.NetResult.NR_ChallengeDuelTimeOver)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackInvestor)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughTicket)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackEternalCards)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPackageFull)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidMetaForceID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(87)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kError_24H)):
+            case ((int)(Mist.Common.NetResult.NR_FullMetaForceLevel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMaxSweep)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughMetaForceExp)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(89)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kHadLuckAward)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(90)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoMall)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughModePoint)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(91)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackInCoin)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughSweepTicket)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(92)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotActivity)):
+            case ((int)(Mist.Common.NetResult.NR_NotClearStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(93)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kErrActivity)):
+            case ((int)(Mist.Common.NetResult.NR_FailNotCompleteMission)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(94)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExchangerErr)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundMissionScript)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(95)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExchangerLimit)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidMissionRewardType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(96)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kProdDayLimit)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundContestsShopInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(97)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kResNoDelivery)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(98)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kIDNoRight)):
+            case ((int)(Mist.Common.NetResult.NR_NotUsableItem)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(99)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackEccCard)):
+            case ((int)(Mist.Common.NetResult.NR_GameScriptErr)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMoreLevelLimit)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopReqTeamLV)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLessLevelLimit)):
+            case ((int)(Mist.Common.NetResult.NR_NM_Session)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(102)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAwardElement)):
+            case ((int)(Mist.Common.NetResult.NR_NM_Protocol)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(103)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAwardAvator)):
+            case ((int)(Mist.Common.NetResult.NR_NM_System)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(104)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAwardArgents)):
+            case ((int)(Mist.Common.NetResult.NR_NM_InvalidDataFormat)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(105)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAwardItem)):
+            case ((int)(Mist.Common.NetResult.NR_NM_NotExistGameToken)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(106)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kErrMonthCardCfg)):
+            case ((int)(Mist.Common.NetResult.NR_NM_NotLatestGameToken)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(107)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOncePerson)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidTimeContainerID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(108)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kVipSweepNoopen)):
+            case ((int)(Mist.Common.NetResult.NR_HaveNoItemToConsume)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(109)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackVIPLevel)):
+            case ((int)(Mist.Common.NetResult.NR_FailedToDefaultItemCreation)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(110)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOverFallCount)):
+            case ((int)(Mist.Common.NetResult.NR_FailedToMetaforceDBCreation)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(111)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCanTransfer)):
+            case ((int)(Mist.Common.NetResult.NR_FailedToDefaultActiveSkill)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(112)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTransViping)):
+            case ((int)(Mist.Common.NetResult.NR_FailedToDefaultBattery)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(113)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTransfering)):
+            case ((int)(Mist.Common.NetResult.NR_CouldNotFoundDefaultHero)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(114)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTransSuccess)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyEnterChannel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(115)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGMOpenTrans)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidChatUser)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(116)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTrySuccess)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidChannelNumber)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(117)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTrySuccessAndGoOnNew)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidGuild)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(118)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTransferNotOver)):
+            case ((int)(Mist.Common.NetResult.NR_BlockPlayer)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(119)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackVIPPoint)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughItemExp)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(120)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackBenefitCoins)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidAccount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(121)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInLimit)):
+            case ((int)(Mist.Common.NetResult.NR_DBSaveError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(122)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExchangLock)):
+            case ((int)(Mist.Common.NetResult.NR_FenretoConnectionErr)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(123)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotExchangCfg)):
+            case ((int)(Mist.Common.NetResult.NR_FenreToAuthError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(124)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNotExchangeCount)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_SESSION)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(125)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kForceAlreadyUse)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_PROTOCOL)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(126)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoLeader)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_SYSTEM)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(127)), dest);
                     break;
                 }
             // 128 is the first protocol number that needs two varint bytes. kNoToday goes out as
             // 0x08 0x80 0x01, while kNoLeader at 127 is 0x08 0x7F.
-            case ((int)(Mist.Common.NetResult.kNoToday)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(128)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackRaiseCount)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(129)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kRaiseCountLimit)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(130)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExpeditonInTeam)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(131)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetInTeam)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(132)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetNotPermit)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(133)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCommonExp)):
+            case ((int)(Mist.Common.NetResult.NR_ERR_TIMEOUT)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(134)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetLeaderShip)):
+            case ((int)(Mist.Common.NetResult.NR_DuplicatedAccount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(135)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTeamTeaming)):
+            case ((int)(Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(136)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTeamHaveInCopy)):
+            case ((int)(Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(137)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kExpeditionTeaming)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidResourceInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(138)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetRefuse)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(139)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMoneyEnough)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowRivivalCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(140)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCopyStoneEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(141)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kKeyEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughMetaForceResource)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(142)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kDiamondEnough)):
+            case ((int)(Mist.Common.NetResult.NR_FailStageTimeOver)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(143)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kActionEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidDungeonType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(144)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kFightPointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotExistFriend)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(145)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kVigorEnough)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowFriendInviteCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(146)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kPVPPowerEnough)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowFriendDeleteCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(147)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kEccCardEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(148)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kInMoney)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowFriendCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(149)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMaxCoinEnough)):
+            case ((int)(Mist.Common.NetResult.NR_OverflowTargetFriendCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(150)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kItemCount)):
+            case ((int)(Mist.Common.NetResult.NR_LoginError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(151)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kItemUse)):
+            case ((int)(Mist.Common.NetResult.NR_InvisibleShopItem)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(152)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kBagUntrader)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidShopSequence)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(153)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kVipPointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyLoadedShopData)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(154)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGuildExpEnough)):
+            case ((int)(Mist.Common.NetResult.NR_UnusableNickName)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(155)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kBenefitCoinEnough)):
+            case ((int)(Mist.Common.NetResult.NR_ContentsSwitchOff)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(156)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOgreCointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(157)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kDevilCoinEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundFriendInfoByName)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(158)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kHonorMedalEnough)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundFriendInfoInServer)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(159)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kSkyObeliskEnough)):
+            case ((int)(Mist.Common.NetResult.NR_GameServerIsFull)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(160)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGatherPointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidParam)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(161)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kMeltPointEnough)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidSellType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(162)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAlreadyApply)):
+            case ((int)(Mist.Common.NetResult.NR_InventoryIsFull)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(163)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kSameGuild)):
+            case ((int)(Mist.Common.NetResult.NR_OverPackageLimitCount)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(164)), dest);
                     break;
                 }
             // The friend-related results from here on are all above 127 and take two bytes on the
             // wire. For example, 165 follows the 0x08 tag as 0xA5 0x01.
-            case ((int)(Mist.Common.NetResult.kFriendMax)):
+            case ((int)(Mist.Common.NetResult.NR_NoMorePurchase)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(165)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOtherFriendMax)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundTutorialStepScript)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(166)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kBlackLimit)):
+            case ((int)(Mist.Common.NetResult.NR_ReconnectInSameSession)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(167)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kTargetBlack)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidPortraitID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(168)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOtherBlack)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidAppVersion)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(169)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOurRefuse)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughActUpResource)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(170)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOtherFriend)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(171)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOptionOthers)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(172)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGodBlessing)):
+            case ((int)(Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(173)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kLackStarCoin)):
+            case ((int)(Mist.Common.NetResult.NR_NotInProgressPlatformQuest)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(174)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kErrBossState)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidPlatformQuestID)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(175)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kNoAttack)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughTeamLevel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(176)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kSetttedIn)):
+            case ((int)(Mist.Common.NetResult.NR_NotClearedPrevStage)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(177)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kGuildTaskFinish)):
+            case ((int)(Mist.Common.NetResult.NR_ServerChecking)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(178)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCanNotRefreshTask)):
+            case ((int)(Mist.Common.NetResult.NR_RedisConnectError)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(179)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCanNotDrawTask)):
+            case ((int)(Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(180)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kCanotAwardGuildTask)):
+            case ((int)(Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(181)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kOrangeDropCount)):
+            case ((int)(Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(182)), dest);
                     break;
                 }
-            case ((int)(Mist.Common.NetResult.kAwardGuildTaskTimeEnd)):
+            case ((int)(Mist.Common.NetResult.NR_FullChatChannel)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(183)), dest);
                     break;
                 }
             // 184 is the highest protocol number this switch produces. A member added after this
             // one takes the next free number in a new case above the default branch.
-            case ((int)(Mist.Common.NetResult.kHorseFull)):
+            case ((int)(Mist.Common.NetResult.NR_DoReboot)):
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(184)), dest);
                     break;

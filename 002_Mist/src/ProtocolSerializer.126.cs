@@ -156,9 +156,9 @@ public sealed partial class ProtocolSerializer : TypeModel
         // numbering; Read must use the same mapping.
         switch(inviteType)
         {
-            case global::Mist.Common.FriendInviteType.FRIEND_INVITE_APPLY : ProtoWriter.WriteInt32(0, writer);
+            case global::Mist.Common.FriendInviteType.eFriendInviteType_Accept : ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Mist.Common.FriendInviteType.FRIEND_INVITE_REPLY : ProtoWriter.WriteInt32(1, writer);
+            case global::Mist.Common.FriendInviteType.eFriendInviteType_Refuse : ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, inviteType);
@@ -192,8 +192,8 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // used by Write.
                 switch(inviteValue)
                 {
-                    case  0 : inviteType = global::Mist.Common.FriendInviteType.FRIEND_INVITE_APPLY;break;
-                    case  1 : inviteType = global::Mist.Common.FriendInviteType.FRIEND_INVITE_REPLY;break;
+                    case  0 : inviteType = global::Mist.Common.FriendInviteType.eFriendInviteType_Accept;break;
+                    case  1 : inviteType = global::Mist.Common.FriendInviteType.eFriendInviteType_Refuse;break;
                     default:
                         reader.ThrowEnumException(typeof(global::Mist.Common.FriendInviteType), inviteValue);
                         break;

@@ -32,553 +32,553 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           switch (enumValue = reader.ReadInt32())
           {
             case 1:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_INVALID_ACCOUNT;
+              val_res = global::Mist.Common.NetResult.NR_OK;
               break;
             case 2:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_ALREADY_LOGIN;
+              val_res = global::Mist.Common.NetResult.NR_Error;
               break;
             case 3:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_WRONG_CLIENT_VER;
+              val_res = global::Mist.Common.NetResult.NR_InvalidItem;
               break;
             case 4:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_INVALID_CHARACTER_SLOT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidPlayerID;
               break;
             case 5:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_WRONG_RSA;
+              val_res = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
               break;
             case 6:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_WRONG_PROTOCOL_VERSION;
+              val_res = global::Mist.Common.NetResult.NR_InvalidCharacter;
               break;
             case 7:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_LOGIN_FAIL_TO_LOAD_PLAYER_INFO;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyFriend;
               break;
             case 9:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_POSITION;
+              val_res = global::Mist.Common.NetResult.NR_OverPendingCount;
               break;
             case 10:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ALLOWED_TO_MOVE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidFriendID;
               break;
             case 11:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NO_GATE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidStageID;
               break;
             case 12:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ALLOWED_TO_LEVEL_UP;
+              val_res = global::Mist.Common.NetResult.NR_OverStageClearCount;
               break;
             case 13:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_MAX_LEVEL;
+              val_res = global::Mist.Common.NetResult.NR_NoMoreStage;
               break;
             case 14:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INSUFFICENT_EXP;
+              val_res = global::Mist.Common.NetResult.NR_InvalidNextStageID;
               break;
             case 15:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_INVITE_TYPE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
               break;
             case 16:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ARGUMENT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
               break;
             case 17:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_INVITEE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
               break;
             case 18:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVITEE_BLOCKED_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
               break;
             case 19:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NO_FRIEND_LIST;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
               break;
             case 20:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TOO_LARGE_FRIEND_LIST;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughBattery;
               break;
             case 21:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_FRIEND_INFO;
+              val_res = global::Mist.Common.NetResult.NR_ServerSystemErr;
               break;
             case 22:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FRIEND_OFFLINE;
+              val_res = global::Mist.Common.NetResult.NR_ServerDropItemErr;
               break;
             case 23:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FRIEND_NOT_IN_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_ServerFindDropErr;
               break;
             case 24:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FRIEND_IN_OTHER_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
               break;
             case 25:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FRIEND_RUN_MATCHING;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughGold;
               break;
             case 26:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CAN_NOT_ENTER_SHARD;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughGem;
               break;
             case 27:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_GOLD;
+              val_res = global::Mist.Common.NetResult.NR_RewardStateError;
               break;
             case 28:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_CRYSTAL;
+              val_res = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
               break;
             case 29:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_DELIVERY_CARD;
+              val_res = global::Mist.Common.NetResult.NR_InvalidStageMode;
               break;
             case 30:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_ENERGY;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
               break;
             case 31:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NULL_EQUIP_ITEM;
+              val_res = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
               break;
             case 32:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_DURABILITY;
+              val_res = global::Mist.Common.NetResult.NR_InvalidEquipType;
               break;
             case 33:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ENCHANT_ELEMENT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidItemID;
               break;
             case 34:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_ENCHANTED;
+              val_res = global::Mist.Common.NetResult.NR_InitDBError;
               break;
             case 35:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_CRYSTAL_SHARD;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
               break;
             case 36:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NO_REJEWEL_ITEM;
+              val_res = global::Mist.Common.NetResult.NR_InvalidStageState;
               break;
             case 37:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_REJEWEL_OPTION;
+              val_res = global::Mist.Common.NetResult.NR_OccpyPointFull;
               break;
             case 38:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NO_REJEWEL_OPTION;
+              val_res = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
               break;
             case 39:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_HAS_SIMILAR_OPTION;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
               break;
             case 40:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_TYPE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidEnchantID;
               break;
             case 41:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_CODE;
+              val_res = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
               break;
             case 42:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_CODES;
+              val_res = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
               break;
             case 43:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_POSITION;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
               break;
             case 44:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_POSITIONS;
+              val_res = global::Mist.Common.NetResult.NR_MissionFailed;
               break;
             case 45:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ITEM_COUNT;
+              val_res = global::Mist.Common.NetResult.NR_NoInServer;
               break;
             case 46:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_SKILL_CODE;
+              val_res = global::Mist.Common.NetResult.NR_RequireNickName;
               break;
             case 47:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_SKILL_POINT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
               break;
             case 48:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_OVER_MAX_SKILL_LEVEL;
+              val_res = global::Mist.Common.NetResult.NR_DuplicatedNickName;
               break;
             case 49:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_SLOT_INDEX;
+              val_res = global::Mist.Common.NetResult.NR_InvalidCharacterType;
               break;
             case 50:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVENTORY_FULL;
+              val_res = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
               break;
             case 51:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_EXTENDED_INVENTORY;
+              val_res = global::Mist.Common.NetResult.NR_InvalidUserDBID;
               break;
             case 52:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_QUEST;
+              val_res = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
               break;
             case 53:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_COMPLETED_QUEST;
+              val_res = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
               break;
             case 54:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_VERY_HARD_QUEST_FORBIDDEN;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
               break;
             case 55:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_QUEST_COMPLETE_TYPE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
               break;
             case 56:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INSUFFICENT_MONSTER_BOOK_KILLS;
+              val_res = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
               break;
             case 57:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NO_TELEPORT_GATE;
+              val_res = global::Mist.Common.NetResult.NR_ClientTimeOut;
               break;
             case 58:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_CHECK_POINT;
+              val_res = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
               break;
             case 59:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INTERVAL_FIRST_ATK;
+              val_res = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
               break;
             case 60:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ATK_POINT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidChatChannel;
               break;
             case 61:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TOO_FAST_ATK;
+              val_res = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
               break;
             case 62:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_SKILL_ATK_POINT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
               break;
             case 63:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_QUEST_RESULT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopItemID;
               break;
             case 64:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_DEAD;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
               break;
             case 65:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_REVIVE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidVenderType;
               break;
             case 66:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_REQUEST_REVIVE_REJECTED;
+              val_res = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
               break;
             case 67:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AVATAR_TOO_HEAVY;
+              val_res = global::Mist.Common.NetResult.NR_InvalidChallengeType;
               break;
             case 68:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_DIALOG;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
               break;
             case 69:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_DIALOG;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
               break;
             case 70:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_TRADE_ID;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
               break;
             case 71:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FOR_GM_ONLY;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
               break;
             case 72:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_FOR_GM;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
               break;
             case 73:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FOR_VETERAN_ONLY;
+              val_res = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
               break;
             case 74:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PLAYER_SCAEN_NOT_ALLOW_TELEPORT;
+              val_res = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
               break;
             case 75:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ALLOW_TELEPORT_PASSZONE_EVENT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
               break;
             case 76:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_OPCODE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
               break;
             case 77:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_HACKTOOL_USER;
+              val_res = global::Mist.Common.NetResult.NR_FailCreateItem;
               break;
             case 78:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_SPAWN_PLACE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
               break;
             case 79:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_ELIA_SAFETY;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
               break;
             case 80:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_TIME_FOR_ELIA_SAFETY;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
               break;
             case 81:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_BILLING_FULL;
+              val_res = global::Mist.Common.NetResult.NR_InvalidGoodsType;
               break;
             case 82:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_OVER_MAX_ENERGY;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
               break;
             case 83:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_OVER_MAX_DELIVERY_CARD;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
               break;
             case 84:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_BILLING_ID;
+              val_res = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
               break;
             case 85:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_FOUND_BILLING_ID;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughTicket;
               break;
             case 86:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_PURCHASE_SERIAL;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
               break;
             case 87:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_PURCHASED;
+              val_res = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
               break;
             case 88:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_FULL_STATUS_POINT;
+              val_res = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
               break;
             case 89:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AVAILABLE_RETURN_SCROLL_ONLY;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
               break;
             case 90:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_HAS_SKILL;
+              val_res = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
               break;
             case 91:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CAN_NOT_EXECUTE_WITH_ALL_INSTANCE_MISSION;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
               break;
             case 92:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_MIST_CIRCLE_MOVE_ONLY_VETERAN;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
               break;
             case 93:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_REJEWEL_OPTION_ITEM;
+              val_res = global::Mist.Common.NetResult.NR_NotClearStage;
               break;
             case 94:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_COOLTIME;
+              val_res = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
               break;
             case 95:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_GRANITE;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
               break;
             case 96:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_OBSIDIAN;
+              val_res = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
               break;
             case 97:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_UPGRADE_SLOT;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
               break;
             case 98:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_OVER_MAX_UPGRADE_SLOT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopType;
               break;
             case 99:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_UPGRADE_MATERIAL;
+              val_res = global::Mist.Common.NetResult.NR_NotUsableItem;
               break;
             case 100:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_BIRTHDAY_POPUP_ALREAY_SHOWN;
+              val_res = global::Mist.Common.NetResult.NR_GameScriptErr;
               break;
             case 101:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_BIRTHDAY_GIFT_ALREADY_GAVE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
               break;
             case 102:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVENTORY_FULL_ON_BIRTHDAY;
+              val_res = global::Mist.Common.NetResult.NR_NM_Session;
               break;
             case 103:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CAN_NOT_MOVE_AT_THIS_SCENE;
+              val_res = global::Mist.Common.NetResult.NR_NM_Protocol;
               break;
             case 104:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_DB_TIMEOUT;
+              val_res = global::Mist.Common.NetResult.NR_NM_System;
               break;
             case 105:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_NO_RESULT;
+              val_res = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
               break;
             case 106:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_INVALID_ITEM_COUNT;
+              val_res = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
               break;
             case 107:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_INVALID_ITEM_PRICE;
+              val_res = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
               break;
             case 108:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_BID_PRICE_INBOUND;
+              val_res = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
               break;
             case 109:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_ALREADY_BUY_NOW;
+              val_res = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
               break;
             case 110:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_CAN_NOT_CANCEL_BID;
+              val_res = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
               break;
             case 111:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_CAN_NOT_BID_BECAUSE_SAME_ACCOUNT;
+              val_res = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
               break;
             case 112:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_CAN_NOT_REGISTER_CASH_SKILL_BOOK;
+              val_res = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
               break;
             case 113:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_AUCTION_CAN_NOT_REGISTER_COSTUME;
+              val_res = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
               break;
             case 114:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_CAN_NOT_OPEN_TRADE;
+              val_res = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
               break;
             case 115:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_TARGET_PLAYER_DENY;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
               break;
             case 116:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_INVENTORY_FULL;
+              val_res = global::Mist.Common.NetResult.NR_InvalidChatUser;
               break;
             case 117:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_NOT_ENOUGH_ITEM;
+              val_res = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
               break;
             case 118:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_INVALID_ITEM;
+              val_res = global::Mist.Common.NetResult.NR_InvalidGuild;
               break;
             case 119:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_INVALID_SERIAL;
+              val_res = global::Mist.Common.NetResult.NR_BlockPlayer;
               break;
             case 120:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_NOT_ENOUGH_GOLD;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
               break;
             case 121:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_INVALID_ITEM_COUNT;
+              val_res = global::Mist.Common.NetResult.NR_InvalidAccount;
               break;
             case 122:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_INVALID_GOLD_COUNT;
+              val_res = global::Mist.Common.NetResult.NR_DBSaveError;
               break;
             case 123:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TRADE_NOT_ALLOW;
+              val_res = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
               break;
             case 124:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_INDUN_ID;
+              val_res = global::Mist.Common.NetResult.NR_FenreToAuthError;
               break;
             case 125:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_ORGANIZE_NEED_LADIER;
+              val_res = global::Mist.Common.NetResult.NR_ERR_SESSION;
               break;
             case 126:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_TARGET_NOT_IN_ORGANIZE;
+              val_res = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
               break;
             case 127:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_ALREADY_REGINA_KILLED;
+              val_res = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
               break;
             case 128:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_ONLY_MEMBER_ALIVE;
+              val_res = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
               break;
             case 129:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_GATE_NOT_CHANGED;
+              val_res = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
               break;
             case 130:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_INVALID_HOST_SERIAL;
+              val_res = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
               break;
             case 131:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_CASH_ON_COT_CANCELING;
+              val_res = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
               break;
             case 132:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_GROUP_NOT_MATCH;
+              val_res = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
               break;
             case 133:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_LEADER_IS_NULL;
+              val_res = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
               break;
             case 134:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_MATCHING_IS_NULL;
+              val_res = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
               break;
             case 135:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_CANT_JOIN_HIGH_LEVEL_INDUN;
+              val_res = global::Mist.Common.NetResult.NR_DuplicatedAccount;
               break;
             case 136:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_CANT_JOIN_MULTIPLE_NORMAL_INDUN;
+              val_res = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
               break;
             case 137:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_POSSESS_INVALID_TARGET;
+              val_res = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
               break;
             case 138:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_POSSESS_INVALID_STATE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
               break;
             case 139:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_POSSESS_ONLY_NPC;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
               break;
             case 140:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_POSASSESS_ANOTHER_MONSTER_RAID;
+              val_res = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
               break;
             case 141:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_POSSESS_RESTORE_STATUS_NOW;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
               break;
             case 142:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_DELIVERY_CARD;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
               break;
             case 143:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_ALREADY_ORGANIZED;
+              val_res = global::Mist.Common.NetResult.NR_FailStageTimeOver;
               break;
             case 144:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_VIP_GRADE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidDungeonType;
               break;
             case 145:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_MONSTER_KILL;
+              val_res = global::Mist.Common.NetResult.NR_NotExistFriend;
               break;
             case 146:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_BOARD_NOT_HAVE_TROPHY;
+              val_res = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
               break;
             case 147:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_TROPHY;
+              val_res = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
               break;
             case 148:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_CRYSTAL;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
               break;
             case 149:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ENOUGH_INFINITY_POINT;
+              val_res = global::Mist.Common.NetResult.NR_OverflowFriendCount;
               break;
             case 150:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_ALREADY_MVP;
+              val_res = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
               break;
             case 151:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_ALREADY_HAVE_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_LoginError;
               break;
             case 152:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_HAVE_NOT_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_InvisibleShopItem;
               break;
             case 153:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_NOT_ALLOW_TARGET;
+              val_res = global::Mist.Common.NetResult.NR_InvalidShopSequence;
               break;
             case 154:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_CONVERT_NOT_MEMBER;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
               break;
             case 155:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_KICK_NOT_MEMBER;
+              val_res = global::Mist.Common.NetResult.NR_UnusableNickName;
               break;
             case 156:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_KICK_SELF;
+              val_res = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
               break;
             case 157:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_RECRUIT_TIMEOVER;
+              val_res = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
               break;
             case 158:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_RECRUIT_ALREADY;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
               break;
             case 159:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_ALREADY_CONTRACT;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
               break;
             case 160:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_NOT_JOIN_PARTY;
+              val_res = global::Mist.Common.NetResult.NR_GameServerIsFull;
               break;
             case 161:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_PARTY_INVALID_INVITE;
+              val_res = global::Mist.Common.NetResult.NR_InvalidParam;
               break;
             case 162:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_BASE_NOT_FOUND;
+              val_res = global::Mist.Common.NetResult.NR_InvalidSellType;
               break;
             case 163:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_INVALID_NAME;
+              val_res = global::Mist.Common.NetResult.NR_InventoryIsFull;
               break;
             case 164:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_DUPLICATE_NAME;
+              val_res = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
               break;
             case 165:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_HAS_CLAN;
+              val_res = global::Mist.Common.NetResult.NR_NoMorePurchase;
               break;
             case 166:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_ALREADY_REQEUSTED_JOIN_CLAN;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
               break;
             case 167:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CANT_CREATE_DURING_COOLTIME;
+              val_res = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
               break;
             case 168:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_CLAN_JOINED;
+              val_res = global::Mist.Common.NetResult.NR_InvalidPortraitID;
               break;
             case 169:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_CLAN_CHIEF;
+              val_res = global::Mist.Common.NetResult.NR_InvalidAppVersion;
               break;
             case 170:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_REQUESTED_JOIN_CLAN;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
               break;
             case 171:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_CLAN_NAME;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
               break;
             case 172:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_EXPOSED_CLAN_NAME;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
               break;
             case 173:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_TOO_LONG_NOTICE;
+              val_res = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
               break;
             case 174:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_ICON_ID;
+              val_res = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
               break;
             case 175:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_PAY_ID;
+              val_res = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
               break;
             case 176:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_AUTHORITY_ID;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
               break;
             case 177:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_ALREADY_JOIN_MEMBER;
+              val_res = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
               break;
             case 178:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_MEMBER_CONTRACT_FAIL;
+              val_res = global::Mist.Common.NetResult.NR_ServerChecking;
               break;
             case 179:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_MAX_CLAN_COUNT_FOR_DEMISE;
+              val_res = global::Mist.Common.NetResult.NR_RedisConnectError;
               break;
             case 180:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INVALID_DEST_PLAYER_ID;
+              val_res = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
               break;
             case 181:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_NOT_ENOUGH_BUILD_EXP;
+              val_res = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
               break;
             case 182:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_CLAN_HAVE_NPC;
+              val_res = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
               break;
             case 183:
-              val_res = global::Mist.Common.NetResult.PROTOCOL_INDUN_NOT_ANY_PARTY_MEMBER_IN_INDUN;
+              val_res = global::Mist.Common.NetResult.NR_FullChatChannel;
               break;
             case 184:
-              val_res = global::Mist.Common.NetResult.PORTOCOL_TOURNAMENT_INVALID_ID;
+              val_res = global::Mist.Common.NetResult.NR_DoReboot;
               break;
             default:
               // ThrowEnumException throws, so the break after it is never reached and no result is
@@ -600,10 +600,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           switch (enumValue = reader.ReadInt32())
           {
             case 0:
-              val_invite_type = global::Mist.Common.FriendInviteType.FRIEND_INVITE_TYPE_REQUEST;
+              val_invite_type = global::Mist.Common.FriendInviteType.eFriendInviteType_Accept;
               break;
             case 1:
-              val_invite_type = global::Mist.Common.FriendInviteType.FRIEND_INVITE_TYPE_CANCEL;
+              val_invite_type = global::Mist.Common.FriendInviteType.eFriendInviteType_Refuse;
               break;
             default:
               reader.ThrowEnumException(typeof(global::Mist.Common.FriendInviteType), enumValue);

@@ -45,919 +45,919 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         case 1:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_TIMEOUT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OK;
                             break;
                         }
                         case 2:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SUCCESS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_Error;
                             break;
                         }
                         case 3:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_FAIL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidItem;
                             break;
                         }
                         case 4:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DUPLICATE_ID_EXIST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidPlayerID;
                             break;
                         }
                         case 5:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_LOGIN_ANOTHER_DEVICE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
                             break;
                         }
                         case 6:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INTERNAL_ERROR;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidCharacter;
                             break;
                         }
                         case 7:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_DATA;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyFriend;
                             break;
                         }
                         // The table has no case for 0 or 8. Those numbers, negative numbers and
                         // anything above 184 all fall through to the default branch.
                         case 9:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_SECURITY_ID;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverPendingCount;
                             break;
                         }
                         case 10:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_FOUND_PLAYER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidFriendID;
                             break;
                         }
                         case 11:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_GENDER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidStageID;
                             break;
                         }
                         case 12:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_LAUNCHER_VERSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverStageClearCount;
                             break;
                         }
                         case 13:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_PATCH_VERSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NoMoreStage;
                             break;
                         }
                         case 14:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_RETRY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidNextStageID;
                             break;
                         }
                         case 15:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_UPDATE_LAUNCHER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
                             break;
                         }
                         case 16:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NETWORK_ERROR;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
                             break;
                         }
                         case 17:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_VOTE_IS_IN_PROGRESS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
                             break;
                         }
                         case 18:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DUPLICATE_VOTE_NAME_EXIST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                             break;
                         }
                         case 19:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DO_NOT_HAVE_AUTHORITY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
                             break;
                         }
                         case 20:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOW_PROHIBITED_SPEAKING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughBattery;
                             break;
                         }
                         case 21:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_BELOW_COIN_THRESHOLD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ServerSystemErr;
                             break;
                         }
                         case 22:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_ENOUGH_POINT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ServerDropItemErr;
                             break;
                         }
                         case 23:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_ENOUGH_COIN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ServerFindDropErr;
                             break;
                         }
                         case 24:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_FULL_SKILL_LEVEL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
                             break;
                         }
                         case 25:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_RESTRICT_JOIN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughGold;
                             break;
                         }
                         case 26:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_PASSWORD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughGem;
                             break;
                         }
                         case 27:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_SIGNUP_STRING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_RewardStateError;
                             break;
                         }
                         case 28:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ID_TOO_SHORT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
                             break;
                         }
                         case 29:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_FOUND_ID;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidStageMode;
                             break;
                         }
                         case 30:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_ENOUGH_CLIENT_VERSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                             break;
                         }
                         case 31:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DO_NOT_EXIST_PET;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
                             break;
                         }
                         case 32:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DO_NOT_EXIST_ITEM;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidEquipType;
                             break;
                         }
                         case 33:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DO_NOT_EXIST_SECURITY_KEY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidItemID;
                             break;
                         }
                         case 34:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DUPLICATE_SIGNUP_EXIST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InitDBError;
                             break;
                         }
                         case 35:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_START_MATCH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
                             break;
                         }
                         case 36:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DISALLOW_RT_ARENA;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidStageState;
                             break;
                         }
                         case 37:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_FOUND_GAME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OccpyPointFull;
                             break;
                         }
                         case 38:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_MATCH_UCC_SERVER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                             break;
                         }
                         case 39:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_OVER_ZEN_LIMIT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                             break;
                         }
                         case 40:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NO_HAVE_WEDDING_RING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidEnchantID;
                             break;
                         }
                         case 41:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_GUILD_COMMAND;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                             break;
                         }
                         case 42:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NEED_MORE_MEMBER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
                             break;
                         }
                         case 43:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_LIMIT_GUILD_NAME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                             break;
                         }
                         case 44:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_MAX_LIMIT_GUILD_MEMBER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_MissionFailed;
                             break;
                         }
                         case 45:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_THIS_GUILD_NOT_INVITING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NoInServer;
                             break;
                         }
                         case 46:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_LOW_GUILD_PERMISSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_RequireNickName;
                             break;
                         }
                         case 47:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_GUILD_NAME_TOO_LONG;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
                             break;
                         }
                         case 48:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_ALREADY_HAVE_GUILD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DuplicatedNickName;
                             break;
                         }
                         case 49:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_HAVE_SAME_NEED_COMPLETE_MODE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidCharacterType;
                             break;
                         }
                         case 50:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_NOT_ENOUGH_ZEN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
                             break;
                         }
                         case 51:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_SECURITY_KEY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidUserDBID;
                             break;
                         }
                         case 52:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_MEMBER_IN_GUILD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
                             break;
                         }
                         case 53:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NO_EXIST_GUILD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
                             break;
                         }
                         case 54:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_EMOTICON;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                             break;
                         }
                         case 55:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_MUST_SELECT_HERO_TYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                             break;
                         }
                         case 56:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_START_GAME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                             break;
                         }
                         case 57:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_PLAYER_DID_NOT_MATCH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ClientTimeOut;
                             break;
                         }
                         case 58:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_PETITION_GUILD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
                             break;
                         }
                         case 59:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_REGIST_STRING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
                             break;
                         }
                         case 60:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_GUILD_NOT_OPEN_REPLAY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidChatChannel;
                             break;
                         }
                         case 61:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_ALREADY_SET_GUILD_SKILL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
                             break;
                         }
                         case 62:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_TIMEOUT_GUILD_COMMAND;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
                             break;
                         }
                         case 63:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_GUILD_RENAME_RETRY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopItemID;
                             break;
                         }
                         case 64:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_GUILD_LADDER_TEAM;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
                             break;
                         }
                         case 65:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_MEMBER_IN_PTPARTY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidVenderType;
                             break;
                         }
                         case 66:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_PTPARTY_FOR_QUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                             break;
                         }
                         case 67:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CHOOSABLE_MOBELEMENTTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidChallengeType;
                             break;
                         }
                         case 68:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.SO_OP_ALREADY_MEMBER_IN_PTPARTY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
                             break;
                         }
                         case 69:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_MAX_ING_MATCH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
                             break;
                         }
                         case 70:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_BATTLERITUALEVENTTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                             break;
                         }
                         case 71:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_RESAMPLINGHEIGTH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                             break;
                         }
                         case 72:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WATERBEHIND;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                             break;
                         }
                         case 73:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_WATERBEHIND_SYSTEMCARD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                             break;
                         }
                         case 74:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NO_MORE_WATERBEHIND_FOUNTAIN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                             break;
                         }
                         case 75:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DOES_NOT_EXIST_QUESTMEMBER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
                             break;
                         }
                         case 76:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_GIVE_UP_PARTYQUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                             break;
                         }
                         case 77:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_REMAIN_TUTORIAL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailCreateItem;
                             break;
                         }
                         case 78:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_PARTY_FOR_DUNGEONINFO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
                             break;
                         }
                         case 79:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_MEMBER_IN_PREMIUM_WEEKLY_QUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                             break;
                         }
                         case 80:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_GIVE_UP_PREMIUM_QUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                             break;
                         }
                         case 81:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_BATTLERITUALEVENTINFO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidGoodsType;
                             break;
                         }
                         case 82:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_YOU_HAVE_WAY_APPOINTMENT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
                             break;
                         }
                         case 83:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_YOU_HAVE_NOT_WAY_APPOINTMENT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                             break;
                         }
                         case 84:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SMASHPOINT_OUT_OF_RANGE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                             break;
                         }
                         case 85:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_GIVE_UP_WEEKLY_QUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughTicket;
                             break;
                         }
                         case 86:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_MAXLEVEL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                             break;
                         }
                         case 87:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_CUBOID_EQUIP;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
                             break;
                         }
                         case 88:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_KILLEDCOUNT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
                             break;
                         }
                         case 89:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_BATTLERITUALEVENTTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                             break;
                         }
                         case 90:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_CHANGEPACKAGE_TYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                             break;
                         }
                         case 91:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_EQUIPMISSIONTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
                             break;
                         }
                         case 92:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_ASSETKIT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                             break;
                         }
                         case 93:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_REQUESTMYSELF;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotClearStage;
                             break;
                         }
                         case 94:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_FRIEND_NOW_PROHIBITED_SPEAKING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
                             break;
                         }
                         case 95:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_TARGETMYSELF;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
                             break;
                         }
                         case 96:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_ALREADY_PARTY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
                             break;
                         }
                         case 97:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_TRYHARDQUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                             break;
                         }
                         case 98:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_PARTYQUEST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopType;
                             break;
                         }
                         case 99:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_RAID;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotUsableItem;
                             break;
                         }
                         case 100:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_NOSELF;
+                            tmpEnum = global::Mist.Common.NetResult.NR_GameScriptErr;
                             break;
                         }
                         case 101:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_BACKUPINVEN_EMPTY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                             break;
                         }
                         case 102:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_BACKUPINVEN_PROGRESS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_Session;
                             break;
                         }
                         case 103:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_USE_BACKUPINVEN_ITEM;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_Protocol;
                             break;
                         }
                         case 104:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SYSTEMCARDINFO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_System;
                             break;
                         }
                         case 105:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SLOTNUMBER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                             break;
                         }
                         case 106:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ANOTHER_LANGUAGE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
                             break;
                         }
                         case 107:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_CONTENT_COMPLETED;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                             break;
                         }
                         case 108:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SELECT_OTHER_HERO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
                             break;
                         }
                         case 109:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DEPENDCONTENTS_NOT_PLAYED;
+                            tmpEnum = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
                             break;
                         }
                         case 110:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_YET_PLAY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                             break;
                         }
                         case 111:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_START_CONTENT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                             break;
                         }
                         case 112:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_OVERLAPPED_GIGLEVEL_LIMITED;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                             break;
                         }
                         case 113:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DO_NOT_EXIST_TAME_NPC;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
                             break;
                         }
                         case 114:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DUPLICATE_TAME_NPC_TRY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                             break;
                         }
                         case 115:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_EXIST_COOL_TIME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
                             break;
                         }
                         case 116:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_UNUSABLE_TAME_NPC;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidChatUser;
                             break;
                         }
                         case 117:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_RESET_EMAILREWARD_STRING;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
                             break;
                         }
                         case 118:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CONTRIBUTION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidGuild;
                             break;
                         }
                         case 119:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_HAVE_ENOUGHT_CONTRIBUTION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_BlockPlayer;
                             break;
                         }
                         case 120:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_YET_COMPLETE_RELEVANT_CONTENTS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
                             break;
                         }
                         case 121:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CONTENTSTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidAccount;
                             break;
                         }
                         case 122:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_HAVE_GUILD_COMPONENT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DBSaveError;
                             break;
                         }
                         case 123:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_LIMIT_NUMBER_GUILD_MEMBER;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
                             break;
                         }
                         case 124:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_GUILD_COMMAND;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FenreToAuthError;
                             break;
                         }
                         case 125:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DOESNT_EXIST_PLAYER_INFO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_SESSION;
                             break;
                         }
                         case 126:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.ER_TIMEOUT_SET_GUILD_SKILL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
                             break;
                         }
                         case 127:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_APPLIED_PAYAPP;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
                             break;
                         }
                         case 128:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DOUBLE_JOIN_GUILD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                             break;
                         }
                         case 129:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DOUBLE_JOIN_PET;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                             break;
                         }
                         case 130:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_OPER_ADMIN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                             break;
                         }
                         case 131:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_EXPIRED_MISSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                             break;
                         }
                         case 132:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_LIMITED_GUILD_BATTLE_KEY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                             break;
                         }
                         case 133:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_OVER_DUEL_TIME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                             break;
                         }
                         case 134:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_GETTNCANDIDATEUSERLIST;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
                             break;
                         }
                         case 135:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_COMPLETE_RELEVANT_CONTENTS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DuplicatedAccount;
                             break;
                         }
                         case 136:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_OVER_MAX_NUM_LIMIT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                             break;
                         }
                         case 137:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_OPENMARKET_DUPLICATE_SUPPORTMARKET;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                             break;
                         }
                         case 138:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NEW_COMMUNITY_NOT_ENOUGH_COIN;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
                             break;
                         }
                         case 139:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_GUILDBATTLEARENA_ALREADY_REWARD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                             break;
                         }
                         case 140:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_GUILDBATTLEARENA_LASTMOB;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
                             break;
                         }
                         case 141:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_EXCEED_GUILDBATTLEARENA_LASTMOB_RESETCOUNT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                             break;
                         }
                         case 142:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_FOARCE_GRAVECAMERA;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                             break;
                         }
                         case 143:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_HERO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FailStageTimeOver;
                             break;
                         }
                         case 144:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CANNOTCHANGE_MISSIONTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidDungeonType;
                             break;
                         }
                         case 145:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_RAID_ALREADY_RETURN_PARTY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotExistFriend;
                             break;
                         }
                         case 146:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_CASH_CANDY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                             break;
                         }
                         case 147:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_OPEN_CASH_CANDY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                             break;
                         }
                         case 148:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SELECT_OTHER_MOBELEMENTTYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                             break;
                         }
                         case 149:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WRONG_TEMPORARY_PAYMENT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowFriendCount;
                             break;
                         }
                         case 150:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DID_NOT_ACCUMULATE_POINT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                             break;
                         }
                         case 151:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_PASSED_LIMIT_COUNT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_LoginError;
                             break;
                         }
                         case 152:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NO_EXIST_PAYMENT_ITEM;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvisibleShopItem;
                             break;
                         }
                         case 153:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NO_EXIST_PAYMENT_PERIOD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidShopSequence;
                             break;
                         }
                         case 154:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_CHANGE_CHANNEL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                             break;
                         }
                         case 155:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ERROR_CHANGE_MAP;
+                            tmpEnum = global::Mist.Common.NetResult.NR_UnusableNickName;
                             break;
                         }
                         case 156:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_INVALID_OPERATOR_AUTHORIZATION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
                             break;
                         }
                         case 157:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CASH_SHOP_ERROR_ALREADY_CHANGE_HERO;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                             break;
                         }
                         case 158:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_ENOUGH_LEVEL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                             break;
                         }
                         case 159:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_PCBANG_IS_NOT_ENOUGH_LEVEL;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                             break;
                         }
                         case 160:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_PCBANG_ALREADY_EXIST_COUPON;
+                            tmpEnum = global::Mist.Common.NetResult.NR_GameServerIsFull;
                             break;
                         }
                         case 161:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_PCBANG_DO_NOT_EXIST_COUPON;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidParam;
                             break;
                         }
                         case 162:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DEPARTURE_NOT_TARGET;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidSellType;
                             break;
                         }
                         case 163:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_HAVE_NOT_PCBANGITEM;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InventoryIsFull;
                             break;
                         }
                         case 164:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_NOT_SETTED_CONNECT_PERIOD;
+                            tmpEnum = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
                             break;
                         }
                         case 165:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_COMPLETE_MISSION;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NoMorePurchase;
                             break;
                         }
                         case 166:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_SKILL_IS_BUSY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                             break;
                         }
                         case 167:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_CHANGE_HERO_IN_FULL_HEALTH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
                             break;
                         }
                         case 168:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_HAVE_INVENTORY_OBJECT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidPortraitID;
                             break;
                         }
                         case 169:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_ALREADY_HAVE_EQUIPMENT_OF_PARTS;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidAppVersion;
                             break;
                         }
                         case 170:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_HEROTYPE_AND_WEAPONTYPE_NOT_MACTCH;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
                             break;
                         }
                         case 171:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WASD_MATCH_GAME_TYPE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                             break;
                         }
                         case 172:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_WASD_MATCH_WRONG_TEAM_COUNT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                             break;
                         }
                         case 173:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DEVICE_INVESTIGATION_NOTAVAILABLE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                             break;
                         }
                         case 174:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_DEVICE_INVESTIGATION_POSTDELAYED;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                             break;
                         }
                         case 175:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_REINFORCE_COST_ERROR;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                             break;
                         }
                         case 176:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_REINFORCE_USE_ITEM_ERROR;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                             break;
                         }
                         case 177:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_GOLD_EFFECT_ON;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
                             break;
                         }
                         case 178:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_MONTHWEEK_TYPE_SKILL_IS_BUSY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_ServerChecking;
                             break;
                         }
                         case 179:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_REINFORCE_LINK_SCROLL_LIMIT;
+                            tmpEnum = global::Mist.Common.NetResult.NR_RedisConnectError;
                             break;
                         }
                         case 180:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_IS_INVALID_TODAY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                             break;
                         }
                         case 181:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_IS_ALREADY_TODAY;
+                            tmpEnum = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                             break;
                         }
                         case 182:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_IS_NOT_ROULETTE_EVENT_TIME;
+                            tmpEnum = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                             break;
                         }
                         case 183:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_IS_FULL_ROULETTE;
+                            tmpEnum = global::Mist.Common.NetResult.NR_FullChatChannel;
                             break;
                         }
                         case 184:
                         {
-                            tmpEnum = global::Mist.Common.NetResult.OP_IS_FULL_TICKET;
+                            tmpEnum = global::Mist.Common.NetResult.NR_DoReboot;
                             break;
                         }
                         default:

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// This model writes each message type with its own static Write overload, choosing the overload by
 /// the argument's type.
 /// </summary>
-public sealed class ProtocolSerializer : TypeModel {
+public sealed partial class ProtocolSerializer : TypeModel {
 	/// <summary>
 	/// This writes one S2C_SendFriendGiftAll reply in the order: field 1 (result), each field 2
 	/// (friend send-time entry), field 3 (current friend points), then any extension data.
@@ -24,555 +24,555 @@ public sealed class ProtocolSerializer : TypeModel {
 		// The numbers are independent of the enum's own underlying values. For example, Successed
 		// goes out as 1, not 0.
 		switch(tmp1) {
-			case(Mist.Common.NetResult.Successed):
+			case(Mist.Common.NetResult.NR_OK):
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case(Mist.Common.NetResult.InputError):
+			case(Mist.Common.NetResult.NR_Error):
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case(Mist.Common.NetResult.ServerError):
+			case(Mist.Common.NetResult.NR_InvalidItem):
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyExist):
+			case(Mist.Common.NetResult.NR_InvalidPlayerID):
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case(Mist.Common.NetResult.NotExist):
+			case(Mist.Common.NetResult.NR_InvalidSecurityKey):
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case(Mist.Common.NetResult.ValidSessionInvalid):
+			case(Mist.Common.NetResult.NR_InvalidCharacter):
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case(Mist.Common.NetResult.OldSession):
+			case(Mist.Common.NetResult.NR_AlreadyFriend):
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
 			// Wire value 8 has no member mapped to it, so the numbers jump from 7 (OldSession) to
 			// 9 here. No case here ever writes 8.
-			case(Mist.Common.NetResult.ClientDBVersionNotMatch):
+			case(Mist.Common.NetResult.NR_OverPendingCount):
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case(Mist.Common.NetResult.AccountLocked):
+			case(Mist.Common.NetResult.NR_InvalidFriendID):
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case(Mist.Common.NetResult.AccountPartialLocked):
+			case(Mist.Common.NetResult.NR_InvalidStageID):
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidVersion):
+			case(Mist.Common.NetResult.NR_OverStageClearCount):
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case(Mist.Common.NetResult.Hacked):
+			case(Mist.Common.NetResult.NR_NoMoreStage):
 				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughGameMoney):
+			case(Mist.Common.NetResult.NR_InvalidNextStageID):
 				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughItem):
+			case(Mist.Common.NetResult.NR_InvalidEndGameUser):
 				ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughGold):
+			case(Mist.Common.NetResult.NR_InvalidCertificateKey):
 				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughEventItem):
+			case(Mist.Common.NetResult.NR_InvalidStageClearTime):
 				ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidData):
+			case(Mist.Common.NetResult.NR_UnusualPlayerEnterStage):
 				ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidState):
+			case(Mist.Common.NetResult.NR_AlreadyGameStageIn):
 				ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 				break;
-			case(Mist.Common.NetResult.OutOfTime):
+			case(Mist.Common.NetResult.NR_NotEnoughBattery):
 				ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 				break;
-			case(Mist.Common.NetResult.MaintenanceMode):
+			case(Mist.Common.NetResult.NR_ServerSystemErr):
 				ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 				break;
-			case(Mist.Common.NetResult.WaitResponse):
+			case(Mist.Common.NetResult.NR_ServerDropItemErr):
 				ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 				break;
-			case(Mist.Common.NetResult.AccountBlock):
+			case(Mist.Common.NetResult.NR_ServerFindDropErr):
 				ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 				break;
-			case(Mist.Common.NetResult.GuestLoginBlocked):
+			case(Mist.Common.NetResult.NR_InvalidRewardItemType):
 				ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 				break;
-			case(Mist.Common.NetResult.GimmieError):
+			case(Mist.Common.NetResult.NR_NotEnoughGold):
 				ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 				break;
-			case(Mist.Common.NetResult.ServerTimeOut):
+			case(Mist.Common.NetResult.NR_NotEnoughGem):
 				ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 				break;
-			case(Mist.Common.NetResult.DataDBAccessFail):
+			case(Mist.Common.NetResult.NR_RewardStateError):
 				ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 				break;
-			case(Mist.Common.NetResult.EventDBAccessFail):
+			case(Mist.Common.NetResult.NR_InvalidSelectionIndex):
 				ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 				break;
-			case(Mist.Common.NetResult.Deduplication):
+			case(Mist.Common.NetResult.NR_InvalidStageMode):
 				ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 				break;
-			case(Mist.Common.NetResult.NotFoundURL):
+			case(Mist.Common.NetResult.NR_NotEnoughChallengePoint):
 				ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 				break;
-			case(Mist.Common.NetResult.DBError):
+			case(Mist.Common.NetResult.NR_InvalidOccupyItemType):
 				ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 				break;
-			case(Mist.Common.NetResult.TooManyKeyword):
+			case(Mist.Common.NetResult.NR_InvalidEquipType):
 				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 				break;
-			case(Mist.Common.NetResult.Duplicate):
+			case(Mist.Common.NetResult.NR_InvalidItemID):
 				ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 				break;
-			case(Mist.Common.NetResult.SoldOut):
+			case(Mist.Common.NetResult.NR_InitDBError):
 				ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidCash):
+			case(Mist.Common.NetResult.NR_AlreadyConnectedUser):
 				ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 				break;
-			case(Mist.Common.NetResult.MailBoxFull):
+			case(Mist.Common.NetResult.NR_InvalidStageState):
 				ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 				break;
-			case(Mist.Common.NetResult.OverwriteFail):
+			case(Mist.Common.NetResult.NR_OccpyPointFull):
 				ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 				break;
-			case(Mist.Common.NetResult.NullPacket):
+			case(Mist.Common.NetResult.NR_ItemPowerUpExpFull):
 				ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 				break;
-			case(Mist.Common.NetResult.MissingArgument):
+			case(Mist.Common.NetResult.NR_NotEnoughPowerupSton):
 				ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 				break;
-			case(Mist.Common.NetResult.TooLongArgument):
+			case(Mist.Common.NetResult.NR_InvalidEnchantID):
 				ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidArgument):
+			case(Mist.Common.NetResult.NR_ItemLevelUpExpFull):
 				ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidCashOrGold):
+			case(Mist.Common.NetResult.NR_InvalidUpgradeID):
 				ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 				break;
-			case(Mist.Common.NetResult.MaxExceed):
+			case(Mist.Common.NetResult.NR_NotEnoughUpgradeSton):
 				ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughSkillPoint):
+			case(Mist.Common.NetResult.NR_MissionFailed):
 				ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidSkill):
+			case(Mist.Common.NetResult.NR_NoInServer):
 				ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 				break;
-			case(Mist.Common.NetResult.CriticalError):
+			case(Mist.Common.NetResult.NR_RequireNickName):
 				ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 				break;
-			case(Mist.Common.NetResult.CancelAvailTimeOver):
+			case(Mist.Common.NetResult.NR_InvalidNickNameLength):
 				ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 				break;
-			case(Mist.Common.NetResult.SaleTimeError):
+			case(Mist.Common.NetResult.NR_DuplicatedNickName):
 				ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 				break;
-			case(Mist.Common.NetResult.CantSetUpperThanHighestPrice):
+			case(Mist.Common.NetResult.NR_InvalidCharacterType):
 				ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 				break;
-			case(Mist.Common.NetResult.NotExistMarketGoods):
+			case(Mist.Common.NetResult.NR_DuplicatedCharaterType):
 				ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 				break;
-			case(Mist.Common.NetResult.NotExistUserName):
+			case(Mist.Common.NetResult.NR_InvalidUserDBID):
 				ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidCash2):
+			case(Mist.Common.NetResult.NR_InvalidActiveSkillID):
 				ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughMilege1):
+			case(Mist.Common.NetResult.NR_FullActiveSkillLevel):
 				ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughMilege2):
+			case(Mist.Common.NetResult.NR_NotEnoughCharacterLevel):
 				ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 				break;
-			case(Mist.Common.NetResult.NotComplete):
+			case(Mist.Common.NetResult.NR_InvalidPassiveSkillID):
 				ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyCompleted):
+			case(Mist.Common.NetResult.NR_FullPassiveSkillLevel):
 				ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyJoined):
+			case(Mist.Common.NetResult.NR_ClientTimeOut):
 				ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyPeriod):
+			case(Mist.Common.NetResult.NR_NickNameLengthTooShort):
 				ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 				break;
-			case(Mist.Common.NetResult.TwitterLinkCheckFail):
+			case(Mist.Common.NetResult.NR_NickNameLengthTooLong):
 				ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 				break;
-			case(Mist.Common.NetResult.TwitterPostCountCheckFail):
+			case(Mist.Common.NetResult.NR_InvalidChatChannel):
 				ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 				break;
-			case(Mist.Common.NetResult.TimeOut):
+			case(Mist.Common.NetResult.NR_InvalidChangeItemID):
 				ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedCoinMax):
+			case(Mist.Common.NetResult.NR_InvalidMailSerialID):
 				ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedCoinMax2):
+			case(Mist.Common.NetResult.NR_InvalidShopItemID):
 				ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 				break;
-			case(Mist.Common.NetResult.NotUseFacilityPeriod):
+			case(Mist.Common.NetResult.NR_NotEnoughPriceValue):
 				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 				break;
-			case(Mist.Common.NetResult.NotClearRaidQuest):
+			case(Mist.Common.NetResult.NR_InvalidVenderType):
 				ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 				break;
-			case(Mist.Common.NetResult.NotMergeIslandAccount):
+			case(Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx):
 				ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughSellCharaBookNum):
+			case(Mist.Common.NetResult.NR_InvalidChallengeType):
 				ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 				break;
-			case(Mist.Common.NetResult.RankingLock):
+			case(Mist.Common.NetResult.NR_NotFoundTargetInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 				break;
-			case(Mist.Common.NetResult.OverLimitPoint):
+			case(Mist.Common.NetResult.NR_NotFoundRankInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 				break;
-			case(Mist.Common.NetResult.NotLandMax):
+			case(Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 				break;
-			case(Mist.Common.NetResult.SearchKeywordKind):
+			case(Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 				break;
-			case(Mist.Common.NetResult.SearchKeywordLength):
+			case(Mist.Common.NetResult.NR_AlreadyInChallengeStage):
 				ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 				break;
-			case(Mist.Common.NetResult.NotMaxLevel):
+			case(Mist.Common.NetResult.NR_InvalidEndChallengeStage):
 				ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 				break;
-			case(Mist.Common.NetResult.VitalityNotRecovery):
+			case(Mist.Common.NetResult.NR_FailCertificateKeyCheck):
 				ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 				break;
-			case(Mist.Common.NetResult.LockedMaterialCharaSelected):
+			case(Mist.Common.NetResult.NR_InvalidShopPriceType):
 				ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 				break;
-			case(Mist.Common.NetResult.ExCharaGenerationBlock):
+			case(Mist.Common.NetResult.NR_InvalidShopScriptInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 				break;
-			case(Mist.Common.NetResult.SponsorFriend):
+			case(Mist.Common.NetResult.NR_FailCreateItem):
 				ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 				break;
-			case(Mist.Common.NetResult.NotSelectedSupporter):
+			case(Mist.Common.NetResult.NR_InvalidMailStartIdx):
 				ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 				break;
-			case(Mist.Common.NetResult.NotCardNoMaxLevel):
+			case(Mist.Common.NetResult.NR_NotFoundDetailMailInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 				break;
-			case(Mist.Common.NetResult.NotInputInviteCode):
+			case(Mist.Common.NetResult.NR_NotFoundStartBuffScript):
 				ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 				break;
-			case(Mist.Common.NetResult.OverTitleCount):
+			case(Mist.Common.NetResult.NR_InvalidGoodsType):
 				ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 				break;
-			case(Mist.Common.NetResult.ContinueEvent):
+			case(Mist.Common.NetResult.NR_NotFoundChallengeStage):
 				ProtoBuf.ProtoWriter.WriteInt32(82, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedFacilityMax):
+			case(Mist.Common.NetResult.NR_NotFoundChallengeDuelScript):
 				ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 				break;
-			case(Mist.Common.NetResult.CounterSell):
+			case(Mist.Common.NetResult.NR_ChallengeDuelTimeOver):
 				ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 				break;
-			case(Mist.Common.NetResult.SetBackSellFail):
+			case(Mist.Common.NetResult.NR_NotEnoughTicket):
 				ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 				break;
-			case(Mist.Common.NetResult.NotQuestRankS):
+			case(Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime):
 				ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 				break;
-			case(Mist.Common.NetResult.OverUseCount):
+			case(Mist.Common.NetResult.NR_InvalidMetaForceID):
 				ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 				break;
-			case(Mist.Common.NetResult.ReportOverCount):
+			case(Mist.Common.NetResult.NR_FullMetaForceLevel):
 				ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 				break;
-			case(Mist.Common.NetResult.MarketRestraint):
+			case(Mist.Common.NetResult.NR_NotEnoughMetaForceExp):
 				ProtoBuf.ProtoWriter.WriteInt32(89, dest);
 				break;
-			case(Mist.Common.NetResult.DoneCampaign):
+			case(Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder):
 				ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 				break;
-			case(Mist.Common.NetResult.DoneLottery):
+			case(Mist.Common.NetResult.NR_NotEnoughModePoint):
 				ProtoBuf.ProtoWriter.WriteInt32(91, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedBlackListMax):
+			case(Mist.Common.NetResult.NR_NotEnoughSweepTicket):
 				ProtoBuf.ProtoWriter.WriteInt32(92, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyRequestFriend):
+			case(Mist.Common.NetResult.NR_NotClearStage):
 				ProtoBuf.ProtoWriter.WriteInt32(93, dest);
 				break;
-			case(Mist.Common.NetResult.NotFriend):
+			case(Mist.Common.NetResult.NR_FailNotCompleteMission):
 				ProtoBuf.ProtoWriter.WriteInt32(94, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedFriendGiftMax):
+			case(Mist.Common.NetResult.NR_NotFoundMissionScript):
 				ProtoBuf.ProtoWriter.WriteInt32(95, dest);
 				break;
-			case(Mist.Common.NetResult.DoneReceiveItem):
+			case(Mist.Common.NetResult.NR_InvalidMissionRewardType):
 				ProtoBuf.ProtoWriter.WriteInt32(96, dest);
 				break;
-			case(Mist.Common.NetResult.FailHappeningBonus):
+			case(Mist.Common.NetResult.NR_NotFoundContestsShopInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(97, dest);
 				break;
-			case(Mist.Common.NetResult.NeedAreaUpagrade):
+			case(Mist.Common.NetResult.NR_InvalidShopType):
 				ProtoBuf.ProtoWriter.WriteInt32(98, dest);
 				break;
-			case(Mist.Common.NetResult.ExistMissionMaterial):
+			case(Mist.Common.NetResult.NR_NotUsableItem):
 				ProtoBuf.ProtoWriter.WriteInt32(99, dest);
 				break;
-			case(Mist.Common.NetResult.DeckLock):
+			case(Mist.Common.NetResult.NR_GameScriptErr):
 				ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 				break;
-			case(Mist.Common.NetResult.NotSalling):
+			case(Mist.Common.NetResult.NR_InvalidShopReqTeamLV):
 				ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case(Mist.Common.NetResult.NotOpen):
+			case(Mist.Common.NetResult.NR_NM_Session):
 				ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnd):
+			case(Mist.Common.NetResult.NR_NM_Protocol):
 				ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case(Mist.Common.NetResult.NotReachable):
+			case(Mist.Common.NetResult.NR_NM_System):
 				ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case(Mist.Common.NetResult.NotRegisterablePuriRing):
+			case(Mist.Common.NetResult.NR_NM_InvalidDataFormat):
 				ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case(Mist.Common.NetResult.MoveLimit):
+			case(Mist.Common.NetResult.NR_NM_NotExistGameToken):
 				ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case(Mist.Common.NetResult.AccountDeletion):
+			case(Mist.Common.NetResult.NR_NM_NotLatestGameToken):
 				ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case(Mist.Common.NetResult.NotLevelMax):
+			case(Mist.Common.NetResult.NR_InvalidTimeContainerID):
 				ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case(Mist.Common.NetResult.RequiredLeaderSkill):
+			case(Mist.Common.NetResult.NR_HaveNoItemToConsume):
 				ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedContractCountMax):
+			case(Mist.Common.NetResult.NR_FailedToDefaultItemCreation):
 				ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedContractStockCountMax):
+			case(Mist.Common.NetResult.NR_FailedToMetaforceDBCreation):
 				ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedContractCountMin):
+			case(Mist.Common.NetResult.NR_FailedToDefaultActiveSkill):
 				ProtoBuf.ProtoWriter.WriteInt32(112, dest);
 				break;
-			case(Mist.Common.NetResult.AttackableTimeOver):
+			case(Mist.Common.NetResult.NR_FailedToDefaultBattery):
 				ProtoBuf.ProtoWriter.WriteInt32(113, dest);
 				break;
-			case(Mist.Common.NetResult.PastAttackableRankingClosed):
+			case(Mist.Common.NetResult.NR_CouldNotFoundDefaultHero):
 				ProtoBuf.ProtoWriter.WriteInt32(114, dest);
 				break;
-			case(Mist.Common.NetResult.VitalityLimit):
+			case(Mist.Common.NetResult.NR_AlreadyEnterChannel):
 				ProtoBuf.ProtoWriter.WriteInt32(115, dest);
 				break;
-			case(Mist.Common.NetResult.MultipleBattle):
+			case(Mist.Common.NetResult.NR_InvalidChatUser):
 				ProtoBuf.ProtoWriter.WriteInt32(116, dest);
 				break;
-			case(Mist.Common.NetResult.TransferCodeError):
+			case(Mist.Common.NetResult.NR_InvalidChannelNumber):
 				ProtoBuf.ProtoWriter.WriteInt32(117, dest);
 				break;
-			case(Mist.Common.NetResult.TransferCodePeriodOver):
+			case(Mist.Common.NetResult.NR_InvalidGuild):
 				ProtoBuf.ProtoWriter.WriteInt32(118, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyGetMission):
+			case(Mist.Common.NetResult.NR_BlockPlayer):
 				ProtoBuf.ProtoWriter.WriteInt32(119, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyMerge):
+			case(Mist.Common.NetResult.NR_NotEnoughItemExp):
 				ProtoBuf.ProtoWriter.WriteInt32(120, dest);
 				break;
-			case(Mist.Common.NetResult.NotMergeable):
+			case(Mist.Common.NetResult.NR_InvalidAccount):
 				ProtoBuf.ProtoWriter.WriteInt32(121, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyUpdateInfo):
+			case(Mist.Common.NetResult.NR_DBSaveError):
 				ProtoBuf.ProtoWriter.WriteInt32(122, dest);
 				break;
-			case(Mist.Common.NetResult.NotMoveArea):
+			case(Mist.Common.NetResult.NR_FenretoConnectionErr):
 				ProtoBuf.ProtoWriter.WriteInt32(123, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedReceiptCountMax):
+			case(Mist.Common.NetResult.NR_FenreToAuthError):
 				ProtoBuf.ProtoWriter.WriteInt32(124, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyReceiptExist):
+			case(Mist.Common.NetResult.NR_ERR_SESSION):
 				ProtoBuf.ProtoWriter.WriteInt32(125, dest);
 				break;
-			case(Mist.Common.NetResult.RejectAutobattle):
+			case(Mist.Common.NetResult.NR_ERR_PROTOCOL):
 				ProtoBuf.ProtoWriter.WriteInt32(126, dest);
 				break;
-			case(Mist.Common.NetResult.LockedAutobattle):
+			case(Mist.Common.NetResult.NR_ERR_SYSTEM):
 				ProtoBuf.ProtoWriter.WriteInt32(127, dest);
 				break;
-			case(Mist.Common.NetResult.NotMultipleBattle):
+			case(Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT):
 				ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 				break;
-			case(Mist.Common.NetResult.DiffMultipleId):
+			case(Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN):
 				ProtoBuf.ProtoWriter.WriteInt32(129, dest);
 				break;
-			case(Mist.Common.NetResult.NextMultipleQuest):
+			case(Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN):
 				ProtoBuf.ProtoWriter.WriteInt32(130, dest);
 				break;
-			case(Mist.Common.NetResult.MultipleQuestAlreadyEnded):
+			case(Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO):
 				ProtoBuf.ProtoWriter.WriteInt32(131, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyRequestGold):
+			case(Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED):
 				ProtoBuf.ProtoWriter.WriteInt32(132, dest);
 				break;
-			case(Mist.Common.NetResult.DungeonAlreadyEnded):
+			case(Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH):
 				ProtoBuf.ProtoWriter.WriteInt32(133, dest);
 				break;
-			case(Mist.Common.NetResult.DungeonNextQuest):
+			case(Mist.Common.NetResult.NR_ERR_TIMEOUT):
 				ProtoBuf.ProtoWriter.WriteInt32(134, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyRewardReceived):
+			case(Mist.Common.NetResult.NR_DuplicatedAccount):
 				ProtoBuf.ProtoWriter.WriteInt32(135, dest);
 				break;
-			case(Mist.Common.NetResult.OverDungeonTime):
+			case(Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB):
 				ProtoBuf.ProtoWriter.WriteInt32(136, dest);
 				break;
-			case(Mist.Common.NetResult.OverDungeonRank):
+			case(Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB):
 				ProtoBuf.ProtoWriter.WriteInt32(137, dest);
 				break;
-			case(Mist.Common.NetResult.BigFengAppearIsland):
+			case(Mist.Common.NetResult.NR_InvalidResourceInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(138, dest);
 				break;
-			case(Mist.Common.NetResult.TreasureEventEnded):
+			case(Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime):
 				ProtoBuf.ProtoWriter.WriteInt32(139, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughMapChip):
+			case(Mist.Common.NetResult.NR_OverflowRivivalCount):
 				ProtoBuf.ProtoWriter.WriteInt32(140, dest);
 				break;
-			case(Mist.Common.NetResult.DifferentSurveyMapCategory):
+			case(Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount):
 				ProtoBuf.ProtoWriter.WriteInt32(141, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidHappeningItemSelected):
+			case(Mist.Common.NetResult.NR_NotEnoughMetaForceResource):
 				ProtoBuf.ProtoWriter.WriteInt32(142, dest);
 				break;
-			case(Mist.Common.NetResult.MaintenanceModeInEvent):
+			case(Mist.Common.NetResult.NR_FailStageTimeOver):
 				ProtoBuf.ProtoWriter.WriteInt32(143, dest);
 				break;
-			case(Mist.Common.NetResult.NeedMapChipPiece):
+			case(Mist.Common.NetResult.NR_InvalidDungeonType):
 				ProtoBuf.ProtoWriter.WriteInt32(144, dest);
 				break;
-			case(Mist.Common.NetResult.MiniGameLess):
+			case(Mist.Common.NetResult.NR_NotExistFriend):
 				ProtoBuf.ProtoWriter.WriteInt32(145, dest);
 				break;
-			case(Mist.Common.NetResult.MiniGameMore):
+			case(Mist.Common.NetResult.NR_OverflowFriendInviteCount):
 				ProtoBuf.ProtoWriter.WriteInt32(146, dest);
 				break;
-			case(Mist.Common.NetResult.NessaryPictureBook):
+			case(Mist.Common.NetResult.NR_OverflowFriendDeleteCount):
 				ProtoBuf.ProtoWriter.WriteInt32(147, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedChangeLimit):
+			case(Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift):
 				ProtoBuf.ProtoWriter.WriteInt32(148, dest);
 				break;
-			case(Mist.Common.NetResult.TooManyItem):
+			case(Mist.Common.NetResult.NR_OverflowFriendCount):
 				ProtoBuf.ProtoWriter.WriteInt32(149, dest);
 				break;
-			case(Mist.Common.NetResult.NotMaximum):
+			case(Mist.Common.NetResult.NR_OverflowTargetFriendCount):
 				ProtoBuf.ProtoWriter.WriteInt32(150, dest);
 				break;
-			case(Mist.Common.NetResult.OverCharacterCount):
+			case(Mist.Common.NetResult.NR_LoginError):
 				ProtoBuf.ProtoWriter.WriteInt32(151, dest);
 				break;
-			case(Mist.Common.NetResult.NoRightsMultipleBattle):
+			case(Mist.Common.NetResult.NR_InvisibleShopItem):
 				ProtoBuf.ProtoWriter.WriteInt32(152, dest);
 				break;
-			case(Mist.Common.NetResult.NoEventTime):
+			case(Mist.Common.NetResult.NR_InvalidShopSequence):
 				ProtoBuf.ProtoWriter.WriteInt32(153, dest);
 				break;
-			case(Mist.Common.NetResult.NoEventMailTime):
+			case(Mist.Common.NetResult.NR_AlreadyLoadedShopData):
 				ProtoBuf.ProtoWriter.WriteInt32(154, dest);
 				break;
-			case(Mist.Common.NetResult.DoneReceive):
+			case(Mist.Common.NetResult.NR_UnusableNickName):
 				ProtoBuf.ProtoWriter.WriteInt32(155, dest);
 				break;
-			case(Mist.Common.NetResult.DoneReceiveByReceiptId):
+			case(Mist.Common.NetResult.NR_ContentsSwitchOff):
 				ProtoBuf.ProtoWriter.WriteInt32(156, dest);
 				break;
-			case(Mist.Common.NetResult.NessaryEventHelp):
+			case(Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount):
 				ProtoBuf.ProtoWriter.WriteInt32(157, dest);
 				break;
-			case(Mist.Common.NetResult.TooEasyLevel):
+			case(Mist.Common.NetResult.NR_NotFoundFriendInfoByName):
 				ProtoBuf.ProtoWriter.WriteInt32(158, dest);
 				break;
-			case(Mist.Common.NetResult.NotFriendAdult):
+			case(Mist.Common.NetResult.NR_NotFoundFriendInfoInServer):
 				ProtoBuf.ProtoWriter.WriteInt32(159, dest);
 				break;
-			case(Mist.Common.NetResult.UseApplicationReport):
+			case(Mist.Common.NetResult.NR_GameServerIsFull):
 				ProtoBuf.ProtoWriter.WriteInt32(160, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyWriteInfo):
+			case(Mist.Common.NetResult.NR_InvalidParam):
 				ProtoBuf.ProtoWriter.WriteInt32(161, dest);
 				break;
-			case(Mist.Common.NetResult.OverMapExchangeMax):
+			case(Mist.Common.NetResult.NR_InvalidSellType):
 				ProtoBuf.ProtoWriter.WriteInt32(162, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedColtNpcSearchAcquireMax):
+			case(Mist.Common.NetResult.NR_InventoryIsFull):
 				ProtoBuf.ProtoWriter.WriteInt32(163, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyHitNumWithdraw):
+			case(Mist.Common.NetResult.NR_OverPackageLimitCount):
 				ProtoBuf.ProtoWriter.WriteInt32(164, dest);
 				break;
-			case(Mist.Common.NetResult.InvalidLogin):
+			case(Mist.Common.NetResult.NR_NoMorePurchase):
 				ProtoBuf.ProtoWriter.WriteInt32(165, dest);
 				break;
-			case(Mist.Common.NetResult.NotFoundEvent):
+			case(Mist.Common.NetResult.NR_NotFoundTutorialStepScript):
 				ProtoBuf.ProtoWriter.WriteInt32(166, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughKey):
+			case(Mist.Common.NetResult.NR_ReconnectInSameSession):
 				ProtoBuf.ProtoWriter.WriteInt32(167, dest);
 				break;
-			case(Mist.Common.NetResult.NotUsableKey):
+			case(Mist.Common.NetResult.NR_InvalidPortraitID):
 				ProtoBuf.ProtoWriter.WriteInt32(168, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyQuestClear):
+			case(Mist.Common.NetResult.NR_InvalidAppVersion):
 				ProtoBuf.ProtoWriter.WriteInt32(169, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyNotRelease):
+			case(Mist.Common.NetResult.NR_NotEnoughActUpResource):
 				ProtoBuf.ProtoWriter.WriteInt32(170, dest);
 				break;
-			case(Mist.Common.NetResult.NotUsableItem):
+			case(Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct):
 				ProtoBuf.ProtoWriter.WriteInt32(171, dest);
 				break;
-			case(Mist.Common.NetResult.NotEnoughDap):
+			case(Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest):
 				ProtoBuf.ProtoWriter.WriteInt32(172, dest);
 				break;
-			case(Mist.Common.NetResult.AlreadyBoxCleared):
+			case(Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest):
 				ProtoBuf.ProtoWriter.WriteInt32(173, dest);
 				break;
-			case(Mist.Common.NetResult.WrongNo):
+			case(Mist.Common.NetResult.NR_NotInProgressPlatformQuest):
 				ProtoBuf.ProtoWriter.WriteInt32(174, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedSellCharaBookMax):
+			case(Mist.Common.NetResult.NR_InvalidPlatformQuestID):
 				ProtoBuf.ProtoWriter.WriteInt32(175, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedStockCharaBookMax):
+			case(Mist.Common.NetResult.NR_NotEnoughTeamLevel):
 				ProtoBuf.ProtoWriter.WriteInt32(176, dest);
 				break;
-			case(Mist.Common.NetResult.ExceedBuyCharaBookMax):
+			case(Mist.Common.NetResult.NR_NotClearedPrevStage):
 				ProtoBuf.ProtoWriter.WriteInt32(177, dest);
 				break;
-			case(Mist.Common.NetResult.CloseSellCharaByMaintenance):
+			case(Mist.Common.NetResult.NR_ServerChecking):
 				ProtoBuf.ProtoWriter.WriteInt32(178, dest);
 				break;
-			case(Mist.Common.NetResult.CloseWithDrawCharaByMaintenance):
+			case(Mist.Common.NetResult.NR_RedisConnectError):
 				ProtoBuf.ProtoWriter.WriteInt32(179, dest);
 				break;
-			case(Mist.Common.NetResult.CloseBuyCharaByMaintenance):
+			case(Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy):
 				ProtoBuf.ProtoWriter.WriteInt32(180, dest);
 				break;
-			case(Mist.Common.NetResult.CloseReadChatByMaintenance):
+			case(Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo):
 				ProtoBuf.ProtoWriter.WriteInt32(181, dest);
 				break;
-			case(Mist.Common.NetResult.FailSearch):
+			case(Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType):
 				ProtoBuf.ProtoWriter.WriteInt32(182, dest);
 				break;
-			case(Mist.Common.NetResult.FailSearchBiography):
+			case(Mist.Common.NetResult.NR_FullChatChannel):
 				ProtoBuf.ProtoWriter.WriteInt32(183, dest);
 				break;
-			case(Mist.Common.NetResult.FailSearchBiographyDetail):
+			case(Mist.Common.NetResult.NR_DoReboot):
 				ProtoBuf.ProtoWriter.WriteInt32(184, dest);
 				break;
 			// Any value without a case lands here, including an integer cast to NetResult, and

@@ -12,7 +12,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(Mist.Common.S2C_BlockContents), value.GetType());
         }
         var enumeratedValue = value.res;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         int enumeratedNumber = (int)enumeratedValue;
         // Only codes 1-7 and 9-184 are written; 8, zero, negatives and values above 184 throw
         // instead.

@@ -37,555 +37,555 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			// The wire numbers are set per member here and are not the enum's underlying values.
 			// none is sent as 1, not 0, so this field never carries zero. The numbering is part of
 			// the protocol, and renumbering a case breaks every client built with the old table.
-			case Mist.Common.NetResult.none:
+			case Mist.Common.NetResult.NR_OK:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Mist.Common.NetResult.success:
+			case Mist.Common.NetResult.NR_Error:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case Mist.Common.NetResult.unknown:
+			case Mist.Common.NetResult.NR_InvalidItem:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail:
+			case Mist.Common.NetResult.NR_InvalidPlayerID:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case Mist.Common.NetResult.already_exist:
+			case Mist.Common.NetResult.NR_InvalidSecurityKey:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case Mist.Common.NetResult.registrationfail_dup:
+			case Mist.Common.NetResult.NR_InvalidCharacter:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case Mist.Common.NetResult.registrationfail_eng:
+			case Mist.Common.NetResult.NR_AlreadyFriend:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
 			// No member maps to 8, so this mapping never produces that value. The sequence
 			// continues at 9.
-			case Mist.Common.NetResult.registrationfail_unable_character_name:
+			case Mist.Common.NetResult.NR_OverPendingCount:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_invalid_id:
+			case Mist.Common.NetResult.NR_InvalidFriendID:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_invalid_character_name:
+			case Mist.Common.NetResult.NR_InvalidStageID:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_equal_name:
+			case Mist.Common.NetResult.NR_OverStageClearCount:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_empty_name:
+			case Mist.Common.NetResult.NR_NoMoreStage:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_inhibit_name:
+			case Mist.Common.NetResult.NR_InvalidNextStageID:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_double_name:
+			case Mist.Common.NetResult.NR_InvalidEndGameUser:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_eng_name:
+			case Mist.Common.NetResult.NR_InvalidCertificateKey:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_language:
+			case Mist.Common.NetResult.NR_InvalidStageClearTime:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_min_language:
+			case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_invalid_char:
+			case Mist.Common.NetResult.NR_AlreadyGameStageIn:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_birth:
+			case Mist.Common.NetResult.NR_NotEnoughBattery:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_no_agree:
+			case Mist.Common.NetResult.NR_ServerSystemErr:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case Mist.Common.NetResult.registration_fail_hero_not_found:
+			case Mist.Common.NetResult.NR_ServerDropItemErr:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case Mist.Common.NetResult.invalid_input:
+			case Mist.Common.NetResult.NR_ServerFindDropErr:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case Mist.Common.NetResult.invalid_input_max_character_limit:
+			case Mist.Common.NetResult.NR_InvalidRewardItemType:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case Mist.Common.NetResult.invalid_input_hero_fail_name:
+			case Mist.Common.NetResult.NR_NotEnoughGold:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case Mist.Common.NetResult.invalid_input_fail_name:
+			case Mist.Common.NetResult.NR_NotEnoughGem:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case Mist.Common.NetResult.fail_pk_player:
+			case Mist.Common.NetResult.NR_RewardStateError:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_missing_id:
+			case Mist.Common.NetResult.NR_InvalidSelectionIndex:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_password_mismatch:
+			case Mist.Common.NetResult.NR_InvalidStageMode:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case Mist.Common.NetResult.fail_edit_info:
+			case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case Mist.Common.NetResult.fail_equal_password:
+			case Mist.Common.NetResult.NR_InvalidOccupyItemType:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_eng:
+			case Mist.Common.NetResult.NR_InvalidEquipType:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_system:
+			case Mist.Common.NetResult.NR_InvalidItemID:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_busy:
+			case Mist.Common.NetResult.NR_InitDBError:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_block_system:
+			case Mist.Common.NetResult.NR_AlreadyConnectedUser:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_ip_block:
+			case Mist.Common.NetResult.NR_InvalidStageState:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_break_schedule:
+			case Mist.Common.NetResult.NR_OccpyPointFull:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_block_expert:
+			case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_block_id:
+			case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_no_agree:
+			case Mist.Common.NetResult.NR_InvalidEnchantID:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_low_parentid:
+			case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_break_guild_fees:
+			case Mist.Common.NetResult.NR_InvalidUpgradeID:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case Mist.Common.NetResult.logon_fail_no_choise_sid:
+			case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_curfew:
+			case Mist.Common.NetResult.NR_MissionFailed:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni:
+			case Mist.Common.NetResult.NR_NoInServer:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni_ipblock:
+			case Mist.Common.NetResult.NR_RequireNickName:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_join:
+			case Mist.Common.NetResult.NR_InvalidNickNameLength:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni_mac:
+			case Mist.Common.NetResult.NR_DuplicatedNickName:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni_time:
+			case Mist.Common.NetResult.NR_InvalidCharacterType:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni_pkg:
+			case Mist.Common.NetResult.NR_DuplicatedCharaterType:
 				ProtoWriter.WriteInt32(50, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_puni_adbook:
+			case Mist.Common.NetResult.NR_InvalidUserDBID:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case Mist.Common.NetResult.logon_eng_playtime_limit:
+			case Mist.Common.NetResult.NR_InvalidActiveSkillID:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case Mist.Common.NetResult.auth_token:
+			case Mist.Common.NetResult.NR_FullActiveSkillLevel:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case Mist.Common.NetResult.auth_token_fail:
+			case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case Mist.Common.NetResult.map_not_in_channel:
+			case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case Mist.Common.NetResult.map_id_cannot_find:
+			case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case Mist.Common.NetResult.map_is_full:
+			case Mist.Common.NetResult.NR_ClientTimeOut:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case Mist.Common.NetResult.enter_crack_block_map:
+			case Mist.Common.NetResult.NR_NickNameLengthTooShort:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case Mist.Common.NetResult.already_used_item:
+			case Mist.Common.NetResult.NR_NickNameLengthTooLong:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case Mist.Common.NetResult.mail_invalid_id:
+			case Mist.Common.NetResult.NR_InvalidChatChannel:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_full:
+			case Mist.Common.NetResult.NR_InvalidChangeItemID:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_notexist_server_id:
+			case Mist.Common.NetResult.NR_InvalidMailSerialID:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_notable_canceling_mail:
+			case Mist.Common.NetResult.NR_InvalidShopItemID:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_empty_content:
+			case Mist.Common.NetResult.NR_NotEnoughPriceValue:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_notable_guild_content:
+			case Mist.Common.NetResult.NR_InvalidVenderType:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_notable_this_content:
+			case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case Mist.Common.NetResult.mail_box_unable_content:
+			case Mist.Common.NetResult.NR_InvalidChallengeType:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case Mist.Common.NetResult.mail_equal_server_idx:
+			case Mist.Common.NetResult.NR_NotFoundTargetInfo:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case Mist.Common.NetResult.mail_present_tpk_no_charge:
+			case Mist.Common.NetResult.NR_NotFoundRankInfo:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case Mist.Common.NetResult.mail_present_tpk_no_count:
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case Mist.Common.NetResult.mail_present_tpk_low_count:
+			case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case Mist.Common.NetResult.mail_read:
+			case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case Mist.Common.NetResult.guild_not_exist:
+			case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case Mist.Common.NetResult.open_shop_err_close_guild_status:
+			case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case Mist.Common.NetResult.guild_channel_buff_not_guild:
+			case Mist.Common.NetResult.NR_InvalidShopPriceType:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case Mist.Common.NetResult.guild_channel_buff_check_map:
+			case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case Mist.Common.NetResult.guild_channel_buff_invalid_buff_item_code:
+			case Mist.Common.NetResult.NR_FailCreateItem:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case Mist.Common.NetResult.save_error:
+			case Mist.Common.NetResult.NR_InvalidMailStartIdx:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case Mist.Common.NetResult.ready_to_connect:
+			case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case Mist.Common.NetResult.charge_not_enough_point:
+			case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case Mist.Common.NetResult.buymusa_cannot_get_param:
+			case Mist.Common.NetResult.NR_InvalidGoodsType:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case Mist.Common.NetResult.semps_fail_submit_client_data:
+			case Mist.Common.NetResult.NR_NotFoundChallengeStage:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case Mist.Common.NetResult.semps_not_exist_char:
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case Mist.Common.NetResult.semps_fail_charge_cash:
+			case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case Mist.Common.NetResult.adult_age_check_fail:
+			case Mist.Common.NetResult.NR_NotEnoughTicket:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case Mist.Common.NetResult.is_not_adult:
+			case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case Mist.Common.NetResult.is_not_exist_normal_adult:
+			case Mist.Common.NetResult.NR_InvalidMetaForceID:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case Mist.Common.NetResult.semps_not_adult:
+			case Mist.Common.NetResult.NR_FullMetaForceLevel:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case Mist.Common.NetResult.semps_refund_complete:
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case Mist.Common.NetResult.semps_duplicate_transaction:
+			case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case Mist.Common.NetResult.semps_remaining_point_not_enough:
+			case Mist.Common.NetResult.NR_NotEnoughModePoint:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case Mist.Common.NetResult.semps_refund_requset_outside_period:
+			case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case Mist.Common.NetResult.semps_not_exist_date_data:
+			case Mist.Common.NetResult.NR_NotClearStage:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case Mist.Common.NetResult.quest_history_is_empty:
+			case Mist.Common.NetResult.NR_FailNotCompleteMission:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case Mist.Common.NetResult.quest_duplicate_privilege_item:
+			case Mist.Common.NetResult.NR_NotFoundMissionScript:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case Mist.Common.NetResult.shopping_basket_is_full:
+			case Mist.Common.NetResult.NR_InvalidMissionRewardType:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case Mist.Common.NetResult.shopping_basket_is_empty:
+			case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case Mist.Common.NetResult.shopping_basket_not_guild_master:
+			case Mist.Common.NetResult.NR_InvalidShopType:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case Mist.Common.NetResult.cannot_move_drophouse_server:
+			case Mist.Common.NetResult.NR_NotUsableItem:
 				ProtoWriter.WriteInt32(99, dest);
 				break;
-			case Mist.Common.NetResult.already_conneting_move_channel:
+			case Mist.Common.NetResult.NR_GameScriptErr:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case Mist.Common.NetResult.can_use_map:
+			case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case Mist.Common.NetResult.cant_use_map:
+			case Mist.Common.NetResult.NR_NM_Session:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case Mist.Common.NetResult.update_guild_reputation_fail:
+			case Mist.Common.NetResult.NR_NM_Protocol:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case Mist.Common.NetResult.success_get_reputation:
+			case Mist.Common.NetResult.NR_NM_System:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case Mist.Common.NetResult.success_reward_explore:
+			case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case Mist.Common.NetResult.fail_reward_explore:
+			case Mist.Common.NetResult.NR_NM_NotExistGameToken:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case Mist.Common.NetResult.fail_pcroom_check:
+			case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case Mist.Common.NetResult.already_running_pcroom_event:
+			case Mist.Common.NetResult.NR_InvalidTimeContainerID:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case Mist.Common.NetResult.success_end_pcroom_event:
+			case Mist.Common.NetResult.NR_HaveNoItemToConsume:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case Mist.Common.NetResult.pay_done:
+			case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case Mist.Common.NetResult.status_fail:
+			case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case Mist.Common.NetResult.char_is_dead:
+			case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
 				ProtoWriter.WriteInt32(112, dest);
 				break;
-			case Mist.Common.NetResult.logon_llee_under_age:
+			case Mist.Common.NetResult.NR_FailedToDefaultBattery:
 				ProtoWriter.WriteInt32(113, dest);
 				break;
-			case Mist.Common.NetResult.token_auth_success:
+			case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
 				ProtoWriter.WriteInt32(114, dest);
 				break;
-			case Mist.Common.NetResult.token_auth_fail:
+			case Mist.Common.NetResult.NR_AlreadyEnterChannel:
 				ProtoWriter.WriteInt32(115, dest);
 				break;
-			case Mist.Common.NetResult.already_connecting:
+			case Mist.Common.NetResult.NR_InvalidChatUser:
 				ProtoWriter.WriteInt32(116, dest);
 				break;
-			case Mist.Common.NetResult.self_culture_account:
+			case Mist.Common.NetResult.NR_InvalidChannelNumber:
 				ProtoWriter.WriteInt32(117, dest);
 				break;
-			case Mist.Common.NetResult.fail_friend_skill_level_up:
+			case Mist.Common.NetResult.NR_InvalidGuild:
 				ProtoWriter.WriteInt32(118, dest);
 				break;
-			case Mist.Common.NetResult.fail_friend_skill_worry_change:
+			case Mist.Common.NetResult.NR_BlockPlayer:
 				ProtoWriter.WriteInt32(119, dest);
 				break;
-			case Mist.Common.NetResult.fail_friend_skill_worry_change_other_country:
+			case Mist.Common.NetResult.NR_NotEnoughItemExp:
 				ProtoWriter.WriteInt32(120, dest);
 				break;
-			case Mist.Common.NetResult.fail_friend_skill_worry_change_count_limit:
+			case Mist.Common.NetResult.NR_InvalidAccount:
 				ProtoWriter.WriteInt32(121, dest);
 				break;
-			case Mist.Common.NetResult.fail_friend_skill_worry_change_date_limit:
+			case Mist.Common.NetResult.NR_DBSaveError:
 				ProtoWriter.WriteInt32(122, dest);
 				break;
-			case Mist.Common.NetResult.fail_semps_not_development_nMarbleNo:
+			case Mist.Common.NetResult.NR_FenretoConnectionErr:
 				ProtoWriter.WriteInt32(123, dest);
 				break;
-			case Mist.Common.NetResult.fail_semps_not_development_privilege:
+			case Mist.Common.NetResult.NR_FenreToAuthError:
 				ProtoWriter.WriteInt32(124, dest);
 				break;
-			case Mist.Common.NetResult.cong_play_hscard:
+			case Mist.Common.NetResult.NR_ERR_SESSION:
 				ProtoWriter.WriteInt32(125, dest);
 				break;
-			case Mist.Common.NetResult.cong_end_hscard:
+			case Mist.Common.NetResult.NR_ERR_PROTOCOL:
 				ProtoWriter.WriteInt32(126, dest);
 				break;
-			case Mist.Common.NetResult.cong_nomore_hscard:
+			case Mist.Common.NetResult.NR_ERR_SYSTEM:
 				ProtoWriter.WriteInt32(127, dest);
 				break;
-			case Mist.Common.NetResult.fail_kakao_not_exist_character:
+			case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
 				ProtoWriter.WriteInt32(128, dest);
 				break;
-			case Mist.Common.NetResult.not_recv_new_character_item:
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 				ProtoWriter.WriteInt32(129, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_duplication_skill_in_pet:
+			case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 				ProtoWriter.WriteInt32(130, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_have_skill_in_pet:
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 				ProtoWriter.WriteInt32(131, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_have_duplication_skill_in_pet:
+			case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
 				ProtoWriter.WriteInt32(132, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_sp:
+			case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
 				ProtoWriter.WriteInt32(133, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_1_slot_item:
+			case Mist.Common.NetResult.NR_ERR_TIMEOUT:
 				ProtoWriter.WriteInt32(134, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_equip:
+			case Mist.Common.NetResult.NR_DuplicatedAccount:
 				ProtoWriter.WriteInt32(135, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_have_empty_slot_in_pet:
+			case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
 				ProtoWriter.WriteInt32(136, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_have_tp:
+			case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
 				ProtoWriter.WriteInt32(137, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_mybox_item:
+			case Mist.Common.NetResult.NR_InvalidResourceInfo:
 				ProtoWriter.WriteInt32(138, dest);
 				break;
-			case Mist.Common.NetResult.fail_craft_not_have_required_item:
+			case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
 				ProtoWriter.WriteInt32(139, dest);
 				break;
-			case Mist.Common.NetResult.fail_insufficient_capacity:
+			case Mist.Common.NetResult.NR_OverflowRivivalCount:
 				ProtoWriter.WriteInt32(140, dest);
 				break;
-			case Mist.Common.NetResult.fail_event_item_buy_not_have_privilege_package:
+			case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
 				ProtoWriter.WriteInt32(141, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_not_exist:
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
 				ProtoWriter.WriteInt32(142, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_reservation_full_count:
+			case Mist.Common.NetResult.NR_FailStageTimeOver:
 				ProtoWriter.WriteInt32(143, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_not_have_point:
+			case Mist.Common.NetResult.NR_InvalidDungeonType:
 				ProtoWriter.WriteInt32(144, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_not_have_required_item_or_itemgroup:
+			case Mist.Common.NetResult.NR_NotExistFriend:
 				ProtoWriter.WriteInt32(145, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_is_full:
+			case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
 				ProtoWriter.WriteInt32(146, dest);
 				break;
-			case Mist.Common.NetResult.fail_mystery_box_not_period_of_program:
+			case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
 				ProtoWriter.WriteInt32(147, dest);
 				break;
-			case Mist.Common.NetResult.carrier_retun_value_char_exist:
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
 				ProtoWriter.WriteInt32(148, dest);
 				break;
-			case Mist.Common.NetResult.fail_campaign_reward_invalid_tp_item:
+			case Mist.Common.NetResult.NR_OverflowFriendCount:
 				ProtoWriter.WriteInt32(149, dest);
 				break;
-			case Mist.Common.NetResult.QuestCompleted:
+			case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
 				ProtoWriter.WriteInt32(150, dest);
 				break;
-			case Mist.Common.NetResult.QuestNotCompleted:
+			case Mist.Common.NetResult.NR_LoginError:
 				ProtoWriter.WriteInt32(151, dest);
 				break;
-			case Mist.Common.NetResult.MapDifficultyWaitContinue:
+			case Mist.Common.NetResult.NR_InvisibleShopItem:
 				ProtoWriter.WriteInt32(152, dest);
 				break;
-			case Mist.Common.NetResult.MapDifficultyStartSuccess:
+			case Mist.Common.NetResult.NR_InvalidShopSequence:
 				ProtoWriter.WriteInt32(153, dest);
 				break;
-			case Mist.Common.NetResult.MapDifficultyReady:
+			case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
 				ProtoWriter.WriteInt32(154, dest);
 				break;
-			case Mist.Common.NetResult.MapDifficultyFail:
+			case Mist.Common.NetResult.NR_UnusableNickName:
 				ProtoWriter.WriteInt32(155, dest);
 				break;
-			case Mist.Common.NetResult.MapDetailQuestFail:
+			case Mist.Common.NetResult.NR_ContentsSwitchOff:
 				ProtoWriter.WriteInt32(156, dest);
 				break;
-			case Mist.Common.NetResult.fail_get_privilege_item_duplicate_day:
+			case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
 				ProtoWriter.WriteInt32(157, dest);
 				break;
-			case Mist.Common.NetResult.fail_package_contryinfo_mismatch_location_info:
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
 				ProtoWriter.WriteInt32(158, dest);
 				break;
-			case Mist.Common.NetResult.fail_package_mystery:
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
 				ProtoWriter.WriteInt32(159, dest);
 				break;
-			case Mist.Common.NetResult.fail_is_not_effective_terror_character:
+			case Mist.Common.NetResult.NR_GameServerIsFull:
 				ProtoWriter.WriteInt32(160, dest);
 				break;
-			case Mist.Common.NetResult.MapDifficultyIsFull:
+			case Mist.Common.NetResult.NR_InvalidParam:
 				ProtoWriter.WriteInt32(161, dest);
 				break;
-			case Mist.Common.NetResult.RaidDifficultyReady:
+			case Mist.Common.NetResult.NR_InvalidSellType:
 				ProtoWriter.WriteInt32(162, dest);
 				break;
-			case Mist.Common.NetResult.Success_Refresh_Ready_DIfficulty:
+			case Mist.Common.NetResult.NR_InventoryIsFull:
 				ProtoWriter.WriteInt32(163, dest);
 				break;
-			case Mist.Common.NetResult.success_leave_difficulty_ready:
+			case Mist.Common.NetResult.NR_OverPackageLimitCount:
 				ProtoWriter.WriteInt32(164, dest);
 				break;
-			case Mist.Common.NetResult.fail_leave_difficulty_ready_with_item_equip:
+			case Mist.Common.NetResult.NR_NoMorePurchase:
 				ProtoWriter.WriteInt32(165, dest);
 				break;
-			case Mist.Common.NetResult.fail_leave_difficulty_ready_with_item_buy:
+			case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
 				ProtoWriter.WriteInt32(166, dest);
 				break;
-			case Mist.Common.NetResult.fail_leave_difficulty_ready_with_item_trade:
+			case Mist.Common.NetResult.NR_ReconnectInSameSession:
 				ProtoWriter.WriteInt32(167, dest);
 				break;
-			case Mist.Common.NetResult.fail_leave_difficulty_ready_with_item_level:
+			case Mist.Common.NetResult.NR_InvalidPortraitID:
 				ProtoWriter.WriteInt32(168, dest);
 				break;
-			case Mist.Common.NetResult.fail_leave_difficulty_ready_with_item_pet_equip:
+			case Mist.Common.NetResult.NR_InvalidAppVersion:
 				ProtoWriter.WriteInt32(169, dest);
 				break;
-			case Mist.Common.NetResult.fail_enter_map_with_item_equip:
+			case Mist.Common.NetResult.NR_NotEnoughActUpResource:
 				ProtoWriter.WriteInt32(170, dest);
 				break;
-			case Mist.Common.NetResult.fail_enter_map_with_item_buy:
+			case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
 				ProtoWriter.WriteInt32(171, dest);
 				break;
-			case Mist.Common.NetResult.fail_enter_map_with_item_trade:
+			case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
 				ProtoWriter.WriteInt32(172, dest);
 				break;
-			case Mist.Common.NetResult.fail_enter_map_with_item_level:
+			case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
 				ProtoWriter.WriteInt32(173, dest);
 				break;
-			case Mist.Common.NetResult.fail_enter_map_with_item_pet_equip:
+			case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
 				ProtoWriter.WriteInt32(174, dest);
 				break;
-			case Mist.Common.NetResult.fail_major_mode_change:
+			case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
 				ProtoWriter.WriteInt32(175, dest);
 				break;
-			case Mist.Common.NetResult.fail_no_need_major_mode_change:
+			case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
 				ProtoWriter.WriteInt32(176, dest);
 				break;
-			case Mist.Common.NetResult.dice_result_invalid_value:
+			case Mist.Common.NetResult.NR_NotClearedPrevStage:
 				ProtoWriter.WriteInt32(177, dest);
 				break;
-			case Mist.Common.NetResult.dice_result_not_growthroad:
+			case Mist.Common.NetResult.NR_ServerChecking:
 				ProtoWriter.WriteInt32(178, dest);
 				break;
-			case Mist.Common.NetResult.event_pet_buy_coupon_duplication:
+			case Mist.Common.NetResult.NR_RedisConnectError:
 				ProtoWriter.WriteInt32(179, dest);
 				break;
-			case Mist.Common.NetResult.world_data_request_process_running:
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 				ProtoWriter.WriteInt32(180, dest);
 				break;
-			case Mist.Common.NetResult.world_data_failed:
+			case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 				ProtoWriter.WriteInt32(181, dest);
 				break;
-			case Mist.Common.NetResult.update_mail_info_is_failed:
+			case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
 				ProtoWriter.WriteInt32(182, dest);
 				break;
-			case Mist.Common.NetResult.not_allowed_move_to_distance_channel:
+			case Mist.Common.NetResult.NR_FullChatChannel:
 				ProtoWriter.WriteInt32(183, dest);
 				break;
-			case Mist.Common.NetResult.not_allowed_move_to_distance_channel2:
+			case Mist.Common.NetResult.NR_DoReboot:
 				ProtoWriter.WriteInt32(184, dest);
 				break;
 		}

@@ -8,7 +8,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
     /// Reads a payment-start reply, merging into obj when one is passed in. Fields missing from the
     /// stream keep obj's current values, and a field that appears twice keeps the last value read.
     /// </summary>
-    private static global::Mist.Common.S2C_InitializePayment Read_S2C_InitializePayment_Internal(global::Mist.Common.S2C_InitializePayment obj, ProtoReader source) {
+    private static global::Mist.Common.S2C_InitializePayment Read(global::Mist.Common.S2C_InitializePayment obj, ProtoReader source) {
         // This default is never stored as is. res is set only after a wire value passes the range
         // check below, and left untouched when field 1 is absent.
         global::Mist.Common.NetResult field1 = default(global::Mist.Common.NetResult);
@@ -89,9 +89,9 @@ public sealed partial class ProtocolSerializer : TypeModel {
     }
     /// <summary>
     /// Writes a purchase check request. The field numbers here must stay in step with the cases in
-    /// Read_C2S_VerifyPayment_Internal.
+    /// Read(C2S_VerifyPayment).
     /// </summary>
-    private static void Write_C2S_VerifyPayment_Internal(global::Mist.Common.C2S_VerifyPayment obj, ProtoWriter dest) {
+    private static void Write(global::Mist.Common.C2S_VerifyPayment obj, ProtoWriter dest) {
         Type expected = typeof(global::Mist.Common.C2S_VerifyPayment);
         Type actual = obj.GetType();
         // Only the exact type is accepted. A subclass would lose any fields of its own, so it is
@@ -102,10 +102,10 @@ public sealed partial class ProtocolSerializer : TypeModel {
         // Integer fields are written every time, zero included, so the reader always sees fields 1
         // and 2.
         int field1 = obj.package_shop_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(field1, dest);
         int field2 = obj.package_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(field2, dest);
         string field3 = obj.verify_type;
         // A null string is left out of the output entirely, and on reading the absent field leaves
@@ -166,7 +166,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
     /// Follows the same merge rules as the reply reader: absent fields keep obj's values,
     /// duplicates take the last value read, and unknown fields are kept.
     /// </summary>
-    private static global::Mist.Common.C2S_VerifyPayment Read_C2S_VerifyPayment_Internal(global::Mist.Common.C2S_VerifyPayment obj, ProtoReader source) {
+    private static global::Mist.Common.C2S_VerifyPayment Read(global::Mist.Common.C2S_VerifyPayment obj, ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) {

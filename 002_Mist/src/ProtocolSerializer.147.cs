@@ -33,559 +33,559 @@ public sealed partial class ProtocolSerializer : TypeModel
             // therefore depend only on this table: renaming NetResult members or changing their
             // underlying values leaves the output unchanged. Editing a number here changes what
             // every reader decodes, so readers must map numbers back with the same table.
-            case Mist.Common.NetResult.FAIL:
+            case Mist.Common.NetResult.NR_OK:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Mist.Common.NetResult.DUPLICATE_LOGIN:
+            case Mist.Common.NetResult.NR_Error:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Mist.Common.NetResult.INCOMPLETE:
+            case Mist.Common.NetResult.NR_InvalidItem:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_USER:
+            case Mist.Common.NetResult.NR_InvalidPlayerID:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_USER:
+            case Mist.Common.NetResult.NR_InvalidSecurityKey:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_PASSWORD:
+            case Mist.Common.NetResult.NR_InvalidCharacter:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Mist.Common.NetResult.JOIN_CHANNEL_FAILD:
+            case Mist.Common.NetResult.NR_AlreadyFriend:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
             // No case writes 8. The numbers jump from 7 to 9 here, so this method never emits 8 in
             // field 1. Giving a new member the number 8 would change the meaning of that value for
             // any reader that treats 8 as unused or as something else.
-            case Mist.Common.NetResult.OPERATION_FAILED_WRONG_STATE:
+            case Mist.Common.NetResult.NR_OverPendingCount:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_IN_WANTED:
+            case Mist.Common.NetResult.NR_InvalidFriendID:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case Mist.Common.NetResult.CANNOT_SUBMIT_WANTED:
+            case Mist.Common.NetResult.NR_InvalidStageID:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case Mist.Common.NetResult.GUILT_LEVEL_DUMMY:
+            case Mist.Common.NetResult.NR_OverStageClearCount:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case Mist.Common.NetResult.NO_MONEY_TO_SURRENDER:
+            case Mist.Common.NetResult.NR_NoMoreStage:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_JOIN:
+            case Mist.Common.NetResult.NR_InvalidNextStageID:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_CHANNEL:
+            case Mist.Common.NetResult.NR_InvalidEndGameUser:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case Mist.Common.NetResult.INCORRECT_EMAIL:
+            case Mist.Common.NetResult.NR_InvalidCertificateKey:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case Mist.Common.NetResult.EXIST_GUD:
+            case Mist.Common.NetResult.NR_InvalidStageClearTime:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_GUD:
+            case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case Mist.Common.NetResult.EXIST_PARTY:
+            case Mist.Common.NetResult.NR_AlreadyGameStageIn:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_PARTY:
+            case Mist.Common.NetResult.NR_NotEnoughBattery:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case Mist.Common.NetResult.NOT_PARTY_REPRESENTATIVE:
+            case Mist.Common.NetResult.NR_ServerSystemErr:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_PARTY_MEMBER:
+            case Mist.Common.NetResult.NR_ServerDropItemErr:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_PARTY_MEMBER:
+            case Mist.Common.NetResult.NR_ServerFindDropErr:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case Mist.Common.NetResult.NOT_PARTY_MEMBER:
+            case Mist.Common.NetResult.NR_InvalidRewardItemType:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case Mist.Common.NetResult.POSSIBLE_TO_ENTER_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_NotEnoughGold:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case Mist.Common.NetResult.POSSIBLE_TO_LEAVE_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_NotEnoughGem:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case Mist.Common.NetResult.CANT_LEAVE_HOME_WHEN_BATTLE_ING:
+            case Mist.Common.NetResult.NR_RewardStateError:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case Mist.Common.NetResult.REDUCE_STAMINA_ERROR:
+            case Mist.Common.NetResult.NR_InvalidSelectionIndex:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case Mist.Common.NetResult.MAX_FREE_RESET_STAMINA:
+            case Mist.Common.NetResult.NR_InvalidStageMode:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_STAMINA:
+            case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_AMBUSH_STAMINA:
+            case Mist.Common.NetResult.NR_InvalidOccupyItemType:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_MONEY:
+            case Mist.Common.NetResult.NR_InvalidEquipType:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_EATING_MONEY:
+            case Mist.Common.NetResult.NR_InvalidItemID:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_SUPPLIES_PRICE:
+            case Mist.Common.NetResult.NR_InitDBError:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case Mist.Common.NetResult.NOT_REQUIRE_ENOUGH_REPUTATION:
+            case Mist.Common.NetResult.NR_AlreadyConnectedUser:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case Mist.Common.NetResult.NOT_REQUIRE_POLICE_LEVEL:
+            case Mist.Common.NetResult.NR_InvalidStageState:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case Mist.Common.NetResult.REPAIR_BUILDING_IS_FULL_HP:
+            case Mist.Common.NetResult.NR_OccpyPointFull:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case Mist.Common.NetResult.EXPAND_BUILDING_IS_MAX:
+            case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_CHANGE_MONEY_MONEY:
+            case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                 ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_ACCUMULATE_MONEY:
+            case Mist.Common.NetResult.NR_InvalidEnchantID:
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case Mist.Common.NetResult.CANNOT_CHANGE_ACTIVATION_TIME:
+            case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_SAME_STANDING_ORDER_SKILL:
+            case Mist.Common.NetResult.NR_InvalidUpgradeID:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_SAME_PASSIVE_SKILL:
+            case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_STANDING_ORDER_SKILL:
+            case Mist.Common.NetResult.NR_MissionFailed:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_POINT_FOR_ACTIVATE_ABILITY:
+            case Mist.Common.NetResult.NR_NoInServer:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case Mist.Common.NetResult.MAX_PASSIVE_ABILITY_COUNT:
+            case Mist.Common.NetResult.NR_RequireNickName:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case Mist.Common.NetResult.MAX_STANDING_ORDER_ABILITY_COUNT:
+            case Mist.Common.NetResult.NR_InvalidNickNameLength:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_EQUIPMENT_ABILITY_ON_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_DuplicatedNickName:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_UNEQUIPMENT_ABILITY_ON_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_InvalidCharacterType:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_CHARACTER_HAS_SAME_ABILITY:
+            case Mist.Common.NetResult.NR_DuplicatedCharaterType:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_BATTLE_POST_AREA:
+            case Mist.Common.NetResult.NR_InvalidUserDBID:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_IN_BATTLE_POST_AREA:
+            case Mist.Common.NetResult.NR_InvalidActiveSkillID:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case Mist.Common.NetResult.NON_EXIST_USER_ARG:
+            case Mist.Common.NetResult.NR_FullActiveSkillLevel:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case Mist.Common.NetResult.NON_EXIST_GUD_ARG:
+            case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case Mist.Common.NetResult.CHANNEL_FULL:
+            case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_CHANNEL_NUMBER:
+            case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case Mist.Common.NetResult.UNKNOWN_ERROR:
+            case Mist.Common.NetResult.NR_ClientTimeOut:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_BATTERY:
+            case Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_VERSION:
+            case Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_JOINED_IN_GUD:
+            case Mist.Common.NetResult.NR_InvalidChatChannel:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case Mist.Common.NetResult.GUD_MASTER_CAN_NOT_WITHDRAW:
+            case Mist.Common.NetResult.NR_InvalidChangeItemID:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_APPELLATION_DATA:
+            case Mist.Common.NetResult.NR_InvalidMailSerialID:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_INVASION_DATA:
+            case Mist.Common.NetResult.NR_InvalidShopItemID:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_ELECTION_DATA:
+            case Mist.Common.NetResult.NR_NotEnoughPriceValue:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_INVINCIBLE_DATA:
+            case Mist.Common.NetResult.NR_InvalidVenderType:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_DUMMY_DATA:
+            case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_LORD_DATA:
+            case Mist.Common.NetResult.NR_InvalidChallengeType:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case Mist.Common.NetResult.NOT_JOIN_GUD_DURING_GUD_OPERATION:
+            case Mist.Common.NetResult.NR_NotFoundTargetInfo:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_KINGDOM_INVINCIBLE_TERRITORY:
+            case Mist.Common.NetResult.NR_NotFoundRankInfo:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_KINGDOM_DUMMY_GUD:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_KINGDOM_DUMMY_GUD:
+            case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CONTROL_KINGDOM_INVINCIBLE_TERRITORY:
+            case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_OPEN_KINGDOM_INVINCIBLE_TERRITORY:
+            case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case Mist.Common.NetResult.EXIST_OPEN_KINGDOM_INVINCIBLE_TERRITORY:
+            case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case Mist.Common.NetResult.NOT_INVADED_TERRITORY:
+            case Mist.Common.NetResult.NR_InvalidShopPriceType:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case Mist.Common.NetResult.CANT_INVADE_INDIRECTLY_CONTROL_BASE:
+            case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case Mist.Common.NetResult.CANT_INVADE_DIRECTLY_CONTROL_BASE:
+            case Mist.Common.NetResult.NR_FailCreateItem:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_TERRITORY:
+            case Mist.Common.NetResult.NR_InvalidMailStartIdx:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case Mist.Common.NetResult.NOT_SATISFY_KINGDOM_CANDIDATE_COND:
+            case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case Mist.Common.NetResult.NOT_SATISFY_KINGDOM_ELECTION_VOTE_COND:
+            case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case Mist.Common.NetResult.CANT_VOTE_KINGDOM_ELECTION:
+            case Mist.Common.NetResult.NR_InvalidGoodsType:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_INVASION:
+            case Mist.Common.NetResult.NR_NotFoundChallengeStage:
                 ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_INVINCIBLE:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_ELECTION:
+            case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_DUMMY:
+            case Mist.Common.NetResult.NR_NotEnoughTicket:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case Mist.Common.NetResult.OPENED_KINGDOM_LORD:
+            case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_JOIN_KINGDOM:
+            case Mist.Common.NetResult.NR_InvalidMetaForceID:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_CREATE_KINGDOM:
+            case Mist.Common.NetResult.NR_FullMetaForceLevel:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case Mist.Common.NetResult.NOT_JOIN_KINGDOM:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case Mist.Common.NetResult.NOT_JOIN_KINGDOM_GUD:
+            case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case Mist.Common.NetResult.EXPIRED_TIMESTAMP:
+            case Mist.Common.NetResult.NR_NotEnoughModePoint:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_SHOP_AREA:
+            case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                 ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_IN_SHOP_AREA:
+            case Mist.Common.NetResult.NR_NotClearStage:
                 ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_SHOP:
+            case Mist.Common.NetResult.NR_FailNotCompleteMission:
                 ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_PRODUCT:
+            case Mist.Common.NetResult.NR_NotFoundMissionScript:
                 ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_BUY_PRODUCT:
+            case Mist.Common.NetResult.NR_InvalidMissionRewardType:
                 ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_GEM_MONEY:
+            case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                 ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case Mist.Common.NetResult.NOT_REQUIRE_ENOUGH_MAIN_STAGE_NO:
+            case Mist.Common.NetResult.NR_InvalidShopType:
                 ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_BUY:
+            case Mist.Common.NetResult.NR_NotUsableItem:
                 ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_GOODS:
+            case Mist.Common.NetResult.NR_GameScriptErr:
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_STORE_SELECTION:
+            case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case Mist.Common.NetResult.FAILED_VERIFICATION:
+            case Mist.Common.NetResult.NR_NM_Session:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_QUEST_POINT:
+            case Mist.Common.NetResult.NR_NM_Protocol:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_QUEST_AREA:
+            case Mist.Common.NetResult.NR_NM_System:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_QUEST_TARGET:
+            case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case Mist.Common.NetResult.ON_PLAYING_QUEST:
+            case Mist.Common.NetResult.NR_NM_NotExistGameToken:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case Mist.Common.NetResult.NOT_AVAILABED_ITEM:
+            case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case Mist.Common.NetResult.NOT_AVAILABED_SKILL:
+            case Mist.Common.NetResult.NR_InvalidTimeContainerID:
                 ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_PURCHASE_ASSET:
+            case Mist.Common.NetResult.NR_HaveNoItemToConsume:
                 ProtoWriter.WriteInt32((int)109, dest);
                 break;
-            case Mist.Common.NetResult.EXCEED_ACQUIRE_LIMIT_PURCHASE_GOODS:
+            case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                 ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_WORK_VIRTUAL_DEVICE:
+            case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_WORK_VIRTUAL_DEVICE:
+            case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_VIRTUAL_DEVICE_IN_SLOT:
+            case Mist.Common.NetResult.NR_FailedToDefaultBattery:
                 ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case Mist.Common.NetResult.EXIST_VIRTUAL_DEVICE_IN_SLOT:
+            case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_VIRTUAL_DEVICE_INVEN:
+            case Mist.Common.NetResult.NR_AlreadyEnterChannel:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_VIRTUAL_DEVICE_EXP_SUBSTANCE:
+            case Mist.Common.NetResult.NR_InvalidChatUser:
                 ProtoWriter.WriteInt32((int)116, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_VIRTUAL_DEVICE_BACKGROUND:
+            case Mist.Common.NetResult.NR_InvalidChannelNumber:
                 ProtoWriter.WriteInt32((int)117, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_VIRTUAL_DEVICE_PART:
+            case Mist.Common.NetResult.NR_InvalidGuild:
                 ProtoWriter.WriteInt32((int)118, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_VIRTUAL_DEVICE_BACKGROUND:
+            case Mist.Common.NetResult.NR_BlockPlayer:
                 ProtoWriter.WriteInt32((int)119, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_VIRTUAL_DEVICE_AREA:
+            case Mist.Common.NetResult.NR_NotEnoughItemExp:
                 ProtoWriter.WriteInt32((int)120, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_PURCHASE_ASSET:
+            case Mist.Common.NetResult.NR_InvalidAccount:
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_PURCHASE_GOODS:
+            case Mist.Common.NetResult.NR_DBSaveError:
                 ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_PUBLIC_VARIABLE_VALUE:
+            case Mist.Common.NetResult.NR_FenretoConnectionErr:
                 ProtoWriter.WriteInt32((int)123, dest);
                 break;
-            case Mist.Common.NetResult.NOT_OPEN_ISLAND_AREA:
+            case Mist.Common.NetResult.NR_FenreToAuthError:
                 ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ACCEPTED_QUEST:
+            case Mist.Common.NetResult.NR_ERR_SESSION:
                 ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case Mist.Common.NetResult.NOT_SOLD_QUEST:
+            case Mist.Common.NetResult.NR_ERR_PROTOCOL:
                 ProtoWriter.WriteInt32((int)126, dest);
                 break;
-            case Mist.Common.NetResult.TARGET_INVENTORY_FULL:
+            case Mist.Common.NetResult.NR_ERR_SYSTEM:
                 ProtoWriter.WriteInt32((int)127, dest);
                 break;
             // Varints carry seven bits per byte. Wire values 1 to 127 take one byte and 128 upward
             // take two. For example, 145 for SERVER_ERROR goes out as two bytes, while 127 for
             // TARGET_INVENTORY_FULL fits in one.
-            case Mist.Common.NetResult.NOT_XP_DROP_ZONE:
+            case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoWriter.WriteInt32((int)128, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_BADGE:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoWriter.WriteInt32((int)129, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_BADGE:
+            case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoWriter.WriteInt32((int)130, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_REWARD_TIMESTAMP:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoWriter.WriteInt32((int)131, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_RECEIVED_REWARD:
+            case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoWriter.WriteInt32((int)132, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_REWARD:
+            case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoWriter.WriteInt32((int)133, dest);
                 break;
-            case Mist.Common.NetResult.NEED_LEVEL_UP:
+            case Mist.Common.NetResult.NR_ERR_TIMEOUT:
                 ProtoWriter.WriteInt32((int)134, dest);
                 break;
-            case Mist.Common.NetResult.NEED_INTIMACY_UP:
+            case Mist.Common.NetResult.NR_DuplicatedAccount:
                 ProtoWriter.WriteInt32((int)135, dest);
                 break;
-            case Mist.Common.NetResult.NEED_BREAKTHROUGH:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoWriter.WriteInt32((int)136, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_PURCHASED_MONTH_CARD:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoWriter.WriteInt32((int)137, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_REPUTATION:
+            case Mist.Common.NetResult.NR_InvalidResourceInfo:
                 ProtoWriter.WriteInt32((int)138, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_MAX_LOYALTY:
+            case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoWriter.WriteInt32((int)139, dest);
                 break;
-            case Mist.Common.NetResult.CAN_CANT_CHANGE_ISLAND_AREA_BATTERY:
+            case Mist.Common.NetResult.NR_OverflowRivivalCount:
                 ProtoWriter.WriteInt32((int)140, dest);
                 break;
-            case Mist.Common.NetResult.TOMMORROW_REWARD:
+            case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoWriter.WriteInt32((int)141, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_USER_TYPE:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                 ProtoWriter.WriteInt32((int)142, dest);
                 break;
-            case Mist.Common.NetResult.INCOMPLETE_QUEST:
+            case Mist.Common.NetResult.NR_FailStageTimeOver:
                 ProtoWriter.WriteInt32((int)143, dest);
                 break;
-            case Mist.Common.NetResult.FAILED_TRANSFORM_PRODUCTION_DEVICE:
+            case Mist.Common.NetResult.NR_InvalidDungeonType:
                 ProtoWriter.WriteInt32((int)144, dest);
                 break;
-            case Mist.Common.NetResult.SERVER_ERROR:
+            case Mist.Common.NetResult.NR_NotExistFriend:
                 ProtoWriter.WriteInt32((int)145, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_DEVICE_PART:
+            case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                 ProtoWriter.WriteInt32((int)146, dest);
                 break;
-            case Mist.Common.NetResult.NOT_OWN_DEVICE_PART:
+            case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                 ProtoWriter.WriteInt32((int)147, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_MATERIAL_FOR_TRANSFORM_DEVICE_PART:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoWriter.WriteInt32((int)148, dest);
                 break;
-            case Mist.Common.NetResult.CANT_SELECT_MISSIONARY_NOT_JOINED_IN:
+            case Mist.Common.NetResult.NR_OverflowFriendCount:
                 ProtoWriter.WriteInt32((int)149, dest);
                 break;
-            case Mist.Common.NetResult.CANT_SELECT_MISSIONARY_DUPLICATION:
+            case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case Mist.Common.NetResult.CANT_SELECT_MISSIONARY_ALREADY_DONE:
+            case Mist.Common.NetResult.NR_LoginError:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case Mist.Common.NetResult.CANT_SELECT_MISSIONARY_EMPTY_MEMBER:
+            case Mist.Common.NetResult.NR_InvisibleShopItem:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case Mist.Common.NetResult.FASLE_UPGRADE_DEVICE_PART:
+            case Mist.Common.NetResult.NR_InvalidShopSequence:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case Mist.Common.NetResult.CANT_EQUIP_MODULE_SAME_TYPE:
+            case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case Mist.Common.NetResult.CANT_UNEQUIP_MODULE_TYPE:
+            case Mist.Common.NetResult.NR_UnusableNickName:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_DEVICE_CHIP:
+            case Mist.Common.NetResult.NR_ContentsSwitchOff:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_MONEY_FOR_DEVICE_MODULE:
+            case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case Mist.Common.NetResult.CANT_STOP_MISSIONARY_NOT_JOINED_IN:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case Mist.Common.NetResult.CANT_BOTH_MODULE_UNEQUIPMENT:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CHANGE_CURRENT_UI:
+            case Mist.Common.NetResult.NR_GameServerIsFull:
                 ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case Mist.Common.NetResult.NEED_PVP_TOKEN:
+            case Mist.Common.NetResult.NR_InvalidParam:
                 ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case Mist.Common.NetResult.IS_ACTIVE_OTHER_EVENT:
+            case Mist.Common.NetResult.NR_InvalidSellType:
                 ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EQUIPPED_DEVICE_PART:
+            case Mist.Common.NetResult.NR_InventoryIsFull:
                 ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_PURCHASED_PACKAGE:
+            case Mist.Common.NetResult.NR_OverPackageLimitCount:
                 ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_GUD_POINT:
+            case Mist.Common.NetResult.NR_NoMorePurchase:
                 ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUGH_PURCHASE_MENU_ITEM:
+            case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                 ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_MULTIPLE_GOODS_TYPE:
+            case Mist.Common.NetResult.NR_ReconnectInSameSession:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_CLOSE_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_InvalidPortraitID:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_OPEN_BATTLE_PARTY:
+            case Mist.Common.NetResult.NR_InvalidAppVersion:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_EXIST_LAB_DUMMY_MACRO:
+            case Mist.Common.NetResult.NR_NotEnoughActUpResource:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_LAB_DUMMY_MACRO:
+            case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case Mist.Common.NetResult.FAIL_REFLECT_DUMMY_MACRO_TO_PARTY:
+            case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ENOUTH_REFLECT_GEM_MONEY_TO_PARTY:
+            case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_AVARTA_INDEX:
+            case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case Mist.Common.NetResult.KINGDOM_TERRITORY_DOES_NOT_OWN_BY_REQUESTER:
+            case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case Mist.Common.NetResult.NOT_MEET_CLAN_WAR_CAPE_CONDITION:
+            case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_REGISTERED_CLAN_WAR_CAPE_CONDITION:
+            case Mist.Common.NetResult.NR_NotClearedPrevStage:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_TOURNAMENT_CONDITION:
+            case Mist.Common.NetResult.NR_ServerChecking:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_TOURNAMENT_SCHEDULE:
+            case Mist.Common.NetResult.NR_RedisConnectError:
                 ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_HARBOR_ITEM:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_POLICE_WHEN_ITEM_PURCHASED:
+            case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case Mist.Common.NetResult.CAN_NOT_CHANGE_AVATAR_WHEN_PRODUCTION:
+            case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case Mist.Common.NetResult.DUPLICATION:
+            case Mist.Common.NetResult.NR_FullChatChannel:
                 ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case Mist.Common.NetResult.EXPIRED_ITEM:
+            case Mist.Common.NetResult.NR_DoReboot:
                 ProtoWriter.WriteInt32((int)184, dest);
                 break;
 

@@ -40,553 +40,553 @@ public sealed partial class ProtocolSerializer : TypeModel
                     switch(raw_result)
                     {
                         case 1:
-                            typed_result = Mist.Common.NetResult.SUCCESS;
+                            typed_result = Mist.Common.NetResult.NR_OK;
                             break;
                         case 2:
-                            typed_result = Mist.Common.NetResult.CAPTCHA_IS_DIFFERENT;
+                            typed_result = Mist.Common.NetResult.NR_Error;
                             break;
                         case 3:
-                            typed_result = Mist.Common.NetResult.MAIL_IS_DIFFERENT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidItem;
                             break;
                         case 4:
-                            typed_result = Mist.Common.NetResult.AUTH_COMPLETE;
+                            typed_result = Mist.Common.NetResult.NR_InvalidPlayerID;
                             break;
                         case 5:
-                            typed_result = Mist.Common.NetResult.NO_ACCOUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidSecurityKey;
                             break;
                         case 6:
-                            typed_result = Mist.Common.NetResult.CAPTCHA_FAIL;
+                            typed_result = Mist.Common.NetResult.NR_InvalidCharacter;
                             break;
                         case 7:
-                            typed_result = Mist.Common.NetResult.INVALID_ACCOUNT;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyFriend;
                             break;
                         case 9:
-                            typed_result = Mist.Common.NetResult.INVALID_AUTH;
+                            typed_result = Mist.Common.NetResult.NR_OverPendingCount;
                             break;
                         case 10:
-                            typed_result = Mist.Common.NetResult.ERASED_AUTH;
+                            typed_result = Mist.Common.NetResult.NR_InvalidFriendID;
                             break;
                         case 11:
-                            typed_result = Mist.Common.NetResult.INVALID_DEVICE;
+                            typed_result = Mist.Common.NetResult.NR_InvalidStageID;
                             break;
                         case 12:
-                            typed_result = Mist.Common.NetResult.INVALID_PARAM;
+                            typed_result = Mist.Common.NetResult.NR_OverStageClearCount;
                             break;
                         case 13:
-                            typed_result = Mist.Common.NetResult.INVALID_PASSWORD;
+                            typed_result = Mist.Common.NetResult.NR_NoMoreStage;
                             break;
                         case 14:
-                            typed_result = Mist.Common.NetResult.NUM_BANNED;
+                            typed_result = Mist.Common.NetResult.NR_InvalidNextStageID;
                             break;
                         case 15:
-                            typed_result = Mist.Common.NetResult.ALREADY_JOINED;
+                            typed_result = Mist.Common.NetResult.NR_InvalidEndGameUser;
                             break;
                         case 16:
-                            typed_result = Mist.Common.NetResult.SLOT_FULL;
+                            typed_result = Mist.Common.NetResult.NR_InvalidCertificateKey;
                             break;
                         case 17:
-                            typed_result = Mist.Common.NetResult.INVALID_CASTID;
+                            typed_result = Mist.Common.NetResult.NR_InvalidStageClearTime;
                             break;
                         case 18:
-                            typed_result = Mist.Common.NetResult.UNMATCHED;
+                            typed_result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                             break;
                         case 19:
-                            typed_result = Mist.Common.NetResult.INVALID_ROOM;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                             break;
                         case 20:
-                            typed_result = Mist.Common.NetResult.INVALID_STAGE;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughBattery;
                             break;
                         case 21:
-                            typed_result = Mist.Common.NetResult.GAME_STARTED;
+                            typed_result = Mist.Common.NetResult.NR_ServerSystemErr;
                             break;
                         case 22:
-                            typed_result = Mist.Common.NetResult.NO_ROOM;
+                            typed_result = Mist.Common.NetResult.NR_ServerDropItemErr;
                             break;
                         case 23:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_LEVEL;
+                            typed_result = Mist.Common.NetResult.NR_ServerFindDropErr;
                             break;
                         case 24:
-                            typed_result = Mist.Common.NetResult.STUCK_IN_RESTRICT_ACCOUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidRewardItemType;
                             break;
                         case 25:
-                            typed_result = Mist.Common.NetResult.NOT_A_THREE_FOUR_ROOM;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughGold;
                             break;
                         case 26:
-                            typed_result = Mist.Common.NetResult.EXPIRED_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughGem;
                             break;
                         case 27:
-                            typed_result = Mist.Common.NetResult.NO_INVENTORY_SPACE;
+                            typed_result = Mist.Common.NetResult.NR_RewardStateError;
                             break;
                         case 28:
-                            typed_result = Mist.Common.NetResult.NO_CHARACTER;
+                            typed_result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                             break;
                         case 29:
-                            typed_result = Mist.Common.NetResult.NOT_AERIAL_SPACE;
+                            typed_result = Mist.Common.NetResult.NR_InvalidStageMode;
                             break;
                         case 30:
-                            typed_result = Mist.Common.NetResult.ALREADY_HAVE_SAME_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                             break;
                         case 31:
-                            typed_result = Mist.Common.NetResult.NO_QUEST_REWARD;
+                            typed_result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                             break;
                         case 32:
-                            typed_result = Mist.Common.NetResult.EXPIRED_GACHA;
+                            typed_result = Mist.Common.NetResult.NR_InvalidEquipType;
                             break;
                         case 33:
-                            typed_result = Mist.Common.NetResult.INVALID_STARTER_KIT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidItemID;
                             break;
                         case 34:
-                            typed_result = Mist.Common.NetResult.ALREADY_GOT_STARTER_KIT;
+                            typed_result = Mist.Common.NetResult.NR_InitDBError;
                             break;
                         case 35:
-                            typed_result = Mist.Common.NetResult.UNAVAILABLE_STARTER_KIT;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                             break;
                         case 36:
-                            typed_result = Mist.Common.NetResult.TOO_MANY_SHOP;
+                            typed_result = Mist.Common.NetResult.NR_InvalidStageState;
                             break;
                         case 37:
-                            typed_result = Mist.Common.NetResult.NO_NEW_GOODS;
+                            typed_result = Mist.Common.NetResult.NR_OccpyPointFull;
                             break;
                         case 38:
-                            typed_result = Mist.Common.NetResult.ALREADY_GOT_NEW_GOODS;
+                            typed_result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                             break;
                         case 39:
-                            typed_result = Mist.Common.NetResult.NO_RANDOM_SHOP_GOODS;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                             break;
                         case 40:
-                            typed_result = Mist.Common.NetResult.EXCEED_CHANGABLE_LIMIT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidEnchantID;
                             break;
                         case 41:
-                            typed_result = Mist.Common.NetResult.REWARD_ALREADY_GET;
+                            typed_result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                             break;
                         case 42:
-                            typed_result = Mist.Common.NetResult.REWARD_NOT_COMPLETED_YET;
+                            typed_result = Mist.Common.NetResult.NR_InvalidUpgradeID;
                             break;
                         case 43:
-                            typed_result = Mist.Common.NetResult.REWARD_NOT_FOR_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                             break;
                         case 44:
-                            typed_result = Mist.Common.NetResult.NO_CUSTOM_NAME;
+                            typed_result = Mist.Common.NetResult.NR_MissionFailed;
                             break;
                         case 45:
-                            typed_result = Mist.Common.NetResult.NO_MATCHING_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_NoInServer;
                             break;
                         case 46:
-                            typed_result = Mist.Common.NetResult.NOT_ALLOWED_TO_SUBMIT;
+                            typed_result = Mist.Common.NetResult.NR_RequireNickName;
                             break;
                         case 47:
-                            typed_result = Mist.Common.NetResult.LOCATION_NOT_ENOUGH;
+                            typed_result = Mist.Common.NetResult.NR_InvalidNickNameLength;
                             break;
                         case 48:
-                            typed_result = Mist.Common.NetResult.LOCATION_REACHED_LIMIT;
+                            typed_result = Mist.Common.NetResult.NR_DuplicatedNickName;
                             break;
                         case 49:
-                            typed_result = Mist.Common.NetResult.QUEST_NOT_COMPLETED;
+                            typed_result = Mist.Common.NetResult.NR_InvalidCharacterType;
                             break;
                         case 50:
-                            typed_result = Mist.Common.NetResult.QUEST_ALREADY_COMPLETED;
+                            typed_result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                             break;
                         case 51:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_BATTLE_COUNT_STOCK;
+                            typed_result = Mist.Common.NetResult.NR_InvalidUserDBID;
                             break;
                         case 52:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_BATTLE_STOCK_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                             break;
                         case 53:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_FREE_BATTLE_STOCK;
+                            typed_result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                             break;
                         case 54:
-                            typed_result = Mist.Common.NetResult.EXPIRED_BATTLE_STOCK;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                             break;
                         case 55:
-                            typed_result = Mist.Common.NetResult.NEED_TO_GET_FREE_BATTLE_STOCK_LATER;
+                            typed_result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                             break;
                         case 56:
-                            typed_result = Mist.Common.NetResult.ALREADY_REWARDED;
+                            typed_result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                             break;
                         case 57:
-                            typed_result = Mist.Common.NetResult.NO_ATTENDANCE_REWARD;
+                            typed_result = Mist.Common.NetResult.NR_ClientTimeOut;
                             break;
                         case 58:
-                            typed_result = Mist.Common.NetResult.INVALID_ATTENDANCE_STATUS;
+                            typed_result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                             break;
                         case 59:
-                            typed_result = Mist.Common.NetResult.ATTENDANCE_ALREADY_COMPLETE;
+                            typed_result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                             break;
                         case 60:
-                            typed_result = Mist.Common.NetResult.ATTENDANCE_NOT_EQUAL_CURRENT_DAY;
+                            typed_result = Mist.Common.NetResult.NR_InvalidChatChannel;
                             break;
                         case 61:
-                            typed_result = Mist.Common.NetResult.ALREADY_ATTENDANCED;
+                            typed_result = Mist.Common.NetResult.NR_InvalidChangeItemID;
                             break;
                         case 62:
-                            typed_result = Mist.Common.NetResult.ALREADY_REWARDED_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_InvalidMailSerialID;
                             break;
                         case 63:
-                            typed_result = Mist.Common.NetResult.NO_CURRENCY;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopItemID;
                             break;
                         case 64:
-                            typed_result = Mist.Common.NetResult.LIMITED_PURCHASE_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                             break;
                         case 65:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_DAILY_GET_BATELL_TIKET_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidVenderType;
                             break;
                         case 66:
-                            typed_result = Mist.Common.NetResult.NO_HISTORY;
+                            typed_result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                             break;
                         case 67:
-                            typed_result = Mist.Common.NetResult.NEED_TO_WAIT_UNTIL_ALARM_OFF;
+                            typed_result = Mist.Common.NetResult.NR_InvalidChallengeType;
                             break;
                         case 68:
-                            typed_result = Mist.Common.NetResult.NO_REQUEST;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                             break;
                         case 69:
-                            typed_result = Mist.Common.NetResult.NO_ENOUGH_CASH;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundRankInfo;
                             break;
                         case 70:
-                            typed_result = Mist.Common.NetResult.FAIL_VERIFY_PURCHASE;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                             break;
                         case 71:
-                            typed_result = Mist.Common.NetResult.NEED_CASH;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                             break;
                         case 72:
-                            typed_result = Mist.Common.NetResult.INVALID_PAYLOAD;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                             break;
                         case 73:
-                            typed_result = Mist.Common.NetResult.MONTH_PAY_ALREADY_EXIST;
+                            typed_result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                             break;
                         case 74:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_MILEAGE;
+                            typed_result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                             break;
                         case 75:
-                            typed_result = Mist.Common.NetResult.EXCEED_MAX_MILEAGE;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopPriceType;
                             break;
                         case 76:
-                            typed_result = Mist.Common.NetResult.PURCHASE_ONLIY_ONE_TIME;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                             break;
                         case 77:
-                            typed_result = Mist.Common.NetResult.ALREADY_PURCHASED;
+                            typed_result = Mist.Common.NetResult.NR_FailCreateItem;
                             break;
                         case 78:
-                            typed_result = Mist.Common.NetResult.ALREADY_PURCHASED_EVENT_GAME_PASS;
+                            typed_result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                             break;
                         case 79:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_LUNA_MILEAGE;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                             break;
                         case 80:
-                            typed_result = Mist.Common.NetResult.EVENT_ID_IS_NOT_EXSIST;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                             break;
                         case 81:
-                            typed_result = Mist.Common.NetResult.EVENT_IS_OVER;
+                            typed_result = Mist.Common.NetResult.NR_InvalidGoodsType;
                             break;
                         case 82:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ALREADY_OBTAIN_EVENT_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                             break;
                         case 83:
-                            typed_result = Mist.Common.NetResult.EXCEED_PURCHASE_COUNT_PER_ONCE;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                             break;
                         case 84:
-                            typed_result = Mist.Common.NetResult.EXCEEDED_NON_REFUNDABLE_PERIOD;
+                            typed_result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                             break;
                         case 85:
-                            typed_result = Mist.Common.NetResult.INVALID_ENTITLEMENT_SOURCE;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughTicket;
                             break;
                         case 86:
-                            typed_result = Mist.Common.NetResult.INVALID_TOKEN;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                             break;
                         case 87:
-                            typed_result = Mist.Common.NetResult.CANT_GET_OAUTH2_TOKEN;
+                            typed_result = Mist.Common.NetResult.NR_InvalidMetaForceID;
                             break;
                         case 88:
-                            typed_result = Mist.Common.NetResult.CANT_GET_TOKEN_INFO;
+                            typed_result = Mist.Common.NetResult.NR_FullMetaForceLevel;
                             break;
                         case 89:
-                            typed_result = Mist.Common.NetResult.CANT_SEND_SUBSCRIPTION;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                             break;
                         case 90:
-                            typed_result = Mist.Common.NetResult.CANT_GET_ACCESS_TOKEN;
+                            typed_result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                             break;
                         case 91:
-                            typed_result = Mist.Common.NetResult.NO_INVITE_OBJECT;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughModePoint;
                             break;
                         case 92:
-                            typed_result = Mist.Common.NetResult.NO_INVITATION;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                             break;
                         case 93:
-                            typed_result = Mist.Common.NetResult.NO_VALID_COUPON;
+                            typed_result = Mist.Common.NetResult.NR_NotClearStage;
                             break;
                         case 94:
-                            typed_result = Mist.Common.NetResult.NO_EVENT_LEVEL;
+                            typed_result = Mist.Common.NetResult.NR_FailNotCompleteMission;
                             break;
                         case 95:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_TP;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundMissionScript;
                             break;
                         case 96:
-                            typed_result = Mist.Common.NetResult.INVALID_SERVER_ID;
+                            typed_result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                             break;
                         case 97:
-                            typed_result = Mist.Common.NetResult.ALREADY_UPGRADED_TO_WORLDWIDE;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                             break;
                         case 98:
-                            typed_result = Mist.Common.NetResult.PKX_BUSY_SERVER_POLICY;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopType;
                             break;
                         case 99:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_SENATUS;
+                            typed_result = Mist.Common.NetResult.NR_NotUsableItem;
                             break;
                         case 100:
-                            typed_result = Mist.Common.NetResult.DOES_NOT_EXIST_SURVEY;
+                            typed_result = Mist.Common.NetResult.NR_GameScriptErr;
                             break;
                         case 101:
-                            typed_result = Mist.Common.NetResult.DOES_NOT_EXIST_QUESTIONS;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                             break;
                         case 102:
-                            typed_result = Mist.Common.NetResult.DOES_NOT_EXIST_RESERVE_SURVEY;
+                            typed_result = Mist.Common.NetResult.NR_NM_Session;
                             break;
                         case 103:
-                            typed_result = Mist.Common.NetResult.CUSTOM_NAME_ALREADY_EXIST;
+                            typed_result = Mist.Common.NetResult.NR_NM_Protocol;
                             break;
                         case 104:
-                            typed_result = Mist.Common.NetResult.COMPLETE_PERCENT_NOT_MATCH;
+                            typed_result = Mist.Common.NetResult.NR_NM_System;
                             break;
                         case 105:
-                            typed_result = Mist.Common.NetResult.DO_NOT_EXIST_REWARD;
+                            typed_result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                             break;
                         case 106:
-                            typed_result = Mist.Common.NetResult.COMPLETE_DATE_NOT_MATCH;
+                            typed_result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                             break;
                         case 107:
-                            typed_result = Mist.Common.NetResult.TIMEOUT;
+                            typed_result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                             break;
                         case 108:
-                            typed_result = Mist.Common.NetResult.DDOS_ATTACK;
+                            typed_result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                             break;
                         case 109:
-                            typed_result = Mist.Common.NetResult.INVALID_IP;
+                            typed_result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                             break;
                         case 110:
-                            typed_result = Mist.Common.NetResult.INVALID_PLATFORM;
+                            typed_result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                             break;
                         case 111:
-                            typed_result = Mist.Common.NetResult.UNREACHED_PLAYER;
+                            typed_result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                             break;
                         case 112:
-                            typed_result = Mist.Common.NetResult.NO_PURCHASE_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                             break;
                         case 113:
-                            typed_result = Mist.Common.NetResult.UNLOCKING_NOT_COMPLETED_YET;
+                            typed_result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                             break;
                         case 114:
-                            typed_result = Mist.Common.NetResult.NO_GAME_TOKEN;
+                            typed_result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                             break;
                         case 115:
-                            typed_result = Mist.Common.NetResult.ABNORMAL_STATUS;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                             break;
                         case 116:
-                            typed_result = Mist.Common.NetResult.ALREADY_RECEIVED_GIFT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidChatUser;
                             break;
                         case 117:
-                            typed_result = Mist.Common.NetResult.ALREADY_OBTAIN_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_InvalidChannelNumber;
                             break;
                         case 118:
-                            typed_result = Mist.Common.NetResult.NO_PURCHASE_HISTORY;
+                            typed_result = Mist.Common.NetResult.NR_InvalidGuild;
                             break;
                         case 119:
-                            typed_result = Mist.Common.NetResult.INVALID_FRIEND_ID;
+                            typed_result = Mist.Common.NetResult.NR_BlockPlayer;
                             break;
                         case 120:
-                            typed_result = Mist.Common.NetResult.GEMPACK_NOT_ALLOW_BUY_MANY;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughItemExp;
                             break;
                         case 121:
-                            typed_result = Mist.Common.NetResult.EXCEED_CASH_PURCHASE_LIMIT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidAccount;
                             break;
                         case 122:
-                            typed_result = Mist.Common.NetResult.NEED_TO_WAITNG_TIME;
+                            typed_result = Mist.Common.NetResult.NR_DBSaveError;
                             break;
                         case 123:
-                            typed_result = Mist.Common.NetResult.LOCATION_ALREADY_GET;
+                            typed_result = Mist.Common.NetResult.NR_FenretoConnectionErr;
                             break;
                         case 124:
-                            typed_result = Mist.Common.NetResult.NOT_ALLOW_HAVE_MANY;
+                            typed_result = Mist.Common.NetResult.NR_FenreToAuthError;
                             break;
                         case 125:
-                            typed_result = Mist.Common.NetResult.NO_SHOP_DISCOUNT_INFO;
+                            typed_result = Mist.Common.NetResult.NR_ERR_SESSION;
                             break;
                         case 126:
-                            typed_result = Mist.Common.NetResult.INVALID_COUPON_KEYWORD;
+                            typed_result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                             break;
                         case 127:
-                            typed_result = Mist.Common.NetResult.ALREADY_OBTAIN_ADVENTURE_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_ERR_SYSTEM;
                             break;
                         case 128:
-                            typed_result = Mist.Common.NetResult.ALREADY_COMPLETED_ADVENTURE_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                             break;
                         case 129:
-                            typed_result = Mist.Common.NetResult.NEED_TO_RAISE_LEVEL_FOR_CURRENT_ADVENTURE_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                             break;
                         case 130:
-                            typed_result = Mist.Common.NetResult.PREVIOUS_ADVENTURE_QUEST_NOT_OBTAINED;
+                            typed_result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                             break;
                         case 131:
-                            typed_result = Mist.Common.NetResult.ADVENTURE_QUEST_NOT_COMPLETED_YET;
+                            typed_result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                             break;
                         case 132:
-                            typed_result = Mist.Common.NetResult.ALREADY_EXIST;
+                            typed_result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                             break;
                         case 133:
-                            typed_result = Mist.Common.NetResult.NOT_FINISHED_MATCH;
+                            typed_result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                             break;
                         case 134:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_STAR_SEALED_CHEST_KEY;
+                            typed_result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                             break;
                         case 135:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ITEM;
+                            typed_result = Mist.Common.NetResult.NR_DuplicatedAccount;
                             break;
                         case 136:
-                            typed_result = Mist.Common.NetResult.EXPIRED_STAR_SEALED_CHEST_OPEN_TIME;
+                            typed_result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                             break;
                         case 137:
-                            typed_result = Mist.Common.NetResult.EXCEED_MAX_OPEN_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                             break;
                         case 138:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_TICKET_SEND_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidResourceInfo;
                             break;
                         case 139:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_TICKET;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                             break;
                         case 140:
-                            typed_result = Mist.Common.NetResult.ALREADY_SENT_TICKET;
+                            typed_result = Mist.Common.NetResult.NR_OverflowRivivalCount;
                             break;
                         case 141:
-                            typed_result = Mist.Common.NetResult.TICKET_WAITING_TIME_NOT_ELAPSED;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                             break;
                         case 142:
-                            typed_result = Mist.Common.NetResult.REACHED_MAX_FRIEND_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                             break;
                         case 143:
-                            typed_result = Mist.Common.NetResult.NO_MORE_DAILY_TICKET;
+                            typed_result = Mist.Common.NetResult.NR_FailStageTimeOver;
                             break;
                         case 144:
-                            typed_result = Mist.Common.NetResult.NO_TICKET_TO_SEND;
+                            typed_result = Mist.Common.NetResult.NR_InvalidDungeonType;
                             break;
                         case 145:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_EVENT_POINT;
+                            typed_result = Mist.Common.NetResult.NR_NotExistFriend;
                             break;
                         case 146:
-                            typed_result = Mist.Common.NetResult.MORE_THEN_TOTAL_DAILY_LIMIT_PLAY_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                             break;
                         case 147:
-                            typed_result = Mist.Common.NetResult.MORE_THEN_TICKET_DAILY_LIMIT_PLAY_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                             break;
                         case 148:
-                            typed_result = Mist.Common.NetResult.CHANGE_FAILED;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                             break;
                         case 149:
-                            typed_result = Mist.Common.NetResult.TO_KEEP_UNREGISTERED;
+                            typed_result = Mist.Common.NetResult.NR_OverflowFriendCount;
                             break;
                         case 150:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_CHAOS_PIECE_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                             break;
                         case 151:
-                            typed_result = Mist.Common.NetResult.ALREADY_OPENED_POPUP;
+                            typed_result = Mist.Common.NetResult.NR_LoginError;
                             break;
                         case 152:
-                            typed_result = Mist.Common.NetResult.MORE_THEN_MAX_GET_RATIO_QUEST_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvisibleShopItem;
                             break;
                         case 153:
-                            typed_result = Mist.Common.NetResult.ALREADY_REGISTER_EVENT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidShopSequence;
                             break;
                         case 154:
-                            typed_result = Mist.Common.NetResult.NOT_VALID_EVENT_SLOT_ID;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                             break;
                         case 155:
-                            typed_result = Mist.Common.NetResult.INVALID_EXPLORE_LEVEL;
+                            typed_result = Mist.Common.NetResult.NR_UnusableNickName;
                             break;
                         case 156:
-                            typed_result = Mist.Common.NetResult.INVALID_IS_CLEAR;
+                            typed_result = Mist.Common.NetResult.NR_ContentsSwitchOff;
                             break;
                         case 157:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_EXPLORE_LEVEL;
+                            typed_result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                             break;
                         case 158:
-                            typed_result = Mist.Common.NetResult.NOT_FOUND_EXPLORE_DATA;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                             break;
                         case 159:
-                            typed_result = Mist.Common.NetResult.NEED_TO_WAIT_EXPLORE_MANUAL_INTERVAL;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                             break;
                         case 160:
-                            typed_result = Mist.Common.NetResult.NEED_TO_WAIT_SYNC_SERVER;
+                            typed_result = Mist.Common.NetResult.NR_GameServerIsFull;
                             break;
                         case 161:
-                            typed_result = Mist.Common.NetResult.MORE_THEN_MAX_SHOP_GROUP_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidParam;
                             break;
                         case 162:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_SHOP_GROUP_REQUIRE_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidSellType;
                             break;
                         case 163:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ELOPOINT;
+                            typed_result = Mist.Common.NetResult.NR_InventoryIsFull;
                             break;
                         case 164:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_CHESTKEY;
+                            typed_result = Mist.Common.NetResult.NR_OverPackageLimitCount;
                             break;
                         case 165:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_ITEM_COUNT;
+                            typed_result = Mist.Common.NetResult.NR_NoMorePurchase;
                             break;
                         case 166:
-                            typed_result = Mist.Common.NetResult.NOT_FOUND_PACKAGE;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                             break;
                         case 167:
-                            typed_result = Mist.Common.NetResult.MSG_ALREADY_OPEN_ALL_SUB_ITEM_PEACE;
+                            typed_result = Mist.Common.NetResult.NR_ReconnectInSameSession;
                             break;
                         case 168:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_GOLD;
+                            typed_result = Mist.Common.NetResult.NR_InvalidPortraitID;
                             break;
                         case 169:
-                            typed_result = Mist.Common.NetResult.USER_IS_NOT_ADULT;
+                            typed_result = Mist.Common.NetResult.NR_InvalidAppVersion;
                             break;
                         case 170:
-                            typed_result = Mist.Common.NetResult.ALREADY_COMPLETED_SUMMONING_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                             break;
                         case 171:
-                            typed_result = Mist.Common.NetResult.NOT_COMPLETED_SUMMONING_QUEST;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                             break;
                         case 172:
-                            typed_result = Mist.Common.NetResult.NOT_SUMMONING_ASSET;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                             break;
                         case 173:
-                            typed_result = Mist.Common.NetResult.SUMMONING_EXCEPTION;
+                            typed_result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                             break;
                         case 174:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_POINT_VALUE;
+                            typed_result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                             break;
                         case 175:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_PROOF_VALUE;
+                            typed_result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                             break;
                         case 176:
-                            typed_result = Mist.Common.NetResult.ITEM_COUNT_EXCEEDED;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                             break;
                         case 177:
-                            typed_result = Mist.Common.NetResult.ALREADY_TRADED;
+                            typed_result = Mist.Common.NetResult.NR_NotClearedPrevStage;
                             break;
                         case 178:
-                            typed_result = Mist.Common.NetResult.NOT_ENOUGH_EXPLORE_LEVEL_REWARD;
+                            typed_result = Mist.Common.NetResult.NR_ServerChecking;
                             break;
                         case 179:
-                            typed_result = Mist.Common.NetResult.NOT_FOUND_EXPLORE_LEVEL_REWARD_DATA;
+                            typed_result = Mist.Common.NetResult.NR_RedisConnectError;
                             break;
                         case 180:
-                            typed_result = Mist.Common.NetResult.ALREADY_GET_EXPLORE_LEVEL_REWARD;
+                            typed_result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                             break;
                         case 181:
-                            typed_result = Mist.Common.NetResult.AFFECTION_GAUGE_LACK;
+                            typed_result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                             break;
                         case 182:
-                            typed_result = Mist.Common.NetResult.ALREADY_OPENED_PACKAGE_TODAY;
+                            typed_result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                             break;
                         case 183:
-                            typed_result = Mist.Common.NetResult.NOT_EXIST_POINT_INFOMATION;
+                            typed_result = Mist.Common.NetResult.NR_FullChatChannel;
                             break;
                         case 184:
-                            typed_result = Mist.Common.NetResult.POINT_CHANGE_FAILED;
+                            typed_result = Mist.Common.NetResult.NR_DoReboot;
                             break;
                         default:
                             // Any wire value with no case above, such as 0, 8, a negative number

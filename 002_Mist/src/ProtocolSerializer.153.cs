@@ -24,7 +24,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // The result code is always written, even for Success, so the reader never falls back to a
         // default for field 1. The header goes out before the switch, so if the default branch
         // throws, the message is left half written and must be discarded by the caller.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The numbers written below are the wire contract for NetResult, not the enum's own
         // values. The decoding side must map the same number back to the same member, so changing
         // any number breaks messages in both directions.
@@ -32,555 +32,555 @@ public sealed partial class ProtocolSerializer : TypeModel
         {
             // Success goes out as 1, not 0, so a zero on the wire never means success under this
             // mapping.
-            case NetResult.Success:
+            case NetResult.NR_OK:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case NetResult.EmptyTrigger:
+            case NetResult.NR_Error:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case NetResult.CodeNotFound:
+            case NetResult.NR_InvalidItem:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case NetResult.AlreadyExistBagItem:
+            case NetResult.NR_InvalidPlayerID:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case NetResult.AlreadyExistCode:
+            case NetResult.NR_InvalidSecurityKey:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case NetResult.InvalidPeriod:
+            case NetResult.NR_InvalidCharacter:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case NetResult.AlreadyAppliedCode:
+            case NetResult.NR_AlreadyFriend:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
             // No member maps to 8. The numbering continues at 9, and every later number must keep
             // its value for the reader to decode it.
-            case NetResult.InvalidDeckType:
+            case NetResult.NR_OverPendingCount:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case NetResult.InvalidPartyNumber:
+            case NetResult.NR_InvalidFriendID:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case NetResult.ExpiredEvent:
+            case NetResult.NR_InvalidStageID:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case NetResult.OutofRange:
+            case NetResult.NR_OverStageClearCount:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case NetResult.InvalidPassword:
+            case NetResult.NR_NoMoreStage:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case NetResult.InvalidAction:
+            case NetResult.NR_InvalidNextStageID:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case NetResult.CannotBuyZeny:
+            case NetResult.NR_InvalidEndGameUser:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case NetResult.CannotBuyBattery:
+            case NetResult.NR_InvalidCertificateKey:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case NetResult.CooldownFailed:
+            case NetResult.NR_InvalidStageClearTime:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case NetResult.AlreadyExistPower:
+            case NetResult.NR_UnusualPlayerEnterStage:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case NetResult.Reward_NotEnough_Fail:
+            case NetResult.NR_AlreadyGameStageIn:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case NetResult.NotFound_VIP_Level_Fail:
+            case NetResult.NR_NotEnoughBattery:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case NetResult.ExceedBoundary:
+            case NetResult.NR_ServerSystemErr:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case NetResult.NotOwned_Power:
+            case NetResult.NR_ServerDropItemErr:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case NetResult.Less_Power_Level:
+            case NetResult.NR_ServerFindDropErr:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case NetResult.InvalidEnchantSlot:
+            case NetResult.NR_InvalidRewardItemType:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case NetResult.InvalidEnchantType:
+            case NetResult.NR_NotEnoughGold:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case NetResult.AlreadyExistEnchant:
+            case NetResult.NR_NotEnoughGem:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case NetResult.NotExistDeckSlot:
+            case NetResult.NR_RewardStateError:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case NetResult.MaxEnchantSlot_ON_Deck:
+            case NetResult.NR_InvalidSelectionIndex:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case NetResult.NotExist_TargetItem_ON_MyDeck:
+            case NetResult.NR_InvalidStageMode:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
-            case NetResult.NotEnough_TargetItem:
+            case NetResult.NR_NotEnoughChallengePoint:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case NetResult.Success_nocharge:
+            case NetResult.NR_InvalidOccupyItemType:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case NetResult.NotExistBodyItem:
+            case NetResult.NR_InvalidEquipType:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case NetResult.Device_Full_Fail:
+            case NetResult.NR_InvalidItemID:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case NetResult.Not_Enough_Ring:
+            case NetResult.NR_InitDBError:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case NetResult.Not_Enough_Top:
+            case NetResult.NR_AlreadyConnectedUser:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case NetResult.Not_Enough_Bottom:
+            case NetResult.NR_InvalidStageState:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case NetResult.Not_Enough_Ank:
+            case NetResult.NR_OccpyPointFull:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case NetResult.AlreadyExist_TargetItem:
+            case NetResult.NR_ItemPowerUpExpFull:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case NetResult.Device_Level_Lack_Fail:
+            case NetResult.NR_NotEnoughPowerupSton:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case NetResult.Device_Smelt_Success:
+            case NetResult.NR_InvalidEnchantID:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case NetResult.Device_Smelt_Fail:
+            case NetResult.NR_ItemLevelUpExpFull:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case NetResult.Device_Reinforce_Success:
+            case NetResult.NR_InvalidUpgradeID:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case NetResult.Device_Reinforce_Fail:
+            case NetResult.NR_NotEnoughUpgradeSton:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case NetResult.Device_Reinforce_Fail_And_PartsDeleted:
+            case NetResult.NR_MissionFailed:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case NetResult.ItemHistoryIndex:
+            case NetResult.NR_NoInServer:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case NetResult.CannotNewPostPushClear:
+            case NetResult.NR_RequireNickName:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case NetResult.RankPostDelete:
+            case NetResult.NR_InvalidNickNameLength:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case NetResult.NotRegion:
+            case NetResult.NR_DuplicatedNickName:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case NetResult.NotBlackMarketTime:
+            case NetResult.NR_InvalidCharacterType:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case NetResult.NotJoinGuild:
+            case NetResult.NR_DuplicatedCharaterType:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
-            case NetResult.NotMyGuildChat:
+            case NetResult.NR_InvalidUserDBID:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
-            case NetResult.ShopItemSoldOut:
+            case NetResult.NR_InvalidActiveSkillID:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
-            case NetResult.AlreadyJoinGuild:
+            case NetResult.NR_FullActiveSkillLevel:
                 ProtoWriter.WriteInt32(53, writer);
                 break;
-            case NetResult.GuildMemberMax:
+            case NetResult.NR_NotEnoughCharacterLevel:
                 ProtoWriter.WriteInt32(54, writer);
                 break;
-            case NetResult.GuildNameUsed:
+            case NetResult.NR_InvalidPassiveSkillID:
                 ProtoWriter.WriteInt32(55, writer);
                 break;
-            case NetResult.NotRegionLimitCount:
+            case NetResult.NR_FullPassiveSkillLevel:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
-            case NetResult.NotInDateCheckFormat:
+            case NetResult.NR_ClientTimeOut:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
-            case NetResult.NotFoundNotice:
+            case NetResult.NR_NickNameLengthTooShort:
                 ProtoWriter.WriteInt32(58, writer);
                 break;
-            case NetResult.GuildNoticeOver:
+            case NetResult.NR_NickNameLengthTooLong:
                 ProtoWriter.WriteInt32(59, writer);
                 break;
-            case NetResult.NotAccess:
+            case NetResult.NR_InvalidChatChannel:
                 ProtoWriter.WriteInt32(60, writer);
                 break;
-            case NetResult.NotInviteSelf:
+            case NetResult.NR_InvalidChangeItemID:
                 ProtoWriter.WriteInt32(61, writer);
                 break;
-            case NetResult.AlreadyRegisterInvite:
+            case NetResult.NR_InvalidMailSerialID:
                 ProtoWriter.WriteInt32(62, writer);
                 break;
-            case NetResult.MsgDontStartTips:
+            case NetResult.NR_InvalidShopItemID:
                 ProtoWriter.WriteInt32(63, writer);
                 break;
-            case NetResult.NotFoundMember:
+            case NetResult.NR_NotEnoughPriceValue:
                 ProtoWriter.WriteInt32(64, writer);
                 break;
-            case NetResult.MemberLevelLimit:
+            case NetResult.NR_InvalidVenderType:
                 ProtoWriter.WriteInt32(65, writer);
                 break;
-            case NetResult.DontHaveAuthority:
+            case NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoWriter.WriteInt32(66, writer);
                 break;
-            case NetResult.NotFoundRule:
+            case NetResult.NR_InvalidChallengeType:
                 ProtoWriter.WriteInt32(67, writer);
                 break;
-            case NetResult.Demotion:
+            case NetResult.NR_NotFoundTargetInfo:
                 ProtoWriter.WriteInt32(68, writer);
                 break;
-            case NetResult.Promotion:
+            case NetResult.NR_NotFoundRankInfo:
                 ProtoWriter.WriteInt32(69, writer);
                 break;
-            case NetResult.LimitGuildSkillValue:
+            case NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoWriter.WriteInt32(70, writer);
                 break;
-            case NetResult.MembersIsAlreadyExit:
+            case NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoWriter.WriteInt32(71, writer);
                 break;
-            case NetResult.IsntRequested:
+            case NetResult.NR_AlreadyInChallengeStage:
                 ProtoWriter.WriteInt32(72, writer);
                 break;
-            case NetResult.IsUsedSearchWord:
+            case NetResult.NR_InvalidEndChallengeStage:
                 ProtoWriter.WriteInt32(73, writer);
                 break;
-            case NetResult.NotFoundLetter:
+            case NetResult.NR_FailCertificateKeyCheck:
                 ProtoWriter.WriteInt32(74, writer);
                 break;
-            case NetResult.HackLetterTime:
+            case NetResult.NR_InvalidShopPriceType:
                 ProtoWriter.WriteInt32(75, writer);
                 break;
-            case NetResult.NotFoundMsgId:
+            case NetResult.NR_InvalidShopScriptInfo:
                 ProtoWriter.WriteInt32(76, writer);
                 break;
-            case NetResult.NotFoundParseMsg:
+            case NetResult.NR_FailCreateItem:
                 ProtoWriter.WriteInt32(77, writer);
                 break;
-            case NetResult.PastParentGuild:
+            case NetResult.NR_InvalidMailStartIdx:
                 ProtoWriter.WriteInt32(78, writer);
                 break;
-            case NetResult.PastMasterGuild:
+            case NetResult.NR_NotFoundDetailMailInfo:
                 ProtoWriter.WriteInt32(79, writer);
                 break;
-            case NetResult.CheckExpenditure:
+            case NetResult.NR_NotFoundStartBuffScript:
                 ProtoWriter.WriteInt32(80, writer);
                 break;
-            case NetResult.GuildInviteCnt:
+            case NetResult.NR_InvalidGoodsType:
                 ProtoWriter.WriteInt32(81, writer);
                 break;
-            case NetResult.FriendMax:
+            case NetResult.NR_NotFoundChallengeStage:
                 ProtoWriter.WriteInt32(82, writer);
                 break;
-            case NetResult.AlreadyExistFriend:
+            case NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoWriter.WriteInt32(83, writer);
                 break;
-            case NetResult.AlreadyExistFriendRequest:
+            case NetResult.NR_ChallengeDuelTimeOver:
                 ProtoWriter.WriteInt32(84, writer);
                 break;
-            case NetResult.FriendlimitSend:
+            case NetResult.NR_NotEnoughTicket:
                 ProtoWriter.WriteInt32(85, writer);
                 break;
-            case NetResult.FriendReceivelimitExceed:
+            case NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoWriter.WriteInt32(86, writer);
                 break;
-            case NetResult.FriendStrangerClear:
+            case NetResult.NR_InvalidMetaForceID:
                 ProtoWriter.WriteInt32(87, writer);
                 break;
-            case NetResult.FriendStrangerLimit:
+            case NetResult.NR_FullMetaForceLevel:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
-            case NetResult.FriendShipPointDuplicatedGift:
+            case NetResult.NR_NotEnoughMetaForceExp:
                 ProtoWriter.WriteInt32(89, writer);
                 break;
-            case NetResult.FriendShipPointBoxNotEmpty:
+            case NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoWriter.WriteInt32(90, writer);
                 break;
-            case NetResult.FriendShipPointCountInvalid:
+            case NetResult.NR_NotEnoughModePoint:
                 ProtoWriter.WriteInt32(91, writer);
                 break;
-            case NetResult.NotFoundSendLetter:
+            case NetResult.NR_NotEnoughSweepTicket:
                 ProtoWriter.WriteInt32(92, writer);
                 break;
-            case NetResult.CurrentDayLetter:
+            case NetResult.NR_NotClearStage:
                 ProtoWriter.WriteInt32(93, writer);
                 break;
-            case NetResult.MyNotFollowFriend:
+            case NetResult.NR_FailNotCompleteMission:
                 ProtoWriter.WriteInt32(94, writer);
                 break;
-            case NetResult.IsFollowedForFriend:
+            case NetResult.NR_NotFoundMissionScript:
                 ProtoWriter.WriteInt32(95, writer);
                 break;
-            case NetResult.NotFoundFriendId:
+            case NetResult.NR_InvalidMissionRewardType:
                 ProtoWriter.WriteInt32(96, writer);
                 break;
-            case NetResult.MaxFailQuest:
+            case NetResult.NR_NotFoundContestsShopInfo:
                 ProtoWriter.WriteInt32(97, writer);
                 break;
-            case NetResult.CheckInFullQuest:
+            case NetResult.NR_InvalidShopType:
                 ProtoWriter.WriteInt32(98, writer);
                 break;
-            case NetResult.Quest_SecretReward_Already:
+            case NetResult.NR_NotUsableItem:
                 ProtoWriter.WriteInt32(99, writer);
                 break;
-            case NetResult.Quest_LackCondition_SecretReward:
+            case NetResult.NR_GameScriptErr:
                 ProtoWriter.WriteInt32(100, writer);
                 break;
-            case NetResult.NotFinishMasteryQuestSecret:
+            case NetResult.NR_InvalidShopReqTeamLV:
                 ProtoWriter.WriteInt32(101, writer);
                 break;
-            case NetResult.NotEquipTemporaryDevice:
+            case NetResult.NR_NM_Session:
                 ProtoWriter.WriteInt32(102, writer);
                 break;
-            case NetResult.IsTimeOutBoosterTime:
+            case NetResult.NR_NM_Protocol:
                 ProtoWriter.WriteInt32(103, writer);
                 break;
-            case NetResult.Already_Quest_Clear:
+            case NetResult.NR_NM_System:
                 ProtoWriter.WriteInt32(104, writer);
                 break;
-            case NetResult.NotFinishQuestNumberLimit:
+            case NetResult.NR_NM_InvalidDataFormat:
                 ProtoWriter.WriteInt32(105, writer);
                 break;
-            case NetResult.NotFoundQuestSlot:
+            case NetResult.NR_NM_NotExistGameToken:
                 ProtoWriter.WriteInt32(106, writer);
                 break;
-            case NetResult.TownSlotOpenNot:
+            case NetResult.NR_NM_NotLatestGameToken:
                 ProtoWriter.WriteInt32(107, writer);
                 break;
-            case NetResult.NotEnoughTownFragment:
+            case NetResult.NR_InvalidTimeContainerID:
                 ProtoWriter.WriteInt32(108, writer);
                 break;
-            case NetResult.NotAvailableWork:
+            case NetResult.NR_HaveNoItemToConsume:
                 ProtoWriter.WriteInt32(109, writer);
                 break;
-            case NetResult.NotEnoughWorkCount:
+            case NetResult.NR_FailedToDefaultItemCreation:
                 ProtoWriter.WriteInt32(110, writer);
                 break;
-            case NetResult.NotFoundTalk:
+            case NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoWriter.WriteInt32(111, writer);
                 break;
-            case NetResult.IncorrectChatMsgId:
+            case NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoWriter.WriteInt32(112, writer);
                 break;
-            case NetResult.NotFoundDailyRepeat:
+            case NetResult.NR_FailedToDefaultBattery:
                 ProtoWriter.WriteInt32(113, writer);
                 break;
-            case NetResult.UseItemNotEnoughCount:
+            case NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoWriter.WriteInt32(114, writer);
                 break;
-            case NetResult.HasTimeLimitSlot:
+            case NetResult.NR_AlreadyEnterChannel:
                 ProtoWriter.WriteInt32(115, writer);
                 break;
-            case NetResult.Use1Zeny_Invalid_Result:
+            case NetResult.NR_InvalidChatUser:
                 ProtoWriter.WriteInt32(116, writer);
                 break;
-            case NetResult.Use1Zeny_NotExistItem:
+            case NetResult.NR_InvalidChannelNumber:
                 ProtoWriter.WriteInt32(117, writer);
                 break;
-            case NetResult.Use1Zeny_ItemMaxEquipBonusCount:
+            case NetResult.NR_InvalidGuild:
                 ProtoWriter.WriteInt32(118, writer);
                 break;
-            case NetResult.Use1ZenyUpgradeBody_PercentageError:
+            case NetResult.NR_BlockPlayer:
                 ProtoWriter.WriteInt32(119, writer);
                 break;
-            case NetResult.Use1ZenyUpgradeBody_StatNotChanged:
+            case NetResult.NR_NotEnoughItemExp:
                 ProtoWriter.WriteInt32(120, writer);
                 break;
-            case NetResult.NotEnoughUpBody:
+            case NetResult.NR_InvalidAccount:
                 ProtoWriter.WriteInt32(121, writer);
                 break;
-            case NetResult.Already_Acheieved_Achievement:
+            case NetResult.NR_DBSaveError:
                 ProtoWriter.WriteInt32(122, writer);
                 break;
-            case NetResult.CurrentTimeIsNotReservationTime:
+            case NetResult.NR_FenretoConnectionErr:
                 ProtoWriter.WriteInt32(123, writer);
                 break;
-            case NetResult.VersionError:
+            case NetResult.NR_FenreToAuthError:
                 ProtoWriter.WriteInt32(124, writer);
                 break;
-            case NetResult.SocialMax_0:
+            case NetResult.NR_ERR_SESSION:
                 ProtoWriter.WriteInt32(125, writer);
                 break;
-            case NetResult.SocialMax_1:
+            case NetResult.NR_ERR_PROTOCOL:
                 ProtoWriter.WriteInt32(126, writer);
                 break;
-            case NetResult.SocialMax_2:
+            case NetResult.NR_ERR_SYSTEM:
                 ProtoWriter.WriteInt32(127, writer);
                 break;
-            case NetResult.OverMaxCraftCount:
+            case NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoWriter.WriteInt32(128, writer);
                 break;
-            case NetResult.CurrentTimeIsNotCraftTime:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoWriter.WriteInt32(129, writer);
                 break;
-            case NetResult.NotChangedEquipItems:
+            case NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoWriter.WriteInt32(130, writer);
                 break;
-            case NetResult.NotEmptyClanBossDeck:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoWriter.WriteInt32(131, writer);
                 break;
-            case NetResult.OverClanBossHardLimit:
+            case NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoWriter.WriteInt32(132, writer);
                 break;
-            case NetResult.OverTradeLimit:
+            case NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoWriter.WriteInt32(133, writer);
                 break;
-            case NetResult.OverNpcTradeMax:
+            case NetResult.NR_ERR_TIMEOUT:
                 ProtoWriter.WriteInt32(134, writer);
                 break;
-            case NetResult.NotFoundChat:
+            case NetResult.NR_DuplicatedAccount:
                 ProtoWriter.WriteInt32(135, writer);
                 break;
-            case NetResult.MaterialNotEnough:
+            case NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoWriter.WriteInt32(136, writer);
                 break;
-            case NetResult.AcceptEmptyClanBossDeck:
+            case NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoWriter.WriteInt32(137, writer);
                 break;
-            case NetResult.Success_Item_Falling:
+            case NetResult.NR_InvalidResourceInfo:
                 ProtoWriter.WriteInt32(138, writer);
                 break;
-            case NetResult.Success_Level_Falling:
+            case NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoWriter.WriteInt32(139, writer);
                 break;
-            case NetResult.NotFoundGuild:
+            case NetResult.NR_OverflowRivivalCount:
                 ProtoWriter.WriteInt32(140, writer);
                 break;
-            case NetResult.NotChangeAttackSetting:
+            case NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoWriter.WriteInt32(141, writer);
                 break;
-            case NetResult.NotFoundBossByWorked:
+            case NetResult.NR_NotEnoughMetaForceResource:
                 ProtoWriter.WriteInt32(142, writer);
                 break;
-            case NetResult.ShutdownContent:
+            case NetResult.NR_FailStageTimeOver:
                 ProtoWriter.WriteInt32(143, writer);
                 break;
-            case NetResult.NotEnoughClearQuest:
+            case NetResult.NR_InvalidDungeonType:
                 ProtoWriter.WriteInt32(144, writer);
                 break;
-            case NetResult.ExpiredGacha:
+            case NetResult.NR_NotExistFriend:
                 ProtoWriter.WriteInt32(145, writer);
                 break;
-            case NetResult.ClanBossBattleIsFinished:
+            case NetResult.NR_OverflowFriendInviteCount:
                 ProtoWriter.WriteInt32(146, writer);
                 break;
-            case NetResult.NotPossibleMeeting:
+            case NetResult.NR_OverflowFriendDeleteCount:
                 ProtoWriter.WriteInt32(147, writer);
                 break;
-            case NetResult.NotFoundChannel:
+            case NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoWriter.WriteInt32(148, writer);
                 break;
-            case NetResult.NotConnectedIMServer:
+            case NetResult.NR_OverflowFriendCount:
                 ProtoWriter.WriteInt32(149, writer);
                 break;
-            case NetResult.AlreadyGetRewarded:
+            case NetResult.NR_OverflowTargetFriendCount:
                 ProtoWriter.WriteInt32(150, writer);
                 break;
-            case NetResult.NotConnectedSocket:
+            case NetResult.NR_LoginError:
                 ProtoWriter.WriteInt32(151, writer);
                 break;
-            case NetResult.SocketSendError:
+            case NetResult.NR_InvisibleShopItem:
                 ProtoWriter.WriteInt32(152, writer);
                 break;
-            case NetResult.NotFoundKeyInSendMessage:
+            case NetResult.NR_InvalidShopSequence:
                 ProtoWriter.WriteInt32(153, writer);
                 break;
-            case NetResult.SendMessageIsNull:
+            case NetResult.NR_AlreadyLoadedShopData:
                 ProtoWriter.WriteInt32(154, writer);
                 break;
-            case NetResult.NotFoundStampItem:
+            case NetResult.NR_UnusableNickName:
                 ProtoWriter.WriteInt32(155, writer);
                 break;
-            case NetResult.JsonReaderError:
+            case NetResult.NR_ContentsSwitchOff:
                 ProtoWriter.WriteInt32(156, writer);
                 break;
-            case NetResult.NotFoundChar:
+            case NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoWriter.WriteInt32(157, writer);
                 break;
-            case NetResult.NotPossibleTalkWithChar:
+            case NetResult.NR_NotFoundFriendInfoByName:
                 ProtoWriter.WriteInt32(158, writer);
                 break;
-            case NetResult.NotFoundLetterId:
+            case NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoWriter.WriteInt32(159, writer);
                 break;
-            case NetResult.IMServerException:
+            case NetResult.NR_GameServerIsFull:
                 ProtoWriter.WriteInt32(160, writer);
                 break;
-            case NetResult.NotCompleteEquipQuest:
+            case NetResult.NR_InvalidParam:
                 ProtoWriter.WriteInt32(161, writer);
                 break;
-            case NetResult.IsLevelLimit:
+            case NetResult.NR_InvalidSellType:
                 ProtoWriter.WriteInt32(162, writer);
                 break;
-            case NetResult.NotFoundPracticeTeacher:
+            case NetResult.NR_InventoryIsFull:
                 ProtoWriter.WriteInt32(163, writer);
                 break;
-            case NetResult.OpenDoll_Index_Error:
+            case NetResult.NR_OverPackageLimitCount:
                 ProtoWriter.WriteInt32(164, writer);
                 break;
-            case NetResult.InDequeque_Notice:
+            case NetResult.NR_NoMorePurchase:
                 ProtoWriter.WriteInt32(165, writer);
                 break;
-            case NetResult.LackEnchantSocket:
+            case NetResult.NR_NotFoundTutorialStepScript:
                 ProtoWriter.WriteInt32(166, writer);
                 break;
-            case NetResult.UpgradeBodyNotExist:
+            case NetResult.NR_ReconnectInSameSession:
                 ProtoWriter.WriteInt32(167, writer);
                 break;
-            case NetResult.AlreadyBeDeveloper:
+            case NetResult.NR_InvalidPortraitID:
                 ProtoWriter.WriteInt32(168, writer);
                 break;
-            case NetResult.NotExistItem:
+            case NetResult.NR_InvalidAppVersion:
                 ProtoWriter.WriteInt32(169, writer);
                 break;
-            case NetResult.NotFoundInfomation:
+            case NetResult.NR_NotEnoughActUpResource:
                 ProtoWriter.WriteInt32(170, writer);
                 break;
-            case NetResult.NoPresentedZenyReward:
+            case NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoWriter.WriteInt32(171, writer);
                 break;
-            case NetResult.SameDeckSlot:
+            case NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoWriter.WriteInt32(172, writer);
                 break;
-            case NetResult.TimeOut:
+            case NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoWriter.WriteInt32(173, writer);
                 break;
-            case NetResult.NotEnough_Point:
+            case NetResult.NR_NotInProgressPlatformQuest:
                 ProtoWriter.WriteInt32(174, writer);
                 break;
-            case NetResult.ExistBodyItem:
+            case NetResult.NR_InvalidPlatformQuestID:
                 ProtoWriter.WriteInt32(175, writer);
                 break;
-            case NetResult.NotForUpgradeItem:
+            case NetResult.NR_NotEnoughTeamLevel:
                 ProtoWriter.WriteInt32(176, writer);
                 break;
-            case NetResult.NotChangeItem:
+            case NetResult.NR_NotClearedPrevStage:
                 ProtoWriter.WriteInt32(177, writer);
                 break;
-            case NetResult.IsFinishedProductionContents:
+            case NetResult.NR_ServerChecking:
                 ProtoWriter.WriteInt32(178, writer);
                 break;
-            case NetResult.StaminaOver:
+            case NetResult.NR_RedisConnectError:
                 ProtoWriter.WriteInt32(179, writer);
                 break;
-            case NetResult.IsCreateFail:
+            case NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoWriter.WriteInt32(180, writer);
                 break;
-            case NetResult.TimeError:
+            case NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoWriter.WriteInt32(181, writer);
                 break;
-            case NetResult.Quest_Target_Already_Receive_Reward:
+            case NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoWriter.WriteInt32(182, writer);
                 break;
-            case NetResult.Quest_To_Cleared:
+            case NetResult.NR_FullChatChannel:
                 ProtoWriter.WriteInt32(183, writer);
                 break;
-            case NetResult.UpgradeBodyOpenError:
+            case NetResult.NR_DoReboot:
                 ProtoWriter.WriteInt32(184, writer);
                 break;
             // Any value without a case throws here and no message is produced. This covers an
@@ -594,7 +594,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // sign-extended and takes ten bytes on the wire, while small positive values take one or
         // two.
         int resCode = protocol.resCode;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(resCode, writer);
         string server_response = protocol.server_response;
         // Both null and the empty string skip field 3. The reader cannot tell them apart and gets

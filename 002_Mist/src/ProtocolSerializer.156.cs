@@ -34,553 +34,553 @@ public sealed partial class ProtocolSerializer: TypeModel {
 					// number.
 					switch (num2 = source.ReadInt32()) {
 						case 1:
-							netResult = Mist.Common.NetResult.RET_SUCCESS;
+							netResult = Mist.Common.NetResult.NR_OK;
 							break;
 						case 2:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_USER;
+							netResult = Mist.Common.NetResult.NR_Error;
 							break;
 						case 3:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_MASTER;
+							netResult = Mist.Common.NetResult.NR_InvalidItem;
 							break;
 						case 4:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_PASSWORD;
+							netResult = Mist.Common.NetResult.NR_InvalidPlayerID;
 							break;
 						case 5:
-							netResult = Mist.Common.NetResult.RET_ERROR_NICKNAME_EXISTED;
+							netResult = Mist.Common.NetResult.NR_InvalidSecurityKey;
 							break;
 						case 6:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_LOGIN;
+							netResult = Mist.Common.NetResult.NR_InvalidCharacter;
 							break;
 						case 7:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_LOGOUT;
+							netResult = Mist.Common.NetResult.NR_AlreadyFriend;
 							break;
 						case 9:
-							netResult = Mist.Common.NetResult.RET_ERROR_EXIST_USERID;
+							netResult = Mist.Common.NetResult.NR_OverPendingCount;
 							break;
 						case 10:
-							netResult = Mist.Common.NetResult.RET_ERROR_EXIST_NICKNAME;
+							netResult = Mist.Common.NetResult.NR_InvalidFriendID;
 							break;
 						case 11:
-							netResult = Mist.Common.NetResult.RET_ERROR_EXIST_REGION;
+							netResult = Mist.Common.NetResult.NR_InvalidStageID;
 							break;
 						case 12:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_MATCH_REGION;
+							netResult = Mist.Common.NetResult.NR_OverStageClearCount;
 							break;
 						case 13:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_PLAYING;
+							netResult = Mist.Common.NetResult.NR_NoMoreStage;
 							break;
 						case 14:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_READY;
+							netResult = Mist.Common.NetResult.NR_InvalidNextStageID;
 							break;
 						case 15:
-							netResult = Mist.Common.NetResult.RET_ERROR_NEED_ENOUGH_RESOURCE;
+							netResult = Mist.Common.NetResult.NR_InvalidEndGameUser;
 							break;
 						case 16:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_ENEMY_COLOR;
+							netResult = Mist.Common.NetResult.NR_InvalidCertificateKey;
 							break;
 						case 17:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_SRC_COO;
+							netResult = Mist.Common.NetResult.NR_InvalidStageClearTime;
 							break;
 						case 18:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_DST_COO;
+							netResult = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 							break;
 						case 19:
-							netResult = Mist.Common.NetResult.RET_ERROR_CANNOT_DESTROY;
+							netResult = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 							break;
 						case 20:
-							netResult = Mist.Common.NetResult.RET_ERROR_FAILURE;
+							netResult = Mist.Common.NetResult.NR_NotEnoughBattery;
 							break;
 						case 21:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_ATTACK_INFO;
+							netResult = Mist.Common.NetResult.NR_ServerSystemErr;
 							break;
 						case 22:
-							netResult = Mist.Common.NetResult.RET_ERROR_UNAVAILABLE_GATHER;
+							netResult = Mist.Common.NetResult.NR_ServerDropItemErr;
 							break;
 						case 23:
-							netResult = Mist.Common.NetResult.RET_ERROR_NONE_GATHERED;
+							netResult = Mist.Common.NetResult.NR_ServerFindDropErr;
 							break;
 						case 24:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_PRIVILEGE;
+							netResult = Mist.Common.NetResult.NR_InvalidRewardItemType;
 							break;
 						case 25:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_INFO;
+							netResult = Mist.Common.NetResult.NR_NotEnoughGold;
 							break;
 						case 26:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_RESOURCE;
+							netResult = Mist.Common.NetResult.NR_NotEnoughGem;
 							break;
 						case 27:
-							netResult = Mist.Common.NetResult.RET_ERROR_OVER_UNITCOUNT;
+							netResult = Mist.Common.NetResult.NR_RewardStateError;
 							break;
 						case 28:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_UNIT;
+							netResult = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 							break;
 						case 29:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_MOVEZEON;
+							netResult = Mist.Common.NetResult.NR_InvalidStageMode;
 							break;
 						case 30:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_MONEY;
+							netResult = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 							break;
 						case 31:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_BADDY;
+							netResult = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 							break;
 						case 32:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_INVENITEM_COUNT;
+							netResult = Mist.Common.NetResult.NR_InvalidEquipType;
 							break;
 						case 33:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_IN_COLOSSEUM;
+							netResult = Mist.Common.NetResult.NR_InvalidItemID;
 							break;
 						case 34:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_IN_ROOM;
+							netResult = Mist.Common.NetResult.NR_InitDBError;
 							break;
 						case 35:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_EXIST_ROOM;
+							netResult = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 							break;
 						case 36:
-							netResult = Mist.Common.NetResult.RET_ERROR_FULL_ROOM;
+							netResult = Mist.Common.NetResult.NR_InvalidStageState;
 							break;
 						case 37:
-							netResult = Mist.Common.NetResult.RET_ERROR_DUPLICATED_TITLE;
+							netResult = Mist.Common.NetResult.NR_OccpyPointFull;
 							break;
 						case 38:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_ROOM_PASSWORD;
+							netResult = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 							break;
 						case 39:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_IN_BATTLE;
+							netResult = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 							break;
 						case 40:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_IN_BATTLE;
+							netResult = Mist.Common.NetResult.NR_InvalidEnchantID;
 							break;
 						case 41:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_AVAILABLE_ACTION;
+							netResult = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 							break;
 						case 42:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_COLOSSEUM_SORTIE_INFO;
+							netResult = Mist.Common.NetResult.NR_InvalidUpgradeID;
 							break;
 						case 43:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_COLOSSEUM_INFO;
+							netResult = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 							break;
 						case 44:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_EQUIPED_UNIT;
+							netResult = Mist.Common.NetResult.NR_MissionFailed;
 							break;
 						case 45:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_CURRENT_STAGE_INFO;
+							netResult = Mist.Common.NetResult.NR_NoInServer;
 							break;
 						case 46:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_COST;
+							netResult = Mist.Common.NetResult.NR_RequireNickName;
 							break;
 						case 47:
-							netResult = Mist.Common.NetResult.RET_ERROR_DUPLICATED_ARMY_SLOT;
+							netResult = Mist.Common.NetResult.NR_InvalidNickNameLength;
 							break;
 						case 48:
-							netResult = Mist.Common.NetResult.RET_ERROR_CLIENT_VERSION;
+							netResult = Mist.Common.NetResult.NR_DuplicatedNickName;
 							break;
 						case 49:
-							netResult = Mist.Common.NetResult.RET_ERROR_DB;
+							netResult = Mist.Common.NetResult.NR_InvalidCharacterType;
 							break;
 						case 50:
-							netResult = Mist.Common.NetResult.RET_ERROR_DB_TIMEOUT;
+							netResult = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 							break;
 						case 51:
-							netResult = Mist.Common.NetResult.RET_ERROR_DB_UPDATE_FAIL;
+							netResult = Mist.Common.NetResult.NR_InvalidUserDBID;
 							break;
 						case 52:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_TP;
+							netResult = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 							break;
 						case 53:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_BATTLE_POINT;
+							netResult = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 							break;
 						case 54:
-							netResult = Mist.Common.NetResult.RET_ERROR_EMPTY_PARTY;
+							netResult = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 							break;
 						case 55:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_EQUIP_INVENITEM_COUNT;
+							netResult = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 							break;
 						case 56:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_UNIT_COUNT;
+							netResult = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 							break;
 						case 57:
-							netResult = Mist.Common.NetResult.RET_ERROR_QUEST_AREADY_CLEARED;
+							netResult = Mist.Common.NetResult.NR_ClientTimeOut;
 							break;
 						case 58:
-							netResult = Mist.Common.NetResult.RET_ERROR_QUEST_CONTINUING;
+							netResult = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 							break;
 						case 59:
-							netResult = Mist.Common.NetResult.RET_ERROR_QUEST_NOT;
+							netResult = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 							break;
 						case 60:
-							netResult = Mist.Common.NetResult.RET_ERROR_QUEST_NOT_ENOUGH_ENERGY;
+							netResult = Mist.Common.NetResult.NR_InvalidChatChannel;
 							break;
 						case 61:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_SESSION_USED;
+							netResult = Mist.Common.NetResult.NR_InvalidChangeItemID;
 							break;
 						case 62:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_EXPIRED;
+							netResult = Mist.Common.NetResult.NR_InvalidMailSerialID;
 							break;
 						case 63:
-							netResult = Mist.Common.NetResult.RET_VERSION_CHANGED;
+							netResult = Mist.Common.NetResult.NR_InvalidShopItemID;
 							break;
 						case 64:
-							netResult = Mist.Common.NetResult.RET_ERROR_USER_COUNT_FULL;
+							netResult = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 							break;
 						case 65:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_QMSPOINT;
+							netResult = Mist.Common.NetResult.NR_InvalidVenderType;
 							break;
 						case 66:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_QMS_ENABLED;
+							netResult = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 							break;
 						case 67:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_PRESETNUMBER;
+							netResult = Mist.Common.NetResult.NR_InvalidChallengeType;
 							break;
 						case 68:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_QUEST_CONTINUE_COST;
+							netResult = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 							break;
 						case 69:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOY_DAILY_QUEST_INFO;
+							netResult = Mist.Common.NetResult.NR_NotFoundRankInfo;
 							break;
 						case 70:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_DAILY_QUEST_COMPLETE;
+							netResult = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 							break;
 						case 71:
-							netResult = Mist.Common.NetResult.RET_ERROR_OVER_MAX_PRESET_COUNT;
+							netResult = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 							break;
 						case 72:
-							netResult = Mist.Common.NetResult.RET_ERROR_REWARD_ALREADY;
+							netResult = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 							break;
 						case 73:
-							netResult = Mist.Common.NetResult.RET_ERROR_EXIST_RESERVED_NICKNAME;
+							netResult = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 							break;
 						case 74:
-							netResult = Mist.Common.NetResult.RET_ERROR_EXIST_RESERVED_USERID;
+							netResult = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 							break;
 						case 75:
-							netResult = Mist.Common.NetResult.RET_ERROR_FULL_CHARACTERSLOT;
+							netResult = Mist.Common.NetResult.NR_InvalidShopPriceType;
 							break;
 						case 76:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_COMPLETED;
+							netResult = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 							break;
 						case 77:
-							netResult = Mist.Common.NetResult.RET_ERROR_CAN_NOT_REPEAT;
+							netResult = Mist.Common.NetResult.NR_FailCreateItem;
 							break;
 						case 78:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_EQUIPED;
+							netResult = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 							break;
 						case 79:
-							netResult = Mist.Common.NetResult.RET_ERROR_USER_COLOR_NOT_EQUALS;
+							netResult = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 							break;
 						case 80:
-							netResult = Mist.Common.NetResult.RET_ERROR_OUT_OF_RANGE_PROGRESS;
+							netResult = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 							break;
 						case 81:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_PACKAGE_VERSION;
+							netResult = Mist.Common.NetResult.NR_InvalidGoodsType;
 							break;
 						case 82:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_PLAYER_ID;
+							netResult = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 							break;
 						case 83:
-							netResult = Mist.Common.NetResult.RET_ERROR_FIRST_COLOSSEUM_HARD;
+							netResult = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 							break;
 						case 84:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_EXIST_QUEST;
+							netResult = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 							break;
 						case 85:
-							netResult = Mist.Common.NetResult.RET_ERROR_NO_CONTINUABLE_COLOSSEUM;
+							netResult = Mist.Common.NetResult.NR_NotEnoughTicket;
 							break;
 						case 86:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_BEGIN_NPCRUN;
+							netResult = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 							break;
 						case 87:
-							netResult = Mist.Common.NetResult.RET_ERROR_NEPPLANET_EMPTY;
+							netResult = Mist.Common.NetResult.NR_InvalidMetaForceID;
 							break;
 						case 88:
-							netResult = Mist.Common.NetResult.RET_ERROR_MALFORMEDINPUT_ID;
+							netResult = Mist.Common.NetResult.NR_FullMetaForceLevel;
 							break;
 						case 89:
-							netResult = Mist.Common.NetResult.RET_ERROR_MALFORMEDINPUT_PASSWORD;
+							netResult = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 							break;
 						case 90:
-							netResult = Mist.Common.NetResult.RET_ERROR_MALFORMEDINPUT_NICKNAME;
+							netResult = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 							break;
 						case 91:
-							netResult = Mist.Common.NetResult.RET_ERROR_NEED_APP_PRODUCTID;
+							netResult = Mist.Common.NetResult.NR_NotEnoughModePoint;
 							break;
 						case 92:
-							netResult = Mist.Common.NetResult.RET_ERROR_WRONG_APP_PRODUCTID;
+							netResult = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 							break;
 						case 93:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_SHOP_PRODUCT;
+							netResult = Mist.Common.NetResult.NR_NotClearStage;
 							break;
 						case 94:
-							netResult = Mist.Common.NetResult.RET_ERROR_CANNOT_OPEN;
+							netResult = Mist.Common.NetResult.NR_FailNotCompleteMission;
 							break;
 						case 95:
-							netResult = Mist.Common.NetResult.RET_VERSION_MATCH;
+							netResult = Mist.Common.NetResult.NR_NotFoundMissionScript;
 							break;
 						case 96:
-							netResult = Mist.Common.NetResult.RET_ERROR_DELETE_SQUARE;
+							netResult = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 							break;
 						case 97:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_INSQUARE;
+							netResult = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 							break;
 						case 98:
-							netResult = Mist.Common.NetResult.RET_ERROR_LIMITED_ENERGY_NOTHING;
+							netResult = Mist.Common.NetResult.NR_InvalidShopType;
 							break;
 						case 99:
-							netResult = Mist.Common.NetResult.RET_ERROR_LIMITED_DISABLED_QUEST;
+							netResult = Mist.Common.NetResult.NR_NotUsableItem;
 							break;
 						case 100:
-							netResult = Mist.Common.NetResult.RET_ERROR_UPGRADE_POSSIBLE_NOT_EQUIP;
+							netResult = Mist.Common.NetResult.NR_GameScriptErr;
 							break;
 						case 101:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_UPGRADE_UNIT;
+							netResult = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 							break;
 						case 102:
-							netResult = Mist.Common.NetResult.RET_ERROR_LIMITED_REWARD_ALREADY;
+							netResult = Mist.Common.NetResult.NR_NM_Session;
 							break;
 						case 103:
-							netResult = Mist.Common.NetResult.RET_ERROR_DEFAULT_PACKAGE_INFO;
+							netResult = Mist.Common.NetResult.NR_NM_Protocol;
 							break;
 						case 104:
-							netResult = Mist.Common.NetResult.RET_ERROR_OUT_OF_RANGE_LEVEL;
+							netResult = Mist.Common.NetResult.NR_NM_System;
 							break;
 						case 105:
-							netResult = Mist.Common.NetResult.RET_ERROR_MALFORMEDINPUT_CONTENTS;
+							netResult = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 							break;
 						case 106:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_TUTORIAL;
+							netResult = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 							break;
 						case 107:
-							netResult = Mist.Common.NetResult.RET_ERROR_CHANGE_PW;
+							netResult = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 							break;
 						case 108:
-							netResult = Mist.Common.NetResult.RET_ERROR_BALANCE;
+							netResult = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 							break;
 						case 109:
-							netResult = Mist.Common.NetResult.RET_ERROR_CONNECT;
+							netResult = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 							break;
 						case 110:
-							netResult = Mist.Common.NetResult.RET_ERROR_SHOW_MINUTE;
+							netResult = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 							break;
 						case 111:
-							netResult = Mist.Common.NetResult.RET_ERROR_SHOW_HOUR;
+							netResult = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 							break;
 						case 112:
-							netResult = Mist.Common.NetResult.RET_ERROR_SHOW_DAY;
+							netResult = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 							break;
 						case 113:
-							netResult = Mist.Common.NetResult.RET_NICKNAME_DUPLICATED;
+							netResult = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 							break;
 						case 114:
-							netResult = Mist.Common.NetResult.RET_NICKNAME_WRONG;
+							netResult = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 							break;
 						case 115:
-							netResult = Mist.Common.NetResult.RET_WRONG_BIRTH;
+							netResult = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 							break;
 						case 116:
-							netResult = Mist.Common.NetResult.RET_CLIENT_VERSION_WRONG;
+							netResult = Mist.Common.NetResult.NR_InvalidChatUser;
 							break;
 						case 117:
-							netResult = Mist.Common.NetResult.RET_SAME_LOCAL_VERSION;
+							netResult = Mist.Common.NetResult.NR_InvalidChannelNumber;
 							break;
 						case 118:
-							netResult = Mist.Common.NetResult.RET_DIFF_LOCAL_VERSION;
+							netResult = Mist.Common.NetResult.NR_InvalidGuild;
 							break;
 						case 119:
-							netResult = Mist.Common.NetResult.RET_DIFF_SERVER_VERSION;
+							netResult = Mist.Common.NetResult.NR_BlockPlayer;
 							break;
 						case 120:
-							netResult = Mist.Common.NetResult.RET_DIFF_CLIENT_VERSION;
+							netResult = Mist.Common.NetResult.NR_NotEnoughItemExp;
 							break;
 						case 121:
-							netResult = Mist.Common.NetResult.RET_SAME_CLIENT_VERSION;
+							netResult = Mist.Common.NetResult.NR_InvalidAccount;
 							break;
 						case 122:
-							netResult = Mist.Common.NetResult.RET_SAME_SERVER_VERSION;
+							netResult = Mist.Common.NetResult.NR_DBSaveError;
 							break;
 						case 123:
-							netResult = Mist.Common.NetResult.RET_FACEBOOK_EMAIL_NOTFOUND;
+							netResult = Mist.Common.NetResult.NR_FenretoConnectionErr;
 							break;
 						case 124:
-							netResult = Mist.Common.NetResult.RET_FACEBOOK_EMAIL_WRONG;
+							netResult = Mist.Common.NetResult.NR_FenreToAuthError;
 							break;
 						case 125:
-							netResult = Mist.Common.NetResult.RET_EXIST_EMAIL;
+							netResult = Mist.Common.NetResult.NR_ERR_SESSION;
 							break;
 						case 126:
-							netResult = Mist.Common.NetResult.RET_SUCCESS_MAIL_SEND;
+							netResult = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 							break;
 						case 127:
-							netResult = Mist.Common.NetResult.RET_EXIST_FACEBOOK_ID;
+							netResult = Mist.Common.NetResult.NR_ERR_SYSTEM;
 							break;
 						case 128:
-							netResult = Mist.Common.NetResult.RET_ERROR_REMAIN_TUTORIAL;
+							netResult = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 							break;
 						case 129:
-							netResult = Mist.Common.NetResult.RET_ERROR_DESERIALIZE;
+							netResult = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 							break;
 						case 130:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_COMPLETE;
+							netResult = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 							break;
 						case 131:
-							netResult = Mist.Common.NetResult.RET_ERROR_AUTH_AKAMAI;
+							netResult = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 							break;
 						case 132:
-							netResult = Mist.Common.NetResult.RET_ERROR_CHOICE_CABINET;
+							netResult = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 							break;
 						case 133:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_FOUND_MARKET_ITEM;
+							netResult = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 							break;
 						case 134:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_BUT_MARKETITEM;
+							netResult = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 							break;
 						case 135:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_GPPOINT;
+							netResult = Mist.Common.NetResult.NR_DuplicatedAccount;
 							break;
 						case 136:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_CANDY;
+							netResult = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 							break;
 						case 137:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_GP;
+							netResult = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 							break;
 						case 138:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_AVAILABLE_LOCALTIME;
+							netResult = Mist.Common.NetResult.NR_InvalidResourceInfo;
 							break;
 						case 139:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_PLAYING_USER;
+							netResult = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 							break;
 						case 140:
-							netResult = Mist.Common.NetResult.RET_ERROR_REQUEST_AGAIN;
+							netResult = Mist.Common.NetResult.NR_OverflowRivivalCount;
 							break;
 						case 141:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_GUMMYCUBE;
+							netResult = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 							break;
 						case 142:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_PANDORA_UNIT;
+							netResult = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 							break;
 						case 143:
-							netResult = Mist.Common.NetResult.RET_ERROR_SILVERCHEST_OPENED_TODAY;
+							netResult = Mist.Common.NetResult.NR_FailStageTimeOver;
 							break;
 						case 144:
-							netResult = Mist.Common.NetResult.RET_ERROR_TIMEATTACK_ALREADY_CLEARED;
+							netResult = Mist.Common.NetResult.NR_InvalidDungeonType;
 							break;
 						case 145:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_CONTINUE_COST;
+							netResult = Mist.Common.NetResult.NR_NotExistFriend;
 							break;
 						case 146:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_TRIAL_EVENT;
+							netResult = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 							break;
 						case 147:
-							netResult = Mist.Common.NetResult.RET_ERROR_TIMEATTACK_CONTINUING;
+							netResult = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 							break;
 						case 148:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_TIMEATTACK_QUEST;
+							netResult = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 							break;
 						case 149:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_RESTAMINA_TIME;
+							netResult = Mist.Common.NetResult.NR_OverflowFriendCount;
 							break;
 						case 150:
-							netResult = Mist.Common.NetResult.RET_ERROR_BATTLE_PASS_BUY_ALREADY;
+							netResult = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 							break;
 						case 151:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_BATTLE_PASS;
+							netResult = Mist.Common.NetResult.NR_LoginError;
 							break;
 						case 152:
-							netResult = Mist.Common.NetResult.RET_ERROR_PLATFORM;
+							netResult = Mist.Common.NetResult.NR_InvisibleShopItem;
 							break;
 						case 153:
-							netResult = Mist.Common.NetResult.RET_ERROR_PLATFORM_NOAUTH;
+							netResult = Mist.Common.NetResult.NR_InvalidShopSequence;
 							break;
 						case 154:
-							netResult = Mist.Common.NetResult.RET_ERROR_ACHIEVE_VALUE;
+							netResult = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 							break;
 						case 155:
-							netResult = Mist.Common.NetResult.RET_ERROR_STAMINA_IS_NOT_SHARABLE;
+							netResult = Mist.Common.NetResult.NR_UnusableNickName;
 							break;
 						case 156:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_STRING;
+							netResult = Mist.Common.NetResult.NR_ContentsSwitchOff;
 							break;
 						case 157:
-							netResult = Mist.Common.NetResult.RET_FA_SUCCESS_BLOCK;
+							netResult = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 							break;
 						case 158:
-							netResult = Mist.Common.NetResult.RET_ERROR_MALFORMEDINPUT_BIO;
+							netResult = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 							break;
 						case 159:
-							netResult = Mist.Common.NetResult.RET_ERROR_FAIL_TO_SAVE_STAMINA;
+							netResult = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 							break;
 						case 160:
-							netResult = Mist.Common.NetResult.RET_ERROR_LOT_EVENT_ALREADY_JOIN;
+							netResult = Mist.Common.NetResult.NR_GameServerIsFull;
 							break;
 						case 161:
-							netResult = Mist.Common.NetResult.RET_ERROR_LOT_EVENT_ALREADY_SELECT;
+							netResult = Mist.Common.NetResult.NR_InvalidParam;
 							break;
 						case 162:
-							netResult = Mist.Common.NetResult.RET_ERROR_REWARD_NOT_EXIST;
+							netResult = Mist.Common.NetResult.NR_InvalidSellType;
 							break;
 						case 163:
-							netResult = Mist.Common.NetResult.RET_ERROR_REWARD_FILE_WRONGE;
+							netResult = Mist.Common.NetResult.NR_InventoryIsFull;
 							break;
 						case 164:
-							netResult = Mist.Common.NetResult.RET_ERROR_LOT_EVENT_DUPLICATED_TODAY;
+							netResult = Mist.Common.NetResult.NR_OverPackageLimitCount;
 							break;
 						case 165:
-							netResult = Mist.Common.NetResult.RET_ERROR_LOT_EVENT_ALREADY_EXIST_ALLEVENT;
+							netResult = Mist.Common.NetResult.NR_NoMorePurchase;
 							break;
 						case 166:
-							netResult = Mist.Common.NetResult.RET_ERROR_AUTH;
+							netResult = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 							break;
 						case 167:
-							netResult = Mist.Common.NetResult.RET_ERROR_ATTENDANCE_NOT_TODAY;
+							netResult = Mist.Common.NetResult.NR_ReconnectInSameSession;
 							break;
 						case 168:
-							netResult = Mist.Common.NetResult.RET_ERROR_ATTENDANCE_SET;
+							netResult = Mist.Common.NetResult.NR_InvalidPortraitID;
 							break;
 						case 169:
-							netResult = Mist.Common.NetResult.RET_ERROR_DUPLICATED_ATTENDANCE_MAKE;
+							netResult = Mist.Common.NetResult.NR_InvalidAppVersion;
 							break;
 						case 170:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_RESTAMINAED_FOREVENT;
+							netResult = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 							break;
 						case 171:
-							netResult = Mist.Common.NetResult.RET_ERROR_COLOSSEUM_NOT_OPEN_EVENT;
+							netResult = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 							break;
 						case 172:
-							netResult = Mist.Common.NetResult.RET_ERROR_ALREADY_EVENT_OPEN_TODAY;
+							netResult = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 							break;
 						case 173:
-							netResult = Mist.Common.NetResult.RET_ERROR_LEAVE_COMMUNITY;
+							netResult = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 							break;
 						case 174:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_INPLATFORMQUEST;
+							netResult = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 							break;
 						case 175:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_PARAM;
+							netResult = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 							break;
 						case 176:
-							netResult = Mist.Common.NetResult.RET_ERROR_INVALID_TIME;
+							netResult = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 							break;
 						case 177:
-							netResult = Mist.Common.NetResult.RET_ERROR_PATH_NOT_EXIST;
+							netResult = Mist.Common.NetResult.NR_NotClearedPrevStage;
 							break;
 						case 178:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_ENOUGH_EFFORTPOINT;
+							netResult = Mist.Common.NetResult.NR_ServerChecking;
 							break;
 						case 179:
-							netResult = Mist.Common.NetResult.RET_ERROR_NOT_USE_GUMMYCUBE;
+							netResult = Mist.Common.NetResult.NR_RedisConnectError;
 							break;
 						case 180:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_WISH_GUMMICUBE;
+							netResult = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 							break;
 						case 181:
-							netResult = Mist.Common.NetResult.RET_ERROR_MAX_WISH_FRIEND;
+							netResult = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 							break;
 						case 182:
-							netResult = Mist.Common.NetResult.RET_RESNAME_NOTFOUND;
+							netResult = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 							break;
 						case 183:
-							netResult = Mist.Common.NetResult.RET_SUCCESS_EVENTMODE;
+							netResult = Mist.Common.NetResult.NR_FullChatChannel;
 							break;
 						case 184:
-							netResult = Mist.Common.NetResult.RET_FAIL_EVENTMODE;
+							netResult = Mist.Common.NetResult.NR_DoReboot;
 							break;
 						default:
 							// Any wire number not listed above, including 0 and negatives, is

@@ -36,371 +36,371 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     // equal the wire numbers. For example, wire 9 becomes NoGold even though no
                     // wire number produces a member for 8.
                     if (num3 == 1) {
-                        num = Mist.Common.NetResult.Succeeded;
+                        num = Mist.Common.NetResult.NR_OK;
                     } else if (num3 == 2) {
-                        num = Mist.Common.NetResult.AlreadyExist;
+                        num = Mist.Common.NetResult.NR_Error;
                     } else if (num3 == 3) {
-                        num = Mist.Common.NetResult.NoChange;
+                        num = Mist.Common.NetResult.NR_InvalidItem;
                     } else if (num3 == 4) {
-                        num = Mist.Common.NetResult.ShowError;
+                        num = Mist.Common.NetResult.NR_InvalidPlayerID;
                     } else if (num3 == 5) {
-                        num = Mist.Common.NetResult.NotExist;
+                        num = Mist.Common.NetResult.NR_InvalidSecurityKey;
                     } else if (num3 == 6) {
-                        num = Mist.Common.NetResult.ParameterError;
+                        num = Mist.Common.NetResult.NR_InvalidCharacter;
                     } else if (num3 == 7) {
-                        num = Mist.Common.NetResult.NoItem;
+                        num = Mist.Common.NetResult.NR_AlreadyFriend;
                     } else if (num3 == 9) {
-                        num = Mist.Common.NetResult.NoGold;
+                        num = Mist.Common.NetResult.NR_OverPendingCount;
                     } else if (num3 == 10) {
-                        num = Mist.Common.NetResult.NoCrystal;
+                        num = Mist.Common.NetResult.NR_InvalidFriendID;
                     } else if (num3 == 11) {
-                        num = Mist.Common.NetResult.NoEmate;
+                        num = Mist.Common.NetResult.NR_InvalidStageID;
                     } else if (num3 == 12) {
-                        num = Mist.Common.NetResult.NoSP;
+                        num = Mist.Common.NetResult.NR_OverStageClearCount;
                     } else if (num3 == 13) {
-                        num = Mist.Common.NetResult.NotHaveEnoughSlot;
+                        num = Mist.Common.NetResult.NR_NoMoreStage;
                     } else if (num3 == 14) {
-                        num = Mist.Common.NetResult.InfiniteDurability;
+                        num = Mist.Common.NetResult.NR_InvalidNextStageID;
                     } else if (num3 == 15) {
-                        num = Mist.Common.NetResult.NotExist_Item;
+                        num = Mist.Common.NetResult.NR_InvalidEndGameUser;
                     } else if (num3 == 16) {
-                        num = Mist.Common.NetResult.NoExist_ItemSlot;
+                        num = Mist.Common.NetResult.NR_InvalidCertificateKey;
                     } else if (num3 == 17) {
-                        num = Mist.Common.NetResult.NoExist_PurchaseProduct;
+                        num = Mist.Common.NetResult.NR_InvalidStageClearTime;
                     } else if (num3 == 18) {
-                        num = Mist.Common.NetResult.NoExist_QuestScroll;
+                        num = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                     } else if (num3 == 19) {
-                        num = Mist.Common.NetResult.NoExist_PlatformUserData;
+                        num = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                     } else if (num3 == 20) {
-                        num = Mist.Common.NetResult.NoExist_Mercenary;
+                        num = Mist.Common.NetResult.NR_NotEnoughBattery;
                     } else if (num3 == 21) {
-                        num = Mist.Common.NetResult.NoExist_ShopTab;
+                        num = Mist.Common.NetResult.NR_ServerSystemErr;
                     } else if (num3 == 22) {
-                        num = Mist.Common.NetResult.NoExist_ShopItem;
+                        num = Mist.Common.NetResult.NR_ServerDropItemErr;
                     } else if (num3 == 23) {
-                        num = Mist.Common.NetResult.NoExist_Gacha;
+                        num = Mist.Common.NetResult.NR_ServerFindDropErr;
                     } else if (num3 == 24) {
-                        num = Mist.Common.NetResult.NoExist_TimedRotation;
+                        num = Mist.Common.NetResult.NR_InvalidRewardItemType;
                     } else if (num3 == 25) {
-                        num = Mist.Common.NetResult.NoExist_TimedRotationGroup;
+                        num = Mist.Common.NetResult.NR_NotEnoughGold;
                     } else if (num3 == 26) {
-                        num = Mist.Common.NetResult.NoExist_DailyQuest;
+                        num = Mist.Common.NetResult.NR_NotEnoughGem;
                     } else if (num3 == 27) {
-                        num = Mist.Common.NetResult.NoExist_ProductType;
+                        num = Mist.Common.NetResult.NR_RewardStateError;
                     } else if (num3 == 28) {
-                        num = Mist.Common.NetResult.NoExist_ProductReward;
+                        num = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                     } else if (num3 == 29) {
-                        num = Mist.Common.NetResult.NoExist_GachaPickupReward;
+                        num = Mist.Common.NetResult.NR_InvalidStageMode;
                     } else if (num3 == 30) {
-                        num = Mist.Common.NetResult.NoExist_PlatformExtraData;
+                        num = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                     } else if (num3 == 31) {
-                        num = Mist.Common.NetResult.NoExist_QuestWorld;
+                        num = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                     } else if (num3 == 32) {
-                        num = Mist.Common.NetResult.NoExist_Quest;
+                        num = Mist.Common.NetResult.NR_InvalidEquipType;
                     } else if (num3 == 33) {
-                        num = Mist.Common.NetResult.NoExist_Tag;
+                        num = Mist.Common.NetResult.NR_InvalidItemID;
                     } else if (num3 == 34) {
-                        num = Mist.Common.NetResult.NoExist_Faction;
+                        num = Mist.Common.NetResult.NR_InitDBError;
                     } else if (num3 == 35) {
-                        num = Mist.Common.NetResult.NoExist_TownReputation;
+                        num = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                     } else if (num3 == 36) {
-                        num = Mist.Common.NetResult.NoExist_Chapter;
+                        num = Mist.Common.NetResult.NR_InvalidStageState;
                     } else if (num3 == 37) {
-                        num = Mist.Common.NetResult.NoExist_ChapterQuest;
+                        num = Mist.Common.NetResult.NR_OccpyPointFull;
                     } else if (num3 == 38) {
-                        num = Mist.Common.NetResult.NoExist_WayPoint;
+                        num = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                     } else if (num3 == 39) {
-                        num = Mist.Common.NetResult.NoExist_ArenaInfo;
+                        num = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                     } else if (num3 == 40) {
-                        num = Mist.Common.NetResult.NoExist_PlatformReward;
+                        num = Mist.Common.NetResult.NR_InvalidEnchantID;
                     } else if (num3 == 41) {
-                        num = Mist.Common.NetResult.NoExist_EnergyProgress;
+                        num = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                     } else if (num3 == 42) {
-                        num = Mist.Common.NetResult.NoExist_EnergyReward;
+                        num = Mist.Common.NetResult.NR_InvalidUpgradeID;
                     } else if (num3 == 43) {
-                        num = Mist.Common.NetResult.NoExist_QuestClearReward;
+                        num = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                     } else if (num3 == 44) {
-                        num = Mist.Common.NetResult.NoExist_CustomMixInfo;
+                        num = Mist.Common.NetResult.NR_MissionFailed;
                     } else if (num3 == 45) {
-                        num = Mist.Common.NetResult.NoExist_ProductGroup;
+                        num = Mist.Common.NetResult.NR_NoInServer;
                     } else if (num3 == 46) {
-                        num = Mist.Common.NetResult.NoExist_ProductWeight;
+                        num = Mist.Common.NetResult.NR_RequireNickName;
                     } else if (num3 == 47) {
-                        num = Mist.Common.NetResult.NoExist_OpenPackageRatioList;
+                        num = Mist.Common.NetResult.NR_InvalidNickNameLength;
                     } else if (num3 == 48) {
-                        num = Mist.Common.NetResult.NoExist_Summary;
+                        num = Mist.Common.NetResult.NR_DuplicatedNickName;
                     } else if (num3 == 49) {
-                        num = Mist.Common.NetResult.NoExist_MixInfo;
+                        num = Mist.Common.NetResult.NR_InvalidCharacterType;
                     } else if (num3 == 50) {
-                        num = Mist.Common.NetResult.NoExist_Problem;
+                        num = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                     } else if (num3 == 51) {
-                        num = Mist.Common.NetResult.NoExist_EquipmentExp_GradeTable;
+                        num = Mist.Common.NetResult.NR_InvalidUserDBID;
                     } else if (num3 == 52) {
-                        num = Mist.Common.NetResult.NoExist_EquipmentStep;
+                        num = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                     } else if (num3 == 53) {
-                        num = Mist.Common.NetResult.NoExist_EquipmentSynthesis;
+                        num = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                     } else if (num3 == 54) {
-                        num = Mist.Common.NetResult.NoExist_PlatformDefine;
+                        num = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                     } else if (num3 == 55) {
-                        num = Mist.Common.NetResult.NoExist_EndClearReward;
+                        num = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                     } else if (num3 == 56) {
-                        num = Mist.Common.NetResult.NoExist_ChannelExp;
+                        num = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                     } else if (num3 == 57) {
-                        num = Mist.Common.NetResult.NoExist_ItemRarity;
+                        num = Mist.Common.NetResult.NR_ClientTimeOut;
                     } else if (num3 == 58) {
-                        num = Mist.Common.NetResult.NoExist_GachaImage;
+                        num = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                     } else if (num3 == 59) {
-                        num = Mist.Common.NetResult.NoExist_EnergyRewardBattle;
+                        num = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                     } else if (num3 == 60) {
-                        num = Mist.Common.NetResult.NoExist_StarRewardBattle;
+                        num = Mist.Common.NetResult.NR_InvalidChatChannel;
                     } else if (num3 == 61) {
-                        num = Mist.Common.NetResult.NoExist_ItemGradeTable;
+                        num = Mist.Common.NetResult.NR_InvalidChangeItemID;
                     } else if (num3 == 62) {
-                        num = Mist.Common.NetResult.NoExist_UpgradePool;
+                        num = Mist.Common.NetResult.NR_InvalidMailSerialID;
                     } else if (num3 == 63) {
-                        num = Mist.Common.NetResult.NoExist_OnceDayTownEventImage;
+                        num = Mist.Common.NetResult.NR_InvalidShopItemID;
                     } else if (num3 == 64) {
-                        num = Mist.Common.NetResult.NoExist_PropPositionType;
+                        num = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                     } else if (num3 == 65) {
-                        num = Mist.Common.NetResult.NoExist_BattlePropEffectType;
+                        num = Mist.Common.NetResult.NR_InvalidVenderType;
                     } else if (num3 == 66) {
-                        num = Mist.Common.NetResult.NoExist_TownPropEffectType;
+                        num = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                     } else if (num3 == 67) {
-                        num = Mist.Common.NetResult.NoExist_BattlePropInfo;
+                        num = Mist.Common.NetResult.NR_InvalidChallengeType;
                     } else if (num3 == 68) {
-                        num = Mist.Common.NetResult.NoExist_CharacterRenderInfo;
+                        num = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                     } else if (num3 == 69) {
-                        num = Mist.Common.NetResult.NoExist_MercenaryRenderInfo;
+                        num = Mist.Common.NetResult.NR_NotFoundRankInfo;
                     } else if (num3 == 70) {
-                        num = Mist.Common.NetResult.NoExist_PlatformRenderInfo;
+                        num = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                     } else if (num3 == 71) {
-                        num = Mist.Common.NetResult.NoExist_TownPropItem;
+                        num = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                     } else if (num3 == 72) {
-                        num = Mist.Common.NetResult.NoExist_UserTitle;
+                        num = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                     } else if (num3 == 73) {
-                        num = Mist.Common.NetResult.NoExist_UserComment;
+                        num = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                     } else if (num3 == 74) {
-                        num = Mist.Common.NetResult.NoExist_AccountInfo;
+                        num = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                     } else if (num3 == 75) {
-                        num = Mist.Common.NetResult.NoExist_AccountClearInfo;
+                        num = Mist.Common.NetResult.NR_InvalidShopPriceType;
                     } else if (num3 == 76) {
-                        num = Mist.Common.NetResult.NoExist_UserCostume;
+                        num = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                     } else if (num3 == 77) {
-                        num = Mist.Common.NetResult.NoExist_PlatformEvent;
+                        num = Mist.Common.NetResult.NR_FailCreateItem;
                     } else if (num3 == 78) {
-                        num = Mist.Common.NetResult.NotExist_PlatformError;
+                        num = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                     } else if (num3 == 79) {
-                        num = Mist.Common.NetResult.BillingServerTimeOut;
+                        num = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                     } else if (num3 == 80) {
-                        num = Mist.Common.NetResult.NH_NoValueError;
+                        num = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                     } else if (num3 == 81) {
-                        num = Mist.Common.NetResult.NH_UseItemError;
+                        num = Mist.Common.NetResult.NR_InvalidGoodsType;
                     } else if (num3 == 82) {
-                        num = Mist.Common.NetResult.NH_LoadBattleUserInfoError;
+                        num = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                     } else if (num3 == 83) {
-                        num = Mist.Common.NetResult.NH_LoadBattleProductInfoError;
+                        num = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                     } else if (num3 == 84) {
-                        num = Mist.Common.NetResult.NH_LoadBattleMercenaryInfoError;
+                        num = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                     } else if (num3 == 85) {
-                        num = Mist.Common.NetResult.NH_LoadUserItemListError;
+                        num = Mist.Common.NetResult.NR_NotEnoughTicket;
                     } else if (num3 == 86) {
-                        num = Mist.Common.NetResult.NH_LoadUserEquipmentListError;
+                        num = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                     } else if (num3 == 87) {
-                        num = Mist.Common.NetResult.NH_LoadMercenaryListError;
+                        num = Mist.Common.NetResult.NR_InvalidMetaForceID;
                     } else if (num3 == 88) {
-                        num = Mist.Common.NetResult.NH_LoadUserMercenarySkillListError;
+                        num = Mist.Common.NetResult.NR_FullMetaForceLevel;
                     } else if (num3 == 89) {
-                        num = Mist.Common.NetResult.NH_LoadAccountInfoError;
+                        num = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                     } else if (num3 == 90) {
-                        num = Mist.Common.NetResult.NH_LoadAccountClearListError;
+                        num = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                     } else if (num3 == 91) {
-                        num = Mist.Common.NetResult.NH_LoadQuestListError;
+                        num = Mist.Common.NetResult.NR_NotEnoughModePoint;
                     } else if (num3 == 92) {
-                        num = Mist.Common.NetResult.NH_LoadDailyQuestListError;
+                        num = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                     } else if (num3 == 93) {
-                        num = Mist.Common.NetResult.NH_LoadQuestProgressError;
+                        num = Mist.Common.NetResult.NR_NotClearStage;
                     } else if (num3 == 94) {
-                        num = Mist.Common.NetResult.NH_LoadPurchaseInfoError;
+                        num = Mist.Common.NetResult.NR_FailNotCompleteMission;
                     } else if (num3 == 95) {
-                        num = Mist.Common.NetResult.NH_RepeatTutorialMercenaryError;
+                        num = Mist.Common.NetResult.NR_NotFoundMissionScript;
                     } else if (num3 == 96) {
-                        num = Mist.Common.NetResult.NH_BoxItemError;
+                        num = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                     } else if (num3 == 97) {
-                        num = Mist.Common.NetResult.NH_GachaError;
+                        num = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                     } else if (num3 == 98) {
-                        num = Mist.Common.NetResult.NH_InvalidProperty;
+                        num = Mist.Common.NetResult.NR_InvalidShopType;
                     } else if (num3 == 99) {
-                        num = Mist.Common.NetResult.NH_EquipmentError;
+                        num = Mist.Common.NetResult.NR_NotUsableItem;
                     } else if (num3 == 100) {
-                        num = Mist.Common.NetResult.NH_SkillError;
+                        num = Mist.Common.NetResult.NR_GameScriptErr;
                     } else if (num3 == 101) {
-                        num = Mist.Common.NetResult.NH_NotExistUserItem;
+                        num = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                     } else if (num3 == 102) {
-                        num = Mist.Common.NetResult.NH_NotExistUserEquipment;
+                        num = Mist.Common.NetResult.NR_NM_Session;
                     } else if (num3 == 103) {
-                        num = Mist.Common.NetResult.NH_NotExistProduct;
+                        num = Mist.Common.NetResult.NR_NM_Protocol;
                     } else if (num3 == 104) {
-                        num = Mist.Common.NetResult.NH_NotExistItem;
+                        num = Mist.Common.NetResult.NR_NM_System;
                     } else if (num3 == 105) {
-                        num = Mist.Common.NetResult.NH_NotExistEquipment;
+                        num = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                     } else if (num3 == 106) {
-                        num = Mist.Common.NetResult.NH_NotExistMercenary;
+                        num = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                     } else if (num3 == 107) {
-                        num = Mist.Common.NetResult.NH_NotExistUserMercenary;
+                        num = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                     } else if (num3 == 108) {
-                        num = Mist.Common.NetResult.NH_NotExistAccountInfo;
+                        num = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                     } else if (num3 == 109) {
-                        num = Mist.Common.NetResult.NH_NotExistAccountClear;
+                        num = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                     } else if (num3 == 110) {
-                        num = Mist.Common.NetResult.NH_NotExistAccountReward;
+                        num = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                     } else if (num3 == 111) {
-                        num = Mist.Common.NetResult.NH_NotExistQuest;
+                        num = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                     } else if (num3 == 112) {
-                        num = Mist.Common.NetResult.NH_DailyQuestError;
+                        num = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                     } else if (num3 == 113) {
-                        num = Mist.Common.NetResult.NH_QuestRewardError;
+                        num = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                     } else if (num3 == 114) {
-                        num = Mist.Common.NetResult.NH_QuestClearError;
+                        num = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                     } else if (num3 == 115) {
-                        num = Mist.Common.NetResult.NH_NotExistQuestClearReward;
+                        num = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                     } else if (num3 == 116) {
-                        num = Mist.Common.NetResult.NH_NotExistProductPurchase;
+                        num = Mist.Common.NetResult.NR_InvalidChatUser;
                     } else if (num3 == 117) {
-                        num = Mist.Common.NetResult.NH_NotExistUserProduct;
+                        num = Mist.Common.NetResult.NR_InvalidChannelNumber;
                     } else if (num3 == 118) {
-                        num = Mist.Common.NetResult.NH_ExceedPurchaseRestrict;
+                        num = Mist.Common.NetResult.NR_InvalidGuild;
                     } else if (num3 == 119) {
-                        num = Mist.Common.NetResult.NH_ExceedPurchaseChangeRestrict;
+                        num = Mist.Common.NetResult.NR_BlockPlayer;
                     } else if (num3 == 120) {
-                        num = Mist.Common.NetResult.NH_CouponRegisterError;
+                        num = Mist.Common.NetResult.NR_NotEnoughItemExp;
                     } else if (num3 == 121) {
-                        num = Mist.Common.NetResult.NH_NotExistCouponEvent;
+                        num = Mist.Common.NetResult.NR_InvalidAccount;
                     } else if (num3 == 122) {
-                        num = Mist.Common.NetResult.NH_CouponError;
+                        num = Mist.Common.NetResult.NR_DBSaveError;
                     } else if (num3 == 123) {
-                        num = Mist.Common.NetResult.NH_NotExistCouponIssueGroup;
+                        num = Mist.Common.NetResult.NR_FenretoConnectionErr;
                     } else if (num3 == 124) {
-                        num = Mist.Common.NetResult.NH_ExceedCouponRegisterMaxNo;
+                        num = Mist.Common.NetResult.NR_FenreToAuthError;
                     } else if (num3 == 125) {
-                        num = Mist.Common.NetResult.NH_ExceedCouponIssueOnceMaxNo;
+                        num = Mist.Common.NetResult.NR_ERR_SESSION;
                     } else if (num3 == 126) {
-                        num = Mist.Common.NetResult.NH_AlreadyIssuedCoupon;
+                        num = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                     } else if (num3 == 127) {
-                        num = Mist.Common.NetResult.NH_AlreadyIssuedCouponIssueGroup;
+                        num = Mist.Common.NetResult.NR_ERR_SYSTEM;
                     } else if (num3 == 128) {
-                        num = Mist.Common.NetResult.NH_NotExistUserCouponIssue;
+                        num = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                     } else if (num3 == 129) {
-                        num = Mist.Common.NetResult.NH_TooManyCouponCountError;
+                        num = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                     } else if (num3 == 130) {
-                        num = Mist.Common.NetResult.NH_DateUpdateError;
+                        num = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                     } else if (num3 == 131) {
-                        num = Mist.Common.NetResult.NH_DateError;
+                        num = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                     } else if (num3 == 132) {
-                        num = Mist.Common.NetResult.NH_ProductPurchaseError;
+                        num = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                     } else if (num3 == 133) {
-                        num = Mist.Common.NetResult.NH_ProductPurchaseChangeError;
+                        num = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                     } else if (num3 == 134) {
-                        num = Mist.Common.NetResult.NH_MoneyPaymentError;
+                        num = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                     } else if (num3 == 135) {
-                        num = Mist.Common.NetResult.NH_InvalidProductType;
+                        num = Mist.Common.NetResult.NR_DuplicatedAccount;
                     } else if (num3 == 136) {
-                        num = Mist.Common.NetResult.NH_NotExistGp;
+                        num = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                     } else if (num3 == 137) {
-                        num = Mist.Common.NetResult.NH_NotExistCrystal;
+                        num = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                     } else if (num3 == 138) {
-                        num = Mist.Common.NetResult.NH_NotExistEmate;
+                        num = Mist.Common.NetResult.NR_InvalidResourceInfo;
                     } else if (num3 == 139) {
-                        num = Mist.Common.NetResult.NH_NotExistPlatformUserData;
+                        num = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                     } else if (num3 == 140) {
-                        num = Mist.Common.NetResult.NH_NotExistPlatformExtra;
+                        num = Mist.Common.NetResult.NR_OverflowRivivalCount;
                     } else if (num3 == 141) {
-                        num = Mist.Common.NetResult.NH_GpHighLimitError;
+                        num = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                     } else if (num3 == 142) {
-                        num = Mist.Common.NetResult.NH_NotExistQuestWorld;
+                        num = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                     } else if (num3 == 143) {
-                        num = Mist.Common.NetResult.NH_BattlePackCuttingError;
+                        num = Mist.Common.NetResult.NR_FailStageTimeOver;
                     } else if (num3 == 144) {
-                        num = Mist.Common.NetResult.NH_BattleCuttingError;
+                        num = Mist.Common.NetResult.NR_InvalidDungeonType;
                     } else if (num3 == 145) {
-                        num = Mist.Common.NetResult.NH_TemporalValueError;
+                        num = Mist.Common.NetResult.NR_NotExistFriend;
                     } else if (num3 == 146) {
-                        num = Mist.Common.NetResult.NH_AlreadyExistTag;
+                        num = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                     } else if (num3 == 147) {
-                        num = Mist.Common.NetResult.NH_AlreadyExistFaction;
+                        num = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                     } else if (num3 == 148) {
-                        num = Mist.Common.NetResult.NH_AlreadyExistTownReputation;
+                        num = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                     } else if (num3 == 149) {
-                        num = Mist.Common.NetResult.NH_NotExistChapter;
+                        num = Mist.Common.NetResult.NR_OverflowFriendCount;
                     } else if (num3 == 150) {
-                        num = Mist.Common.NetResult.NH_NotExistPlatformReward;
+                        num = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                     } else if (num3 == 151) {
-                        num = Mist.Common.NetResult.NH_AlreadyRecivePlatformReward;
+                        num = Mist.Common.NetResult.NR_LoginError;
                     } else if (num3 == 152) {
-                        num = Mist.Common.NetResult.NH_NotClearChapter;
+                        num = Mist.Common.NetResult.NR_InvisibleShopItem;
                     } else if (num3 == 153) {
-                        num = Mist.Common.NetResult.NH_AlreadyGetPlatformReward;
+                        num = Mist.Common.NetResult.NR_InvalidShopSequence;
                     } else if (num3 == 154) {
-                        num = Mist.Common.NetResult.NH_LoadInfinityBattleCastleError;
+                        num = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                     } else if (num3 == 155) {
-                        num = Mist.Common.NetResult.NH_LoadArenaError;
+                        num = Mist.Common.NetResult.NR_UnusableNickName;
                     } else if (num3 == 156) {
-                        num = Mist.Common.NetResult.NH_NotExistRWInfiniteCastle;
+                        num = Mist.Common.NetResult.NR_ContentsSwitchOff;
                     } else if (num3 == 157) {
-                        num = Mist.Common.NetResult.NH_NotExistInfinityDropItem;
+                        num = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                     } else if (num3 == 158) {
-                        num = Mist.Common.NetResult.NH_NotExistArenaPoint;
+                        num = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                     } else if (num3 == 159) {
-                        num = Mist.Common.NetResult.NH_ExceedArenaPoint;
+                        num = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                     } else if (num3 == 160) {
-                        num = Mist.Common.NetResult.NH_NotExistNpc;
+                        num = Mist.Common.NetResult.NR_GameServerIsFull;
                     } else if (num3 == 161) {
-                        num = Mist.Common.NetResult.NH_LessUserLevel;
+                        num = Mist.Common.NetResult.NR_InvalidParam;
                     } else if (num3 == 162) {
-                        num = Mist.Common.NetResult.NH_FailBattleFindTarget;
+                        num = Mist.Common.NetResult.NR_InvalidSellType;
                     } else if (num3 == 163) {
-                        num = Mist.Common.NetResult.NH_NotMatchBattleInfo;
+                        num = Mist.Common.NetResult.NR_InventoryIsFull;
                     } else if (num3 == 164) {
-                        num = Mist.Common.NetResult.NH_InvalidEnergeyProgress;
+                        num = Mist.Common.NetResult.NR_OverPackageLimitCount;
                     } else if (num3 == 165) {
-                        num = Mist.Common.NetResult.NH_NotExistActiveProduct;
+                        num = Mist.Common.NetResult.NR_NoMorePurchase;
                     } else if (num3 == 166) {
-                        num = Mist.Common.NetResult.NH_NotExistRequiredProduct;
+                        num = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                     } else if (num3 == 167) {
-                        num = Mist.Common.NetResult.NH_NotExistRequiredEquipment;
+                        num = Mist.Common.NetResult.NR_ReconnectInSameSession;
                     } else if (num3 == 168) {
-                        num = Mist.Common.NetResult.NH_LoadMixExpListError;
+                        num = Mist.Common.NetResult.NR_InvalidPortraitID;
                     } else if (num3 == 169) {
-                        num = Mist.Common.NetResult.NH_BlockTextError;
+                        num = Mist.Common.NetResult.NR_InvalidAppVersion;
                     } else if (num3 == 170) {
-                        num = Mist.Common.NetResult.NH_NotExistRequiredFood;
+                        num = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                     } else if (num3 == 171) {
-                        num = Mist.Common.NetResult.NH_StatsMaxExteededError;
+                        num = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                     } else if (num3 == 172) {
-                        num = Mist.Common.NetResult.NH_SkillModelError;
+                        num = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                     } else if (num3 == 173) {
-                        num = Mist.Common.NetResult.NH_SkillSlotMaxExteededError;
+                        num = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                     } else if (num3 == 174) {
-                        num = Mist.Common.NetResult.NH_MarchenLevelError;
+                        num = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                     } else if (num3 == 175) {
-                        num = Mist.Common.NetResult.NH_MastetyKeyDuplicateError;
+                        num = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                     } else if (num3 == 176) {
-                        num = Mist.Common.NetResult.NH_AlreadyMasteryError;
+                        num = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                     } else if (num3 == 177) {
-                        num = Mist.Common.NetResult.NH_LoadBestPartyError;
+                        num = Mist.Common.NetResult.NR_NotClearedPrevStage;
                     } else if (num3 == 178) {
-                        num = Mist.Common.NetResult.NH_NotExistUserBestPartyInfo;
+                        num = Mist.Common.NetResult.NR_ServerChecking;
                     } else if (num3 == 179) {
-                        num = Mist.Common.NetResult.NH_NotExistUserBestPartyMercenaryInfo;
+                        num = Mist.Common.NetResult.NR_RedisConnectError;
                     } else if (num3 == 180) {
-                        num = Mist.Common.NetResult.NH_LoadOpenPackageRatioListError;
+                        num = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                     } else if (num3 == 181) {
-                        num = Mist.Common.NetResult.NH_UpdateBestPartyError;
+                        num = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                     } else if (num3 == 182) {
-                        num = Mist.Common.NetResult.NH_KickBestPartyMercenaryError;
+                        num = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                     } else if (num3 == 183) {
-                        num = Mist.Common.NetResult.NH_UnknownError;
+                        num = Mist.Common.NetResult.NR_FullChatChannel;
                     } else if (num3 == 184) {
-                        num = Mist.Common.NetResult.NoExist_EventArenaBoss;
+                        num = Mist.Common.NetResult.NR_DoReboot;
                     } else {
                         // Any wire value without a branch lands here, including 8, 0, negatives
                         // and anything above 184. protobuf-net throws from this call, so

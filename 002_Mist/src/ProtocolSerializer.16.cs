@@ -31,566 +31,566 @@ public sealed partial class ProtocolSerializer : TypeModel
         // number from 1 to 184 except 8 is used exactly once.
         switch(res)
         {
-            case Mist.Common.NetResult.NR_SUCCESS:
+            case Mist.Common.NetResult.NR_OK:
                 // Success is written as 1, not 0, and no case ever writes 0. The field is written
                 // every time, so even a successful reply carries it: the tag and the value
                 // together are the two bytes 0x08 0x01.
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Mist.Common.NetResult.NR_FAILED_UNKNOWN:
+            case Mist.Common.NetResult.NR_Error:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PCT:
+            case Mist.Common.NetResult.NR_InvalidItem:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GENDER:
+            case Mist.Common.NetResult.NR_InvalidPlayerID:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_CHARACTER_NAME:
+            case Mist.Common.NetResult.NR_InvalidSecurityKey:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_JOB:
+            case Mist.Common.NetResult.NR_InvalidCharacter:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
-            case Mist.Common.NetResult.NR_CHARACTER_LIST_FULL:
+            case Mist.Common.NetResult.NR_AlreadyFriend:
                 ProtoWriter.WriteInt32(7, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PARAMETERS:
+            case Mist.Common.NetResult.NR_OverPendingCount:
                 // No member writes 8, so the numbers jump from 7 to 9 here. The numbers on the
                 // wire are the constants in these calls, not the enum's own values or the order of
                 // the cases. A reader must decode 9 as NR_INVALID_PARAMETERS and has no member
                 // that produces 8.
                 ProtoWriter.WriteInt32(9, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_CHARACTER:
+            case Mist.Common.NetResult.NR_InvalidFriendID:
                 ProtoWriter.WriteInt32(10, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_HAS_CHARACTER:
+            case Mist.Common.NetResult.NR_InvalidStageID:
                 ProtoWriter.WriteInt32(11, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_HAS_GUILD:
+            case Mist.Common.NetResult.NR_OverStageClearCount:
                 ProtoWriter.WriteInt32(12, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_IN_BATTLE:
+            case Mist.Common.NetResult.NR_NoMoreStage:
                 ProtoWriter.WriteInt32(13, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_WORLD_MASTERS_LOCATION:
+            case Mist.Common.NetResult.NR_InvalidNextStageID:
                 ProtoWriter.WriteInt32(14, dest);
                 break;
-            case Mist.Common.NetResult.NR_NO_PERMISSION:
+            case Mist.Common.NetResult.NR_InvalidEndGameUser:
                 ProtoWriter.WriteInt32(15, dest);
                 break;
-            case Mist.Common.NetResult.NR_NO_VOTES:
+            case Mist.Common.NetResult.NR_InvalidCertificateKey:
                 ProtoWriter.WriteInt32(16, dest);
                 break;
-            case Mist.Common.NetResult.NR_DUEL_PENDING:
+            case Mist.Common.NetResult.NR_InvalidStageClearTime:
                 ProtoWriter.WriteInt32(17, dest);
                 break;
-            case Mist.Common.NetResult.NR_DUEL_IN_PROGRESS:
+            case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                 ProtoWriter.WriteInt32(18, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_STANDING:
+            case Mist.Common.NetResult.NR_AlreadyGameStageIn:
                 ProtoWriter.WriteInt32(19, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_SITTING:
+            case Mist.Common.NetResult.NR_NotEnoughBattery:
                 ProtoWriter.WriteInt32(20, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_ARENA:
+            case Mist.Common.NetResult.NR_ServerSystemErr:
                 ProtoWriter.WriteInt32(21, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_CHARACTERS:
+            case Mist.Common.NetResult.NR_ServerDropItemErr:
                 ProtoWriter.WriteInt32(22, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_DUEL:
+            case Mist.Common.NetResult.NR_ServerFindDropErr:
                 ProtoWriter.WriteInt32(23, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_EMPTY_AREA:
+            case Mist.Common.NetResult.NR_InvalidRewardItemType:
                 ProtoWriter.WriteInt32(24, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_PARTY:
+            case Mist.Common.NetResult.NR_NotEnoughGold:
                 ProtoWriter.WriteInt32(25, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_GUILD:
+            case Mist.Common.NetResult.NR_NotEnoughGem:
                 ProtoWriter.WriteInt32(26, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_GUARDIAN:
+            case Mist.Common.NetResult.NR_RewardStateError:
                 ProtoWriter.WriteInt32(27, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_BATTLEFIELD:
+            case Mist.Common.NetResult.NR_InvalidSelectionIndex:
                 ProtoWriter.WriteInt32(28, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_TERRITORY:
+            case Mist.Common.NetResult.NR_InvalidStageMode:
                 ProtoWriter.WriteInt32(29, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GROUP_TYPE:
+            case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                 ProtoWriter.WriteInt32(30, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_IN_GROUP:
+            case Mist.Common.NetResult.NR_InvalidOccupyItemType:
                 ProtoWriter.WriteInt32(31, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_JOIN_GROUPID:
+            case Mist.Common.NetResult.NR_InvalidEquipType:
                 ProtoWriter.WriteInt32(32, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GROUP:
+            case Mist.Common.NetResult.NR_InvalidItemID:
                 ProtoWriter.WriteInt32(33, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TERRITORY:
+            case Mist.Common.NetResult.NR_InitDBError:
                 ProtoWriter.WriteInt32(34, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_BATTLEFIELD:
+            case Mist.Common.NetResult.NR_AlreadyConnectedUser:
                 ProtoWriter.WriteInt32(35, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_MAP:
+            case Mist.Common.NetResult.NR_InvalidStageState:
                 ProtoWriter.WriteInt32(36, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GUARDIAN:
+            case Mist.Common.NetResult.NR_OccpyPointFull:
                 ProtoWriter.WriteInt32(37, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GRID_LAYOUT:
+            case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                 ProtoWriter.WriteInt32(38, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM:
+            case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                 ProtoWriter.WriteInt32(39, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SKILL:
+            case Mist.Common.NetResult.NR_InvalidEnchantID:
                 ProtoWriter.WriteInt32(40, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_LOCATION:
+            case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                 ProtoWriter.WriteInt32(41, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_AREA:
+            case Mist.Common.NetResult.NR_InvalidUpgradeID:
                 ProtoWriter.WriteInt32(42, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_BOSS:
+            case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                 ProtoWriter.WriteInt32(43, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_SLOT:
+            case Mist.Common.NetResult.NR_MissionFailed:
                 ProtoWriter.WriteInt32(44, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_INDEX:
+            case Mist.Common.NetResult.NR_NoInServer:
                 ProtoWriter.WriteInt32(45, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ROW:
+            case Mist.Common.NetResult.NR_RequireNickName:
                 ProtoWriter.WriteInt32(46, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_COLUMN:
+            case Mist.Common.NetResult.NR_InvalidNickNameLength:
                 ProtoWriter.WriteInt32(47, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PLAYER_OID:
+            case Mist.Common.NetResult.NR_DuplicatedNickName:
                 ProtoWriter.WriteInt32(48, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TARGET_OID:
+            case Mist.Common.NetResult.NR_InvalidCharacterType:
                 ProtoWriter.WriteInt32(49, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TILE_INDEX:
+            case Mist.Common.NetResult.NR_DuplicatedCharaterType:
                 ProtoWriter.WriteInt32(50, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PARTY_INDEX:
+            case Mist.Common.NetResult.NR_InvalidUserDBID:
                 ProtoWriter.WriteInt32(51, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TEAM:
+            case Mist.Common.NetResult.NR_InvalidActiveSkillID:
                 ProtoWriter.WriteInt32(52, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SERVER:
+            case Mist.Common.NetResult.NR_FullActiveSkillLevel:
                 ProtoWriter.WriteInt32(53, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SERVER_KEY:
+            case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                 ProtoWriter.WriteInt32(54, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SERVER_PORT:
+            case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                 ProtoWriter.WriteInt32(55, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_OID:
+            case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                 ProtoWriter.WriteInt32(56, dest);
                 break;
-            case Mist.Common.NetResult.NR_VECTOR_TOO_LARGE:
+            case Mist.Common.NetResult.NR_ClientTimeOut:
                 ProtoWriter.WriteInt32(57, dest);
                 break;
-            case Mist.Common.NetResult.NR_VECTOR_TOO_SMALL:
+            case Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 ProtoWriter.WriteInt32(58, dest);
                 break;
-            case Mist.Common.NetResult.NR_VECTOR_EMPTY:
+            case Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 ProtoWriter.WriteInt32(59, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_FATIGUE:
+            case Mist.Common.NetResult.NR_InvalidChatChannel:
                 ProtoWriter.WriteInt32(60, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_GOLD:
+            case Mist.Common.NetResult.NR_InvalidChangeItemID:
                 ProtoWriter.WriteInt32(61, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_INK:
+            case Mist.Common.NetResult.NR_InvalidMailSerialID:
                 ProtoWriter.WriteInt32(62, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_PVP:
+            case Mist.Common.NetResult.NR_InvalidShopItemID:
                 ProtoWriter.WriteInt32(63, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_MP:
+            case Mist.Common.NetResult.NR_NotEnoughPriceValue:
                 ProtoWriter.WriteInt32(64, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_ENOUGH_STAMP:
+            case Mist.Common.NetResult.NR_InvalidVenderType:
                 ProtoWriter.WriteInt32(65, dest);
                 break;
-            case Mist.Common.NetResult.NR_REQUEST_DECLINED:
+            case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoWriter.WriteInt32(66, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ATTACK:
+            case Mist.Common.NetResult.NR_InvalidChallengeType:
                 ProtoWriter.WriteInt32(67, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_BATTLE_STATUS:
+            case Mist.Common.NetResult.NR_NotFoundTargetInfo:
                 ProtoWriter.WriteInt32(68, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_LOGIN_STATUS:
+            case Mist.Common.NetResult.NR_NotFoundRankInfo:
                 ProtoWriter.WriteInt32(69, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_LOCATION_TYPE:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoWriter.WriteInt32(70, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_AI:
+            case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoWriter.WriteInt32(71, dest);
                 break;
-            case Mist.Common.NetResult.NR_ZERO_MOVEMENT_DIRECTION:
+            case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                 ProtoWriter.WriteInt32(72, dest);
                 break;
-            case Mist.Common.NetResult.NR_NO_MONSTER_LOOTED:
+            case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                 ProtoWriter.WriteInt32(73, dest);
                 break;
-            case Mist.Common.NetResult.NR_NO_ITEM_LOOTED:
+            case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                 ProtoWriter.WriteInt32(74, dest);
                 break;
-            case Mist.Common.NetResult.NR_MAX_ITEM_REACHED:
+            case Mist.Common.NetResult.NR_InvalidShopPriceType:
                 ProtoWriter.WriteInt32(75, dest);
                 break;
-            case Mist.Common.NetResult.NR_MAX_STAMP_TRY_REACHED:
+            case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                 ProtoWriter.WriteInt32(76, dest);
                 break;
-            case Mist.Common.NetResult.NR_SAME_STAMP_TRY:
+            case Mist.Common.NetResult.NR_FailCreateItem:
                 ProtoWriter.WriteInt32(77, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_TRADE_IN_PROGRESS:
+            case Mist.Common.NetResult.NR_InvalidMailStartIdx:
                 ProtoWriter.WriteInt32(78, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TRADE_REQ_STEP:
+            case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                 ProtoWriter.WriteInt32(79, dest);
                 break;
-            case Mist.Common.NetResult.NR_TRADE_INVENTORY_FULL:
+            case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                 ProtoWriter.WriteInt32(80, dest);
                 break;
-            case Mist.Common.NetResult.NR_FAILED_RECVFACT_REQUEST:
+            case Mist.Common.NetResult.NR_InvalidGoodsType:
                 ProtoWriter.WriteInt32(81, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_IN_CHARACTERS_RESERVEDPERIOD:
+            case Mist.Common.NetResult.NR_NotFoundChallengeStage:
                 ProtoWriter.WriteInt32(82, dest);
                 break;
-            case Mist.Common.NetResult.NR_TRANSFORMED_STATE:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoWriter.WriteInt32(83, dest);
                 break;
-            case Mist.Common.NetResult.NR_INITIAL_AUTH_ID:
+            case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                 ProtoWriter.WriteInt32(84, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_NAME:
+            case Mist.Common.NetResult.NR_NotEnoughTicket:
                 ProtoWriter.WriteInt32(85, dest);
                 break;
-            case Mist.Common.NetResult.NR_LO_LEVEL:
+            case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoWriter.WriteInt32(86, dest);
                 break;
-            case Mist.Common.NetResult.NR_LO_CHARACTER_LEVEL:
+            case Mist.Common.NetResult.NR_InvalidMetaForceID:
                 ProtoWriter.WriteInt32(87, dest);
                 break;
-            case Mist.Common.NetResult.NR_LO_GUILD_LEVEL:
+            case Mist.Common.NetResult.NR_FullMetaForceLevel:
                 ProtoWriter.WriteInt32(88, dest);
                 break;
-            case Mist.Common.NetResult.NR_HI_LEVEL:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                 ProtoWriter.WriteInt32(89, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_DECLINE_FIELD:
+            case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoWriter.WriteInt32(90, dest);
                 break;
-            case Mist.Common.NetResult.NR_DECLINE_WORLD:
+            case Mist.Common.NetResult.NR_NotEnoughModePoint:
                 ProtoWriter.WriteInt32(91, dest);
                 break;
-            case Mist.Common.NetResult.NR_DECLINE_PARTY:
+            case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                 ProtoWriter.WriteInt32(92, dest);
                 break;
-            case Mist.Common.NetResult.NR_DECLINE_DUEL:
+            case Mist.Common.NetResult.NR_NotClearStage:
                 ProtoWriter.WriteInt32(93, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_BOARD:
+            case Mist.Common.NetResult.NR_FailNotCompleteMission:
                 ProtoWriter.WriteInt32(94, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_FACE:
+            case Mist.Common.NetResult.NR_NotFoundMissionScript:
                 ProtoWriter.WriteInt32(95, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_HAIR_COLOR:
+            case Mist.Common.NetResult.NR_InvalidMissionRewardType:
                 ProtoWriter.WriteInt32(96, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_HAIR_STYLE:
+            case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                 ProtoWriter.WriteInt32(97, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_WEAR:
+            case Mist.Common.NetResult.NR_InvalidShopType:
                 ProtoWriter.WriteInt32(98, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PVP_STATUS:
+            case Mist.Common.NetResult.NR_NotUsableItem:
                 ProtoWriter.WriteInt32(99, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PARTY_STATUS:
+            case Mist.Common.NetResult.NR_GameScriptErr:
                 ProtoWriter.WriteInt32(100, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_DUEL_REQUEST:
+            case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                 ProtoWriter.WriteInt32(101, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TRADE_REQUEST:
+            case Mist.Common.NetResult.NR_NM_Session:
                 ProtoWriter.WriteInt32(102, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PARTYMATCH_REQUEST:
+            case Mist.Common.NetResult.NR_NM_Protocol:
                 ProtoWriter.WriteInt32(103, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GROUP_STATUS:
+            case Mist.Common.NetResult.NR_NM_System:
                 ProtoWriter.WriteInt32(104, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SKILLPOINT:
+            case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                 ProtoWriter.WriteInt32(105, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_MAX_NUMBER:
+            case Mist.Common.NetResult.NR_NM_NotExistGameToken:
                 ProtoWriter.WriteInt32(106, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_MIN_NUMBER:
+            case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                 ProtoWriter.WriteInt32(107, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_NUMBER:
+            case Mist.Common.NetResult.NR_InvalidTimeContainerID:
                 ProtoWriter.WriteInt32(108, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_UNIT_STATE:
+            case Mist.Common.NetResult.NR_HaveNoItemToConsume:
                 ProtoWriter.WriteInt32(109, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_STATE:
+            case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                 ProtoWriter.WriteInt32(110, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_BLESSING_TYPE:
+            case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoWriter.WriteInt32(111, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ACCESS_IP:
+            case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoWriter.WriteInt32(112, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_MOVEMENT_DIRECTION:
+            case Mist.Common.NetResult.NR_FailedToDefaultBattery:
                 ProtoWriter.WriteInt32(113, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TELEPORT_TARGET:
+            case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoWriter.WriteInt32(114, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TELEPORT_LOCATION:
+            case Mist.Common.NetResult.NR_AlreadyEnterChannel:
                 ProtoWriter.WriteInt32(115, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_DEATH_TYPE:
+            case Mist.Common.NetResult.NR_InvalidChatUser:
                 ProtoWriter.WriteInt32(116, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_WHISPER_CHATMODE:
+            case Mist.Common.NetResult.NR_InvalidChannelNumber:
                 ProtoWriter.WriteInt32(117, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_ITEM_PRICE:
+            case Mist.Common.NetResult.NR_InvalidGuild:
                 ProtoWriter.WriteInt32(118, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GAME_MASTER:
+            case Mist.Common.NetResult.NR_BlockPlayer:
                 ProtoWriter.WriteInt32(119, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_MASTER_CHANGE_STATE:
+            case Mist.Common.NetResult.NR_NotEnoughItemExp:
                 ProtoWriter.WriteInt32(120, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_CLIENT_VERSION:
+            case Mist.Common.NetResult.NR_InvalidAccount:
                 ProtoWriter.WriteInt32(121, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_WORLDBOSS_ANGER:
+            case Mist.Common.NetResult.NR_DBSaveError:
                 ProtoWriter.WriteInt32(122, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_DIFFICULTY:
+            case Mist.Common.NetResult.NR_FenretoConnectionErr:
                 ProtoWriter.WriteInt32(123, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_PLATFORM:
+            case Mist.Common.NetResult.NR_FenreToAuthError:
                 ProtoWriter.WriteInt32(124, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_CHANNELING_CODE:
+            case Mist.Common.NetResult.NR_ERR_SESSION:
                 ProtoWriter.WriteInt32(125, dest);
                 break;
-            case Mist.Common.NetResult.NR_MAX_CHATTING_BLOCKED:
+            case Mist.Common.NetResult.NR_ERR_PROTOCOL:
                 ProtoWriter.WriteInt32(126, dest);
                 break;
-            case Mist.Common.NetResult.NR_MONSTER_MAX_COUNT:
+            case Mist.Common.NetResult.NR_ERR_SYSTEM:
                 // 127 is the largest value that fits in one varint byte. From the next case on,
                 // the value takes two bytes: 128 encodes as 0x80 0x01, and 184 encodes as 0xB8
                 // 0x01.
                 ProtoWriter.WriteInt32(127, dest);
                 break;
-            case Mist.Common.NetResult.NR_CONFIG_FILE_LOAD_FAIL:
+            case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoWriter.WriteInt32(128, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_SPAWNED:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoWriter.WriteInt32(129, dest);
                 break;
-            case Mist.Common.NetResult.NR_STOP_THE_PROCESS:
+            case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoWriter.WriteInt32(130, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_BATTLE_OF_MONSTER:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoWriter.WriteInt32(131, dest);
                 break;
-            case Mist.Common.NetResult.NR_LEVEL_MAX:
+            case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoWriter.WriteInt32(132, dest);
                 break;
-            case Mist.Common.NetResult.NR_EXCEPTION:
+            case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoWriter.WriteInt32(133, dest);
                 break;
-            case Mist.Common.NetResult.NR_GROUP_ATTACK_LIMIT:
+            case Mist.Common.NetResult.NR_ERR_TIMEOUT:
                 ProtoWriter.WriteInt32(134, dest);
                 break;
-            case Mist.Common.NetResult.NR_ALREADY_USED_CHARACTER_NAME:
+            case Mist.Common.NetResult.NR_DuplicatedAccount:
                 ProtoWriter.WriteInt32(135, dest);
                 break;
-            case Mist.Common.NetResult.NR_OLD_COMMAND:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoWriter.WriteInt32(136, dest);
                 break;
-            case Mist.Common.NetResult.NR_OLD_SEQUENCE_NUMBER:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoWriter.WriteInt32(137, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_SEQUENCE_NUMBER:
+            case Mist.Common.NetResult.NR_InvalidResourceInfo:
                 ProtoWriter.WriteInt32(138, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_COMMAND:
+            case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoWriter.WriteInt32(139, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_FILE_PATH:
+            case Mist.Common.NetResult.NR_OverflowRivivalCount:
                 ProtoWriter.WriteInt32(140, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_CROSS_WEAR:
+            case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoWriter.WriteInt32(141, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_RECVNATION_VALUE:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                 ProtoWriter.WriteInt32(142, dest);
                 break;
-            case Mist.Common.NetResult.NR_FAILED_RECVFACT_VERIFY:
+            case Mist.Common.NetResult.NR_FailStageTimeOver:
                 ProtoWriter.WriteInt32(143, dest);
                 break;
-            case Mist.Common.NetResult.NR_RET_ZERO_DELETED_RECORD:
+            case Mist.Common.NetResult.NR_InvalidDungeonType:
                 ProtoWriter.WriteInt32(144, dest);
                 break;
-            case Mist.Common.NetResult.NR_RET_NOT_ZERO_DELETED_RECORD:
+            case Mist.Common.NetResult.NR_NotExistFriend:
                 ProtoWriter.WriteInt32(145, dest);
                 break;
-            case Mist.Common.NetResult.NR_DO_NOT_TEST_ACCOUNT:
+            case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                 ProtoWriter.WriteInt32(146, dest);
                 break;
-            case Mist.Common.NetResult.NR_DO_NOT_TEST_CHARACTER:
+            case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                 ProtoWriter.WriteInt32(147, dest);
                 break;
-            case Mist.Common.NetResult.NR_DO_NOT_TEST_GUILD:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoWriter.WriteInt32(148, dest);
                 break;
-            case Mist.Common.NetResult.NR_DO_NOT_EXIST_BATTLEFIELD:
+            case Mist.Common.NetResult.NR_OverflowFriendCount:
                 ProtoWriter.WriteInt32(149, dest);
                 break;
-            case Mist.Common.NetResult.NR_TIME_NOT_INITIALIZED:
+            case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                 ProtoWriter.WriteInt32(150, dest);
                 break;
-            case Mist.Common.NetResult.NR_CORRUPT_EXCHANGE_DATA:
+            case Mist.Common.NetResult.NR_LoginError:
                 ProtoWriter.WriteInt32(151, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_FOUND_INC_SEQSVR:
+            case Mist.Common.NetResult.NR_InvisibleShopItem:
                 ProtoWriter.WriteInt32(152, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_FOUND_RECVMAIN:
+            case Mist.Common.NetResult.NR_InvalidShopSequence:
                 ProtoWriter.WriteInt32(153, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_FOUND_RECVNEWSSERVER:
+            case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                 ProtoWriter.WriteInt32(154, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_FOUND_RECVSHUTDOWNMON:
+            case Mist.Common.NetResult.NR_UnusableNickName:
                 ProtoWriter.WriteInt32(155, dest);
                 break;
-            case Mist.Common.NetResult.NR_NOT_FOUND_MATRIX_AUTHSERVER:
+            case Mist.Common.NetResult.NR_ContentsSwitchOff:
                 ProtoWriter.WriteInt32(156, dest);
                 break;
-            case Mist.Common.NetResult.NR_MODE_CHANGE_FAIL:
+            case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoWriter.WriteInt32(157, dest);
                 break;
-            case Mist.Common.NetResult.NR_NULL_OBJECT:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                 ProtoWriter.WriteInt32(158, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_NEW_ACCOUNT_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoWriter.WriteInt32(159, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_ACCOUNT_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_GameServerIsFull:
                 ProtoWriter.WriteInt32(160, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_INVENTORY_NEW_SLOT_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_InvalidParam:
                 ProtoWriter.WriteInt32(161, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_INVENTORY_NEW_ITEM_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_InvalidSellType:
                 ProtoWriter.WriteInt32(162, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_INVENTORY_ITEM_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_InventoryIsFull:
                 ProtoWriter.WriteInt32(163, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_NEW_CHARACTER_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_OverPackageLimitCount:
                 ProtoWriter.WriteInt32(164, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_CHARACTER_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_NoMorePurchase:
                 ProtoWriter.WriteInt32(165, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_SKILLPOINT_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                 ProtoWriter.WriteInt32(166, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_NEW_GUILD_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_ReconnectInSameSession:
                 ProtoWriter.WriteInt32(167, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_GUILD_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_InvalidPortraitID:
                 ProtoWriter.WriteInt32(168, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_UNREGCHARACTER_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_InvalidAppVersion:
                 ProtoWriter.WriteInt32(169, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_UNREGGUILD_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_NotEnoughActUpResource:
                 ProtoWriter.WriteInt32(170, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_UNREGGUILDMEMBER_UPDATE_FAIL:
+            case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoWriter.WriteInt32(171, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_SERVEREVENT_UNREGISTRATION_FAIL:
+            case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoWriter.WriteInt32(172, dest);
                 break;
-            case Mist.Common.NetResult.NR_FAILED_ECONOMY_INK_CHANGE:
+            case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoWriter.WriteInt32(173, dest);
                 break;
-            case Mist.Common.NetResult.NR_MINI_MAP_HACK_SUSPICIOUS:
+            case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                 ProtoWriter.WriteInt32(174, dest);
                 break;
-            case Mist.Common.NetResult.NR_MINI_MAP_HACK_ACTION:
+            case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                 ProtoWriter.WriteInt32(175, dest);
                 break;
-            case Mist.Common.NetResult.NR_MINI_MAP_HACK_IGNORE:
+            case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                 ProtoWriter.WriteInt32(176, dest);
                 break;
-            case Mist.Common.NetResult.NR_RESTART_FAILED:
+            case Mist.Common.NetResult.NR_NotClearedPrevStage:
                 ProtoWriter.WriteInt32(177, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_FACT_MSG_FAILED:
+            case Mist.Common.NetResult.NR_ServerChecking:
                 ProtoWriter.WriteInt32(178, dest);
                 break;
-            case Mist.Common.NetResult.NR_TARGET_USER_NOT_FOUND:
+            case Mist.Common.NetResult.NR_RedisConnectError:
                 ProtoWriter.WriteInt32(179, dest);
                 break;
-            case Mist.Common.NetResult.NR_SERVER_RESTART:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoWriter.WriteInt32(180, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_COLOR:
+            case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoWriter.WriteInt32(181, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_TITLE:
+            case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoWriter.WriteInt32(182, dest);
                 break;
-            case Mist.Common.NetResult.NR_INVALID_GENDER_FOR_JOB:
+            case Mist.Common.NetResult.NR_FullChatChannel:
                 ProtoWriter.WriteInt32(183, dest);
                 break;
             // 184 is the highest number in use. A new NetResult member needs its own case here
             // with a number not yet taken. Without one, it reaches the default and throws instead
             // of being sent.
-            case Mist.Common.NetResult.NR_ALREADY_INTERNAL_USER:
+            case Mist.Common.NetResult.NR_DoReboot:
                 ProtoWriter.WriteInt32(184, dest);
                 break;
             // Any res that matches no case above ends up here. That includes a member added to

@@ -35,192 +35,192 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         // NetResult member is refused on input until a case is added here.
                         switch (value)
                         {
-                            case 1: { result = Mist.Common.NetResult.OK; break; }
-                            case 2: { result = Mist.Common.NetResult.NotExistCharacter; break; }
-                            case 3: { result = Mist.Common.NetResult.Forbidden; break; }
-                            case 4: { result = Mist.Common.NetResult.NotEnoughAP; break; }
-                            case 5: { result = Mist.Common.NetResult.NotEnoughCash; break; }
-                            case 6: { result = Mist.Common.NetResult.FullInvenWeight; break; }
-                            case 7: { result = Mist.Common.NetResult.FullInvenSlot; break; }
+                            case 1: { result = Mist.Common.NetResult.NR_OK; break; }
+                            case 2: { result = Mist.Common.NetResult.NR_Error; break; }
+                            case 3: { result = Mist.Common.NetResult.NR_InvalidItem; break; }
+                            case 4: { result = Mist.Common.NetResult.NR_InvalidPlayerID; break; }
+                            case 5: { result = Mist.Common.NetResult.NR_InvalidSecurityKey; break; }
+                            case 6: { result = Mist.Common.NetResult.NR_InvalidCharacter; break; }
+                            case 7: { result = Mist.Common.NetResult.NR_AlreadyFriend; break; }
                             // There is no case for wire value 8. An incoming 8 falls to the
                             // default branch and is rejected like any other unlisted number. Only
                             // codes 1 through 7 and 9 through 184 are accepted.
-                            case 9: { result = Mist.Common.NetResult.NotExistItem; break; }
-                            case 10: { result = Mist.Common.NetResult.WrongTarget; break; }
-                            case 11: { result = Mist.Common.NetResult.InvalidMove; break; }
-                            case 12: { result = Mist.Common.NetResult.NeedPC; break; }
-                            case 13: { result = Mist.Common.NetResult.TooSoonAfterTransfer; break; }
-                            case 14: { result = Mist.Common.NetResult.AlreadyPlayAnotherMap; break; }
-                            case 15: { result = Mist.Common.NetResult.OutOfPlayTime; break; }
-                            case 16: { result = Mist.Common.NetResult.NotEnoughPayInvenWeight; break; }
-                            case 17: { result = Mist.Common.NetResult.EnoughHPMP; break; }
-                            case 18: { result = Mist.Common.NetResult.AlreadyUsedTodayGift; break; }
-                            case 19: { result = Mist.Common.NetResult.ErrorTodayGift; break; }
-                            case 20: { result = Mist.Common.NetResult.RegistNickNameTooFast; break; }
-                            case 21: { result = Mist.Common.NetResult.InvalidItemState; break; }
-                            case 22: { result = Mist.Common.NetResult.AlreadyExistSkill; break; }
-                            case 23: { result = Mist.Common.NetResult.AlreadyPromoted; break; }
-                            case 24: { result = Mist.Common.NetResult.WrongPromoteLevel; break; }
-                            case 25: { result = Mist.Common.NetResult.WrongPromoteTarget; break; }
-                            case 26: { result = Mist.Common.NetResult.NeedMorePromoteItem; break; }
-                            case 27: { result = Mist.Common.NetResult.WrongPromoteCount; break; }
-                            case 28: { result = Mist.Common.NetResult.AlreadyExistSocketGem; break; }
-                            case 29: { result = Mist.Common.NetResult.FullSocket; break; }
-                            case 30: { result = Mist.Common.NetResult.WrongGemType; break; }
-                            case 31: { result = Mist.Common.NetResult.NeedMoreGem; break; }
-                            case 32: { result = Mist.Common.NetResult.GemAlreadyExistInItem; break; }
-                            case 33: { result = Mist.Common.NetResult.EmptyInvenSlotAfterRefine; break; }
-                            case 34: { result = Mist.Common.NetResult.AlreadyExistOption; break; }
-                            case 35: { result = Mist.Common.NetResult.SameItemWhenRefine; break; }
-                            case 36: { result = Mist.Common.NetResult.RefineNotEqualLevelAndExpire; break; }
-                            case 37: { result = Mist.Common.NetResult.SameItemUID; break; }
-                            case 38: { result = Mist.Common.NetResult.InvalidRepairItemState; break; }
-                            case 39: { result = Mist.Common.NetResult.InvalidItem; break; }
-                            case 40: { result = Mist.Common.NetResult.InvalidMixtureItem; break; }
-                            case 41: { result = Mist.Common.NetResult.DuplicatePartyID; break; }
-                            case 42: { result = Mist.Common.NetResult.NotExistSocketItem; break; }
-                            case 43: { result = Mist.Common.NetResult.NotEnoughRepairItemOption; break; }
-                            case 44: { result = Mist.Common.NetResult.NotEnoughSelvageItemOption; break; }
-                            case 45: { result = Mist.Common.NetResult.NotExistOption; break; }
-                            case 46: { result = Mist.Common.NetResult.NotReleaseOption; break; }
-                            case 47: { result = Mist.Common.NetResult.PossibleEquipOption; break; }
-                            case 48: { result = Mist.Common.NetResult.CanNotSelvageNoticeItem; break; }
-                            case 49: { result = Mist.Common.NetResult.InvalidPartyMaxCount; break; }
-                            case 50: { result = Mist.Common.NetResult.NotExistMailNumber; break; }
-                            case 51: { result = Mist.Common.NetResult.WrongTradeStatus; break; }
-                            case 52: { result = Mist.Common.NetResult.CanNotLockEmptySlot; break; }
-                            case 53: { result = Mist.Common.NetResult.TooFastRefreshState; break; }
-                            case 54: { result = Mist.Common.NetResult.AlreadyExistGem; break; }
-                            case 55: { result = Mist.Common.NetResult.EqualItemWhenMix; break; }
-                            case 56: { result = Mist.Common.NetResult.NeedItemNameData; break; }
-                            case 57: { result = Mist.Common.NetResult.BusyExchange; break; }
-                            case 58: { result = Mist.Common.NetResult.CanNotEquipItemWhenExchange; break; }
-                            case 59: { result = Mist.Common.NetResult.CanNotSelvageCardItem; break; }
-                            case 60: { result = Mist.Common.NetResult.CanNotSelvageTimeItem; break; }
-                            case 61: { result = Mist.Common.NetResult.ItemAlreadyZero; break; }
-                            case 62: { result = Mist.Common.NetResult.CanNotSelvageIDCard; break; }
-                            case 63: { result = Mist.Common.NetResult.CanNotSelvageNoCost; break; }
-                            case 64: { result = Mist.Common.NetResult.CanNotSelvageBandItem; break; }
-                            case 65: { result = Mist.Common.NetResult.CanNotUseExchangeCoupon; break; }
-                            case 66: { result = Mist.Common.NetResult.AlreadyUseExchangeCoupon; break; }
-                            case 67: { result = Mist.Common.NetResult.ItemAlreadyMax; break; }
-                            case 68: { result = Mist.Common.NetResult.UnknownItem; break; }
-                            case 69: { result = Mist.Common.NetResult.NameDenied; break; }
-                            case 70: { result = Mist.Common.NetResult.AlreadyJoinUIDClanWar; break; }
-                            case 71: { result = Mist.Common.NetResult.AlreadyJoinNPCClanWar; break; }
-                            case 72: { result = Mist.Common.NetResult.AlreadyCompleteUIDClanWar; break; }
-                            case 73: { result = Mist.Common.NetResult.AlreadyCompleteNPCClanWar; break; }
-                            case 74: { result = Mist.Common.NetResult.FailedMovieRecord; break; }
-                            case 75: { result = Mist.Common.NetResult.OtherCharacterBusy; break; }
-                            case 76: { result = Mist.Common.NetResult.CanNotSelvageCharm; break; }
-                            case 77: { result = Mist.Common.NetResult.CanNotSelvageHonor; break; }
-                            case 78: { result = Mist.Common.NetResult.MarketUploadDenied; break; }
-                            case 79: { result = Mist.Common.NetResult.MarketSoldOut; break; }
-                            case 80: { result = Mist.Common.NetResult.MarketNotEnoughMoney; break; }
-                            case 81: { result = Mist.Common.NetResult.MarketWrongRecieveItemState; break; }
-                            case 82: { result = Mist.Common.NetResult.MarketCantUploadPersonalshopItem; break; }
-                            case 83: { result = Mist.Common.NetResult.MarketCantBuyPersonalshopItem; break; }
-                            case 84: { result = Mist.Common.NetResult.CanNotUpgradeAwakeStone; break; }
-                            case 85: { result = Mist.Common.NetResult.CanNotEquipAwakeStoneOverLevel; break; }
-                            case 86: { result = Mist.Common.NetResult.CanNotTradeEquipItemWhenRefine; break; }
-                            case 87: { result = Mist.Common.NetResult.CanNotUpgradeMaxLevel; break; }
-                            case 88: { result = Mist.Common.NetResult.MarketSellItemExceed; break; }
-                            case 89: { result = Mist.Common.NetResult.MarketBuyItemExceed; break; }
-                            case 90: { result = Mist.Common.NetResult.MarketSoldOutExceed; break; }
-                            case 91: { result = Mist.Common.NetResult.MarketBuyItemComplete; break; }
-                            case 92: { result = Mist.Common.NetResult.MarketSameItemBuyeStopped; break; }
-                            case 93: { result = Mist.Common.NetResult.MarketNotExistItem; break; }
-                            case 94: { result = Mist.Common.NetResult.MarketRefundException; break; }
-                            case 95: { result = Mist.Common.NetResult.LowLevel; break; }
-                            case 96: { result = Mist.Common.NetResult.NeedClanRegist; break; }
-                            case 97: { result = Mist.Common.NetResult.OtherClanMember; break; }
-                            case 98: { result = Mist.Common.NetResult.IsAbusingItemPickupHack; break; }
-                            case 99: { result = Mist.Common.NetResult.IsAbusing_PenaltyItem; break; }
-                            case 100: { result = Mist.Common.NetResult.IsAbusing_PenaltyGold; break; }
-                            case 101: { result = Mist.Common.NetResult.IsAbusing_OpenSealStone; break; }
-                            case 102: { result = Mist.Common.NetResult.IsAbusing_CashItem; break; }
-                            case 103: { result = Mist.Common.NetResult.IsAbusing_Script; break; }
-                            case 104: { result = Mist.Common.NetResult.CanNotEquipForceWingTop; break; }
-                            case 105: { result = Mist.Common.NetResult.CanNotEquipForceWingDown; break; }
-                            case 106: { result = Mist.Common.NetResult.RegistCWCountLimitOver; break; }
-                            case 107: { result = Mist.Common.NetResult.CanNotUpgradeMasterRing; break; }
-                            case 108: { result = Mist.Common.NetResult.CanNotEquipMasterRingOverLevel; break; }
-                            case 109: { result = Mist.Common.NetResult.NotEnoughCashInvenSlot; break; }
-                            case 110: { result = Mist.Common.NetResult.UnknownCashItem; break; }
-                            case 111: { result = Mist.Common.NetResult.AlreadyUsedFeature; break; }
-                            case 112: { result = Mist.Common.NetResult.NotExistOtherCharacter; break; }
-                            case 113: { result = Mist.Common.NetResult.NotMovingToHarvestMap; break; }
-                            case 114: { result = Mist.Common.NetResult.DuplicateSerialItem; break; }
-                            case 115: { result = Mist.Common.NetResult.InvalidExtraStatus; break; }
-                            case 116: { result = Mist.Common.NetResult.ForgedMarketItem; break; }
-                            case 117: { result = Mist.Common.NetResult.CoupleTypeFailed; break; }
-                            case 118: { result = Mist.Common.NetResult.OutOfTerms; break; }
-                            case 119: { result = Mist.Common.NetResult.IsAbusing_MacroProcess; break; }
-                            case 120: { result = Mist.Common.NetResult.NotBagItemExceed500000; break; }
-                            case 121: { result = Mist.Common.NetResult.ChangeNickJobGradeInvalidUserGrade; break; }
-                            case 122: { result = Mist.Common.NetResult.ChangeNickJobGradeInvalidUserGradeLocGm; break; }
-                            case 123: { result = Mist.Common.NetResult.InvalidCalculateGoldATP; break; }
-                            case 124: { result = Mist.Common.NetResult.InvalidCalculateGoldATP2; break; }
-                            case 125: { result = Mist.Common.NetResult.InvalidCalculateGoldATP3; break; }
-                            case 126: { result = Mist.Common.NetResult.NotFoundMail; break; }
-                            case 127: { result = Mist.Common.NetResult.NoRegisterdUser; break; }
-                            case 128: { result = Mist.Common.NetResult.MissNameEntry; break; }
-                            case 129: { result = Mist.Common.NetResult.AlreadyRecoverdMaxVirtueCount; break; }
-                            case 130: { result = Mist.Common.NetResult.CanNotRecoverUntilCooldownTime; break; }
-                            case 131: { result = Mist.Common.NetResult.ClosedRecoverVirtue; break; }
-                            case 132: { result = Mist.Common.NetResult.OutOfTermsRecoverVirtue; break; }
-                            case 133: { result = Mist.Common.NetResult.CoupleInvitedFailed; break; }
-                            case 134: { result = Mist.Common.NetResult.AlreadyJoinMapTypeClanWar; break; }
-                            case 135: { result = Mist.Common.NetResult.LimitDailyChargeItems; break; }
-                            case 136: { result = Mist.Common.NetResult.LimitHaveChargeItems; break; }
-                            case 137: { result = Mist.Common.NetResult.PublicShopAPCoefficient; break; }
-                            case 138: { result = Mist.Common.NetResult.Market_CannotRegistedInDB; break; }
-                            case 139: { result = Mist.Common.NetResult.AlreadyEquipPremium; break; }
-                            case 140: { result = Mist.Common.NetResult.AlreadyUsedJobChange; break; }
-                            case 141: { result = Mist.Common.NetResult.BeenCanceledMarketRegist; break; }
-                            case 142: { result = Mist.Common.NetResult.InvalidCharacter; break; }
-                            case 143: { result = Mist.Common.NetResult.NotExistTradeItem; break; }
-                            case 144: { result = Mist.Common.NetResult.OneCharacterDupLogin; break; }
-                            case 145: { result = Mist.Common.NetResult.CapsuleClosed; break; }
-                            case 146: { result = Mist.Common.NetResult.DecompositionFairyTail; break; }
-                            case 147: { result = Mist.Common.NetResult.CanotHaveTemporaryMoney; break; }
-                            case 148: { result = Mist.Common.NetResult.FairyTailErrorBackup; break; }
-                            case 149: { result = Mist.Common.NetResult.NeedMoreApGrinderment; break; }
-                            case 150: { result = Mist.Common.NetResult.NotAllowItemTypeOtherVisitInven; break; }
-                            case 151: { result = Mist.Common.NetResult.InvalidAPCoefficient; break; }
-                            case 152: { result = Mist.Common.NetResult.InvalidOption; break; }
-                            case 153: { result = Mist.Common.NetResult.InvalidAPCoefficientTutorialOn; break; }
-                            case 154: { result = Mist.Common.NetResult.InvalidAddQuest; break; }
-                            case 155: { result = Mist.Common.NetResult.InvalidAddItem; break; }
-                            case 156: { result = Mist.Common.NetResult.NotAllowedTutorialLevel; break; }
-                            case 157: { result = Mist.Common.NetResult.TimeOver; break; }
-                            case 158: { result = Mist.Common.NetResult.MoveZoneLowGoldInTutorialState; break; }
-                            case 159: { result = Mist.Common.NetResult.MoveZoneLowLevelInTutorialState; break; }
-                            case 160: { result = Mist.Common.NetResult.MoveZoneLowAttackInTutorialState; break; }
-                            case 161: { result = Mist.Common.NetResult.MoveZoneLowDefenceInTutorialState; break; }
-                            case 162: { result = Mist.Common.NetResult.MoveZoneLowEquipWeaponLevelInTutorialState; break; }
-                            case 163: { result = Mist.Common.NetResult.MoveZoneLowEquipTopArmorLevelInTutorialState; break; }
-                            case 164: { result = Mist.Common.NetResult.MoveZoneLowEquipBotArmorLevelInTutorialState; break; }
-                            case 165: { result = Mist.Common.NetResult.MoveZoneLowEquipAccessoryLevelInTutorialState; break; }
-                            case 166: { result = Mist.Common.NetResult.MoveZoneLowEquipLevelInTutorialState; break; }
-                            case 167: { result = Mist.Common.NetResult.NotEnoughExcellentChance; break; }
-                            case 168: { result = Mist.Common.NetResult.UseTutorialForbiddenSkill; break; }
-                            case 169: { result = Mist.Common.NetResult.AlreadyExistOtherSocketGem; break; }
-                            case 170: { result = Mist.Common.NetResult.NotExistSocket; break; }
-                            case 171: { result = Mist.Common.NetResult.ForbiddenBeforeStatPoint; break; }
-                            case 172: { result = Mist.Common.NetResult.TriggerAbility; break; }
-                            case 173: { result = Mist.Common.NetResult.CanotEquipItemUnderReputationCondition; break; }
-                            case 174: { result = Mist.Common.NetResult.BeenCanceledGiftItem; break; }
-                            case 175: { result = Mist.Common.NetResult.CanotUpgradeItemInTop100UpgradeInfo; break; }
-                            case 176: { result = Mist.Common.NetResult.CanotRefineItemInTop100RefineInfo; break; }
-                            case 177: { result = Mist.Common.NetResult.CanotRefineItemInTop100CashRefineInfo; break; }
-                            case 178: { result = Mist.Common.NetResult.CounQuestLimit; break; }
-                            case 179: { result = Mist.Common.NetResult.InvalidStageOfLightBlackMerchant; break; }
-                            case 180: { result = Mist.Common.NetResult.CanNotUpgradePremiumMounts; break; }
-                            case 181: { result = Mist.Common.NetResult.AbuseCubeService; break; }
-                            case 182: { result = Mist.Common.NetResult.LimitItemSlotCount; break; }
-                            case 183: { result = Mist.Common.NetResult.NotEnoughCubeOpenQuestCount; break; }
-                            case 184: { result = Mist.Common.NetResult.NotAllowedEachOption; break; }
+                            case 9: { result = Mist.Common.NetResult.NR_OverPendingCount; break; }
+                            case 10: { result = Mist.Common.NetResult.NR_InvalidFriendID; break; }
+                            case 11: { result = Mist.Common.NetResult.NR_InvalidStageID; break; }
+                            case 12: { result = Mist.Common.NetResult.NR_OverStageClearCount; break; }
+                            case 13: { result = Mist.Common.NetResult.NR_NoMoreStage; break; }
+                            case 14: { result = Mist.Common.NetResult.NR_InvalidNextStageID; break; }
+                            case 15: { result = Mist.Common.NetResult.NR_InvalidEndGameUser; break; }
+                            case 16: { result = Mist.Common.NetResult.NR_InvalidCertificateKey; break; }
+                            case 17: { result = Mist.Common.NetResult.NR_InvalidStageClearTime; break; }
+                            case 18: { result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage; break; }
+                            case 19: { result = Mist.Common.NetResult.NR_AlreadyGameStageIn; break; }
+                            case 20: { result = Mist.Common.NetResult.NR_NotEnoughBattery; break; }
+                            case 21: { result = Mist.Common.NetResult.NR_ServerSystemErr; break; }
+                            case 22: { result = Mist.Common.NetResult.NR_ServerDropItemErr; break; }
+                            case 23: { result = Mist.Common.NetResult.NR_ServerFindDropErr; break; }
+                            case 24: { result = Mist.Common.NetResult.NR_InvalidRewardItemType; break; }
+                            case 25: { result = Mist.Common.NetResult.NR_NotEnoughGold; break; }
+                            case 26: { result = Mist.Common.NetResult.NR_NotEnoughGem; break; }
+                            case 27: { result = Mist.Common.NetResult.NR_RewardStateError; break; }
+                            case 28: { result = Mist.Common.NetResult.NR_InvalidSelectionIndex; break; }
+                            case 29: { result = Mist.Common.NetResult.NR_InvalidStageMode; break; }
+                            case 30: { result = Mist.Common.NetResult.NR_NotEnoughChallengePoint; break; }
+                            case 31: { result = Mist.Common.NetResult.NR_InvalidOccupyItemType; break; }
+                            case 32: { result = Mist.Common.NetResult.NR_InvalidEquipType; break; }
+                            case 33: { result = Mist.Common.NetResult.NR_InvalidItemID; break; }
+                            case 34: { result = Mist.Common.NetResult.NR_InitDBError; break; }
+                            case 35: { result = Mist.Common.NetResult.NR_AlreadyConnectedUser; break; }
+                            case 36: { result = Mist.Common.NetResult.NR_InvalidStageState; break; }
+                            case 37: { result = Mist.Common.NetResult.NR_OccpyPointFull; break; }
+                            case 38: { result = Mist.Common.NetResult.NR_ItemPowerUpExpFull; break; }
+                            case 39: { result = Mist.Common.NetResult.NR_NotEnoughPowerupSton; break; }
+                            case 40: { result = Mist.Common.NetResult.NR_InvalidEnchantID; break; }
+                            case 41: { result = Mist.Common.NetResult.NR_ItemLevelUpExpFull; break; }
+                            case 42: { result = Mist.Common.NetResult.NR_InvalidUpgradeID; break; }
+                            case 43: { result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton; break; }
+                            case 44: { result = Mist.Common.NetResult.NR_MissionFailed; break; }
+                            case 45: { result = Mist.Common.NetResult.NR_NoInServer; break; }
+                            case 46: { result = Mist.Common.NetResult.NR_RequireNickName; break; }
+                            case 47: { result = Mist.Common.NetResult.NR_InvalidNickNameLength; break; }
+                            case 48: { result = Mist.Common.NetResult.NR_DuplicatedNickName; break; }
+                            case 49: { result = Mist.Common.NetResult.NR_InvalidCharacterType; break; }
+                            case 50: { result = Mist.Common.NetResult.NR_DuplicatedCharaterType; break; }
+                            case 51: { result = Mist.Common.NetResult.NR_InvalidUserDBID; break; }
+                            case 52: { result = Mist.Common.NetResult.NR_InvalidActiveSkillID; break; }
+                            case 53: { result = Mist.Common.NetResult.NR_FullActiveSkillLevel; break; }
+                            case 54: { result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel; break; }
+                            case 55: { result = Mist.Common.NetResult.NR_InvalidPassiveSkillID; break; }
+                            case 56: { result = Mist.Common.NetResult.NR_FullPassiveSkillLevel; break; }
+                            case 57: { result = Mist.Common.NetResult.NR_ClientTimeOut; break; }
+                            case 58: { result = Mist.Common.NetResult.NR_NickNameLengthTooShort; break; }
+                            case 59: { result = Mist.Common.NetResult.NR_NickNameLengthTooLong; break; }
+                            case 60: { result = Mist.Common.NetResult.NR_InvalidChatChannel; break; }
+                            case 61: { result = Mist.Common.NetResult.NR_InvalidChangeItemID; break; }
+                            case 62: { result = Mist.Common.NetResult.NR_InvalidMailSerialID; break; }
+                            case 63: { result = Mist.Common.NetResult.NR_InvalidShopItemID; break; }
+                            case 64: { result = Mist.Common.NetResult.NR_NotEnoughPriceValue; break; }
+                            case 65: { result = Mist.Common.NetResult.NR_InvalidVenderType; break; }
+                            case 66: { result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx; break; }
+                            case 67: { result = Mist.Common.NetResult.NR_InvalidChallengeType; break; }
+                            case 68: { result = Mist.Common.NetResult.NR_NotFoundTargetInfo; break; }
+                            case 69: { result = Mist.Common.NetResult.NR_NotFoundRankInfo; break; }
+                            case 70: { result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo; break; }
+                            case 71: { result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo; break; }
+                            case 72: { result = Mist.Common.NetResult.NR_AlreadyInChallengeStage; break; }
+                            case 73: { result = Mist.Common.NetResult.NR_InvalidEndChallengeStage; break; }
+                            case 74: { result = Mist.Common.NetResult.NR_FailCertificateKeyCheck; break; }
+                            case 75: { result = Mist.Common.NetResult.NR_InvalidShopPriceType; break; }
+                            case 76: { result = Mist.Common.NetResult.NR_InvalidShopScriptInfo; break; }
+                            case 77: { result = Mist.Common.NetResult.NR_FailCreateItem; break; }
+                            case 78: { result = Mist.Common.NetResult.NR_InvalidMailStartIdx; break; }
+                            case 79: { result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo; break; }
+                            case 80: { result = Mist.Common.NetResult.NR_NotFoundStartBuffScript; break; }
+                            case 81: { result = Mist.Common.NetResult.NR_InvalidGoodsType; break; }
+                            case 82: { result = Mist.Common.NetResult.NR_NotFoundChallengeStage; break; }
+                            case 83: { result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript; break; }
+                            case 84: { result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver; break; }
+                            case 85: { result = Mist.Common.NetResult.NR_NotEnoughTicket; break; }
+                            case 86: { result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime; break; }
+                            case 87: { result = Mist.Common.NetResult.NR_InvalidMetaForceID; break; }
+                            case 88: { result = Mist.Common.NetResult.NR_FullMetaForceLevel; break; }
+                            case 89: { result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp; break; }
+                            case 90: { result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder; break; }
+                            case 91: { result = Mist.Common.NetResult.NR_NotEnoughModePoint; break; }
+                            case 92: { result = Mist.Common.NetResult.NR_NotEnoughSweepTicket; break; }
+                            case 93: { result = Mist.Common.NetResult.NR_NotClearStage; break; }
+                            case 94: { result = Mist.Common.NetResult.NR_FailNotCompleteMission; break; }
+                            case 95: { result = Mist.Common.NetResult.NR_NotFoundMissionScript; break; }
+                            case 96: { result = Mist.Common.NetResult.NR_InvalidMissionRewardType; break; }
+                            case 97: { result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo; break; }
+                            case 98: { result = Mist.Common.NetResult.NR_InvalidShopType; break; }
+                            case 99: { result = Mist.Common.NetResult.NR_NotUsableItem; break; }
+                            case 100: { result = Mist.Common.NetResult.NR_GameScriptErr; break; }
+                            case 101: { result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV; break; }
+                            case 102: { result = Mist.Common.NetResult.NR_NM_Session; break; }
+                            case 103: { result = Mist.Common.NetResult.NR_NM_Protocol; break; }
+                            case 104: { result = Mist.Common.NetResult.NR_NM_System; break; }
+                            case 105: { result = Mist.Common.NetResult.NR_NM_InvalidDataFormat; break; }
+                            case 106: { result = Mist.Common.NetResult.NR_NM_NotExistGameToken; break; }
+                            case 107: { result = Mist.Common.NetResult.NR_NM_NotLatestGameToken; break; }
+                            case 108: { result = Mist.Common.NetResult.NR_InvalidTimeContainerID; break; }
+                            case 109: { result = Mist.Common.NetResult.NR_HaveNoItemToConsume; break; }
+                            case 110: { result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation; break; }
+                            case 111: { result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation; break; }
+                            case 112: { result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill; break; }
+                            case 113: { result = Mist.Common.NetResult.NR_FailedToDefaultBattery; break; }
+                            case 114: { result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero; break; }
+                            case 115: { result = Mist.Common.NetResult.NR_AlreadyEnterChannel; break; }
+                            case 116: { result = Mist.Common.NetResult.NR_InvalidChatUser; break; }
+                            case 117: { result = Mist.Common.NetResult.NR_InvalidChannelNumber; break; }
+                            case 118: { result = Mist.Common.NetResult.NR_InvalidGuild; break; }
+                            case 119: { result = Mist.Common.NetResult.NR_BlockPlayer; break; }
+                            case 120: { result = Mist.Common.NetResult.NR_NotEnoughItemExp; break; }
+                            case 121: { result = Mist.Common.NetResult.NR_InvalidAccount; break; }
+                            case 122: { result = Mist.Common.NetResult.NR_DBSaveError; break; }
+                            case 123: { result = Mist.Common.NetResult.NR_FenretoConnectionErr; break; }
+                            case 124: { result = Mist.Common.NetResult.NR_FenreToAuthError; break; }
+                            case 125: { result = Mist.Common.NetResult.NR_ERR_SESSION; break; }
+                            case 126: { result = Mist.Common.NetResult.NR_ERR_PROTOCOL; break; }
+                            case 127: { result = Mist.Common.NetResult.NR_ERR_SYSTEM; break; }
+                            case 128: { result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT; break; }
+                            case 129: { result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN; break; }
+                            case 130: { result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN; break; }
+                            case 131: { result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO; break; }
+                            case 132: { result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED; break; }
+                            case 133: { result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH; break; }
+                            case 134: { result = Mist.Common.NetResult.NR_ERR_TIMEOUT; break; }
+                            case 135: { result = Mist.Common.NetResult.NR_DuplicatedAccount; break; }
+                            case 136: { result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB; break; }
+                            case 137: { result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB; break; }
+                            case 138: { result = Mist.Common.NetResult.NR_InvalidResourceInfo; break; }
+                            case 139: { result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime; break; }
+                            case 140: { result = Mist.Common.NetResult.NR_OverflowRivivalCount; break; }
+                            case 141: { result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount; break; }
+                            case 142: { result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource; break; }
+                            case 143: { result = Mist.Common.NetResult.NR_FailStageTimeOver; break; }
+                            case 144: { result = Mist.Common.NetResult.NR_InvalidDungeonType; break; }
+                            case 145: { result = Mist.Common.NetResult.NR_NotExistFriend; break; }
+                            case 146: { result = Mist.Common.NetResult.NR_OverflowFriendInviteCount; break; }
+                            case 147: { result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount; break; }
+                            case 148: { result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift; break; }
+                            case 149: { result = Mist.Common.NetResult.NR_OverflowFriendCount; break; }
+                            case 150: { result = Mist.Common.NetResult.NR_OverflowTargetFriendCount; break; }
+                            case 151: { result = Mist.Common.NetResult.NR_LoginError; break; }
+                            case 152: { result = Mist.Common.NetResult.NR_InvisibleShopItem; break; }
+                            case 153: { result = Mist.Common.NetResult.NR_InvalidShopSequence; break; }
+                            case 154: { result = Mist.Common.NetResult.NR_AlreadyLoadedShopData; break; }
+                            case 155: { result = Mist.Common.NetResult.NR_UnusableNickName; break; }
+                            case 156: { result = Mist.Common.NetResult.NR_ContentsSwitchOff; break; }
+                            case 157: { result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount; break; }
+                            case 158: { result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName; break; }
+                            case 159: { result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer; break; }
+                            case 160: { result = Mist.Common.NetResult.NR_GameServerIsFull; break; }
+                            case 161: { result = Mist.Common.NetResult.NR_InvalidParam; break; }
+                            case 162: { result = Mist.Common.NetResult.NR_InvalidSellType; break; }
+                            case 163: { result = Mist.Common.NetResult.NR_InventoryIsFull; break; }
+                            case 164: { result = Mist.Common.NetResult.NR_OverPackageLimitCount; break; }
+                            case 165: { result = Mist.Common.NetResult.NR_NoMorePurchase; break; }
+                            case 166: { result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript; break; }
+                            case 167: { result = Mist.Common.NetResult.NR_ReconnectInSameSession; break; }
+                            case 168: { result = Mist.Common.NetResult.NR_InvalidPortraitID; break; }
+                            case 169: { result = Mist.Common.NetResult.NR_InvalidAppVersion; break; }
+                            case 170: { result = Mist.Common.NetResult.NR_NotEnoughActUpResource; break; }
+                            case 171: { result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct; break; }
+                            case 172: { result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest; break; }
+                            case 173: { result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest; break; }
+                            case 174: { result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest; break; }
+                            case 175: { result = Mist.Common.NetResult.NR_InvalidPlatformQuestID; break; }
+                            case 176: { result = Mist.Common.NetResult.NR_NotEnoughTeamLevel; break; }
+                            case 177: { result = Mist.Common.NetResult.NR_NotClearedPrevStage; break; }
+                            case 178: { result = Mist.Common.NetResult.NR_ServerChecking; break; }
+                            case 179: { result = Mist.Common.NetResult.NR_RedisConnectError; break; }
+                            case 180: { result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy; break; }
+                            case 181: { result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo; break; }
+                            case 182: { result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType; break; }
+                            case 183: { result = Mist.Common.NetResult.NR_FullChatChannel; break; }
+                            case 184: { result = Mist.Common.NetResult.NR_DoReboot; break; }
                             default:
                                 {
                                     // ThrowEnumException throws, so the break below is never
@@ -331,27 +331,27 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // 1 back into DUP_LOGIN.
         switch (kickType)
         {
-            case Mist.Common.EnumKickType.NORMAL_KICK:
+            case Mist.Common.EnumKickType.KickType_None:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-            case Mist.Common.EnumKickType.DUP_LOGIN:
+            case Mist.Common.EnumKickType.KickType_GMTool:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-            case Mist.Common.EnumKickType.DUPLOGIN_BY_MAC_ADDRESS:
+            case Mist.Common.EnumKickType.KickType_DataChange:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-            case Mist.Common.EnumKickType.DUP_LOGIN_KICK_BY_GLOBAL:
+            case Mist.Common.EnumKickType.KickType_ServerShutDown:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-            case Mist.Common.EnumKickType.KICK_FOR_WRIGHT_ERROR:
+            case Mist.Common.EnumKickType.KickType_DuplicatedConnect:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
@@ -396,11 +396,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         // any other value throws.
                         switch (value)
                         {
-                            case 0: { kickType = Mist.Common.EnumKickType.NORMAL_KICK; break; }
-                            case 1: { kickType = Mist.Common.EnumKickType.DUP_LOGIN; break; }
-                            case 2: { kickType = Mist.Common.EnumKickType.DUPLOGIN_BY_MAC_ADDRESS; break; }
-                            case 3: { kickType = Mist.Common.EnumKickType.DUP_LOGIN_KICK_BY_GLOBAL; break; }
-                            case 4: { kickType = Mist.Common.EnumKickType.KICK_FOR_WRIGHT_ERROR; break; }
+                            case 0: { kickType = Mist.Common.EnumKickType.KickType_None; break; }
+                            case 1: { kickType = Mist.Common.EnumKickType.KickType_GMTool; break; }
+                            case 2: { kickType = Mist.Common.EnumKickType.KickType_DataChange; break; }
+                            case 3: { kickType = Mist.Common.EnumKickType.KickType_ServerShutDown; break; }
+                            case 4: { kickType = Mist.Common.EnumKickType.KickType_DuplicatedConnect; break; }
                             default:
                                 {
                                     source.ThrowEnumException(typeof(Mist.Common.EnumKickType), value);

@@ -48,7 +48,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					if (source.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list.Add(source.ReadInt32());
 						}
@@ -97,553 +97,553 @@ public sealed partial class ProtocolSerializer : TypeModel
 				switch (num2)
 				{
 				case 1:
-					result = Mist.Common.NetResult.NULL;
+					result = Mist.Common.NetResult.NR_OK;
 					break;
 				case 2:
-					result = Mist.Common.NetResult.FATAL;
+					result = Mist.Common.NetResult.NR_Error;
 					break;
 				case 3:
-					result = Mist.Common.NetResult.FAILED;
+					result = Mist.Common.NetResult.NR_InvalidItem;
 					break;
 				case 4:
-					result = Mist.Common.NetResult.SUCCESSED;
+					result = Mist.Common.NetResult.NR_InvalidPlayerID;
 					break;
 				case 5:
-					result = Mist.Common.NetResult.NULLID;
+					result = Mist.Common.NetResult.NR_InvalidSecurityKey;
 					break;
 				case 6:
-					result = Mist.Common.NetResult.NULLPASS;
+					result = Mist.Common.NetResult.NR_InvalidCharacter;
 					break;
 				case 7:
-					result = Mist.Common.NetResult.DEVICE_UNREGISTED;
+					result = Mist.Common.NetResult.NR_AlreadyFriend;
 					break;
 				case 9:
-					result = Mist.Common.NetResult.LOGIN_EMPTY;
+					result = Mist.Common.NetResult.NR_OverPendingCount;
 					break;
 				case 10:
-					result = Mist.Common.NetResult.LOGIN_PASSWORD_WRONG;
+					result = Mist.Common.NetResult.NR_InvalidFriendID;
 					break;
 				case 11:
-					result = Mist.Common.NetResult.LOGIN_USERLOCKED;
+					result = Mist.Common.NetResult.NR_InvalidStageID;
 					break;
 				case 12:
-					result = Mist.Common.NetResult.LOGIN_PARAMERROR;
+					result = Mist.Common.NetResult.NR_OverStageClearCount;
 					break;
 				case 13:
-					result = Mist.Common.NetResult.HEART_S_C_CMD_TYPE_ERR;
+					result = Mist.Common.NetResult.NR_NoMoreStage;
 					break;
 				case 14:
-					result = Mist.Common.NetResult.HEART_S_C_TIMEINVALID;
+					result = Mist.Common.NetResult.NR_InvalidNextStageID;
 					break;
 				case 15:
-					result = Mist.Common.NetResult.HEART_C_S_TIMEINVALID;
+					result = Mist.Common.NetResult.NR_InvalidEndGameUser;
 					break;
 				case 16:
-					result = Mist.Common.NetResult.HEART_S_C_TIMEOUT;
+					result = Mist.Common.NetResult.NR_InvalidCertificateKey;
 					break;
 				case 17:
-					result = Mist.Common.NetResult.HEART_C_S_TIMEOUT;
+					result = Mist.Common.NetResult.NR_InvalidStageClearTime;
 					break;
 				case 18:
-					result = Mist.Common.NetResult.ENTERUSER_FAILEDWILLRESET;
+					result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 					break;
 				case 19:
-					result = Mist.Common.NetResult.BATTLE_FRAME_TIMEINVALID;
+					result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 					break;
 				case 20:
-					result = Mist.Common.NetResult.BATTLE_FRAME_BACK;
+					result = Mist.Common.NetResult.NR_NotEnoughBattery;
 					break;
 				case 21:
-					result = Mist.Common.NetResult.BATTLE_FRAME_ADDTICK;
+					result = Mist.Common.NetResult.NR_ServerSystemErr;
 					break;
 				case 22:
-					result = Mist.Common.NetResult.BATTLE_FRAME_NOFOUND;
+					result = Mist.Common.NetResult.NR_ServerDropItemErr;
 					break;
 				case 23:
-					result = Mist.Common.NetResult.BATTLE_FRAME_SUBTICKINVALID;
+					result = Mist.Common.NetResult.NR_ServerFindDropErr;
 					break;
 				case 24:
-					result = Mist.Common.NetResult.BATTLE_FRAME_LENGTHINVALID;
+					result = Mist.Common.NetResult.NR_InvalidRewardItemType;
 					break;
 				case 25:
-					result = Mist.Common.NetResult.LOGIN_CONFIRM_ERROR;
+					result = Mist.Common.NetResult.NR_NotEnoughGold;
 					break;
 				case 26:
-					result = Mist.Common.NetResult.LOGIN_CONFIRM_VERSION_ERROR;
+					result = Mist.Common.NetResult.NR_NotEnoughGem;
 					break;
 				case 27:
-					result = Mist.Common.NetResult.BLANK_ROLENAME;
+					result = Mist.Common.NetResult.NR_RewardStateError;
 					break;
 				case 28:
-					result = Mist.Common.NetResult.ROLENAME_EXIST;
+					result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 					break;
 				case 29:
-					result = Mist.Common.NetResult.HOSTUID_NULL;
+					result = Mist.Common.NetResult.NR_InvalidStageMode;
 					break;
 				case 30:
-					result = Mist.Common.NetResult.ROOM_NULL;
+					result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 					break;
 				case 31:
-					result = Mist.Common.NetResult.ROOM_IN;
+					result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 					break;
 				case 32:
-					result = Mist.Common.NetResult.SCENE_INVALID;
+					result = Mist.Common.NetResult.NR_InvalidEquipType;
 					break;
 				case 33:
-					result = Mist.Common.NetResult.EQUIPMENT_BAG_FULL;
+					result = Mist.Common.NetResult.NR_InvalidItemID;
 					break;
 				case 34:
-					result = Mist.Common.NetResult.WARRIOR_BAG_FULL;
+					result = Mist.Common.NetResult.NR_InitDBError;
 					break;
 				case 35:
-					result = Mist.Common.NetResult.WARRIOR_NO_IN_BAG;
+					result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 					break;
 				case 36:
-					result = Mist.Common.NetResult.WARRIOR_HAS_IN_BAG;
+					result = Mist.Common.NetResult.NR_InvalidStageState;
 					break;
 				case 37:
-					result = Mist.Common.NetResult.WARRIOR_BAG_NOT_BUY;
+					result = Mist.Common.NetResult.NR_OccpyPointFull;
 					break;
 				case 38:
-					result = Mist.Common.NetResult.WARRIOR_BAG_HAS_BUY;
+					result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 					break;
 				case 39:
-					result = Mist.Common.NetResult.RICH_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 					break;
 				case 40:
-					result = Mist.Common.NetResult.RESLOTS_FULL;
+					result = Mist.Common.NetResult.NR_InvalidEnchantID;
 					break;
 				case 41:
-					result = Mist.Common.NetResult.WARRIOR_NO_EQUIP;
+					result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 					break;
 				case 42:
-					result = Mist.Common.NetResult.MERCENARY_BAG_FULL;
+					result = Mist.Common.NetResult.NR_InvalidUpgradeID;
 					break;
 				case 43:
-					result = Mist.Common.NetResult.MERCENARY_NO_IN_BAG;
+					result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 					break;
 				case 44:
-					result = Mist.Common.NetResult.MERCENARY_HAS_IN_BAG;
+					result = Mist.Common.NetResult.NR_MissionFailed;
 					break;
 				case 45:
-					result = Mist.Common.NetResult.MERCENARY_HAS_USED;
+					result = Mist.Common.NetResult.NR_NoInServer;
 					break;
 				case 46:
-					result = Mist.Common.NetResult.MERCENARY_HAS_LEADER;
+					result = Mist.Common.NetResult.NR_RequireNickName;
 					break;
 				case 47:
-					result = Mist.Common.NetResult.MERCENARY_SRC_EMPTY;
+					result = Mist.Common.NetResult.NR_InvalidNickNameLength;
 					break;
 				case 48:
-					result = Mist.Common.NetResult.MERCENARY_DEST_NOT_EMPTY;
+					result = Mist.Common.NetResult.NR_DuplicatedNickName;
 					break;
 				case 49:
-					result = Mist.Common.NetResult.CSHOP_PRICE_INVALID;
+					result = Mist.Common.NetResult.NR_InvalidCharacterType;
 					break;
 				case 50:
-					result = Mist.Common.NetResult.CSHOP_RICH_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 					break;
 				case 51:
-					result = Mist.Common.NetResult.CSHOP_PRICE_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidUserDBID;
 					break;
 				case 52:
-					result = Mist.Common.NetResult.CSHOP_PRICE_SOUR_INVALID;
+					result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 					break;
 				case 53:
-					result = Mist.Common.NetResult.CSHOP_ITEM_INVALID;
+					result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 					break;
 				case 54:
-					result = Mist.Common.NetResult.CSHOP_BAG_FULL;
+					result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 					break;
 				case 55:
-					result = Mist.Common.NetResult.CSHOP_NOT_BUY;
+					result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 					break;
 				case 56:
-					result = Mist.Common.NetResult.EQUIPMENT_UPGRADESTAR_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 					break;
 				case 57:
-					result = Mist.Common.NetResult.EQUIPMENT_UNUPGRADESTAR;
+					result = Mist.Common.NetResult.NR_ClientTimeOut;
 					break;
 				case 58:
-					result = Mist.Common.NetResult.MERCENARY_NOT_MONEY;
+					result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 					break;
 				case 59:
-					result = Mist.Common.NetResult.WARRIOR_NOT_MONEY;
+					result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 					break;
 				case 60:
-					result = Mist.Common.NetResult.LEVELUP_COST_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidChatChannel;
 					break;
 				case 61:
-					result = Mist.Common.NetResult.EXP_ITEM_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidChangeItemID;
 					break;
 				case 62:
-					result = Mist.Common.NetResult.EQUIPMENT_LEVELUP_OBJECTNULL;
+					result = Mist.Common.NetResult.NR_InvalidMailSerialID;
 					break;
 				case 63:
-					result = Mist.Common.NetResult.HAS_EQUIPED;
+					result = Mist.Common.NetResult.NR_InvalidShopItemID;
 					break;
 				case 64:
-					result = Mist.Common.NetResult.STONE_ID_INVALID;
+					result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 					break;
 				case 65:
-					result = Mist.Common.NetResult.STONE_EQUIPTIDX_INVALID;
+					result = Mist.Common.NetResult.NR_InvalidVenderType;
 					break;
 				case 66:
-					result = Mist.Common.NetResult.STONE_EQUIP_NOT_FIND;
+					result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 					break;
 				case 67:
-					result = Mist.Common.NetResult.STONE_SOCKETS_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidChallengeType;
 					break;
 				case 68:
-					result = Mist.Common.NetResult.STONE_EQUIPED;
+					result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 					break;
 				case 69:
-					result = Mist.Common.NetResult.EQUIPMENT_USED_FORSALE;
+					result = Mist.Common.NetResult.NR_NotFoundRankInfo;
 					break;
 				case 70:
-					result = Mist.Common.NetResult.WARRIOR_USED_FORSALE;
+					result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 					break;
 				case 71:
-					result = Mist.Common.NetResult.MERCENARY_USED_FORSALE;
+					result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 					break;
 				case 72:
-					result = Mist.Common.NetResult.MATERIAL_NOMORE;
+					result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 					break;
 				case 73:
-					result = Mist.Common.NetResult.CARD_NOMORE;
+					result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 					break;
 				case 74:
-					result = Mist.Common.NetResult.EQUIPMENT_NOMORE;
+					result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 					break;
 				case 75:
-					result = Mist.Common.NetResult.WARRIOR_NOMORE;
+					result = Mist.Common.NetResult.NR_InvalidShopPriceType;
 					break;
 				case 76:
-					result = Mist.Common.NetResult.LACK_ZUOQI_STRONGRANK;
+					result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 					break;
 				case 77:
-					result = Mist.Common.NetResult.NOT_CLEARANCE;
+					result = Mist.Common.NetResult.NR_FailCreateItem;
 					break;
 				case 78:
-					result = Mist.Common.NetResult.LOOT_TIMES_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 					break;
 				case 79:
-					result = Mist.Common.NetResult.NOT_REACH_LOOT_TIMES_LIMIT;
+					result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 					break;
 				case 80:
-					result = Mist.Common.NetResult.UPGRADE_LEFT_BLANK;
+					result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 					break;
 				case 81:
-					result = Mist.Common.NetResult.UPGRADE_RIGHT_BLANK;
+					result = Mist.Common.NetResult.NR_InvalidGoodsType;
 					break;
 				case 82:
-					result = Mist.Common.NetResult.UPGRADE_LEFT_MONEY_BLANK;
+					result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 					break;
 				case 83:
-					result = Mist.Common.NetResult.UPGRADE_RIGHT_MONEY_BLANK;
+					result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 					break;
 				case 84:
-					result = Mist.Common.NetResult.UPGRADE_STAR_NOT_SAME;
+					result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 					break;
 				case 85:
-					result = Mist.Common.NetResult.WARRIOR_STAR_NOT_MAX;
+					result = Mist.Common.NetResult.NR_NotEnoughTicket;
 					break;
 				case 86:
-					result = Mist.Common.NetResult.CHAPTER_LOCKED;
+					result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 					break;
 				case 87:
-					result = Mist.Common.NetResult.COPY_LOCKED;
+					result = Mist.Common.NetResult.NR_InvalidMetaForceID;
 					break;
 				case 88:
-					result = Mist.Common.NetResult.COPY_TIMES_RUN_OUT;
+					result = Mist.Common.NetResult.NR_FullMetaForceLevel;
 					break;
 				case 89:
-					result = Mist.Common.NetResult.NEW_COPY_LOCKED;
+					result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 					break;
 				case 90:
-					result = Mist.Common.NetResult.NEW_COPY_TIMES_RUN_OUT;
+					result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 					break;
 				case 91:
-					result = Mist.Common.NetResult.ELITE_COPY_LOCKED;
+					result = Mist.Common.NetResult.NR_NotEnoughModePoint;
 					break;
 				case 92:
-					result = Mist.Common.NetResult.ELITE_COPY_TIMES_RUN_OUT;
+					result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 					break;
 				case 93:
-					result = Mist.Common.NetResult.ACTIVE_ZONE_LOCKED;
+					result = Mist.Common.NetResult.NR_NotClearStage;
 					break;
 				case 94:
-					result = Mist.Common.NetResult.ACTIVE_COPY_IN_CD;
+					result = Mist.Common.NetResult.NR_FailNotCompleteMission;
 					break;
 				case 95:
-					result = Mist.Common.NetResult.NEW_MAX_COPY;
+					result = Mist.Common.NetResult.NR_NotFoundMissionScript;
 					break;
 				case 96:
-					result = Mist.Common.NetResult.ACTIVE_MAX_NUM;
+					result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 					break;
 				case 97:
-					result = Mist.Common.NetResult.ACTIVE_CHAPTER_LOCKED;
+					result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 					break;
 				case 98:
-					result = Mist.Common.NetResult.HAVE_ONEKEY_BATTLED;
+					result = Mist.Common.NetResult.NR_InvalidShopType;
 					break;
 				case 99:
-					result = Mist.Common.NetResult.BAG_ITEM_NOMORE;
+					result = Mist.Common.NetResult.NR_NotUsableItem;
 					break;
 				case 100:
-					result = Mist.Common.NetResult.COM_COPY_NOT_HUANGPIANDUI;
+					result = Mist.Common.NetResult.NR_GameScriptErr;
 					break;
 				case 101:
-					result = Mist.Common.NetResult.COM_LISTNOTENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 					break;
 				case 102:
-					result = Mist.Common.NetResult.ADVENTURE_LISTNOTENOUGH;
+					result = Mist.Common.NetResult.NR_NM_Session;
 					break;
 				case 103:
-					result = Mist.Common.NetResult.NATIVE_NOT_OPEN;
+					result = Mist.Common.NetResult.NR_NM_Protocol;
 					break;
 				case 104:
-					result = Mist.Common.NetResult.CARD_NOT_OPEN;
+					result = Mist.Common.NetResult.NR_NM_System;
 					break;
 				case 105:
-					result = Mist.Common.NetResult.TEAM_NOT_CREATE;
+					result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 					break;
 				case 106:
-					result = Mist.Common.NetResult.TEAM_NO_EMPOWER;
+					result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 					break;
 				case 107:
-					result = Mist.Common.NetResult.ROLE_NOT_LEADER;
+					result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 					break;
 				case 108:
-					result = Mist.Common.NetResult.NO_IN_TEAM;
+					result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 					break;
 				case 109:
-					result = Mist.Common.NetResult.EQUIPMENT_BAG_NOT_BUY;
+					result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 					break;
 				case 110:
-					result = Mist.Common.NetResult.EQUIPMENT_BAG_HAS_BUY;
+					result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 					break;
 				case 111:
-					result = Mist.Common.NetResult.EQUIPMENT_BAG_CANNOT_BUY;
+					result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 					break;
 				case 112:
-					result = Mist.Common.NetResult.TASK_IS_NONE;
+					result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 					break;
 				case 113:
-					result = Mist.Common.NetResult.ACTIVE_LOCKED;
+					result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 					break;
 				case 114:
-					result = Mist.Common.NetResult.ALREADY_FOLLOW;
+					result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 					break;
 				case 115:
-					result = Mist.Common.NetResult.NOT_FOLLOWED;
+					result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 					break;
 				case 116:
-					result = Mist.Common.NetResult.LIKED;
+					result = Mist.Common.NetResult.NR_InvalidChatUser;
 					break;
 				case 117:
-					result = Mist.Common.NetResult.NOT_LIKED;
+					result = Mist.Common.NetResult.NR_InvalidChannelNumber;
 					break;
 				case 118:
-					result = Mist.Common.NetResult.ROLE_LEVEL_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidGuild;
 					break;
 				case 119:
-					result = Mist.Common.NetResult.SHARE_ROLE_NOT_EXIST;
+					result = Mist.Common.NetResult.NR_BlockPlayer;
 					break;
 				case 120:
-					result = Mist.Common.NetResult.SHARE_ROLE_LEVEL_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotEnoughItemExp;
 					break;
 				case 121:
-					result = Mist.Common.NetResult.USEING_IN_TEAM;
+					result = Mist.Common.NetResult.NR_InvalidAccount;
 					break;
 				case 122:
-					result = Mist.Common.NetResult.TEAM_IS_FULL;
+					result = Mist.Common.NetResult.NR_DBSaveError;
 					break;
 				case 123:
-					result = Mist.Common.NetResult.EQUIP_HADGEMSTONE;
+					result = Mist.Common.NetResult.NR_FenretoConnectionErr;
 					break;
 				case 124:
-					result = Mist.Common.NetResult.NOT_HAS_TODAY_LOGIN_REWARD;
+					result = Mist.Common.NetResult.NR_FenreToAuthError;
 					break;
 				case 125:
-					result = Mist.Common.NetResult.TODAY_LOGIN_ALREADY_REWARD;
+					result = Mist.Common.NetResult.NR_ERR_SESSION;
 					break;
 				case 126:
-					result = Mist.Common.NetResult.TODAY_LOGIN_REWARD_GOT;
+					result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 					break;
 				case 127:
-					result = Mist.Common.NetResult.LOGINDAY_REWARD_NOTUNLOCK;
+					result = Mist.Common.NetResult.NR_ERR_SYSTEM;
 					break;
 				case 128:
-					result = Mist.Common.NetResult.LOGINDAY_REWARD_ALREADY_UNLOCK;
+					result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 					break;
 				case 129:
-					result = Mist.Common.NetResult.ACTIVITY_NOT_ACTIVE;
+					result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 					break;
 				case 130:
-					result = Mist.Common.NetResult.ACTIVITY_TIMEOUT;
+					result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 					break;
 				case 131:
-					result = Mist.Common.NetResult.ACTIVITY_REWARD_ALREADY;
+					result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 					break;
 				case 132:
-					result = Mist.Common.NetResult.ACTIVITY_REWARD_NODEPPLE;
+					result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 					break;
 				case 133:
-					result = Mist.Common.NetResult.SCORE_REWARD_ALREADYGOT;
+					result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 					break;
 				case 134:
-					result = Mist.Common.NetResult.ACTIVITY_NOT_ACTIVITED;
+					result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 					break;
 				case 135:
-					result = Mist.Common.NetResult.ACTIVITY_NO_ITEM_COST;
+					result = Mist.Common.NetResult.NR_DuplicatedAccount;
 					break;
 				case 136:
-					result = Mist.Common.NetResult.ACTIVITY_ALREADY_ACTIVITED;
+					result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 					break;
 				case 137:
-					result = Mist.Common.NetResult.TEAM_LOOT_HANDLED;
+					result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 					break;
 				case 138:
-					result = Mist.Common.NetResult.TEAM_LOOT_NO_ITEM;
+					result = Mist.Common.NetResult.NR_InvalidResourceInfo;
 					break;
 				case 139:
-					result = Mist.Common.NetResult.TEAM_LOOT_TIMEOUT;
+					result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 					break;
 				case 140:
-					result = Mist.Common.NetResult.VIP_ZUOQI_RESLOT_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_OverflowRivivalCount;
 					break;
 				case 141:
-					result = Mist.Common.NetResult.VIP_TEAM_RESLOT_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 					break;
 				case 142:
-					result = Mist.Common.NetResult.VIP_TEAM_SLOT_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 					break;
 				case 143:
-					result = Mist.Common.NetResult.VIP_MERCENARY_NOT_EQUIP;
+					result = Mist.Common.NetResult.NR_FailStageTimeOver;
 					break;
 				case 144:
-					result = Mist.Common.NetResult.VIP_EQUIPMENT_NOT_UPGRADE;
+					result = Mist.Common.NetResult.NR_InvalidDungeonType;
 					break;
 				case 145:
-					result = Mist.Common.NetResult.VIP_RESET_SHENQI_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotExistFriend;
 					break;
 				case 146:
-					result = Mist.Common.NetResult.VIP_BUY_ENERGY_LIMIT;
+					result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 					break;
 				case 147:
-					result = Mist.Common.NetResult.VIP_BAG_IS_MAX_SIZE;
+					result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 					break;
 				case 148:
-					result = Mist.Common.NetResult.VIP_RESET_JINGYING_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 					break;
 				case 149:
-					result = Mist.Common.NetResult.VIP_SWEEP_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_OverflowFriendCount;
 					break;
 				case 150:
-					result = Mist.Common.NetResult.VIP_SWEEP_SHENQI_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 					break;
 				case 151:
-					result = Mist.Common.NetResult.VIP_LOOT_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_LoginError;
 					break;
 				case 152:
-					result = Mist.Common.NetResult.VIP_NOTCLEARANCE;
+					result = Mist.Common.NetResult.NR_InvisibleShopItem;
 					break;
 				case 153:
-					result = Mist.Common.NetResult.VIP_LIMIT_GOOD_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_InvalidShopSequence;
 					break;
 				case 154:
-					result = Mist.Common.NetResult.VIP_EVERYDAY_TASK_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 					break;
 				case 155:
-					result = Mist.Common.NetResult.GM_COPY_COMPLETED;
+					result = Mist.Common.NetResult.NR_UnusableNickName;
 					break;
 				case 156:
-					result = Mist.Common.NetResult.GM_ELITECOPY_COMPLETED;
+					result = Mist.Common.NetResult.NR_ContentsSwitchOff;
 					break;
 				case 157:
-					result = Mist.Common.NetResult.YB_BUY_NUM_LIMIT;
+					result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 					break;
 				case 158:
-					result = Mist.Common.NetResult.TBLACK_CARD_NOT_ENOUGH;
+					result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 					break;
 				case 159:
-					result = Mist.Common.NetResult.LEVELGIFT_NOT_SET;
+					result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 					break;
 				case 160:
-					result = Mist.Common.NetResult.LEVELGIFT_SET_ALREADY;
+					result = Mist.Common.NetResult.NR_GameServerIsFull;
 					break;
 				case 161:
-					result = Mist.Common.NetResult.LEVELGIFT_NOT_HAVE;
+					result = Mist.Common.NetResult.NR_InvalidParam;
 					break;
 				case 162:
-					result = Mist.Common.NetResult.LEVELGIFT_REWARDED;
+					result = Mist.Common.NetResult.NR_InvalidSellType;
 					break;
 				case 163:
-					result = Mist.Common.NetResult.LEVELGIFT_TIME_OUT;
+					result = Mist.Common.NetResult.NR_InventoryIsFull;
 					break;
 				case 164:
-					result = Mist.Common.NetResult.LEVELGIFT_MAX;
+					result = Mist.Common.NetResult.NR_OverPackageLimitCount;
 					break;
 				case 165:
-					result = Mist.Common.NetResult.LEVELGIFT_REWARD_ARRIVE;
+					result = Mist.Common.NetResult.NR_NoMorePurchase;
 					break;
 				case 166:
-					result = Mist.Common.NetResult.LEVELGIFT_UNLOCK_ALREADY;
+					result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 					break;
 				case 167:
-					result = Mist.Common.NetResult.WEAPON_DOUBLING_HAS_LIMIT;
+					result = Mist.Common.NetResult.NR_ReconnectInSameSession;
 					break;
 				case 168:
-					result = Mist.Common.NetResult.TEKU_GIFT_REWARD_OUT;
+					result = Mist.Common.NetResult.NR_InvalidPortraitID;
 					break;
 				case 169:
-					result = Mist.Common.NetResult.TEKU_GIFT_TIME_OUT;
+					result = Mist.Common.NetResult.NR_InvalidAppVersion;
 					break;
 				case 170:
-					result = Mist.Common.NetResult.WEEKCARD_HAS_BUY;
+					result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 					break;
 				case 171:
-					result = Mist.Common.NetResult.WEEKCARD_NOT_BUY;
+					result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 					break;
 				case 172:
-					result = Mist.Common.NetResult.WEEKCARD_REWARD_ALREADY;
+					result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 					break;
 				case 173:
-					result = Mist.Common.NetResult.WELFARE_CONTEXT_INVALID;
+					result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 					break;
 				case 174:
-					result = Mist.Common.NetResult.WELFARE_NO_HAS_REWARD;
+					result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 					break;
 				case 175:
-					result = Mist.Common.NetResult.WELFARE_REWARD_ALREADY;
+					result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 					break;
 				case 176:
-					result = Mist.Common.NetResult.PB_ITEM_NOT_ENOUNGH;
+					result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 					break;
 				case 177:
-					result = Mist.Common.NetResult.SELL_ACTIVITY_NOT_OPEN;
+					result = Mist.Common.NetResult.NR_NotClearedPrevStage;
 					break;
 				case 178:
-					result = Mist.Common.NetResult.SELL_ACTIVITY_BUY_COUNTS_ENOUOGHT;
+					result = Mist.Common.NetResult.NR_ServerChecking;
 					break;
 				case 179:
-					result = Mist.Common.NetResult.SELL_ACTIVITY_ALREADY_GET_REWARD;
+					result = Mist.Common.NetResult.NR_RedisConnectError;
 					break;
 				case 180:
-					result = Mist.Common.NetResult.CIYUAN_ITEM_INVALID;
+					result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 					break;
 				case 181:
-					result = Mist.Common.NetResult.VIP_DAILY_RECHARGE_REACHED;
+					result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 					break;
 				case 182:
-					result = Mist.Common.NetResult.MASON_EQUIP_NOT_OPEN;
+					result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 					break;
 				case 183:
-					result = Mist.Common.NetResult.INVALID_GEMSTONE;
+					result = Mist.Common.NetResult.NR_FullChatChannel;
 					break;
 				case 184:
-					result = Mist.Common.NetResult.NO_ENOUGH_GEMSTONE;
+					result = Mist.Common.NetResult.NR_DoReboot;
 					break;
 				default:
 					// ThrowEnumException raises a protobuf-net exception, so the break after it is

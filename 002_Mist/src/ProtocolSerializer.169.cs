@@ -47,553 +47,553 @@ public sealed partial class ProtocolSerializer
 								// exception is 8, which has no case and falls to the default like
 								// any unlisted value.
 								case 1:
-								res0 = NetResult.CREATE_SUCCESS;
+								res0 = NetResult.NR_OK;
 								break;
 								case 2:
-								res0 = NetResult.CHANGE_GAMEID_SUCCESS;
+								res0 = NetResult.NR_Error;
 								break;
 								case 3:
-								res0 = NetResult.REGISTERED_GAMEID;
+								res0 = NetResult.NR_InvalidItem;
 								break;
 								case 4:
-								res0 = NetResult.SIGN_SUCCESS;
+								res0 = NetResult.NR_InvalidPlayerID;
 								break;
 								case 5:
-								res0 = NetResult.PWD_INPUTVALUE_FAIL;
+								res0 = NetResult.NR_InvalidSecurityKey;
 								break;
 								case 6:
-								res0 = NetResult.GAMEID_INPUTPWD_FAIL;
+								res0 = NetResult.NR_InvalidCharacter;
 								break;
 								case 7:
-								res0 = NetResult.BADSUBPWD;
+								res0 = NetResult.NR_AlreadyFriend;
 								break;
 								case 9:
-								res0 = NetResult.UNDEFINED_USER;
+								res0 = NetResult.NR_OverPendingCount;
 								break;
 								case 10:
-								res0 = NetResult.ALREADY_LOGON;
+								res0 = NetResult.NR_InvalidFriendID;
 								break;
 								case 11:
-								res0 = NetResult.NOMORE_GAMELOGINCOUNT;
+								res0 = NetResult.NR_InvalidStageID;
 								break;
 								case 12:
-								res0 = NetResult.SUCCESS_LOGIN;
+								res0 = NetResult.NR_OverStageClearCount;
 								break;
 								case 13:
-								res0 = NetResult.RESTORE_FAIL;
+								res0 = NetResult.NR_NoMoreStage;
 								break;
 								case 14:
-								res0 = NetResult.CHANGE_PWD_FAIL;
+								res0 = NetResult.NR_InvalidNextStageID;
 								break;
 								case 15:
-								res0 = NetResult.CHANGE_PWD_SUCCESS;
+								res0 = NetResult.NR_InvalidEndGameUser;
 								break;
 								case 16:
-								res0 = NetResult.GAMEID_INPUT_DBERR;
+								res0 = NetResult.NR_InvalidCertificateKey;
 								break;
 								case 17:
-								res0 = NetResult.RECORD_NOMATCH_INMEM;
+								res0 = NetResult.NR_InvalidStageClearTime;
 								break;
 								case 18:
-								res0 = NetResult.RECORD_NOMATCH_INDB;
+								res0 = NetResult.NR_UnusualPlayerEnterStage;
 								break;
 								case 19:
-								res0 = NetResult.SUCCESS_LOGOUT;
+								res0 = NetResult.NR_AlreadyGameStageIn;
 								break;
 								case 20:
-								res0 = NetResult.FAIL_LOGOUT;
+								res0 = NetResult.NR_NotEnoughBattery;
 								break;
 								case 21:
-								res0 = NetResult.CHANGE_GAMEID_FAIL;
+								res0 = NetResult.NR_ServerSystemErr;
 								break;
 								case 22:
-								res0 = NetResult.FAILED_SQLITETRNSCT;
+								res0 = NetResult.NR_ServerDropItemErr;
 								break;
 								case 23:
-								res0 = NetResult.WORKING;
+								res0 = NetResult.NR_ServerFindDropErr;
 								break;
 								case 24:
-								res0 = NetResult.CHARLICENCE_OVERCNT;
+								res0 = NetResult.NR_InvalidRewardItemType;
 								break;
 								case 25:
-								res0 = NetResult.ALREADY_INCREATECHAR;
+								res0 = NetResult.NR_NotEnoughGold;
 								break;
 								case 26:
-								res0 = NetResult.ALREADY_REGISTERED;
+								res0 = NetResult.NR_NotEnoughGem;
 								break;
 								case 27:
-								res0 = NetResult.GETCHAR_SUCCESS;
+								res0 = NetResult.NR_RewardStateError;
 								break;
 								case 28:
-								res0 = NetResult.FAILED_CREATECHAR;
+								res0 = NetResult.NR_InvalidSelectionIndex;
 								break;
 								case 29:
-								res0 = NetResult.NONE_CHARINFO;
+								res0 = NetResult.NR_InvalidStageMode;
 								break;
 								case 30:
-								res0 = NetResult.FAILED_UPDATECHAR;
+								res0 = NetResult.NR_NotEnoughChallengePoint;
 								break;
 								case 31:
-								res0 = NetResult.VALIDCHECK_FALSE;
+								res0 = NetResult.NR_InvalidOccupyItemType;
 								break;
 								case 32:
-								res0 = NetResult.NONE_ENTER_WORLD;
+								res0 = NetResult.NR_InvalidEquipType;
 								break;
 								case 33:
-								res0 = NetResult.NONE_ITEMLIST;
+								res0 = NetResult.NR_InvalidItemID;
 								break;
 								case 34:
-								res0 = NetResult.EXIST_CREATENAME;
+								res0 = NetResult.NR_InitDBError;
 								break;
 								case 35:
-								res0 = NetResult.EXIST_INVENMAX;
+								res0 = NetResult.NR_AlreadyConnectedUser;
 								break;
 								case 36:
-								res0 = NetResult.NONE_ITEMPARAs;
+								res0 = NetResult.NR_InvalidStageState;
 								break;
 								case 37:
-								res0 = NetResult.EXIST_ITEMTYPE;
+								res0 = NetResult.NR_OccpyPointFull;
 								break;
 								case 38:
-								res0 = NetResult.EXIST_PLACEKEY;
+								res0 = NetResult.NR_ItemPowerUpExpFull;
 								break;
 								case 39:
-								res0 = NetResult.EXIST_ITEMINDEX;
+								res0 = NetResult.NR_NotEnoughPowerupSton;
 								break;
 								case 40:
-								res0 = NetResult.NONE_EXIST_ITEM;
+								res0 = NetResult.NR_InvalidEnchantID;
 								break;
 								case 41:
-								res0 = NetResult.FAIL_INVETORY;
+								res0 = NetResult.NR_ItemLevelUpExpFull;
 								break;
 								case 42:
-								res0 = NetResult.EXIST_SAMEITEM;
+								res0 = NetResult.NR_InvalidUpgradeID;
 								break;
 								case 43:
-								res0 = NetResult.EXIST_ANOTHERITEM;
+								res0 = NetResult.NR_NotEnoughUpgradeSton;
 								break;
 								case 44:
-								res0 = NetResult.SUCCESS_UPDATEITEM;
+								res0 = NetResult.NR_MissionFailed;
 								break;
 								case 45:
-								res0 = NetResult.FAIL_UPDATEITEM;
+								res0 = NetResult.NR_NoInServer;
 								break;
 								case 46:
-								res0 = NetResult.SUCCESS_CREATEGUILD;
+								res0 = NetResult.NR_RequireNickName;
 								break;
 								case 47:
-								res0 = NetResult.ALREADY_INGUILD;
+								res0 = NetResult.NR_InvalidNickNameLength;
 								break;
 								case 48:
-								res0 = NetResult.EXIST_GUILDNAME;
+								res0 = NetResult.NR_DuplicatedNickName;
 								break;
 								case 49:
-								res0 = NetResult.FAIL_CREATEGUILD;
+								res0 = NetResult.NR_InvalidCharacterType;
 								break;
 								case 50:
-								res0 = NetResult.NONE_CHARLIST;
+								res0 = NetResult.NR_DuplicatedCharaterType;
 								break;
 								case 51:
-								res0 = NetResult.BADGUILD;
+								res0 = NetResult.NR_InvalidUserDBID;
 								break;
 								case 52:
-								res0 = NetResult.NO_GUILDMEMBER;
+								res0 = NetResult.NR_InvalidActiveSkillID;
 								break;
 								case 53:
-								res0 = NetResult.QUERY_FAIL;
+								res0 = NetResult.NR_FullActiveSkillLevel;
 								break;
 								case 54:
-								res0 = NetResult.FAIL_ATTACHMENT;
+								res0 = NetResult.NR_NotEnoughCharacterLevel;
 								break;
 								case 55:
-								res0 = NetResult.ERR_ATTACHMENT;
+								res0 = NetResult.NR_InvalidPassiveSkillID;
 								break;
 								case 56:
-								res0 = NetResult.NONE_ROKDATA;
+								res0 = NetResult.NR_FullPassiveSkillLevel;
 								break;
 								case 57:
-								res0 = NetResult.INFO_ERROR;
+								res0 = NetResult.NR_ClientTimeOut;
 								break;
 								case 58:
-								res0 = NetResult.RESULT_SUCC;
+								res0 = NetResult.NR_NickNameLengthTooShort;
 								break;
 								case 59:
-								res0 = NetResult.RESULT_FAIL;
+								res0 = NetResult.NR_NickNameLengthTooLong;
 								break;
 								case 60:
-								res0 = NetResult.RESULT_READY;
+								res0 = NetResult.NR_InvalidChatChannel;
 								break;
 								case 61:
-								res0 = NetResult.SUCC_LOGIN;
+								res0 = NetResult.NR_InvalidChangeItemID;
 								break;
 								case 62:
-								res0 = NetResult.SUCC_DROP;
+								res0 = NetResult.NR_InvalidMailSerialID;
 								break;
 								case 63:
-								res0 = NetResult.SUCC_RELOGIN;
+								res0 = NetResult.NR_InvalidShopItemID;
 								break;
 								case 64:
-								res0 = NetResult.EXIST_NAME;
+								res0 = NetResult.NR_NotEnoughPriceValue;
 								break;
 								case 65:
-								res0 = NetResult.EXIST_CHARNAME;
+								res0 = NetResult.NR_InvalidVenderType;
 								break;
 								case 66:
-								res0 = NetResult.EXIST_WORLD;
+								res0 = NetResult.NR_OverflowReqChallengeRankPageIdx;
 								break;
 								case 67:
-								res0 = NetResult.EXIST_USEITEM;
+								res0 = NetResult.NR_InvalidChallengeType;
 								break;
 								case 68:
-								res0 = NetResult.EXIST_EFFNUM;
+								res0 = NetResult.NR_NotFoundTargetInfo;
 								break;
 								case 69:
-								res0 = NetResult.EXIST_EFFID;
+								res0 = NetResult.NR_NotFoundRankInfo;
 								break;
 								case 70:
-								res0 = NetResult.EXIST_EFFVALUE;
+								res0 = NetResult.NR_NotFoundChallengeDuelInfo;
 								break;
 								case 71:
-								res0 = NetResult.NONE_CHARID;
+								res0 = NetResult.NR_NotFoundPlayerBattleInfo;
 								break;
 								case 72:
-								res0 = NetResult.NONE_ATTACH;
+								res0 = NetResult.NR_AlreadyInChallengeStage;
 								break;
 								case 73:
-								res0 = NetResult.NONE_VALUE;
+								res0 = NetResult.NR_InvalidEndChallengeStage;
 								break;
 								case 74:
-								res0 = NetResult.NONE_ITEM;
+								res0 = NetResult.NR_FailCertificateKeyCheck;
 								break;
 								case 75:
-								res0 = NetResult.NONE_USERINFO;
+								res0 = NetResult.NR_InvalidShopPriceType;
 								break;
 								case 76:
-								res0 = NetResult.NONE_USERITEMLIST;
+								res0 = NetResult.NR_InvalidShopScriptInfo;
 								break;
 								case 77:
-								res0 = NetResult.NONE_CHARNAME;
+								res0 = NetResult.NR_FailCreateItem;
 								break;
 								case 78:
-								res0 = NetResult.NONE_WARMACHINE;
+								res0 = NetResult.NR_InvalidMailStartIdx;
 								break;
 								case 79:
-								res0 = NetResult.NONE_WMTYPE;
+								res0 = NetResult.NR_NotFoundDetailMailInfo;
 								break;
 								case 80:
-								res0 = NetResult.NONE_TABLETYPE;
+								res0 = NetResult.NR_NotFoundStartBuffScript;
 								break;
 								case 81:
-								res0 = NetResult.NONE_WMINDEX;
+								res0 = NetResult.NR_InvalidGoodsType;
 								break;
 								case 82:
-								res0 = NetResult.NONE_GAMEMONEY;
+								res0 = NetResult.NR_NotFoundChallengeStage;
 								break;
 								case 83:
-								res0 = NetResult.NONE_WMLIST;
+								res0 = NetResult.NR_NotFoundChallengeDuelScript;
 								break;
 								case 84:
-								res0 = NetResult.NONE_TABLEKEY;
+								res0 = NetResult.NR_ChallengeDuelTimeOver;
 								break;
 								case 85:
-								res0 = NetResult.NONE_NEWWM;
+								res0 = NetResult.NR_NotEnoughTicket;
 								break;
 								case 86:
-								res0 = NetResult.FAIL_UPDATEWM;
+								res0 = NetResult.NR_NotEnoughLoginTimeRewardTime;
 								break;
 								case 87:
-								res0 = NetResult.NONE_SUBTITEMINDEX;
+								res0 = NetResult.NR_InvalidMetaForceID;
 								break;
 								case 88:
-								res0 = NetResult.NONE_SUBTPURPOSE;
+								res0 = NetResult.NR_FullMetaForceLevel;
 								break;
 								case 89:
-								res0 = NetResult.NONE_SUBTWM;
+								res0 = NetResult.NR_NotEnoughMetaForceExp;
 								break;
 								case 90:
-								res0 = NetResult.NONE_SUBTITEM;
+								res0 = NetResult.NR_InvalidMetaForceLevelUpOrder;
 								break;
 								case 91:
-								res0 = NetResult.NONE_ITEMEFFNUM;
+								res0 = NetResult.NR_NotEnoughModePoint;
 								break;
 								case 92:
-								res0 = NetResult.NONE_CEFFRESULT;
+								res0 = NetResult.NR_NotEnoughSweepTicket;
 								break;
 								case 93:
-								res0 = NetResult.EXIST_JPTYPE;
+								res0 = NetResult.NR_NotClearStage;
 								break;
 								case 94:
-								res0 = NetResult.EXIST_FIELDNUM;
+								res0 = NetResult.NR_FailNotCompleteMission;
 								break;
 								case 95:
-								res0 = NetResult.NONE_JPINFO;
+								res0 = NetResult.NR_NotFoundMissionScript;
 								break;
 								case 96:
-								res0 = NetResult.EXIST_ROBOTCOMPONENT;
+								res0 = NetResult.NR_InvalidMissionRewardType;
 								break;
 								case 97:
-								res0 = NetResult.EXIST_ROBOTFIELD;
+								res0 = NetResult.NR_NotFoundContestsShopInfo;
 								break;
 								case 98:
-								res0 = NetResult.NONE_FIELDTABLE;
+								res0 = NetResult.NR_InvalidShopType;
 								break;
 								case 99:
-								res0 = NetResult.NONE_SPECIALINFO;
+								res0 = NetResult.NR_NotUsableItem;
 								break;
 								case 100:
-								res0 = NetResult.NONE_MERCENARY;
+								res0 = NetResult.NR_GameScriptErr;
 								break;
 								case 101:
-								res0 = NetResult.NONE_PARTSLIST;
+								res0 = NetResult.NR_InvalidShopReqTeamLV;
 								break;
 								case 102:
-								res0 = NetResult.NONE_SHAPESLIST;
+								res0 = NetResult.NR_NM_Session;
 								break;
 								case 103:
-								res0 = NetResult.NONE_RESERVEDMER;
+								res0 = NetResult.NR_NM_Protocol;
 								break;
 								case 104:
-								res0 = NetResult.NONE_USELIMITTIME;
+								res0 = NetResult.NR_NM_System;
 								break;
 								case 105:
-								res0 = NetResult.NONE_REALCOOLTIME;
+								res0 = NetResult.NR_NM_InvalidDataFormat;
 								break;
 								case 106:
-								res0 = NetResult.NONE_PURPOSEITEM;
+								res0 = NetResult.NR_NM_NotExistGameToken;
 								break;
 								case 107:
-								res0 = NetResult.NONE_LEARNINFO;
+								res0 = NetResult.NR_NM_NotLatestGameToken;
 								break;
 								case 108:
-								res0 = NetResult.NONE_EQUIPMENT;
+								res0 = NetResult.NR_InvalidTimeContainerID;
 								break;
 								case 109:
-								res0 = NetResult.NONE_GODLYDATA;
+								res0 = NetResult.NR_HaveNoItemToConsume;
 								break;
 								case 110:
-								res0 = NetResult.NONE_WORLDID;
+								res0 = NetResult.NR_FailedToDefaultItemCreation;
 								break;
 								case 111:
-								res0 = NetResult.NONE_LOCATIONID;
+								res0 = NetResult.NR_FailedToMetaforceDBCreation;
 								break;
 								case 112:
-								res0 = NetResult.NONE_REGTIME;
+								res0 = NetResult.NR_FailedToDefaultActiveSkill;
 								break;
 								case 113:
-								res0 = NetResult.NONE_DOORIDX;
+								res0 = NetResult.NR_FailedToDefaultBattery;
 								break;
 								case 114:
-								res0 = NetResult.NONE_DOORSPTID;
+								res0 = NetResult.NR_CouldNotFoundDefaultHero;
 								break;
 								case 115:
-								res0 = NetResult.NONE_UOBJIDX;
+								res0 = NetResult.NR_AlreadyEnterChannel;
 								break;
 								case 116:
-								res0 = NetResult.EXIST_NICKNAME;
+								res0 = NetResult.NR_InvalidChatUser;
 								break;
 								case 117:
-								res0 = NetResult.NONE_BLOCKTIMEINFO;
+								res0 = NetResult.NR_InvalidChannelNumber;
 								break;
 								case 118:
-								res0 = NetResult.NONE_BLOCKREASON;
+								res0 = NetResult.NR_InvalidGuild;
 								break;
 								case 119:
-								res0 = NetResult.NONE_ADMINLEVEL;
+								res0 = NetResult.NR_BlockPlayer;
 								break;
 								case 120:
-								res0 = NetResult.NONE_ESCAPEINFO;
+								res0 = NetResult.NR_NotEnoughItemExp;
 								break;
 								case 121:
-								res0 = NetResult.NONE_BLOCKTYPE;
+								res0 = NetResult.NR_InvalidAccount;
 								break;
 								case 122:
-								res0 = NetResult.NONE_NICKINFO;
+								res0 = NetResult.NR_DBSaveError;
 								break;
 								case 123:
-								res0 = NetResult.NONE_NICKID;
+								res0 = NetResult.NR_FenretoConnectionErr;
 								break;
 								case 124:
-								res0 = NetResult.NONE_NICKNAME;
+								res0 = NetResult.NR_FenreToAuthError;
 								break;
 								case 125:
-								res0 = NetResult.NONE_GUILDNAME;
+								res0 = NetResult.NR_ERR_SESSION;
 								break;
 								case 126:
-								res0 = NetResult.NONE_MONID;
+								res0 = NetResult.NR_ERR_PROTOCOL;
 								break;
 								case 127:
-								res0 = NetResult.NONE_MONNAME;
+								res0 = NetResult.NR_ERR_SYSTEM;
 								break;
 								case 128:
-								res0 = NetResult.EXIST_BLOCKTIME;
+								res0 = NetResult.NR_ERR_INVALID_DATA_FORMAT;
 								break;
 								case 129:
-								res0 = NetResult.NONE_CHATCHANNEL;
+								res0 = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 								break;
 								case 130:
-								res0 = NetResult.EXIST_CHATBLOCKTIME;
+								res0 = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 								break;
 								case 131:
-								res0 = NetResult.NONE_EXPREQUEST;
+								res0 = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 								break;
 								case 132:
-								res0 = NetResult.NONE_EXPINFO;
+								res0 = NetResult.NR_ERR_NOT_SUPPORTED;
 								break;
 								case 133:
-								res0 = NetResult.NONE_USEREXPEVENTID;
+								res0 = NetResult.NR_ERR_INVALID_KEY_LENGTH;
 								break;
 								case 134:
-								res0 = NetResult.NONE_USERSURPLUSEXP;
+								res0 = NetResult.NR_ERR_TIMEOUT;
 								break;
 								case 135:
-								res0 = NetResult.NONE_USERCHARDATA;
+								res0 = NetResult.NR_DuplicatedAccount;
 								break;
 								case 136:
-								res0 = NetResult.NONE_USERTOTEXP;
+								res0 = NetResult.NR_DuplicatedPlayerInfoDB;
 								break;
 								case 137:
-								res0 = NetResult.NONE_USERLVEXP;
+								res0 = NetResult.NR_DuplicatedPlayerStatusDB;
 								break;
 								case 138:
-								res0 = NetResult.NONE_USERGODLYEXP;
+								res0 = NetResult.NR_InvalidResourceInfo;
 								break;
 								case 139:
-								res0 = NetResult.NONE_CHARLEVEL;
+								res0 = NetResult.NR_NotEnoughOccupyRewardTime;
 								break;
 								case 140:
-								res0 = NetResult.FAIL_UPDATECHAR;
+								res0 = NetResult.NR_OverflowRivivalCount;
 								break;
 								case 141:
-								res0 = NetResult.SUCC_UPDATECHAR;
+								res0 = NetResult.NR_NotEnoughChallengeEnterCount;
 								break;
 								case 142:
-								res0 = NetResult.NONE_USERLEVEL;
+								res0 = NetResult.NR_NotEnoughMetaForceResource;
 								break;
 								case 143:
-								res0 = NetResult.NONE_USERGODLYLEVEL;
+								res0 = NetResult.NR_FailStageTimeOver;
 								break;
 								case 144:
-								res0 = NetResult.NONE_USERGAMESCORE;
+								res0 = NetResult.NR_InvalidDungeonType;
 								break;
 								case 145:
-								res0 = NetResult.NONE_MAXLIMITCNT;
+								res0 = NetResult.NR_NotExistFriend;
 								break;
 								case 146:
-								res0 = NetResult.NONE_CHANNELID;
+								res0 = NetResult.NR_OverflowFriendInviteCount;
 								break;
 								case 147:
-								res0 = NetResult.NONE_TABLELEVEL;
+								res0 = NetResult.NR_OverflowFriendDeleteCount;
 								break;
 								case 148:
-								res0 = NetResult.NONE_USERTOTSCORE;
+								res0 = NetResult.NR_NotEnoughTimeToSendFriendGift;
 								break;
 								case 149:
-								res0 = NetResult.NONE_CURREXP;
+								res0 = NetResult.NR_OverflowFriendCount;
 								break;
 								case 150:
-								res0 = NetResult.NONE_USERIP;
+								res0 = NetResult.NR_OverflowTargetFriendCount;
 								break;
 								case 151:
-								res0 = NetResult.NONE_USERNIKC;
+								res0 = NetResult.NR_LoginError;
 								break;
 								case 152:
-								res0 = NetResult.NONE_CHARGROUP;
+								res0 = NetResult.NR_InvisibleShopItem;
 								break;
 								case 153:
-								res0 = NetResult.NONE_CHARPOS;
+								res0 = NetResult.NR_InvalidShopSequence;
 								break;
 								case 154:
-								res0 = NetResult.NONE_PLAYERINFO;
+								res0 = NetResult.NR_AlreadyLoadedShopData;
 								break;
 								case 155:
-								res0 = NetResult.NOT_TIMECNT;
+								res0 = NetResult.NR_UnusableNickName;
 								break;
 								case 156:
-								res0 = NetResult.NONE_WAREHOUSEMONEY;
+								res0 = NetResult.NR_ContentsSwitchOff;
 								break;
 								case 157:
-								res0 = NetResult.USE_WDPASSWORD;
+								res0 = NetResult.NR_OverFlowFriendGiftRecvCount;
 								break;
 								case 158:
-								res0 = NetResult.SAME_WDPASSWORD;
+								res0 = NetResult.NR_NotFoundFriendInfoByName;
 								break;
 								case 159:
-								res0 = NetResult.USE_SDPASSWORD;
+								res0 = NetResult.NR_NotFoundFriendInfoInServer;
 								break;
 								case 160:
-								res0 = NetResult.SAME_SDPASSWORD;
+								res0 = NetResult.NR_GameServerIsFull;
 								break;
 								case 161:
-								res0 = NetResult.NONE_ACCMONEY;
+								res0 = NetResult.NR_InvalidParam;
 								break;
 								case 162:
-								res0 = NetResult.NONE_CHANGEUSER;
+								res0 = NetResult.NR_InvalidSellType;
 								break;
 								case 163:
-								res0 = NetResult.NONE_ACCOUNT;
+								res0 = NetResult.NR_InventoryIsFull;
 								break;
 								case 164:
-								res0 = NetResult.NONE_GAMECNTTIME;
+								res0 = NetResult.NR_OverPackageLimitCount;
 								break;
 								case 165:
-								res0 = NetResult.NONE_BIRTHDAY;
+								res0 = NetResult.NR_NoMorePurchase;
 								break;
 								case 166:
-								res0 = NetResult.NONE_WEBPASSWD;
+								res0 = NetResult.NR_NotFoundTutorialStepScript;
 								break;
 								case 167:
-								res0 = NetResult.NONE_CHUSEEID;
+								res0 = NetResult.NR_ReconnectInSameSession;
 								break;
 								case 168:
-								res0 = NetResult.NO_CHANGE_NAME;
+								res0 = NetResult.NR_InvalidPortraitID;
 								break;
 								case 169:
-								res0 = NetResult.BADFIELD_INFO;
+								res0 = NetResult.NR_InvalidAppVersion;
 								break;
 								case 170:
-								res0 = NetResult.NO_JOINPROP;
+								res0 = NetResult.NR_NotEnoughActUpResource;
 								break;
 								case 171:
-								res0 = NetResult.NONE_JoinCURRENCY;
+								res0 = NetResult.NR_NotEnoughPlayerEnableAct;
 								break;
 								case 172:
-								res0 = NetResult.NONE_JoinUSETIME;
+								res0 = NetResult.NR_AlreadyBeginPlatformQuest;
 								break;
 								case 173:
-								res0 = NetResult.NONE_Tick;
+								res0 = NetResult.NR_AlreadyCompletePlatformQuest;
 								break;
 								case 174:
-								res0 = NetResult.NONE_LEVEL;
+								res0 = NetResult.NR_NotInProgressPlatformQuest;
 								break;
 								case 175:
-								res0 = NetResult.BAD_CHARDATA;
+								res0 = NetResult.NR_InvalidPlatformQuestID;
 								break;
 								case 176:
-								res0 = NetResult.EXIST_NEWNICKNAME;
+								res0 = NetResult.NR_NotEnoughTeamLevel;
 								break;
 								case 177:
-								res0 = NetResult.CHECK_EVENT_USER;
+								res0 = NetResult.NR_NotClearedPrevStage;
 								break;
 								case 178:
-								res0 = NetResult.EVENT_AMITOY;
+								res0 = NetResult.NR_ServerChecking;
 								break;
 								case 179:
-								res0 = NetResult.NO_ENOUGH_CONITEMCNT;
+								res0 = NetResult.NR_RedisConnectError;
 								break;
 								case 180:
-								res0 = NetResult.NONE_MERC;
+								res0 = NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 								break;
 								case 181:
-								res0 = NetResult.ALREADY_USING;
+								res0 = NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 								break;
 								case 182:
-								res0 = NetResult.NEW_DAY;
+								res0 = NetResult.NR_InvalidSpecialOfferRewardType;
 								break;
 								case 183:
-								res0 = NetResult.NONE_EXP;
+								res0 = NetResult.NR_FullChatChannel;
 								break;
 								case 184:
-								res0 = NetResult.NO_ENOUGH_VOUCHER;
+								res0 = NetResult.NR_DoReboot;
 								break;
 								// An unknown result code throws instead of being stored, so a
 								// newer server code fails the whole read rather than producing an
@@ -666,7 +666,7 @@ public sealed partial class ProtocolSerializer
 			// notice_type is written even when it is 0, so the field is always present on the
 			// wire. A negative value takes 10 bytes as an int32 varint.
 			int val0 = obj.notice_type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32((int)val0, writer);
 			string val1 = obj.contents;
 			// A null contents is left out entirely. On reading it back, contents is then not

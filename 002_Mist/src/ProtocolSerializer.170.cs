@@ -79,17 +79,17 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Mist.Common.GameAssetType val, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(val) {
-            case global::Mist.Common.GameAssetType.Default: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
-            case global::Mist.Common.GameAssetType.Hero: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
-            case global::Mist.Common.GameAssetType.Item: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
-            case global::Mist.Common.GameAssetType.Skill: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
-            case global::Mist.Common.GameAssetType.Attacker: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
-            case global::Mist.Common.GameAssetType.Guard: ProtoBuf.ProtoWriter.WriteInt32( 6, writer); break;
-            case global::Mist.Common.GameAssetType.Lair: ProtoBuf.ProtoWriter.WriteInt32( 7, writer); break;
-            case global::Mist.Common.GameAssetType.Skillset: ProtoBuf.ProtoWriter.WriteInt32( 8, writer); break;
-            case global::Mist.Common.GameAssetType.Village: ProtoBuf.ProtoWriter.WriteInt32( 9, writer); break;
-            case global::Mist.Common.GameAssetType.Effect: ProtoBuf.ProtoWriter.WriteInt32( 10, writer); break;
-            case global::Mist.Common.GameAssetType.Model: ProtoBuf.ProtoWriter.WriteInt32( 11, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_BATTERY: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_TEARGEM: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_GOLD: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_TICKET: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_BATTERYTIME: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_ITEM: ProtoBuf.ProtoWriter.WriteInt32( 6, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_EXP: ProtoBuf.ProtoWriter.WriteInt32( 7, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_METAFORCE: ProtoBuf.ProtoWriter.WriteInt32( 8, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_MODEPOINT: ProtoBuf.ProtoWriter.WriteInt32( 9, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_SWEEPTICKET: ProtoBuf.ProtoWriter.WriteInt32( 10, writer); break;
+            case global::Mist.Common.GameAssetType.GAT_ETC: ProtoBuf.ProtoWriter.WriteInt32( 11, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -99,17 +99,17 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.GameAssetType result = default(global::Mist.Common.GameAssetType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 1: result = global::Mist.Common.GameAssetType.Default; break;
-            case 2: result = global::Mist.Common.GameAssetType.Hero; break;
-            case 3: result = global::Mist.Common.GameAssetType.Item; break;
-            case 4: result = global::Mist.Common.GameAssetType.Skill; break;
-            case 5: result = global::Mist.Common.GameAssetType.Attacker; break;
-            case 6: result = global::Mist.Common.GameAssetType.Guard; break;
-            case 7: result = global::Mist.Common.GameAssetType.Lair; break;
-            case 8: result = global::Mist.Common.GameAssetType.Skillset; break;
-            case 9: result = global::Mist.Common.GameAssetType.Village; break;
-            case 10: result = global::Mist.Common.GameAssetType.Effect; break;
-            case 11: result = global::Mist.Common.GameAssetType.Model; break;
+            case 1: result = global::Mist.Common.GameAssetType.GAT_BATTERY; break;
+            case 2: result = global::Mist.Common.GameAssetType.GAT_TEARGEM; break;
+            case 3: result = global::Mist.Common.GameAssetType.GAT_GOLD; break;
+            case 4: result = global::Mist.Common.GameAssetType.GAT_TICKET; break;
+            case 5: result = global::Mist.Common.GameAssetType.GAT_BATTERYTIME; break;
+            case 6: result = global::Mist.Common.GameAssetType.GAT_ITEM; break;
+            case 7: result = global::Mist.Common.GameAssetType.GAT_EXP; break;
+            case 8: result = global::Mist.Common.GameAssetType.GAT_METAFORCE; break;
+            case 9: result = global::Mist.Common.GameAssetType.GAT_MODEPOINT; break;
+            case 10: result = global::Mist.Common.GameAssetType.GAT_SWEEPTICKET; break;
+            case 11: result = global::Mist.Common.GameAssetType.GAT_ETC; break;
             // Unknown wire values are not passed through as raw integers. A peer sending 12 causes
             // the read to fail.
             default: reader.ThrowEnumException(typeof(global::Mist.Common.GameAssetType), wireValue); break;
@@ -119,11 +119,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Mist.Common.EnumTestMailType val, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(val) {
-            case global::Mist.Common.EnumTestMailType.Send_New_Mail: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
-            case global::Mist.Common.EnumTestMailType.Update: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
-            case global::Mist.Common.EnumTestMailType.Item_Received: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
-            case global::Mist.Common.EnumTestMailType.Delete: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
-            case global::Mist.Common.EnumTestMailType.Recheck: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
+            case global::Mist.Common.EnumTestMailType.eTestMailType_None: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.EnumTestMailType.eTestMailType_Gold: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
+            case global::Mist.Common.EnumTestMailType.eTestMailType_Gem: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
+            case global::Mist.Common.EnumTestMailType.eTestMailType_Item: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
+            case global::Mist.Common.EnumTestMailType.eTestMailType_All: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -131,11 +131,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.EnumTestMailType result = default(global::Mist.Common.EnumTestMailType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 1: result = global::Mist.Common.EnumTestMailType.Send_New_Mail; break;
-            case 2: result = global::Mist.Common.EnumTestMailType.Update; break;
-            case 3: result = global::Mist.Common.EnumTestMailType.Item_Received; break;
-            case 4: result = global::Mist.Common.EnumTestMailType.Delete; break;
-            case 5: result = global::Mist.Common.EnumTestMailType.Recheck; break;
+            case 1: result = global::Mist.Common.EnumTestMailType.eTestMailType_None; break;
+            case 2: result = global::Mist.Common.EnumTestMailType.eTestMailType_Gold; break;
+            case 3: result = global::Mist.Common.EnumTestMailType.eTestMailType_Gem; break;
+            case 4: result = global::Mist.Common.EnumTestMailType.eTestMailType_Item; break;
+            case 5: result = global::Mist.Common.EnumTestMailType.eTestMailType_All; break;
             default: reader.ThrowEnumException(typeof(global::Mist.Common.EnumTestMailType), wireValue); break;
         }
         return result;
@@ -147,31 +147,31 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Mist.Common.EnumCheatType val, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(val) {
-            case global::Mist.Common.EnumCheatType.royale: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
-            case global::Mist.Common.EnumCheatType.vcubic: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
-            case global::Mist.Common.EnumCheatType.vcube: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
-            case global::Mist.Common.EnumCheatType.vblueberry: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
-            case global::Mist.Common.EnumCheatType.coupon: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
-            case global::Mist.Common.EnumCheatType.coin: ProtoBuf.ProtoWriter.WriteInt32( 6, writer); break;
-            case global::Mist.Common.EnumCheatType.promotionpoint: ProtoBuf.ProtoWriter.WriteInt32( 7, writer); break;
-            case global::Mist.Common.EnumCheatType.promotionpointbonus: ProtoBuf.ProtoWriter.WriteInt32( 8, writer); break;
-            case global::Mist.Common.EnumCheatType.xp: ProtoBuf.ProtoWriter.WriteInt32( 9, writer); break;
-            case global::Mist.Common.EnumCheatType.herochargingzpoint: ProtoBuf.ProtoWriter.WriteInt32( 10, writer); break;
-            case global::Mist.Common.EnumCheatType.xp_platform: ProtoBuf.ProtoWriter.WriteInt32( 11, writer); break;
-            case global::Mist.Common.EnumCheatType.item_count: ProtoBuf.ProtoWriter.WriteInt32( 12, writer); break;
-            case global::Mist.Common.EnumCheatType.itemBingoChance: ProtoBuf.ProtoWriter.WriteInt32( 13, writer); break;
-            case global::Mist.Common.EnumCheatType.magicitem_count: ProtoBuf.ProtoWriter.WriteInt32( 14, writer); break;
-            case global::Mist.Common.EnumCheatType.itemTryCount: ProtoBuf.ProtoWriter.WriteInt32( 15, writer); break;
-            case global::Mist.Common.EnumCheatType.chatchannelingtime: ProtoBuf.ProtoWriter.WriteInt32( 16, writer); break;
-            case global::Mist.Common.EnumCheatType.dropcount: ProtoBuf.ProtoWriter.WriteInt32( 17, writer); break;
-            case global::Mist.Common.EnumCheatType.inventory: ProtoBuf.ProtoWriter.WriteInt32( 18, writer); break;
-            case global::Mist.Common.EnumCheatType.magicitemwindownum: ProtoBuf.ProtoWriter.WriteInt32( 19, writer); break;
-            case global::Mist.Common.EnumCheatType.tenpromotion: ProtoBuf.ProtoWriter.WriteInt32( 20, writer); break;
-            case global::Mist.Common.EnumCheatType.askvote: ProtoBuf.ProtoWriter.WriteInt32( 21, writer); break;
-            case global::Mist.Common.EnumCheatType.duplicateexpcardhero: ProtoBuf.ProtoWriter.WriteInt32( 22, writer); break;
-            case global::Mist.Common.EnumCheatType.paypelupdate: ProtoBuf.ProtoWriter.WriteInt32( 23, writer); break;
-            case global::Mist.Common.EnumCheatType.unusualpelpaycount: ProtoBuf.ProtoWriter.WriteInt32( 24, writer); break;
-            case global::Mist.Common.EnumCheatType.duelrestart: ProtoBuf.ProtoWriter.WriteInt32( 25, writer); break;
+            case global::Mist.Common.EnumCheatType.eMakeMail: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.EnumCheatType.eHeroLevelUp: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
+            case global::Mist.Common.EnumCheatType.eInvenClear: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
+            case global::Mist.Common.EnumCheatType.eMakeCurrency: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
+            case global::Mist.Common.EnumCheatType.eResetDailyMission: ProtoBuf.ProtoWriter.WriteInt32( 5, writer); break;
+            case global::Mist.Common.EnumCheatType.eAddTeamExp: ProtoBuf.ProtoWriter.WriteInt32( 6, writer); break;
+            case global::Mist.Common.EnumCheatType.eGetAllHero: ProtoBuf.ProtoWriter.WriteInt32( 7, writer); break;
+            case global::Mist.Common.EnumCheatType.eCompleteStage: ProtoBuf.ProtoWriter.WriteInt32( 8, writer); break;
+            case global::Mist.Common.EnumCheatType.eCreateItem: ProtoBuf.ProtoWriter.WriteInt32( 9, writer); break;
+            case global::Mist.Common.EnumCheatType.eDailyReset: ProtoBuf.ProtoWriter.WriteInt32( 10, writer); break;
+            case global::Mist.Common.EnumCheatType.eResetStageOccupyReward: ProtoBuf.ProtoWriter.WriteInt32( 11, writer); break;
+            case global::Mist.Common.EnumCheatType.eCreateSetItem: ProtoBuf.ProtoWriter.WriteInt32( 12, writer); break;
+            case global::Mist.Common.EnumCheatType.eSetAllLevel: ProtoBuf.ProtoWriter.WriteInt32( 13, writer); break;
+            case global::Mist.Common.EnumCheatType.eSetStageOccupyCount: ProtoBuf.ProtoWriter.WriteInt32( 14, writer); break;
+            case global::Mist.Common.EnumCheatType.eMakeBattery: ProtoBuf.ProtoWriter.WriteInt32( 15, writer); break;
+            case global::Mist.Common.EnumCheatType.eLoginReward: ProtoBuf.ProtoWriter.WriteInt32( 16, writer); break;
+            case global::Mist.Common.EnumCheatType.eLevelupMeta: ProtoBuf.ProtoWriter.WriteInt32( 17, writer); break;
+            case global::Mist.Common.EnumCheatType.eSetDailyCount: ProtoBuf.ProtoWriter.WriteInt32( 18, writer); break;
+            case global::Mist.Common.EnumCheatType.eCompleteMission: ProtoBuf.ProtoWriter.WriteInt32( 19, writer); break;
+            case global::Mist.Common.EnumCheatType.eAddFriend: ProtoBuf.ProtoWriter.WriteInt32( 20, writer); break;
+            case global::Mist.Common.EnumCheatType.eAddChallengeDummy: ProtoBuf.ProtoWriter.WriteInt32( 21, writer); break;
+            case global::Mist.Common.EnumCheatType.eSetChallengeScore: ProtoBuf.ProtoWriter.WriteInt32( 22, writer); break;
+            case global::Mist.Common.EnumCheatType.eClearChallengeRewardInfo: ProtoBuf.ProtoWriter.WriteInt32( 23, writer); break;
+            case global::Mist.Common.EnumCheatType.eReloadChallengeRanking: ProtoBuf.ProtoWriter.WriteInt32( 24, writer); break;
+            case global::Mist.Common.EnumCheatType.eGenSpecialOffer: ProtoBuf.ProtoWriter.WriteInt32( 25, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -179,31 +179,31 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.EnumCheatType result = default(global::Mist.Common.EnumCheatType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 1: result = global::Mist.Common.EnumCheatType.royale; break;
-            case 2: result = global::Mist.Common.EnumCheatType.vcubic; break;
-            case 3: result = global::Mist.Common.EnumCheatType.vcube; break;
-            case 4: result = global::Mist.Common.EnumCheatType.vblueberry; break;
-            case 5: result = global::Mist.Common.EnumCheatType.coupon; break;
-            case 6: result = global::Mist.Common.EnumCheatType.coin; break;
-            case 7: result = global::Mist.Common.EnumCheatType.promotionpoint; break;
-            case 8: result = global::Mist.Common.EnumCheatType.promotionpointbonus; break;
-            case 9: result = global::Mist.Common.EnumCheatType.xp; break;
-            case 10: result = global::Mist.Common.EnumCheatType.herochargingzpoint; break;
-            case 11: result = global::Mist.Common.EnumCheatType.xp_platform; break;
-            case 12: result = global::Mist.Common.EnumCheatType.item_count; break;
-            case 13: result = global::Mist.Common.EnumCheatType.itemBingoChance; break;
-            case 14: result = global::Mist.Common.EnumCheatType.magicitem_count; break;
-            case 15: result = global::Mist.Common.EnumCheatType.itemTryCount; break;
-            case 16: result = global::Mist.Common.EnumCheatType.chatchannelingtime; break;
-            case 17: result = global::Mist.Common.EnumCheatType.dropcount; break;
-            case 18: result = global::Mist.Common.EnumCheatType.inventory; break;
-            case 19: result = global::Mist.Common.EnumCheatType.magicitemwindownum; break;
-            case 20: result = global::Mist.Common.EnumCheatType.tenpromotion; break;
-            case 21: result = global::Mist.Common.EnumCheatType.askvote; break;
-            case 22: result = global::Mist.Common.EnumCheatType.duplicateexpcardhero; break;
-            case 23: result = global::Mist.Common.EnumCheatType.paypelupdate; break;
-            case 24: result = global::Mist.Common.EnumCheatType.unusualpelpaycount; break;
-            case 25: result = global::Mist.Common.EnumCheatType.duelrestart; break;
+            case 1: result = global::Mist.Common.EnumCheatType.eMakeMail; break;
+            case 2: result = global::Mist.Common.EnumCheatType.eHeroLevelUp; break;
+            case 3: result = global::Mist.Common.EnumCheatType.eInvenClear; break;
+            case 4: result = global::Mist.Common.EnumCheatType.eMakeCurrency; break;
+            case 5: result = global::Mist.Common.EnumCheatType.eResetDailyMission; break;
+            case 6: result = global::Mist.Common.EnumCheatType.eAddTeamExp; break;
+            case 7: result = global::Mist.Common.EnumCheatType.eGetAllHero; break;
+            case 8: result = global::Mist.Common.EnumCheatType.eCompleteStage; break;
+            case 9: result = global::Mist.Common.EnumCheatType.eCreateItem; break;
+            case 10: result = global::Mist.Common.EnumCheatType.eDailyReset; break;
+            case 11: result = global::Mist.Common.EnumCheatType.eResetStageOccupyReward; break;
+            case 12: result = global::Mist.Common.EnumCheatType.eCreateSetItem; break;
+            case 13: result = global::Mist.Common.EnumCheatType.eSetAllLevel; break;
+            case 14: result = global::Mist.Common.EnumCheatType.eSetStageOccupyCount; break;
+            case 15: result = global::Mist.Common.EnumCheatType.eMakeBattery; break;
+            case 16: result = global::Mist.Common.EnumCheatType.eLoginReward; break;
+            case 17: result = global::Mist.Common.EnumCheatType.eLevelupMeta; break;
+            case 18: result = global::Mist.Common.EnumCheatType.eSetDailyCount; break;
+            case 19: result = global::Mist.Common.EnumCheatType.eCompleteMission; break;
+            case 20: result = global::Mist.Common.EnumCheatType.eAddFriend; break;
+            case 21: result = global::Mist.Common.EnumCheatType.eAddChallengeDummy; break;
+            case 22: result = global::Mist.Common.EnumCheatType.eSetChallengeScore; break;
+            case 23: result = global::Mist.Common.EnumCheatType.eClearChallengeRewardInfo; break;
+            case 24: result = global::Mist.Common.EnumCheatType.eReloadChallengeRanking; break;
+            case 25: result = global::Mist.Common.EnumCheatType.eGenSpecialOffer; break;
             default: reader.ThrowEnumException(typeof(global::Mist.Common.EnumCheatType), wireValue); break;
         }
         return result;
@@ -213,8 +213,8 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         switch(val) {
             // Only two wire values are valid here. A value of 0 or 3 throws on both the write and
             // the read side.
-            case global::Mist.Common.EnumTargetInfoContentsType.total_total_event: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
-            case global::Mist.Common.EnumTargetInfoContentsType.AttackGuard: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
+            case global::Mist.Common.EnumTargetInfoContentsType.Challenge: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.EnumTargetInfoContentsType.Friend: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -222,8 +222,8 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.EnumTargetInfoContentsType result = default(global::Mist.Common.EnumTargetInfoContentsType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 1: result = global::Mist.Common.EnumTargetInfoContentsType.total_total_event; break;
-            case 2: result = global::Mist.Common.EnumTargetInfoContentsType.AttackGuard; break;
+            case 1: result = global::Mist.Common.EnumTargetInfoContentsType.Challenge; break;
+            case 2: result = global::Mist.Common.EnumTargetInfoContentsType.Friend; break;
             default: reader.ThrowEnumException(typeof(global::Mist.Common.EnumTargetInfoContentsType), wireValue); break;
         }
         return result;
@@ -233,11 +233,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         switch(val) {
             // Unlike the asset, mail and admin enums, this mapping starts at 0 on the wire.
             // DoubleLogin is wire value 0, and 5 or above is rejected on read.
-            case global::Mist.Common.EnumKickType.DoubleLogin: ProtoBuf.ProtoWriter.WriteInt32( 0, writer); break;
-            case global::Mist.Common.EnumKickType.Cheat: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
-            case global::Mist.Common.EnumKickType.Abnormal: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
-            case global::Mist.Common.EnumKickType.Unknown: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
-            case global::Mist.Common.EnumKickType.ForApplePolicy: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
+            case global::Mist.Common.EnumKickType.KickType_None: ProtoBuf.ProtoWriter.WriteInt32( 0, writer); break;
+            case global::Mist.Common.EnumKickType.KickType_GMTool: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.EnumKickType.KickType_DataChange: ProtoBuf.ProtoWriter.WriteInt32( 2, writer); break;
+            case global::Mist.Common.EnumKickType.KickType_ServerShutDown: ProtoBuf.ProtoWriter.WriteInt32( 3, writer); break;
+            case global::Mist.Common.EnumKickType.KickType_DuplicatedConnect: ProtoBuf.ProtoWriter.WriteInt32( 4, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -245,11 +245,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.EnumKickType result = default(global::Mist.Common.EnumKickType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 0: result = global::Mist.Common.EnumKickType.DoubleLogin; break;
-            case 1: result = global::Mist.Common.EnumKickType.Cheat; break;
-            case 2: result = global::Mist.Common.EnumKickType.Abnormal; break;
-            case 3: result = global::Mist.Common.EnumKickType.Unknown; break;
-            case 4: result = global::Mist.Common.EnumKickType.ForApplePolicy; break;
+            case 0: result = global::Mist.Common.EnumKickType.KickType_None; break;
+            case 1: result = global::Mist.Common.EnumKickType.KickType_GMTool; break;
+            case 2: result = global::Mist.Common.EnumKickType.KickType_DataChange; break;
+            case 3: result = global::Mist.Common.EnumKickType.KickType_ServerShutDown; break;
+            case 4: result = global::Mist.Common.EnumKickType.KickType_DuplicatedConnect; break;
             default: reader.ThrowEnumException(typeof(global::Mist.Common.EnumKickType), wireValue); break;
         }
         return result;
@@ -258,8 +258,8 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(val) {
             // Inviting is wire value 0 and Invited is 1. No other wire value is accepted on read.
-            case global::Mist.Common.FriendInviteType.Inviting: ProtoBuf.ProtoWriter.WriteInt32( 0, writer); break;
-            case global::Mist.Common.FriendInviteType.Invited: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
+            case global::Mist.Common.FriendInviteType.eFriendInviteType_Accept: ProtoBuf.ProtoWriter.WriteInt32( 0, writer); break;
+            case global::Mist.Common.FriendInviteType.eFriendInviteType_Refuse: ProtoBuf.ProtoWriter.WriteInt32( 1, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
     }
@@ -267,8 +267,8 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
          global::Mist.Common.FriendInviteType result = default(global::Mist.Common.FriendInviteType);
         int wireValue = reader.ReadInt32();
         switch(wireValue) {
-            case 0: result = global::Mist.Common.FriendInviteType.Inviting; break;
-            case 1: result = global::Mist.Common.FriendInviteType.Invited; break;
+            case 0: result = global::Mist.Common.FriendInviteType.eFriendInviteType_Accept; break;
+            case 1: result = global::Mist.Common.FriendInviteType.eFriendInviteType_Refuse; break;
             default: reader.ThrowEnumException(typeof(global::Mist.Common.FriendInviteType), wireValue); break;
         }
         return result;

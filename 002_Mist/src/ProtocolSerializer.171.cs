@@ -137,10 +137,10 @@ private static void Write(Mist.Common.PlayerBattleInfo.HeroInfo obj, ProtoWriter
     int num__hero_type = obj.hero_type;
     // Each int field is written even when it is 0, so zero is explicit on the wire. WriteInt32
     // sign-extends negatives, so -1 takes 10 bytes while 300 takes 2.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__hero_type, writer);
     int num__hero_exp = obj.hero_exp;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__hero_exp, writer);
     // Unknown fields captured on read are written after the known ones.
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -183,10 +183,10 @@ private static void Write(Mist.Common.PlayerBattleInfo.SkillInfo obj, ProtoWrite
 {
     if(obj.GetType() != typeof(Mist.Common.PlayerBattleInfo.SkillInfo)) ThrowUnexpectedSubtype(typeof(Mist.Common.PlayerBattleInfo.SkillInfo), obj.GetType());
     int num__sk_id = obj.sk_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__sk_id, writer);
     int num__level = obj.level;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__level, writer);
     ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -223,16 +223,16 @@ private static void Write(Mist.Common.PlayerBattleInfo.ItemInfo obj, ProtoWriter
 {
     if(obj.GetType() != typeof(Mist.Common.PlayerBattleInfo.ItemInfo)) ThrowUnexpectedSubtype(typeof(Mist.Common.PlayerBattleInfo.ItemInfo), obj.GetType());
     int num__type_id = obj.type_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__type_id, writer);
     int num__exp = obj.exp;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__exp, writer);
     int num__default_abil = obj.default_abil;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__default_abil, writer);
     int num__owner_flag = obj.owner_flag;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__owner_flag, writer);
     byte[] val__bin_data = obj.bin_data;
     // A null array writes no field at all. An empty array is still written as a field 5 header
@@ -297,13 +297,13 @@ private static void Write(Mist.Common.PlayerBattleInfo.MetaInfo obj, ProtoWriter
 {
     if(obj.GetType() != typeof(Mist.Common.PlayerBattleInfo.MetaInfo)) ThrowUnexpectedSubtype(typeof(Mist.Common.PlayerBattleInfo.MetaInfo), obj.GetType());
     int num__owner_type = obj.owner_type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__owner_type, writer);
     int num__meta_type = obj.meta_type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__meta_type, writer);
     int num__level = obj.level;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num__level, writer);
     ProtoWriter.AppendExtensionData(obj, writer);
 }

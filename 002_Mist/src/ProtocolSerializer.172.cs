@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serialization model derived from protobuf-net's TypeModel. The members shown write a NetResult
 /// as a protobuf field, using wire numbers fixed in code rather than taken from the enum.
 /// </summary>
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
     /// <summary>
     /// Writes one NetResult as field 1 of the current message. The number written for each status
@@ -39,572 +39,572 @@ public sealed class ProtocolSerializer : TypeModel
                         break;
                     // Status values start at 1. No case writes 0. Each value is sent as a varint
                     // after the header, so Ok produces the two bytes 0x08 0x01.
-                    case Mist.Common.NetResult.Ok:
+                    case Mist.Common.NetResult.NR_OK:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Mist.Common.NetResult.UserNameNotFree:
+                    case Mist.Common.NetResult.NR_Error:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreated:
+                    case Mist.Common.NetResult.NR_InvalidItem:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Mist.Common.NetResult.AccountAlreadyLoggedIn:
+                    case Mist.Common.NetResult.NR_InvalidPlayerID:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Mist.Common.NetResult.InvalidUsernameOrPassword:
+                    case Mist.Common.NetResult.NR_InvalidSecurityKey:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case Mist.Common.NetResult.Disconnected:
+                    case Mist.Common.NetResult.NR_InvalidCharacter:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case Mist.Common.NetResult.PingTimeout:
+                    case Mist.Common.NetResult.NR_AlreadyFriend:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     // No case writes 8: PingTimeout maps to 7 and this maps to 9. A new status
                     // should be given a number no other case uses, since the reading side can only
                     // tell statuses apart by this number.
-                    case Mist.Common.NetResult.CreateCharacterOk:
+                    case Mist.Common.NetResult.NR_OverPendingCount:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case Mist.Common.NetResult.CharacterEditAccepted:
+                    case Mist.Common.NetResult.NR_InvalidFriendID:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNonFreeName:
+                    case Mist.Common.NetResult.NR_InvalidStageID:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     // The Illegal... statuses from here on each have their own number even where
                     // names look alike, such as IllegalTooLong and IllegalLength. Merging two of
                     // them would make distinct results look identical on the wire.
-                    case Mist.Common.NetResult.IllegalTooLong:
+                    case Mist.Common.NetResult.NR_OverStageClearCount:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalTooShort:
+                    case Mist.Common.NetResult.NR_NoMoreStage:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalMixedCaseNonWord:
+                    case Mist.Common.NetResult.NR_InvalidNextStageID:
                         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsWordSeparator:
+                    case Mist.Common.NetResult.NR_InvalidEndGameUser:
                         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsEmphasisPoints:
+                    case Mist.Common.NetResult.NR_InvalidCertificateKey:
                         ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsInvalidCharacter:
+                    case Mist.Common.NetResult.NR_InvalidStageClearTime:
                         ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalMixedCaseStartWord:
+                    case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                         ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalIncorrectChar:
+                    case Mist.Common.NetResult.NR_AlreadyGameStageIn:
                         ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNumberForbidden:
+                    case Mist.Common.NetResult.NR_NotEnoughBattery:
                         ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsReserveNames:
+                    case Mist.Common.NetResult.NR_ServerSystemErr:
                         ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsMisspelt:
+                    case Mist.Common.NetResult.NR_ServerDropItemErr:
                         ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNumberPosition:
+                    case Mist.Common.NetResult.NR_ServerFindDropErr:
                         ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsProfanity:
+                    case Mist.Common.NetResult.NR_InvalidRewardItemType:
                         ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsSpecialProfanity:
+                    case Mist.Common.NetResult.NR_NotEnoughGold:
                         ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNumberCountError:
+                    case Mist.Common.NetResult.NR_NotEnoughGem:
                         ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUserNameAlreadyExists:
+                    case Mist.Common.NetResult.NR_RewardStateError:
                         ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case Mist.Common.NetResult.NameInUse:
+                    case Mist.Common.NetResult.NR_InvalidSelectionIndex:
                         ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNumberNeedMore:
+                    case Mist.Common.NetResult.NR_InvalidStageMode:
                         ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPhrase:
+                    case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                         ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPhraseSpecifics:
+                    case Mist.Common.NetResult.NR_InvalidOccupyItemType:
                         ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsSpecialCharacter:
+                    case Mist.Common.NetResult.NR_InvalidEquipType:
                         ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNameTooCommon:
+                    case Mist.Common.NetResult.NR_InvalidItemID:
                         ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalCheckSpecialCharCount:
+                    case Mist.Common.NetResult.NR_InitDBError:
                         ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSpaceError:
+                    case Mist.Common.NetResult.NR_AlreadyConnectedUser:
                         ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNeedSmallLetter:
+                    case Mist.Common.NetResult.NR_InvalidStageState:
                         ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNeedCapitalLetter:
+                    case Mist.Common.NetResult.NR_OccpyPointFull:
                         ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNeedSpecialCharacter:
+                    case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                         ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSimilarToPassword:
+                    case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                         ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalIncorrectFormat:
+                    case Mist.Common.NetResult.NR_InvalidEnchantID:
                         ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                         break;
-                    case Mist.Common.NetResult.CreateAccountAccepted:
+                    case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                         ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case Mist.Common.NetResult.AccountSecurityNotAccepted:
+                    case Mist.Common.NetResult.NR_InvalidUpgradeID:
                         ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case Mist.Common.NetResult.AccountSecurityAccepted:
+                    case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                         ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case Mist.Common.NetResult.CouldNotDetermineSecurityAnswer:
+                    case Mist.Common.NetResult.NR_MissionFailed:
                         ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case Mist.Common.NetResult.NewPasswordDenied:
+                    case Mist.Common.NetResult.NR_NoInServer:
                         ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                         break;
-                    case Mist.Common.NetResult.ChangePasswordSuccess:
+                    case Mist.Common.NetResult.NR_RequireNickName:
                         ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityChars:
+                    case Mist.Common.NetResult.NR_InvalidNickNameLength:
                         ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityLen:
+                    case Mist.Common.NetResult.NR_DuplicatedNickName:
                         ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityNonWords:
+                    case Mist.Common.NetResult.NR_InvalidCharacterType:
                         ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityOtherSeriousMatch:
+                    case Mist.Common.NetResult.NR_DuplicatedCharaterType:
                         ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityQuestionsGeneric:
+                    case Mist.Common.NetResult.NR_InvalidUserDBID:
                         ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityQuestionsInOptions:
+                    case Mist.Common.NetResult.NR_InvalidActiveSkillID:
                         ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityQuestionsSpecialChars:
+                    case Mist.Common.NetResult.NR_FullActiveSkillLevel:
                         ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityQuestionsWordMatch:
+                    case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                         ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityQuestionsWordSpellingMatch:
+                    case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                         ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSecurityWordMatch:
+                    case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                         ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityWordAccepted:
+                    case Mist.Common.NetResult.NR_ClientTimeOut:
                         ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityWordSequenceAccepted:
+                    case Mist.Common.NetResult.NR_NickNameLengthTooShort:
                         ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                         break;
-                    case Mist.Common.NetResult.CreateAccountFailed:
+                    case Mist.Common.NetResult.NR_NickNameLengthTooLong:
                         ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                         break;
-                    case Mist.Common.NetResult.CouldNotCreateWorld:
+                    case Mist.Common.NetResult.NR_InvalidChatChannel:
                         ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityError:
+                    case Mist.Common.NetResult.NR_InvalidChangeItemID:
                         ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                         break;
-                    case Mist.Common.NetResult.MaleCallOutFor:
+                    case Mist.Common.NetResult.NR_InvalidMailSerialID:
                         ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                         break;
-                    case Mist.Common.NetResult.VIPCallOutFor:
+                    case Mist.Common.NetResult.NR_InvalidShopItemID:
                         ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordChanged:
+                    case Mist.Common.NetResult.NR_NotEnoughPriceValue:
                         ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNotClose:
+                    case Mist.Common.NetResult.NR_InvalidVenderType:
                         ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordCharMissing:
+                    case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                         ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNumberCount:
+                    case Mist.Common.NetResult.NR_InvalidChallengeType:
                         ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordCharCount:
+                    case Mist.Common.NetResult.NR_NotFoundTargetInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordInUserName:
+                    case Mist.Common.NetResult.NR_NotFoundRankInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordMixedCap:
+                    case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordScript:
+                    case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordPinQtn:
+                    case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                         ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordInName:
+                    case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                         ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordTooCommon:
+                    case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                         ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordInSecurity:
+                    case Mist.Common.NetResult.NR_InvalidShopPriceType:
                         ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordProfanity:
+                    case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordIdenticalPrevious:
+                    case Mist.Common.NetResult.NR_FailCreateItem:
                         ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNoMatch:
+                    case Mist.Common.NetResult.NR_InvalidMailStartIdx:
                         ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordMisspelt:
+                    case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordRepeat:
+                    case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                         ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNameRepeat:
+                    case Mist.Common.NetResult.NR_InvalidGoodsType:
                         ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordCharRepeat:
+                    case Mist.Common.NetResult.NR_NotFoundChallengeStage:
                         ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNoWords:
+                    case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                         ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNonWord:
+                    case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                         ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordNonName:
+                    case Mist.Common.NetResult.NR_NotEnoughTicket:
                         ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordWordPoints:
+                    case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                         ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordFirst:
+                    case Mist.Common.NetResult.NR_InvalidMetaForceID:
                         ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordLast:
+                    case Mist.Common.NetResult.NR_FullMetaForceLevel:
                         ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalChar:
+                    case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                         ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalLength:
+                    case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                         ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUserNameLength:
+                    case Mist.Common.NetResult.NR_NotEnoughModePoint:
                         ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                         break;
-                    case Mist.Common.NetResult.DuplicateWords:
+                    case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                         ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                         break;
-                    case Mist.Common.NetResult.Swearing:
+                    case Mist.Common.NetResult.NR_NotClearStage:
                         ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                         break;
-                    case Mist.Common.NetResult.NoUserName:
+                    case Mist.Common.NetResult.NR_FailNotCompleteMission:
                         ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                         break;
-                    case Mist.Common.NetResult.BothNamesTooSimilar:
+                    case Mist.Common.NetResult.NR_NotFoundMissionScript:
                         ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalFullNameTooClose:
+                    case Mist.Common.NetResult.NR_InvalidMissionRewardType:
                         ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUserNameTooClose:
+                    case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalAddressNotFound:
+                    case Mist.Common.NetResult.NR_InvalidShopType:
                         ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                         break;
-                    case Mist.Common.NetResult.AddressValidationTimeout:
+                    case Mist.Common.NetResult.NR_NotUsableItem:
                         ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                         break;
-                    case Mist.Common.NetResult.AddressAuthorizationTimeout:
+                    case Mist.Common.NetResult.NR_GameScriptErr:
                         ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalRankTooLong:
+                    case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                         ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalReknameTooLong:
+                    case Mist.Common.NetResult.NR_NM_Session:
                         ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalRealmNameTooLong:
+                    case Mist.Common.NetResult.NR_NM_Protocol:
                         ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalMonsterNameTooLong:
+                    case Mist.Common.NetResult.NR_NM_System:
                         ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalDictionaryString:
+                    case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                         ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalConsecutivePunctuation:
+                    case Mist.Common.NetResult.NR_NM_NotExistGameToken:
                         ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                         break;
-                    case Mist.Common.NetResult.UserNameLength:
+                    case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                         ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNonSim:
+                    case Mist.Common.NetResult.NR_InvalidTimeContainerID:
                         ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNoLowerCase:
+                    case Mist.Common.NetResult.NR_HaveNoItemToConsume:
                         ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalNoUpperCase:
+                    case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                         ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalContainsWhiteSpace:
+                    case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                         ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalInDict:
+                    case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                         ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalGeneral:
+                    case Mist.Common.NetResult.NR_FailedToDefaultBattery:
                         ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUserNameInvalidChar:
+                    case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                         ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                         break;
-                    case Mist.Common.NetResult.UserNameIntoPassword:
+                    case Mist.Common.NetResult.NR_AlreadyEnterChannel:
                         ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordInFirstName:
+                    case Mist.Common.NetResult.NR_InvalidChatUser:
                         ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordInLastName:
+                    case Mist.Common.NetResult.NR_InvalidChannelNumber:
                         ProtoBuf.ProtoWriter.WriteInt32(117, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordHasFirstName:
+                    case Mist.Common.NetResult.NR_InvalidGuild:
                         ProtoBuf.ProtoWriter.WriteInt32(118, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalPasswordHasLastName:
+                    case Mist.Common.NetResult.NR_BlockPlayer:
                         ProtoBuf.ProtoWriter.WriteInt32(119, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUntrackableAccount:
+                    case Mist.Common.NetResult.NR_NotEnoughItemExp:
                         ProtoBuf.ProtoWriter.WriteInt32(120, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalUserNameInPassword:
+                    case Mist.Common.NetResult.NR_InvalidAccount:
                         ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                         break;
-                    case Mist.Common.NetResult.HardwareTemporarilyBlocked:
+                    case Mist.Common.NetResult.NR_DBSaveError:
                         ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                         break;
-                    case Mist.Common.NetResult.HardwareTemporarilyLimited:
+                    case Mist.Common.NetResult.NR_FenretoConnectionErr:
                         ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                         break;
-                    case Mist.Common.NetResult.SubnetTemporarilyLimited:
+                    case Mist.Common.NetResult.NR_FenreToAuthError:
                         ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                         break;
-                    case Mist.Common.NetResult.AccountTemporarilyBlocked:
+                    case Mist.Common.NetResult.NR_ERR_SESSION:
                         ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                         break;
-                    case Mist.Common.NetResult.AccountTemporarilyLimited:
+                    case Mist.Common.NetResult.NR_ERR_PROTOCOL:
                         ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                         break;
                     // 127 is the largest value that fits in one varint byte. Every case up to this
                     // one encodes in a single value byte.
-                    case Mist.Common.NetResult.PextTemporarilyLimited:
+                    case Mist.Common.NetResult.NR_ERR_SYSTEM:
                         ProtoBuf.ProtoWriter.WriteInt32(127, writer);
                         break;
                     // From 128 on, the varint needs two bytes. 128 encodes as 0x80 0x01: the low
                     // seven bits are 0 with the continuation bit set, then 1 for the next seven
                     // bits. The whole field for this status is 0x08 0x80 0x01.
-                    case Mist.Common.NetResult.CaptchaMissMatch:
+                    case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                         ProtoBuf.ProtoWriter.WriteInt32(128, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateHalted:
+                    case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                         ProtoBuf.ProtoWriter.WriteInt32(129, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancel:
+                    case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                         ProtoBuf.ProtoWriter.WriteInt32(130, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelNoInfo:
+                    case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                         ProtoBuf.ProtoWriter.WriteInt32(131, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelOfHost:
+                    case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                         ProtoBuf.ProtoWriter.WriteInt32(132, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelMacAddress:
+                    case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                         ProtoBuf.ProtoWriter.WriteInt32(133, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelHostName:
+                    case Mist.Common.NetResult.NR_ERR_TIMEOUT:
                         ProtoBuf.ProtoWriter.WriteInt32(134, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelTooFast:
+                    case Mist.Common.NetResult.NR_DuplicatedAccount:
                         ProtoBuf.ProtoWriter.WriteInt32(135, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelSubnetCountLimit:
+                    case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                         ProtoBuf.ProtoWriter.WriteInt32(136, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelSubnetSpeedLimit:
+                    case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                         ProtoBuf.ProtoWriter.WriteInt32(137, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelNullPackage:
+                    case Mist.Common.NetResult.NR_InvalidResourceInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(138, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelArpAttack:
+                    case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                         ProtoBuf.ProtoWriter.WriteInt32(139, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelSubnetTableNotFound:
+                    case Mist.Common.NetResult.NR_OverflowRivivalCount:
                         ProtoBuf.ProtoWriter.WriteInt32(140, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelHardwareTableNotFound:
+                    case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                         ProtoBuf.ProtoWriter.WriteInt32(141, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelReconnectedButNotLogged:
+                    case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                         ProtoBuf.ProtoWriter.WriteInt32(142, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelLimitTempoBlock:
+                    case Mist.Common.NetResult.NR_FailStageTimeOver:
                         ProtoBuf.ProtoWriter.WriteInt32(143, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelBlockedSubnetList:
+                    case Mist.Common.NetResult.NR_InvalidDungeonType:
                         ProtoBuf.ProtoWriter.WriteInt32(144, writer);
                         break;
-                    case Mist.Common.NetResult.AccountCreateCancelBanned:
+                    case Mist.Common.NetResult.NR_NotExistFriend:
                         ProtoBuf.ProtoWriter.WriteInt32(145, writer);
                         break;
-                    case Mist.Common.NetResult.AddressConfirmationTimeout:
+                    case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                         ProtoBuf.ProtoWriter.WriteInt32(146, writer);
                         break;
-                    case Mist.Common.NetResult.AddressConfirmationDenied:
+                    case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                         ProtoBuf.ProtoWriter.WriteInt32(147, writer);
                         break;
-                    case Mist.Common.NetResult.CertificationFail:
+                    case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                         ProtoBuf.ProtoWriter.WriteInt32(148, writer);
                         break;
-                    case Mist.Common.NetResult.PextClientUpgrade:
+                    case Mist.Common.NetResult.NR_OverflowFriendCount:
                         ProtoBuf.ProtoWriter.WriteInt32(149, writer);
                         break;
-                    case Mist.Common.NetResult.PextTemporarilyBlocked:
+                    case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                         ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                         break;
-                    case Mist.Common.NetResult.LimitServerCreateCharacter:
+                    case Mist.Common.NetResult.NR_LoginError:
                         ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                         break;
-                    case Mist.Common.NetResult.CreateCharacterFailed:
+                    case Mist.Common.NetResult.NR_InvisibleShopItem:
                         ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                         break;
-                    case Mist.Common.NetResult.LimitServerEnterWorld:
+                    case Mist.Common.NetResult.NR_InvalidShopSequence:
                         ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                         break;
-                    case Mist.Common.NetResult.EnterWorldFailed:
+                    case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                         ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                         break;
-                    case Mist.Common.NetResult.AlreadyLogon:
+                    case Mist.Common.NetResult.NR_UnusableNickName:
                         ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                         break;
-                    case Mist.Common.NetResult.ReqCreateCh:
+                    case Mist.Common.NetResult.NR_ContentsSwitchOff:
                         ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                         break;
-                    case Mist.Common.NetResult.ReqLogon:
+                    case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                         ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                         break;
-                    case Mist.Common.NetResult.ShortPingTime:
+                    case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                         ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityInvalidAccess:
+                    case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                         ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                         break;
-                    case Mist.Common.NetResult.CheckMacAddressFirst:
+                    case Mist.Common.NetResult.NR_GameServerIsFull:
                         ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                         break;
-                    case Mist.Common.NetResult.IpAddressUnknown:
+                    case Mist.Common.NetResult.NR_InvalidParam:
                         ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                         break;
-                    case Mist.Common.NetResult.IllegalSequenceNumber:
+                    case Mist.Common.NetResult.NR_InvalidSellType:
                         ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                         break;
-                    case Mist.Common.NetResult.BlockCheat:
+                    case Mist.Common.NetResult.NR_InventoryIsFull:
                         ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                         break;
-                    case Mist.Common.NetResult.ReconnectTeleport:
+                    case Mist.Common.NetResult.NR_OverPackageLimitCount:
                         ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                         break;
-                    case Mist.Common.NetResult.SendPacketFailed:
+                    case Mist.Common.NetResult.NR_NoMorePurchase:
                         ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                         break;
-                    case Mist.Common.NetResult.CharacterDecodeFailed:
+                    case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                         ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                         break;
                     // Numbers continue after this case, so this value, 167, is not the highest one
                     // written.
-                    case Mist.Common.NetResult.nCommonMaxMsg:
+                    case Mist.Common.NetResult.NR_ReconnectInSameSession:
                         ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityBlock:
+                    case Mist.Common.NetResult.NR_InvalidPortraitID:
                         ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                         break;
-                    case Mist.Common.NetResult.AfterDate:
+                    case Mist.Common.NetResult.NR_InvalidAppVersion:
                         ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                         break;
-                    case Mist.Common.NetResult.BeforeDate:
+                    case Mist.Common.NetResult.NR_NotEnoughActUpResource:
                         ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                         break;
-                    case Mist.Common.NetResult.AccessedTooFast:
+                    case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                         ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                         break;
-                    case Mist.Common.NetResult.ServerThreadProblem:
+                    case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                         ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                         break;
-                    case Mist.Common.NetResult.AccountLimitCharNum:
+                    case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                         ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityNgAlert:
+                    case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                         ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                         break;
-                    case Mist.Common.NetResult.PasswordChangeRequired:
+                    case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                         ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                         break;
-                    case Mist.Common.NetResult.SecurityFailed:
+                    case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                         ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                         break;
-                    case Mist.Common.NetResult.LoginReject2Times:
+                    case Mist.Common.NetResult.NR_NotClearedPrevStage:
                         ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                         break;
-                    case Mist.Common.NetResult.ModuleSvrDown:
+                    case Mist.Common.NetResult.NR_ServerChecking:
                         ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                         break;
-                    case Mist.Common.NetResult.SendFailed:
+                    case Mist.Common.NetResult.NR_RedisConnectError:
                         ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                         break;
-                    case Mist.Common.NetResult.ChangeDataFailed:
+                    case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                         ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                         break;
                     // recvPacketFailed and recvPacketFailed2 are separate members with separate
                     // numbers, 181 and 182. Each keeps its own case.
-                    case Mist.Common.NetResult.recvPacketFailed:
+                    case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                         ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                         break;
-                    case Mist.Common.NetResult.recvPacketFailed2:
+                    case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                         ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                         break;
-                    case Mist.Common.NetResult.checkVersion:
+                    case Mist.Common.NetResult.NR_FullChatChannel:
                         ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                         break;
                     // 184 is the highest value written. It encodes as 0xB8 0x01: 184 - 128 = 56 =
                     // 0x38, the continuation bit makes that 0xB8, and 184 >> 7 = 1. All values
                     // here are positive and below 16384, so the value never takes more than two
                     // bytes. A status after this one would take the next free number, 185.
-                    case Mist.Common.NetResult.TealBlockIp:
+                    case Mist.Common.NetResult.NR_DoReboot:
                         ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                         break;
                 }

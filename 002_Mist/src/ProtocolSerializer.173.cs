@@ -36,31 +36,31 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // Wire numbers start at 1, so 0 is never written. Read treats 0 as unknown.
         switch (obj)
         {
-        case global::Mist.Common.MistTestType.TEST:
+        case global::Mist.Common.MistTestType.T_BATTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST1:
+        case global::Mist.Common.MistTestType.T_TEARGEM:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST2:
+        case global::Mist.Common.MistTestType.T_GOLD:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST3:
+        case global::Mist.Common.MistTestType.T_BATTERYTIME:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST555:
+        case global::Mist.Common.MistTestType.T_ITEM:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST666:
+        case global::Mist.Common.MistTestType.T_SPECIALBATTERY:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST7777:
+        case global::Mist.Common.MistTestType.T_SPECIALBATTERYTIME:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST88888:
+        case global::Mist.Common.MistTestType.T_EXP:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-        case global::Mist.Common.MistTestType.TEST999999:
+        case global::Mist.Common.MistTestType.T_ETC:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
         // A member missing from this table raises rather than being written with some fallback
@@ -81,31 +81,31 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
         case 1:
-            result = global::Mist.Common.MistTestType.TEST;
+            result = global::Mist.Common.MistTestType.T_BATTERY;
             break;
         case 2:
-            result = global::Mist.Common.MistTestType.TEST1;
+            result = global::Mist.Common.MistTestType.T_TEARGEM;
             break;
         case 3:
-            result = global::Mist.Common.MistTestType.TEST2;
+            result = global::Mist.Common.MistTestType.T_GOLD;
             break;
         case 4:
-            result = global::Mist.Common.MistTestType.TEST3;
+            result = global::Mist.Common.MistTestType.T_BATTERYTIME;
             break;
         case 5:
-            result = global::Mist.Common.MistTestType.TEST555;
+            result = global::Mist.Common.MistTestType.T_ITEM;
             break;
         case 6:
-            result = global::Mist.Common.MistTestType.TEST666;
+            result = global::Mist.Common.MistTestType.T_SPECIALBATTERY;
             break;
         case 7:
-            result = global::Mist.Common.MistTestType.TEST7777;
+            result = global::Mist.Common.MistTestType.T_SPECIALBATTERYTIME;
             break;
         case 8:
-            result = global::Mist.Common.MistTestType.TEST88888;
+            result = global::Mist.Common.MistTestType.T_EXP;
             break;
         case 9:
-            result = global::Mist.Common.MistTestType.TEST999999;
+            result = global::Mist.Common.MistTestType.T_ETC;
             break;
         // Wire numbers outside 1..9 raise instead of silently becoming the default member.
         default:
@@ -124,43 +124,43 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
         // STORE_NONE is sent explicitly as 1, because 0 is not a valid wire value.
-        case global::Mist.Common.StoreType.STORE_NONE:
+        case global::Mist.Common.StoreType.ST_GooglePlay:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::Mist.Common.StoreType.APPLE:
+        case global::Mist.Common.StoreType.ST_AppStore:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::Mist.Common.StoreType.GOOGLE:
+        case global::Mist.Common.StoreType.ST_TStore:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case global::Mist.Common.StoreType.SUBTO:
+        case global::Mist.Common.StoreType.ST_UPlus:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-        case global::Mist.Common.StoreType.WEBCASE:
+        case global::Mist.Common.StoreType.ST_Olleh:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-        case global::Mist.Common.StoreType.HUAWEI:
+        case global::Mist.Common.StoreType.ST_NStore:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-        case global::Mist.Common.StoreType.ONE_STORE:
+        case global::Mist.Common.StoreType.ST_Cayenne:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-        case global::Mist.Common.StoreType.WEMIX:
+        case global::Mist.Common.StoreType.ST_Fet:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-        case global::Mist.Common.StoreType.XSOLLA:
+        case global::Mist.Common.StoreType.ST_NMPay:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-        case global::Mist.Common.StoreType.PAYPAL:
+        case global::Mist.Common.StoreType.ST_AShop:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
-        case global::Mist.Common.StoreType.STEAM:
+        case global::Mist.Common.StoreType.ST_OneTwoCall:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
-        case global::Mist.Common.StoreType.MICROSOFT:
+        case global::Mist.Common.StoreType.ST_TrueMoney:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             break;
-        case global::Mist.Common.StoreType.XIAOMI:
+        case global::Mist.Common.StoreType.ST_KakaoMarket:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
             break;
         default:
@@ -180,43 +180,43 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
         case 1:
-            result = global::Mist.Common.StoreType.STORE_NONE;
+            result = global::Mist.Common.StoreType.ST_GooglePlay;
             break;
         case 2:
-            result = global::Mist.Common.StoreType.APPLE;
+            result = global::Mist.Common.StoreType.ST_AppStore;
             break;
         case 3:
-            result = global::Mist.Common.StoreType.GOOGLE;
+            result = global::Mist.Common.StoreType.ST_TStore;
             break;
         case 4:
-            result = global::Mist.Common.StoreType.SUBTO;
+            result = global::Mist.Common.StoreType.ST_UPlus;
             break;
         case 5:
-            result = global::Mist.Common.StoreType.WEBCASE;
+            result = global::Mist.Common.StoreType.ST_Olleh;
             break;
         case 6:
-            result = global::Mist.Common.StoreType.HUAWEI;
+            result = global::Mist.Common.StoreType.ST_NStore;
             break;
         case 7:
-            result = global::Mist.Common.StoreType.ONE_STORE;
+            result = global::Mist.Common.StoreType.ST_Cayenne;
             break;
         case 8:
-            result = global::Mist.Common.StoreType.WEMIX;
+            result = global::Mist.Common.StoreType.ST_Fet;
             break;
         case 9:
-            result = global::Mist.Common.StoreType.XSOLLA;
+            result = global::Mist.Common.StoreType.ST_NMPay;
             break;
         case 10:
-            result = global::Mist.Common.StoreType.PAYPAL;
+            result = global::Mist.Common.StoreType.ST_AShop;
             break;
         case 11:
-            result = global::Mist.Common.StoreType.STEAM;
+            result = global::Mist.Common.StoreType.ST_OneTwoCall;
             break;
         case 12:
-            result = global::Mist.Common.StoreType.MICROSOFT;
+            result = global::Mist.Common.StoreType.ST_TrueMoney;
             break;
         case 13:
-            result = global::Mist.Common.StoreType.XIAOMI;
+            result = global::Mist.Common.StoreType.ST_KakaoMarket;
             break;
         default:
             source.ThrowEnumException(typeof(global::Mist.Common.StoreType), fieldNumber);
@@ -232,10 +232,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-        case global::Mist.Common.PurchaseType.JEWEL:
+        case global::Mist.Common.PurchaseType.PT_IAP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::Mist.Common.PurchaseType.GOLD:
+        case global::Mist.Common.PurchaseType.PT_EXP:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:
@@ -254,10 +254,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
         case 1:
-            result = global::Mist.Common.PurchaseType.JEWEL;
+            result = global::Mist.Common.PurchaseType.PT_IAP;
             break;
         case 2:
-            result = global::Mist.Common.PurchaseType.GOLD;
+            result = global::Mist.Common.PurchaseType.PT_EXP;
             break;
         default:
             source.ThrowEnumException(typeof(global::Mist.Common.PurchaseType), fieldNumber);

@@ -35,23 +35,23 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int shipType = source.ReadInt32();
 					switch (shipType)
 					{
-						case (int)DiscoveryShipType.NO_TYPE:
-							value.shipType = DiscoveryShipType.NO_TYPE;
+						case (int)DiscoveryShipType.DST_Platinum:
+							value.shipType = DiscoveryShipType.DST_Platinum;
 							break;
-						case (int)DiscoveryShipType.BIG_SHIP:
-							value.shipType = DiscoveryShipType.BIG_SHIP;
+						case (int)DiscoveryShipType.DST_Diamond:
+							value.shipType = DiscoveryShipType.DST_Diamond;
 							break;
-						case (int)DiscoveryShipType.MIDDLE_SHIP:
-							value.shipType = DiscoveryShipType.MIDDLE_SHIP;
+						case (int)DiscoveryShipType.DST_Gold:
+							value.shipType = DiscoveryShipType.DST_Gold;
 							break;
-						case (int)DiscoveryShipType.SMALL_SHIP:
-							value.shipType = DiscoveryShipType.SMALL_SHIP;
+						case (int)DiscoveryShipType.DST_Silver:
+							value.shipType = DiscoveryShipType.DST_Silver;
 							break;
-						case (int)DiscoveryShipType.BOSS_SHIP:
-							value.shipType = DiscoveryShipType.BOSS_SHIP;
+						case (int)DiscoveryShipType.DST_Bronze:
+							value.shipType = DiscoveryShipType.DST_Bronze;
 							break;
-						case (int)DiscoveryShipType.DUNGEON_SHIP:
-							value.shipType = DiscoveryShipType.DUNGEON_SHIP;
+						case (int)DiscoveryShipType.DST_Private:
+							value.shipType = DiscoveryShipType.DST_Private;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Mist.TreasureDiscoveryShipData.DiscoveryShipType), shipType);
@@ -134,20 +134,20 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int status = source.ReadInt32();
 					switch (status)
 					{
-						case (int)ShipCabinStatus.NO_STATUS:
-							value.status = ShipCabinStatus.NO_STATUS;
+						case (int)ShipCabinStatus.SCS_Protection:
+							value.status = ShipCabinStatus.SCS_Protection;
 							break;
-						case (int)ShipCabinStatus.OCCUPIED:
-							value.status = ShipCabinStatus.OCCUPIED;
+						case (int)ShipCabinStatus.SCS_Duel:
+							value.status = ShipCabinStatus.SCS_Duel;
 							break;
-						case (int)ShipCabinStatus.VACANT:
-							value.status = ShipCabinStatus.VACANT;
+						case (int)ShipCabinStatus.SCS_Occupation:
+							value.status = ShipCabinStatus.SCS_Occupation;
 							break;
-						case (int)ShipCabinStatus.GOT:
-							value.status = ShipCabinStatus.GOT;
+						case (int)ShipCabinStatus.SCS_Void:
+							value.status = ShipCabinStatus.SCS_Void;
 							break;
-						case (int)ShipCabinStatus.GIVEUP:
-							value.status = ShipCabinStatus.GIVEUP;
+						case (int)ShipCabinStatus.SCS_Selection:
+							value.status = ShipCabinStatus.SCS_Selection;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Mist.TreasureDiscoveryShipData.ShipCabinStatus), status);
@@ -383,7 +383,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(isOccupant, dest);
 		// A NO_TYPE ship type is not written at all.
-		if (value.shipType != DiscoveryShipType.NO_TYPE)
+		if (value.shipType != DiscoveryShipType.DST_Platinum)
 		{
 			global::Mist.TreasureDiscoveryShipData.DiscoveryShipType shipType = value.shipType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
@@ -391,22 +391,22 @@ public sealed partial class ProtocolSerializer : TypeModel
 			// For example BOSS_SHIP is written as 5.
 			switch (shipType)
 			{
-				case DiscoveryShipType.NO_TYPE:
+				case DiscoveryShipType.DST_Platinum:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case DiscoveryShipType.BIG_SHIP:
+				case DiscoveryShipType.DST_Diamond:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case DiscoveryShipType.MIDDLE_SHIP:
+				case DiscoveryShipType.DST_Gold:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case DiscoveryShipType.SMALL_SHIP:
+				case DiscoveryShipType.DST_Silver:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case DiscoveryShipType.BOSS_SHIP:
+				case DiscoveryShipType.DST_Bronze:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case DiscoveryShipType.DUNGEON_SHIP:
+				case DiscoveryShipType.DST_Private:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
 				// A value that is not one of the listed members throws before any number is
@@ -424,26 +424,26 @@ public sealed partial class ProtocolSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(cabinID, dest);
 		}
-		if (value.status != ShipCabinStatus.NO_STATUS)
+		if (value.status != ShipCabinStatus.SCS_Protection)
 		{
 			global::Mist.TreasureDiscoveryShipData.ShipCabinStatus status = value.status;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			// Status follows the same table pattern, so GOT is written as 4.
 			switch (status)
 			{
-				case ShipCabinStatus.NO_STATUS:
+				case ShipCabinStatus.SCS_Protection:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ShipCabinStatus.OCCUPIED:
+				case ShipCabinStatus.SCS_Duel:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case ShipCabinStatus.VACANT:
+				case ShipCabinStatus.SCS_Occupation:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case ShipCabinStatus.GOT:
+				case ShipCabinStatus.SCS_Void:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case ShipCabinStatus.GIVEUP:
+				case ShipCabinStatus.SCS_Selection:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
 				default:
@@ -547,23 +547,23 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int shipType = source.ReadInt32();
 					switch (shipType)
 					{
-						case (int)DiscoveryShipType.NO_TYPE:
-							value.shipType = DiscoveryShipType.NO_TYPE;
+						case (int)DiscoveryShipType.DST_Platinum:
+							value.shipType = DiscoveryShipType.DST_Platinum;
 							break;
-						case (int)DiscoveryShipType.BIG_SHIP:
-							value.shipType = DiscoveryShipType.BIG_SHIP;
+						case (int)DiscoveryShipType.DST_Diamond:
+							value.shipType = DiscoveryShipType.DST_Diamond;
 							break;
-						case (int)DiscoveryShipType.MIDDLE_SHIP:
-							value.shipType = DiscoveryShipType.MIDDLE_SHIP;
+						case (int)DiscoveryShipType.DST_Gold:
+							value.shipType = DiscoveryShipType.DST_Gold;
 							break;
-						case (int)DiscoveryShipType.SMALL_SHIP:
-							value.shipType = DiscoveryShipType.SMALL_SHIP;
+						case (int)DiscoveryShipType.DST_Silver:
+							value.shipType = DiscoveryShipType.DST_Silver;
 							break;
-						case (int)DiscoveryShipType.BOSS_SHIP:
-							value.shipType = DiscoveryShipType.BOSS_SHIP;
+						case (int)DiscoveryShipType.DST_Bronze:
+							value.shipType = DiscoveryShipType.DST_Bronze;
 							break;
-						case (int)DiscoveryShipType.DUNGEON_SHIP:
-							value.shipType = DiscoveryShipType.DUNGEON_SHIP;
+						case (int)DiscoveryShipType.DST_Private:
+							value.shipType = DiscoveryShipType.DST_Private;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Mist.TreasureDiscoveryShipData.DiscoveryShipType), shipType);
@@ -591,20 +591,20 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int status = source.ReadInt32();
 					switch (status)
 					{
-						case (int)ShipCabinStatus.NO_STATUS:
-							value.status = ShipCabinStatus.NO_STATUS;
+						case (int)ShipCabinStatus.SCS_Protection:
+							value.status = ShipCabinStatus.SCS_Protection;
 							break;
-						case (int)ShipCabinStatus.OCCUPIED:
-							value.status = ShipCabinStatus.OCCUPIED;
+						case (int)ShipCabinStatus.SCS_Duel:
+							value.status = ShipCabinStatus.SCS_Duel;
 							break;
-						case (int)ShipCabinStatus.VACANT:
-							value.status = ShipCabinStatus.VACANT;
+						case (int)ShipCabinStatus.SCS_Occupation:
+							value.status = ShipCabinStatus.SCS_Occupation;
 							break;
-						case (int)ShipCabinStatus.GOT:
-							value.status = ShipCabinStatus.GOT;
+						case (int)ShipCabinStatus.SCS_Void:
+							value.status = ShipCabinStatus.SCS_Void;
 							break;
-						case (int)ShipCabinStatus.GIVEUP:
-							value.status = ShipCabinStatus.GIVEUP;
+						case (int)ShipCabinStatus.SCS_Selection:
+							value.status = ShipCabinStatus.SCS_Selection;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Mist.TreasureDiscoveryShipData.ShipCabinStatus), status);

@@ -24,32 +24,32 @@ public sealed partial class ProtocolSerializer : TypeModel
             // own value.
             switch((System.Int32) _l1_)
             {
-                case (int)(DiscoveryShipType.EXPLORE):
+                case (int)(DiscoveryShipType.DST_Platinum):
                 {
                     ProtoWriter.WriteInt32(1, (ProtoWriter) b);
                 }
                 break;
-                case (int)(DiscoveryShipType.DEEP_SEA):
+                case (int)(DiscoveryShipType.DST_Diamond):
                 {
                     ProtoWriter.WriteInt32(2, (ProtoWriter) b);
                 }
                 break;
-                case (int)(DiscoveryShipType.PRECIOUS_METALS):
+                case (int)(DiscoveryShipType.DST_Gold):
                 {
                     ProtoWriter.WriteInt32(3, (ProtoWriter) b);
                 }
                 break;
-                case (int)(DiscoveryShipType.GEMS):
+                case (int)(DiscoveryShipType.DST_Silver):
                 {
                     ProtoWriter.WriteInt32(4, (ProtoWriter) b);
                 }
                 break;
-                case (int)(DiscoveryShipType.PRECIOUS_GEMS):
+                case (int)(DiscoveryShipType.DST_Bronze):
                 {
                     ProtoWriter.WriteInt32(5, (ProtoWriter) b);
                 }
                 break;
-                case (int)(DiscoveryShipType.UNMANNED):
+                case (int)(DiscoveryShipType.DST_Private):
                 {
                     ProtoWriter.WriteInt32(6, (ProtoWriter) b);
                 }
@@ -131,32 +131,32 @@ public sealed partial class ProtocolSerializer : TypeModel
                         {
                             case 1:
                             {
-                                _l7_ = (DiscoveryShipType.EXPLORE);
+                                _l7_ = (DiscoveryShipType.DST_Platinum);
                             }
                             break;
                             case 2:
                             {
-                                _l7_ = (DiscoveryShipType.DEEP_SEA);
+                                _l7_ = (DiscoveryShipType.DST_Diamond);
                             }
                             break;
                             case 3:
                             {
-                                _l7_ = (DiscoveryShipType.PRECIOUS_METALS);
+                                _l7_ = (DiscoveryShipType.DST_Gold);
                             }
                             break;
                             case 4:
                             {
-                                _l7_ = (DiscoveryShipType.GEMS);
+                                _l7_ = (DiscoveryShipType.DST_Silver);
                             }
                             break;
                             case 5:
                             {
-                                _l7_ = (DiscoveryShipType.PRECIOUS_GEMS);
+                                _l7_ = (DiscoveryShipType.DST_Bronze);
                             }
                             break;
                             case 6:
                             {
-                                _l7_ = (DiscoveryShipType.UNMANNED);
+                                _l7_ = (DiscoveryShipType.DST_Private);
                             }
                             break;
                             default:
@@ -278,139 +278,139 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
         switch((System.Int32) _l18_)
         {
-            case (int)(DiscoveryShipResult.COMMON):
+            case (int)(DiscoveryShipResult.DSR_OK):
             {
                 ProtoWriter.WriteInt32(1, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.RAI_ERROR):
+            case (int)(DiscoveryShipResult.DSR_Err):
             {
                 ProtoWriter.WriteInt32(2, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NOT_ENOUGH_RESOURCE):
+            case (int)(DiscoveryShipResult.DSR_ProtectectionStatus):
             {
                 ProtoWriter.WriteInt32(3, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.CONFIG_ERROR):
+            case (int)(DiscoveryShipResult.DSR_DuelStatus):
             {
                 ProtoWriter.WriteInt32(4, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.CARBIN_NOT_EMPTY):
+            case (int)(DiscoveryShipResult.DSR_InvalidStatus):
             {
                 ProtoWriter.WriteInt32(5, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NOT_AN_EMPTY_CABIN):
+            case (int)(DiscoveryShipResult.DSR_OverPlunderCount):
             {
                 ProtoWriter.WriteInt32(6, (ProtoWriter) b);
             }
             break;
             // No result maps to wire value 7. A peer that sends 7 gets an enum exception from
             // Read, and values from 8 up keep their numbers.
-            case (int)(DiscoveryShipResult.NOT_ONGOING):
+            case (int)(DiscoveryShipResult.DSR_AlreadyDominated):
             {
                 ProtoWriter.WriteInt32(8, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NO_WORK_RIGHT):
+            case (int)(DiscoveryShipResult.DSR_DiscoveryFinished):
             {
                 ProtoWriter.WriteInt32(9, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.GET_REWARD_COLDING_TIME):
+            case (int)(DiscoveryShipResult.DSR_UnavailableServer):
             {
                 ProtoWriter.WriteInt32(10, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.SHIP_IS_EMPTY):
+            case (int)(DiscoveryShipResult.DSR_DBAccessError):
             {
                 ProtoWriter.WriteInt32(11, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NOT_TARGET_CABIN):
+            case (int)(DiscoveryShipResult.DSR_InvalidPlunder):
             {
                 ProtoWriter.WriteInt32(12, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.CABIN_GET_REWARD):
+            case (int)(DiscoveryShipResult.DSR_NoResponseFromServer):
             {
                 ProtoWriter.WriteInt32(13, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.DATA_ERROR):
+            case (int)(DiscoveryShipResult.DSR_InvalidShipID):
             {
                 ProtoWriter.WriteInt32(14, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NOT_ACTIVITY):
+            case (int)(DiscoveryShipResult.DSR_DuelAI):
             {
                 ProtoWriter.WriteInt32(15, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_EXPLORE_NOT_OPEN):
+            case (int)(DiscoveryShipResult.DSR_DuelPlayer):
             {
                 ProtoWriter.WriteInt32(16, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_CAN_NOT_GO_CONTINUE):
+            case (int)(DiscoveryShipResult.DSR_InvalidCertKey):
             {
                 ProtoWriter.WriteInt32(17, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_CAN_NOT_GO_SAFETY_ZONE_CONTINUE):
+            case (int)(DiscoveryShipResult.DSR_NotEnoughTicket):
             {
                 ProtoWriter.WriteInt32(18, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_SAFETY_ZONE_IN_CD):
+            case (int)(DiscoveryShipResult.DSR_InvalidOccupant):
             {
                 ProtoWriter.WriteInt32(19, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_SHIPCABIN_EXIT):
+            case (int)(DiscoveryShipResult.DSR_FailedToInitServer):
             {
                 ProtoWriter.WriteInt32(20, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_SYSTEM_DESTROY):
+            case (int)(DiscoveryShipResult.DSR_OverDuelTime):
             {
                 ProtoWriter.WriteInt32(21, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_RETRY_COUNT_ERROR):
+            case (int)(DiscoveryShipResult.DSR_NotEnoughDuelTime):
             {
                 ProtoWriter.WriteInt32(22, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_MONSTER_DIE):
+            case (int)(DiscoveryShipResult.DSR_NotDuelStatus):
             {
                 ProtoWriter.WriteInt32(23, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_MONSTER_REFRESH):
+            case (int)(DiscoveryShipResult.DSR_InvalidChallenger):
             {
                 ProtoWriter.WriteInt32(24, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_RETRY_ENEMY_CAMP_COUNT_ERROR):
+            case (int)(DiscoveryShipResult.DSR_NotSelectionStatus):
             {
                 ProtoWriter.WriteInt32(25, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_PLAYER_DIE):
+            case (int)(DiscoveryShipResult.DSR_ServerIsBusy):
             {
                 ProtoWriter.WriteInt32(26, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_WORK_EXCEPTION):
+            case (int)(DiscoveryShipResult.DSR_WaitForRequestDuelResult):
             {
                 ProtoWriter.WriteInt32(27, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipResult.NF_SAFETY_ZONE_ALERT_COUNT_ERROR):
+            case (int)(DiscoveryShipResult.DSR_FinishWaitForRequestDuel):
             {
                 ProtoWriter.WriteInt32(28, (ProtoWriter) b);
             }
@@ -436,139 +436,139 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 case 1:
                 {
-                    _l19_ = (DiscoveryShipResult.COMMON);
+                    _l19_ = (DiscoveryShipResult.DSR_OK);
                 }
                 break;
                 case 2:
                 {
-                    _l19_ = (DiscoveryShipResult.RAI_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_Err);
                 }
                 break;
                 case 3:
                 {
-                    _l19_ = (DiscoveryShipResult.NOT_ENOUGH_RESOURCE);
+                    _l19_ = (DiscoveryShipResult.DSR_ProtectectionStatus);
                 }
                 break;
                 case 4:
                 {
-                    _l19_ = (DiscoveryShipResult.CONFIG_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_DuelStatus);
                 }
                 break;
                 case 5:
                 {
-                    _l19_ = (DiscoveryShipResult.CARBIN_NOT_EMPTY);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidStatus);
                 }
                 break;
                 case 6:
                 {
-                    _l19_ = (DiscoveryShipResult.NOT_AN_EMPTY_CABIN);
+                    _l19_ = (DiscoveryShipResult.DSR_OverPlunderCount);
                 }
                 break;
                 // Wire value 7 has no case here, so it falls to the default and throws. This is
                 // the same gap as in Write.
                 case 8:
                 {
-                    _l19_ = (DiscoveryShipResult.NOT_ONGOING);
+                    _l19_ = (DiscoveryShipResult.DSR_AlreadyDominated);
                 }
                 break;
                 case 9:
                 {
-                    _l19_ = (DiscoveryShipResult.NO_WORK_RIGHT);
+                    _l19_ = (DiscoveryShipResult.DSR_DiscoveryFinished);
                 }
                 break;
                 case 10:
                 {
-                    _l19_ = (DiscoveryShipResult.GET_REWARD_COLDING_TIME);
+                    _l19_ = (DiscoveryShipResult.DSR_UnavailableServer);
                 }
                 break;
                 case 11:
                 {
-                    _l19_ = (DiscoveryShipResult.SHIP_IS_EMPTY);
+                    _l19_ = (DiscoveryShipResult.DSR_DBAccessError);
                 }
                 break;
                 case 12:
                 {
-                    _l19_ = (DiscoveryShipResult.NOT_TARGET_CABIN);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidPlunder);
                 }
                 break;
                 case 13:
                 {
-                    _l19_ = (DiscoveryShipResult.CABIN_GET_REWARD);
+                    _l19_ = (DiscoveryShipResult.DSR_NoResponseFromServer);
                 }
                 break;
                 case 14:
                 {
-                    _l19_ = (DiscoveryShipResult.DATA_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidShipID);
                 }
                 break;
                 case 15:
                 {
-                    _l19_ = (DiscoveryShipResult.NOT_ACTIVITY);
+                    _l19_ = (DiscoveryShipResult.DSR_DuelAI);
                 }
                 break;
                 case 16:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_EXPLORE_NOT_OPEN);
+                    _l19_ = (DiscoveryShipResult.DSR_DuelPlayer);
                 }
                 break;
                 case 17:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_CAN_NOT_GO_CONTINUE);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidCertKey);
                 }
                 break;
                 case 18:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_CAN_NOT_GO_SAFETY_ZONE_CONTINUE);
+                    _l19_ = (DiscoveryShipResult.DSR_NotEnoughTicket);
                 }
                 break;
                 case 19:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_SAFETY_ZONE_IN_CD);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidOccupant);
                 }
                 break;
                 case 20:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_SHIPCABIN_EXIT);
+                    _l19_ = (DiscoveryShipResult.DSR_FailedToInitServer);
                 }
                 break;
                 case 21:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_SYSTEM_DESTROY);
+                    _l19_ = (DiscoveryShipResult.DSR_OverDuelTime);
                 }
                 break;
                 case 22:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_RETRY_COUNT_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_NotEnoughDuelTime);
                 }
                 break;
                 case 23:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_MONSTER_DIE);
+                    _l19_ = (DiscoveryShipResult.DSR_NotDuelStatus);
                 }
                 break;
                 case 24:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_MONSTER_REFRESH);
+                    _l19_ = (DiscoveryShipResult.DSR_InvalidChallenger);
                 }
                 break;
                 case 25:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_RETRY_ENEMY_CAMP_COUNT_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_NotSelectionStatus);
                 }
                 break;
                 case 26:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_PLAYER_DIE);
+                    _l19_ = (DiscoveryShipResult.DSR_ServerIsBusy);
                 }
                 break;
                 case 27:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_WORK_EXCEPTION);
+                    _l19_ = (DiscoveryShipResult.DSR_WaitForRequestDuelResult);
                 }
                 break;
                 case 28:
                 {
-                    _l19_ = (DiscoveryShipResult.NF_SAFETY_ZONE_ALERT_COUNT_ERROR);
+                    _l19_ = (DiscoveryShipResult.DSR_FinishWaitForRequestDuel);
                 }
                 break;
                 default:
@@ -590,27 +590,27 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
         switch((System.Int32) _l20_)
         {
-            case (int)(ShipCabinStatus.EMPTY):
+            case (int)(ShipCabinStatus.SCS_Protection):
             {
                 ProtoWriter.WriteInt32(1, (ProtoWriter) b);
             }
             break;
-            case (int)(ShipCabinStatus.REWARD):
+            case (int)(ShipCabinStatus.SCS_Duel):
             {
                 ProtoWriter.WriteInt32(2, (ProtoWriter) b);
             }
             break;
-            case (int)(ShipCabinStatus.MONSTER):
+            case (int)(ShipCabinStatus.SCS_Occupation):
             {
                 ProtoWriter.WriteInt32(3, (ProtoWriter) b);
             }
             break;
-            case (int)(ShipCabinStatus.SAFETY_ZONE):
+            case (int)(ShipCabinStatus.SCS_Void):
             {
                 ProtoWriter.WriteInt32(4, (ProtoWriter) b);
             }
             break;
-            case (int)(ShipCabinStatus.STATUE):
+            case (int)(ShipCabinStatus.SCS_Selection):
             {
                 ProtoWriter.WriteInt32(5, (ProtoWriter) b);
             }
@@ -633,27 +633,27 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 case 1:
                 {
-                    _l21_ = (ShipCabinStatus.EMPTY);
+                    _l21_ = (ShipCabinStatus.SCS_Protection);
                 }
                 break;
                 case 2:
                 {
-                    _l21_ = (ShipCabinStatus.REWARD);
+                    _l21_ = (ShipCabinStatus.SCS_Duel);
                 }
                 break;
                 case 3:
                 {
-                    _l21_ = (ShipCabinStatus.MONSTER);
+                    _l21_ = (ShipCabinStatus.SCS_Occupation);
                 }
                 break;
                 case 4:
                 {
-                    _l21_ = (ShipCabinStatus.SAFETY_ZONE);
+                    _l21_ = (ShipCabinStatus.SCS_Void);
                 }
                 break;
                 case 5:
                 {
-                    _l21_ = (ShipCabinStatus.STATUE);
+                    _l21_ = (ShipCabinStatus.SCS_Selection);
                 }
                 break;
                 default:
@@ -675,32 +675,32 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
         switch((System.Int32) _l22_)
         {
-            case (int)(DiscoveryShipType.EXPLORE):
+            case (int)(DiscoveryShipType.DST_Platinum):
             {
                 ProtoWriter.WriteInt32(1, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipType.DEEP_SEA):
+            case (int)(DiscoveryShipType.DST_Diamond):
             {
                 ProtoWriter.WriteInt32(2, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipType.PRECIOUS_METALS):
+            case (int)(DiscoveryShipType.DST_Gold):
             {
                 ProtoWriter.WriteInt32(3, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipType.GEMS):
+            case (int)(DiscoveryShipType.DST_Silver):
             {
                 ProtoWriter.WriteInt32(4, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipType.PRECIOUS_GEMS):
+            case (int)(DiscoveryShipType.DST_Bronze):
             {
                 ProtoWriter.WriteInt32(5, (ProtoWriter) b);
             }
             break;
-            case (int)(DiscoveryShipType.UNMANNED):
+            case (int)(DiscoveryShipType.DST_Private):
             {
                 ProtoWriter.WriteInt32(6, (ProtoWriter) b);
             }
@@ -723,32 +723,32 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 case 1:
                 {
-                    _l23_ = (DiscoveryShipType.EXPLORE);
+                    _l23_ = (DiscoveryShipType.DST_Platinum);
                 }
                 break;
                 case 2:
                 {
-                    _l23_ = (DiscoveryShipType.DEEP_SEA);
+                    _l23_ = (DiscoveryShipType.DST_Diamond);
                 }
                 break;
                 case 3:
                 {
-                    _l23_ = (DiscoveryShipType.PRECIOUS_METALS);
+                    _l23_ = (DiscoveryShipType.DST_Gold);
                 }
                 break;
                 case 4:
                 {
-                    _l23_ = (DiscoveryShipType.GEMS);
+                    _l23_ = (DiscoveryShipType.DST_Silver);
                 }
                 break;
                 case 5:
                 {
-                    _l23_ = (DiscoveryShipType.PRECIOUS_GEMS);
+                    _l23_ = (DiscoveryShipType.DST_Bronze);
                 }
                 break;
                 case 6:
                 {
-                    _l23_ = (DiscoveryShipType.UNMANNED);
+                    _l23_ = (DiscoveryShipType.DST_Private);
                 }
                 break;
                 default:

@@ -12,7 +12,7 @@ public sealed partial class ProtocolSerializer :
     /// dest. It only picks the overload, so what goes on the wire depends on that Write overload
     /// alone.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // There is no default branch. A key below 0 or above 305 falls out of the switch and
         // writes nothing, with no exception, so a caller sees missing output rather than an error.

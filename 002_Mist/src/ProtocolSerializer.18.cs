@@ -2,7 +2,7 @@ using System;
 using Mist.Common;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
     private static void Write(S2C_EnterLobbyForFenretoResponse obj, ProtoWriter writer)
     {
@@ -11,7 +11,7 @@ public sealed class ProtocolSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_EnterLobbyForFenretoResponse), obj.GetType());
         }
         NetResult res = obj.res;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         int value = (int)res;
         // Only these NetResult values are written; 0, 8 and values above 184 throw, after field
         // 1's header is already out.

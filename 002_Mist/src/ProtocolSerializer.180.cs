@@ -13,7 +13,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
     /// identifies by key. value is the instance to read into and may be null when there is no
     /// existing object. Whatever is returned is the object the caller ends up with.
     /// </summary>
-    protected internal override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
+    protected override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
     {
         // Keys run from 0 to 305 with no gaps, and each one maps to exactly one type. These
         // numbers have to stay in step with whatever hands out keys in this model. Inserting or
@@ -143,9 +143,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             case 49:
                 return Read(((Mist.Common.S2C_CreateCharacterResponse)value), source);
             case 50:
-                return Read(((Mist.Common.C2S_EnterLobbyForNetmarbleArgs)value), source);
+                return Read(((Mist.Common.C2S_EnterLobbyForFenretoArgs)value), source);
             case 51:
-                return Read(((Mist.Common.S2C_EnterLobbyForNetmarbleResponse)value), source);
+                return Read(((Mist.Common.S2C_EnterLobbyForFenretoResponse)value), source);
             case 52:
                 return Read(((Mist.Common.HeroInfoArgs)value), source);
             case 53:

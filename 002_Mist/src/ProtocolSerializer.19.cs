@@ -63,553 +63,553 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// Accepted wire values are 1 to 7 and 9 to 184. Zero, 8, negative values and
 					// anything above 184 fall to the default branch.
 					case 1:
-						result = Mist.Common.NetResult.SUCCESS;
+						result = Mist.Common.NetResult.NR_OK;
 						break;
 					case 2:
-						result = Mist.Common.NetResult.ERR_INVALID_VERSION;
+						result = Mist.Common.NetResult.NR_Error;
 						break;
 					case 3:
-						result = Mist.Common.NetResult.ERR_REGIST_FAILED;
+						result = Mist.Common.NetResult.NR_InvalidItem;
 						break;
 					case 4:
-						result = Mist.Common.NetResult.ERR_INVALID_NICKNAME;
+						result = Mist.Common.NetResult.NR_InvalidPlayerID;
 						break;
 					case 5:
-						result = Mist.Common.NetResult.ERR_SERVER_FULL;
+						result = Mist.Common.NetResult.NR_InvalidSecurityKey;
 						break;
 					case 6:
-						result = Mist.Common.NetResult.ERR_GAME_IS_PLAYING;
+						result = Mist.Common.NetResult.NR_InvalidCharacter;
 						break;
 					case 7:
-						result = Mist.Common.NetResult.ERR_REGIST_TIMEOUT;
+						result = Mist.Common.NetResult.NR_AlreadyFriend;
 						break;
 					case 9:
-						result = Mist.Common.NetResult.ERR_DUPLICATED_NICKNAME;
+						result = Mist.Common.NetResult.NR_OverPendingCount;
 						break;
 					case 10:
-						result = Mist.Common.NetResult.ERR_DUPLICATED_NICKNAME_RENEWAL_LIST;
+						result = Mist.Common.NetResult.NR_InvalidFriendID;
 						break;
 					case 11:
-						result = Mist.Common.NetResult.FAIL_TO_CHECK_ID;
+						result = Mist.Common.NetResult.NR_InvalidStageID;
 						break;
 					case 12:
-						result = Mist.Common.NetResult.FAIL_TO_CHECK_MODEL;
+						result = Mist.Common.NetResult.NR_OverStageClearCount;
 						break;
 					case 13:
-						result = Mist.Common.NetResult.FAIL_TO_CHECK_LEVEL;
+						result = Mist.Common.NetResult.NR_NoMoreStage;
 						break;
 					case 14:
-						result = Mist.Common.NetResult.FAIL_DB_INSERT_OR_UPDATE;
+						result = Mist.Common.NetResult.NR_InvalidNextStageID;
 						break;
 					case 15:
-						result = Mist.Common.NetResult.FAIL_DB_DELETE;
+						result = Mist.Common.NetResult.NR_InvalidEndGameUser;
 						break;
 					case 16:
-						result = Mist.Common.NetResult.FAIL_DB_UPDATE_DAILY_REWARD_DATE;
+						result = Mist.Common.NetResult.NR_InvalidCertificateKey;
 						break;
 					case 17:
-						result = Mist.Common.NetResult.FAIL_DB_SELECT_DAILY_REWARD_DATE;
+						result = Mist.Common.NetResult.NR_InvalidStageClearTime;
 						break;
 					case 18:
-						result = Mist.Common.NetResult.FAIL_FOR_UPDATE_PLAYER_EXP;
+						result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 						break;
 					case 19:
-						result = Mist.Common.NetResult.FAIL_FOR_PROGRESS_ACHIEVEMENT;
+						result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 						break;
 					case 20:
-						result = Mist.Common.NetResult.FAIL_FOR_SELECT_PLAYER_DATA;
+						result = Mist.Common.NetResult.NR_NotEnoughBattery;
 						break;
 					case 21:
-						result = Mist.Common.NetResult.FAIL_FOR_SELECT_PATTERN;
+						result = Mist.Common.NetResult.NR_ServerSystemErr;
 						break;
 					case 22:
-						result = Mist.Common.NetResult.FAIL_FOR_CREATE_ROOM;
+						result = Mist.Common.NetResult.NR_ServerDropItemErr;
 						break;
 					case 23:
-						result = Mist.Common.NetResult.ERR_IS_NOT_GAMEJOIN;
+						result = Mist.Common.NetResult.NR_ServerFindDropErr;
 						break;
 					case 24:
-						result = Mist.Common.NetResult.FAIL_FOR_UPDATE_ROOMUSER_DATA;
+						result = Mist.Common.NetResult.NR_InvalidRewardItemType;
 						break;
 					case 25:
-						result = Mist.Common.NetResult.FAIL_FOR_DELETE_PATTERN;
+						result = Mist.Common.NetResult.NR_NotEnoughGold;
 						break;
 					case 26:
-						result = Mist.Common.NetResult.FAIL_FOR_VIEW_PATTERN_INFO;
+						result = Mist.Common.NetResult.NR_NotEnoughGem;
 						break;
 					case 27:
-						result = Mist.Common.NetResult.ERR_INVALID_IAP_INFO;
+						result = Mist.Common.NetResult.NR_RewardStateError;
 						break;
 					case 28:
-						result = Mist.Common.NetResult.ERR_INVALID_LEPUI_INFO;
+						result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 						break;
 					case 29:
-						result = Mist.Common.NetResult.ERR_INVALID_MAPPINGID;
+						result = Mist.Common.NetResult.NR_InvalidStageMode;
 						break;
 					case 30:
-						result = Mist.Common.NetResult.ERR_INVALID_PLAYERID;
+						result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 						break;
 					case 31:
-						result = Mist.Common.NetResult.ERR_INVALID_ITEMID;
+						result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 						break;
 					case 32:
-						result = Mist.Common.NetResult.ERR_INVALID_PRODUCTID;
+						result = Mist.Common.NetResult.NR_InvalidEquipType;
 						break;
 					case 33:
-						result = Mist.Common.NetResult.ERR_INVALID_RECEIPT;
+						result = Mist.Common.NetResult.NR_InvalidItemID;
 						break;
 					case 34:
-						result = Mist.Common.NetResult.ERR_ALREADY_USED_RECEIPT;
+						result = Mist.Common.NetResult.NR_InitDBError;
 						break;
 					case 35:
-						result = Mist.Common.NetResult.ERR_INVALID_SKILL_SEQ;
+						result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 						break;
 					case 36:
-						result = Mist.Common.NetResult.ERR_DATABASE_INSERT;
+						result = Mist.Common.NetResult.NR_InvalidStageState;
 						break;
 					case 37:
-						result = Mist.Common.NetResult.ERR_DATABASE_UPDATE;
+						result = Mist.Common.NetResult.NR_OccpyPointFull;
 						break;
 					case 38:
-						result = Mist.Common.NetResult.ERR_NOT_ENOUGH_GOLD;
+						result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 						break;
 					case 39:
-						result = Mist.Common.NetResult.ERR_NOT_ENOUGH_STAR;
+						result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 						break;
 					case 40:
-						result = Mist.Common.NetResult.ERR_MAX_LEVEL;
+						result = Mist.Common.NetResult.NR_InvalidEnchantID;
 						break;
 					case 41:
-						result = Mist.Common.NetResult.ERR_REQUIRE_PLAYER_LEVEL;
+						result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 						break;
 					case 42:
-						result = Mist.Common.NetResult.ERR_ALREADY_ACQUIRE;
+						result = Mist.Common.NetResult.NR_InvalidUpgradeID;
 						break;
 					case 43:
-						result = Mist.Common.NetResult.ERR_INVALID_PATTERN;
+						result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 						break;
 					case 44:
-						result = Mist.Common.NetResult.ERR_EQUIP_POINT;
+						result = Mist.Common.NetResult.NR_MissionFailed;
 						break;
 					case 45:
-						result = Mist.Common.NetResult.ERR_NOT_EQUIP_SKILL;
+						result = Mist.Common.NetResult.NR_NoInServer;
 						break;
 					case 46:
-						result = Mist.Common.NetResult.ERR_ALREADY_EQUIP_SKILL;
+						result = Mist.Common.NetResult.NR_RequireNickName;
 						break;
 					case 47:
-						result = Mist.Common.NetResult.ERR_DB_DELETE;
+						result = Mist.Common.NetResult.NR_InvalidNickNameLength;
 						break;
 					case 48:
-						result = Mist.Common.NetResult.ERR_UNKNOWN;
+						result = Mist.Common.NetResult.NR_DuplicatedNickName;
 						break;
 					case 49:
-						result = Mist.Common.NetResult.ERR_PASSWORD;
+						result = Mist.Common.NetResult.NR_InvalidCharacterType;
 						break;
 					case 50:
-						result = Mist.Common.NetResult.ERR_NO_DATA_CACHE_SERVER;
+						result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 						break;
 					case 51:
-						result = Mist.Common.NetResult.ERR_FAKE_PLAYERID;
+						result = Mist.Common.NetResult.NR_InvalidUserDBID;
 						break;
 					case 52:
-						result = Mist.Common.NetResult.ERR_INVALID_HOMARULE;
+						result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 						break;
 					case 53:
-						result = Mist.Common.NetResult.ERR_NOT_ENOUGH_DEPOSIT;
+						result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 						break;
 					case 54:
-						result = Mist.Common.NetResult.ERR_BLACKLIST_USER;
+						result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 						break;
 					case 55:
-						result = Mist.Common.NetResult.FAIL_FOR_UNLINK_USER;
+						result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 						break;
 					case 56:
-						result = Mist.Common.NetResult.FAIL_FOR_LINK_USER;
+						result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 						break;
 					case 57:
-						result = Mist.Common.NetResult.FAIL_FOR_SELECT_RANK;
+						result = Mist.Common.NetResult.NR_ClientTimeOut;
 						break;
 					case 58:
-						result = Mist.Common.NetResult.FAIL_FOR_SELECT_FRIEND_RANK;
+						result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 						break;
 					case 59:
-						result = Mist.Common.NetResult.FAIL_FOR_BUY_ARENA_MATCH_TICKET;
+						result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 						break;
 					case 60:
-						result = Mist.Common.NetResult.ERR_NOT_ENOUGH_DIAMOND;
+						result = Mist.Common.NetResult.NR_InvalidChatChannel;
 						break;
 					case 61:
-						result = Mist.Common.NetResult.ERR_ALREADY_EQUIP_USER_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidChangeItemID;
 						break;
 					case 62:
-						result = Mist.Common.NetResult.ERR_ALREADY_EQUIP_HERO_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidMailSerialID;
 						break;
 					case 63:
-						result = Mist.Common.NetResult.ERR_ALREADY_TUTORIAL_CLEAR;
+						result = Mist.Common.NetResult.NR_InvalidShopItemID;
 						break;
 					case 64:
-						result = Mist.Common.NetResult.ERR_USER_TILE_LOCK;
+						result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 						break;
 					case 65:
-						result = Mist.Common.NetResult.ERR_EQUIP_SKILL_TILE_LOCK;
+						result = Mist.Common.NetResult.NR_InvalidVenderType;
 						break;
 					case 66:
-						result = Mist.Common.NetResult.ERR_LIST_OPTION_EMPTY;
+						result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 						break;
 					case 67:
-						result = Mist.Common.NetResult.ERR_DUPLICATED_OPTION_ID;
+						result = Mist.Common.NetResult.NR_InvalidChallengeType;
 						break;
 					case 68:
-						result = Mist.Common.NetResult.ERR_DUPLICATED_SELECT_ITEM;
+						result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 						break;
 					case 69:
-						result = Mist.Common.NetResult.ERR_INVALID_ROOMNUMBER;
+						result = Mist.Common.NetResult.NR_NotFoundRankInfo;
 						break;
 					case 70:
-						result = Mist.Common.NetResult.ERR_ROOM_JOIN_FAIL;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 						break;
 					case 71:
-						result = Mist.Common.NetResult.ERR_NOT_EQUIP_HERO_ITEM;
+						result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 						break;
 					case 72:
-						result = Mist.Common.NetResult.ERR_NOT_EQUIP_USER_ITEM;
+						result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 						break;
 					case 73:
-						result = Mist.Common.NetResult.ERR_USER_ITEM_TILE_LOCK;
+						result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 						break;
 					case 74:
-						result = Mist.Common.NetResult.USE_BUBBLE_REAT;
+						result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 						break;
 					case 75:
-						result = Mist.Common.NetResult.CAN_USE_BUBBLE;
+						result = Mist.Common.NetResult.NR_InvalidShopPriceType;
 						break;
 					case 76:
-						result = Mist.Common.NetResult.INVALID_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 						break;
 					case 77:
-						result = Mist.Common.NetResult.LIMITED_ITEM;
+						result = Mist.Common.NetResult.NR_FailCreateItem;
 						break;
 					case 78:
-						result = Mist.Common.NetResult.INVALID_ACCESSORY_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 						break;
 					case 79:
-						result = Mist.Common.NetResult.NOHAVING_ITEM;
+						result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 						break;
 					case 80:
-						result = Mist.Common.NetResult.ZERO_SKILLPOINT;
+						result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 						break;
 					case 81:
-						result = Mist.Common.NetResult.INCEPTION_IVEN;
+						result = Mist.Common.NetResult.NR_InvalidGoodsType;
 						break;
 					case 82:
-						result = Mist.Common.NetResult.CHECK_NEWHERO;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 						break;
 					case 83:
-						result = Mist.Common.NetResult.INCEPTION_NEWHERO;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 						break;
 					case 84:
-						result = Mist.Common.NetResult.HERO_ACCOR_EQUIP;
+						result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 						break;
 					case 85:
-						result = Mist.Common.NetResult.HERO_ACCOR_EQUIP_TILE_LC;
+						result = Mist.Common.NetResult.NR_NotEnoughTicket;
 						break;
 					case 86:
-						result = Mist.Common.NetResult.FREE_RUBY;
+						result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 						break;
 					case 87:
-						result = Mist.Common.NetResult.FREE_DIAMOND;
+						result = Mist.Common.NetResult.NR_InvalidMetaForceID;
 						break;
 					case 88:
-						result = Mist.Common.NetResult.DAILY_BONUS_SPRITE_EXIST;
+						result = Mist.Common.NetResult.NR_FullMetaForceLevel;
 						break;
 					case 89:
-						result = Mist.Common.NetResult.DAILY_BONUS_REWARD_SPACE_IS_NOT_EXIST;
+						result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 						break;
 					case 90:
-						result = Mist.Common.NetResult.DAILY_BONUS_TODAY_ALREADY_CHECK;
+						result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 						break;
 					case 91:
-						result = Mist.Common.NetResult.ERR_DBMS;
+						result = Mist.Common.NetResult.NR_NotEnoughModePoint;
 						break;
 					case 92:
-						result = Mist.Common.NetResult.EVENT_TIME_OUT;
+						result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 						break;
 					case 93:
-						result = Mist.Common.NetResult.EVENT_REQUIRE_ITEM;
+						result = Mist.Common.NetResult.NR_NotClearStage;
 						break;
 					case 94:
-						result = Mist.Common.NetResult.EVENT_MAX_RECEIVE;
+						result = Mist.Common.NetResult.NR_FailNotCompleteMission;
 						break;
 					case 95:
-						result = Mist.Common.NetResult.EVENT_POPUP_MAX_RECEIVE;
+						result = Mist.Common.NetResult.NR_NotFoundMissionScript;
 						break;
 					case 96:
-						result = Mist.Common.NetResult.ERR_ARRIVE_INVENTORY_MAX;
+						result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 						break;
 					case 97:
-						result = Mist.Common.NetResult.INVALID_STAR_COUNT;
+						result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 						break;
 					case 98:
-						result = Mist.Common.NetResult.ERR_ADD_SKILL_POINT;
+						result = Mist.Common.NetResult.NR_InvalidShopType;
 						break;
 					case 99:
-						result = Mist.Common.NetResult.INVALID_STAGE_GROUP_TYPE;
+						result = Mist.Common.NetResult.NR_NotUsableItem;
 						break;
 					case 100:
-						result = Mist.Common.NetResult.INVALID_VICTORY_CONDITION;
+						result = Mist.Common.NetResult.NR_GameScriptErr;
 						break;
 					case 101:
-						result = Mist.Common.NetResult.INVALID_VICTORY_CONDITION_SKILL_TYPE;
+						result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 						break;
 					case 102:
-						result = Mist.Common.NetResult.INVALID_VICTORY_CONDITION_ITEM_ID;
+						result = Mist.Common.NetResult.NR_NM_Session;
 						break;
 					case 103:
-						result = Mist.Common.NetResult.INVALID_VICTORY_CONDITION_STAGE_ID;
+						result = Mist.Common.NetResult.NR_NM_Protocol;
 						break;
 					case 104:
-						result = Mist.Common.NetResult.INVALID_SCROLL_SPEED;
+						result = Mist.Common.NetResult.NR_NM_System;
 						break;
 					case 105:
-						result = Mist.Common.NetResult.INVALID_DROP_ORDER;
+						result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 						break;
 					case 106:
-						result = Mist.Common.NetResult.ERR_NOT_JOIN_ROOM_USER;
+						result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 						break;
 					case 107:
-						result = Mist.Common.NetResult.ERR_NOT_ARENA_CH_TEAM_USER;
+						result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 						break;
 					case 108:
-						result = Mist.Common.NetResult.OVER_OUR_EFFECT_ITEM_APPLY_COUNT;
+						result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 						break;
 					case 109:
-						result = Mist.Common.NetResult.OVER_ENEMY_EFFECT_ITEM_APPLY_COUNT;
+						result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 						break;
 					case 110:
-						result = Mist.Common.NetResult.USEITEM_TILE_NOT_SETTING;
+						result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 						break;
 					case 111:
-						result = Mist.Common.NetResult.ERR_NOT_SKILL_ITEM;
+						result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 						break;
 					case 112:
-						result = Mist.Common.NetResult.ARENA_POINT_NOT_ENOUGH;
+						result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 						break;
 					case 113:
-						result = Mist.Common.NetResult.CAN_NOT_USE_PVP_ITEM;
+						result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 						break;
 					case 114:
-						result = Mist.Common.NetResult.CAN_NOT_USE_ITEM_IN_INVENTORY;
+						result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 						break;
 					case 115:
-						result = Mist.Common.NetResult.ERR_DIFFERENT_EQUIP_ITEM;
+						result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 						break;
 					case 116:
-						result = Mist.Common.NetResult.ERR_IS_NOT_HERO_ITEM_;
+						result = Mist.Common.NetResult.NR_InvalidChatUser;
 						break;
 					case 117:
-						result = Mist.Common.NetResult.ERR_IS_NOT_USER_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidChannelNumber;
 						break;
 					case 118:
-						result = Mist.Common.NetResult.ERR_IS_NOT_STAGE_CLEAR;
+						result = Mist.Common.NetResult.NR_InvalidGuild;
 						break;
 					case 119:
-						result = Mist.Common.NetResult.LIMIT_BUY_COUNT_SHOPITEM;
+						result = Mist.Common.NetResult.NR_BlockPlayer;
 						break;
 					case 120:
-						result = Mist.Common.NetResult.DO_NOT_CLEAR_ARENA_COUNT;
+						result = Mist.Common.NetResult.NR_NotEnoughItemExp;
 						break;
 					case 121:
-						result = Mist.Common.NetResult.ERR_ALREADY_REWARD_DAILY_BONUS;
+						result = Mist.Common.NetResult.NR_InvalidAccount;
 						break;
 					case 122:
-						result = Mist.Common.NetResult.ERR_NOT_FOUND_DAILY_BONUS_INFO;
+						result = Mist.Common.NetResult.NR_DBSaveError;
 						break;
 					case 123:
-						result = Mist.Common.NetResult.ERR_NOT_FOUND_DAILY_REWARDED_TODAY;
+						result = Mist.Common.NetResult.NR_FenretoConnectionErr;
 						break;
 					case 124:
-						result = Mist.Common.NetResult.ERR_NOT_FOUND_FIRST_REWARD_DAILY_BONUS;
+						result = Mist.Common.NetResult.NR_FenreToAuthError;
 						break;
 					case 125:
-						result = Mist.Common.NetResult.SHOW_ATTEND_EVENTLIST;
+						result = Mist.Common.NetResult.NR_ERR_SESSION;
 						break;
 					case 126:
-						result = Mist.Common.NetResult.IS_ATTEND_OR_NOT;
+						result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 						break;
 					case 127:
-						result = Mist.Common.NetResult.ANYMORE_ATTEND_EVENTREWARD;
+						result = Mist.Common.NetResult.NR_ERR_SYSTEM;
 						break;
 					case 128:
-						result = Mist.Common.NetResult.NOT_ATTEND;
+						result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 						break;
 					case 129:
-						result = Mist.Common.NetResult.TREND_EVENT_COUNT_ZERO;
+						result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 						break;
 					case 130:
-						result = Mist.Common.NetResult.USER_STUN_STATE;
+						result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 						break;
 					case 131:
-						result = Mist.Common.NetResult.FIND_USER_ITEM_EVENT;
+						result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 						break;
 					case 132:
-						result = Mist.Common.NetResult.DO_NOT_ATTEND_USER_ITEM_EVENT;
+						result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 						break;
 					case 133:
-						result = Mist.Common.NetResult.HERO_DIE_STATE;
+						result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 						break;
 					case 134:
-						result = Mist.Common.NetResult.NOTFOUND_LOCALINFO_ITEM;
+						result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 						break;
 					case 135:
-						result = Mist.Common.NetResult.SKILL_DONT_USE_TUTORIAL;
+						result = Mist.Common.NetResult.NR_DuplicatedAccount;
 						break;
 					case 136:
-						result = Mist.Common.NetResult.ERR_RESOURCE_VERSION;
+						result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 						break;
 					case 137:
-						result = Mist.Common.NetResult.ERR_DATA_VERSION;
+						result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 						break;
 					case 138:
-						result = Mist.Common.NetResult.ERR_INVALID_GOODS_TYPE;
+						result = Mist.Common.NetResult.NR_InvalidResourceInfo;
 						break;
 					case 139:
-						result = Mist.Common.NetResult.ERR_REQUIRE_HERO_LEVEL;
+						result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 						break;
 					case 140:
-						result = Mist.Common.NetResult.ERR_REQUIRE_STAGE_LEVEL;
+						result = Mist.Common.NetResult.NR_OverflowRivivalCount;
 						break;
 					case 141:
-						result = Mist.Common.NetResult.DICE_XCOORD_OVERLAP;
+						result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 						break;
 					case 142:
-						result = Mist.Common.NetResult.DICE_YCOORD_OVERLAP;
+						result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 						break;
 					case 143:
-						result = Mist.Common.NetResult.INVALID_DICE_XCOORD;
+						result = Mist.Common.NetResult.NR_FailStageTimeOver;
 						break;
 					case 144:
-						result = Mist.Common.NetResult.INVALID_DICE_YCOORD;
+						result = Mist.Common.NetResult.NR_InvalidDungeonType;
 						break;
 					case 145:
-						result = Mist.Common.NetResult.ERR_DB_INSERT_Plantomaddr;
+						result = Mist.Common.NetResult.NR_NotExistFriend;
 						break;
 					case 146:
-						result = Mist.Common.NetResult.ERR_DB_DELETE_Plantomaddr;
+						result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 						break;
 					case 147:
-						result = Mist.Common.NetResult.ERR_NOT_HERO_ITEM;
+						result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 						break;
 					case 148:
-						result = Mist.Common.NetResult.ERR_OUT_OF_STAR_DEPOSIT_RANGE;
+						result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 						break;
 					case 149:
-						result = Mist.Common.NetResult.ERR_NOT_HOST;
+						result = Mist.Common.NetResult.NR_OverflowFriendCount;
 						break;
 					case 150:
-						result = Mist.Common.NetResult.ERR_ROOM_STATE;
+						result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 						break;
 					case 151:
-						result = Mist.Common.NetResult.ERR_ONLY_PLAY_INGAME;
+						result = Mist.Common.NetResult.NR_LoginError;
 						break;
 					case 152:
-						result = Mist.Common.NetResult.ERR_INGAME_ITEM_USE;
+						result = Mist.Common.NetResult.NR_InvisibleShopItem;
 						break;
 					case 153:
-						result = Mist.Common.NetResult.ERR_USE_ITEM_COUNT;
+						result = Mist.Common.NetResult.NR_InvalidShopSequence;
 						break;
 					case 154:
-						result = Mist.Common.NetResult.ERR_3DICE_DONT_USE_COUNT;
+						result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 						break;
 					case 155:
-						result = Mist.Common.NetResult.ERR_3DICE_RANGE;
+						result = Mist.Common.NetResult.NR_UnusableNickName;
 						break;
 					case 156:
-						result = Mist.Common.NetResult.INVALID_PARTY;
+						result = Mist.Common.NetResult.NR_ContentsSwitchOff;
 						break;
 					case 157:
-						result = Mist.Common.NetResult.NOT_TURN_STATE;
+						result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 						break;
 					case 158:
-						result = Mist.Common.NetResult.DICE_OVERED;
+						result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 						break;
 					case 159:
-						result = Mist.Common.NetResult.INVALID_DICE_COUNT;
+						result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 						break;
 					case 160:
-						result = Mist.Common.NetResult.ERR_MOIM_NONE_MEMBER;
+						result = Mist.Common.NetResult.NR_GameServerIsFull;
 						break;
 					case 161:
-						result = Mist.Common.NetResult.INVALID_CHEAT_COUNT;
+						result = Mist.Common.NetResult.NR_InvalidParam;
 						break;
 					case 162:
-						result = Mist.Common.NetResult.MAX_CHEAT_ITEM_USE;
+						result = Mist.Common.NetResult.NR_InvalidSellType;
 						break;
 					case 163:
-						result = Mist.Common.NetResult.ALREADY_USE_CHEAT_ITEM;
+						result = Mist.Common.NetResult.NR_InventoryIsFull;
 						break;
 					case 164:
-						result = Mist.Common.NetResult.GUILD_CHAT_FAILED;
+						result = Mist.Common.NetResult.NR_OverPackageLimitCount;
 						break;
 					case 165:
-						result = Mist.Common.NetResult.GUILD_SEARCH_FAILED;
+						result = Mist.Common.NetResult.NR_NoMorePurchase;
 						break;
 					case 166:
-						result = Mist.Common.NetResult.GUILD_MENU_OPEN_FAILED;
+						result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 						break;
 					case 167:
-						result = Mist.Common.NetResult.GUILD_INFO_FAILED;
+						result = Mist.Common.NetResult.NR_ReconnectInSameSession;
 						break;
 					case 168:
-						result = Mist.Common.NetResult.GUILD_JOIN_LIST_FAILED;
+						result = Mist.Common.NetResult.NR_InvalidPortraitID;
 						break;
 					case 169:
-						result = Mist.Common.NetResult.GUILD_ESTABLISH_FAILED;
+						result = Mist.Common.NetResult.NR_InvalidAppVersion;
 						break;
 					case 170:
-						result = Mist.Common.NetResult.GUILD_ATTENDENCE_BENEFIT_FAILED;
+						result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 						break;
 					case 171:
-						result = Mist.Common.NetResult.GUILD_ATTENDENCE_FAILED;
+						result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 						break;
 					case 172:
-						result = Mist.Common.NetResult.GUILD_DISSOLVE_FAILED;
+						result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 						break;
 					case 173:
-						result = Mist.Common.NetResult.GUILD_ATTENDENCE_STATUS_FAILED;
+						result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 						break;
 					case 174:
-						result = Mist.Common.NetResult.GUILD_WAIT_JOIN_APPROVED_FAILED;
+						result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 						break;
 					case 175:
-						result = Mist.Common.NetResult.GUILD_MAX_JOIN_POINT_FAILED;
+						result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 						break;
 					case 176:
-						result = Mist.Common.NetResult.GUILD_INFO_CHECK_FAILED;
+						result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 						break;
 					case 177:
-						result = Mist.Common.NetResult.GUILD_ONLY_CAPTAIN;
+						result = Mist.Common.NetResult.NR_NotClearedPrevStage;
 						break;
 					case 178:
-						result = Mist.Common.NetResult.GUILD_INFO_MODITFYUPDATE_FAILED;
+						result = Mist.Common.NetResult.NR_ServerChecking;
 						break;
 					case 179:
-						result = Mist.Common.NetResult.ERR_NOT_FOUND_ARENA_RANK_LIST;
+						result = Mist.Common.NetResult.NR_RedisConnectError;
 						break;
 					case 180:
-						result = Mist.Common.NetResult.GUILD_JOIN_ALLOW_FAILED;
+						result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 						break;
 					case 181:
-						result = Mist.Common.NetResult.GUILD_JOIN_FAILED;
+						result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 						break;
 					case 182:
-						result = Mist.Common.NetResult.GUILD_ANTHER_GUILDJOIN_FAIL;
+						result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 						break;
 					case 183:
-						result = Mist.Common.NetResult.GUILD_MOIM_MEMBER_EXIST;
+						result = Mist.Common.NetResult.NR_FullChatChannel;
 						break;
 					case 184:
-						result = Mist.Common.NetResult.GUILD_MAX_JOIN_FAILED;
+						result = Mist.Common.NetResult.NR_DoReboot;
 						break;
 					default:
 						// An unlisted value raises here, so obj.res keeps whatever it held before
@@ -642,16 +642,16 @@ public sealed partial class ProtocolSerializer : TypeModel
 		if (((object)obj).GetType() != typeof(Mist.Common.HeroInfoArgs))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.HeroInfoArgs), ((object)obj).GetType());
 		long heroId = obj.h_heroid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A negative h_heroid is written as a ten-byte varint.
 		ProtoWriter.WriteInt64(heroId, writer);
 		int heroType = obj.h_herotype;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// Negative int32 values are sign-extended to 64 bits on the wire, so -1 costs ten bytes,
 		// not five.
 		ProtoWriter.WriteInt32(heroType, writer);
 		int experience = obj.h_experience;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(experience, writer);
 		// Extension data captured by Read goes out after the known fields, so unknown fields are
 		// carried through unchanged.
@@ -723,15 +723,15 @@ public sealed partial class ProtocolSerializer : TypeModel
 		if (((object)obj).GetType() != typeof(Mist.Common.C2S_GetPlayerInfo))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_GetPlayerInfo), ((object)obj).GetType());
 		uint playerId = obj.playerid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Unsigned, so there is no sign extension. Playerid 300 goes out as 0x08 0xAC 0x02, and
 		// the largest uint32 takes five bytes after the header.
 		ProtoWriter.WriteUInt32(playerId, writer);
 		int noticeSequence = obj.notice_sequence;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(noticeSequence, writer);
 		int eventSequence = obj.event_sequence;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(eventSequence, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -799,10 +799,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 		if (((object)obj).GetType() != typeof(Mist.Common.C2S_ReturnToLobby))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_ReturnToLobby), ((object)obj).GetType());
 		int noticeSequence = obj.notice_sequence;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(noticeSequence, writer);
 		int eventSequence = obj.event_sequence;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(eventSequence, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}

@@ -15,35 +15,35 @@ public sealed partial class ProtocolSerializer : TypeModel
         uint package_shop_id = instance.package_shop_id;
         // Fields 1 to 4 are always written, even when zero or false, unlike the optional times
         // below.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(package_shop_id, writer);
         uint package_id = instance.package_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(package_id, writer);
         uint purchasecount = instance.purchasecount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(purchasecount, writer);
         bool gross_per_month = instance.gross_per_month;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(gross_per_month, writer);
         uint active_time = instance.active_time;
         // Times of zero are not written. A reader given an existing instance keeps that instance's
         // old value for any absent time. A fresh instance leaves it at zero.
         if (active_time != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(active_time, writer);
         }
         uint deactive_time = instance.deactive_time;
         if (deactive_time != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(deactive_time, writer);
         }
         uint reset_time = instance.reset_time;
         if (reset_time != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(reset_time, writer);
         }
         // Unknown fields kept from an earlier read are re-emitted after the known ones, so a round

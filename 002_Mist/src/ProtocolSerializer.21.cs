@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Collections.Generic;
 using Mist.Common;
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
 	private static void Write(S2C_GetPlayerInfoResponse obj, ProtoWriter dest)
 	{
@@ -16,7 +16,7 @@ public sealed class ProtocolSerializer : TypeModel
 		}
 		NetResult result = obj.res;
 		// Scalar fields are written on every call, even when they hold zero or false.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		int resultValue = (int)result;
 		// The result must lie in 1..184 and must not be 8. Any other value, including 0, throws
 		// through ThrowEnumException instead of being written.
@@ -29,25 +29,25 @@ public sealed class ProtocolSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, result);
 		}
 		int server_time = obj.server_time;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(server_time, dest);
 		int loginCount = obj.loginCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(loginCount, dest);
 		int dailyRewardType = obj.dailyRewardType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(dailyRewardType, dest);
 		bool receivedReward = obj.receivedReward;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(receivedReward, dest);
 		int chatChannel = obj.chatChannel;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(chatChannel, dest);
 		long newtorkplayerid = obj.newtorkplayerid;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(newtorkplayerid, dest);
 		int player_shard_id = obj.player_shard_id;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(player_shard_id, dest);
 		List<S2C_GetPlayerInfoResponse.ReceivedCurrencyPerMonth> currency_per_month = obj.currency_per_month;
 		// A null list and an empty list both write nothing for field 9. Each element gets its own
@@ -83,10 +83,10 @@ public sealed class ProtocolSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		int notice_sequence = obj.notice_sequence;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(notice_sequence, dest);
 		int event_sequence = obj.event_sequence;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(event_sequence, dest);
 		List<PktMissionInfo> mission_info_list = obj.mission_info_list;
 		if (mission_info_list != null)
@@ -139,7 +139,7 @@ public sealed class ProtocolSerializer : TypeModel
 					int current4 = enumerator4.Current;
 					// Each int is written unpacked, with one field-15 header per value rather than
 					// a single packed block.
-					ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current4, dest);
 				}
 			}

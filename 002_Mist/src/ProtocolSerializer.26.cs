@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written serialization for the protocol messages, with one static Write per message type
 /// instead of reflection-based writing.
 /// </summary>
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes the reply in a fixed order: field 1 is the result code, field 2 is the portrait

@@ -33,556 +33,556 @@ public sealed partial class ProtocolSerializer : TypeModel
 		{
 		// The result is written even on success, so field 1 is always present. For example,
 		// Success goes on the wire as 0x08 0x01.
-		case NetResult.Success:
+		case NetResult.NR_OK:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case NetResult.InternalModelError:
+		case NetResult.NR_Error:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case NetResult.InternalNetworkError:
+		case NetResult.NR_InvalidItem:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case NetResult.InternalError:
+		case NetResult.NR_InvalidPlayerID:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case NetResult.InvalidAuthCode:
+		case NetResult.NR_InvalidSecurityKey:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case NetResult.VersionMismatch:
+		case NetResult.NR_InvalidCharacter:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case NetResult.AlreadySessionExist:
+		case NetResult.NR_AlreadyFriend:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case NetResult.InvalidArgs:
+		case NetResult.NR_OverPendingCount:
 			ProtoWriter.WriteInt32(9, dest);
 			break;
-		case NetResult.StaminaFull:
+		case NetResult.NR_InvalidFriendID:
 			ProtoWriter.WriteInt32(10, dest);
 			break;
-		case NetResult.NotFoundItemTemplate:
+		case NetResult.NR_InvalidStageID:
 			ProtoWriter.WriteInt32(11, dest);
 			break;
-		case NetResult.NotFoundKeyItem:
+		case NetResult.NR_OverStageClearCount:
 			ProtoWriter.WriteInt32(12, dest);
 			break;
-		case NetResult.AuthenticationFailed:
+		case NetResult.NR_NoMoreStage:
 			ProtoWriter.WriteInt32(13, dest);
 			break;
-		case NetResult.SignupFailed:
+		case NetResult.NR_InvalidNextStageID:
 			ProtoWriter.WriteInt32(14, dest);
 			break;
-		case NetResult.SignoutFailed:
+		case NetResult.NR_InvalidEndGameUser:
 			ProtoWriter.WriteInt32(15, dest);
 			break;
-		case NetResult.InvalidSessionID:
+		case NetResult.NR_InvalidCertificateKey:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case NetResult.MismatchOfAccessID:
+		case NetResult.NR_InvalidStageClearTime:
 			ProtoWriter.WriteInt32(17, dest);
 			break;
-		case NetResult.StoreItemDataNotFound:
+		case NetResult.NR_UnusualPlayerEnterStage:
 			ProtoWriter.WriteInt32(18, dest);
 			break;
-		case NetResult.ChangeNicknameFailed:
+		case NetResult.NR_AlreadyGameStageIn:
 			ProtoWriter.WriteInt32(19, dest);
 			break;
-		case NetResult.BuyRepairFailed:
+		case NetResult.NR_NotEnoughBattery:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case NetResult.CreateAccountFailed:
+		case NetResult.NR_ServerSystemErr:
 			ProtoWriter.WriteInt32(21, dest);
 			break;
-		case NetResult.EntryGateFailed:
+		case NetResult.NR_ServerDropItemErr:
 			ProtoWriter.WriteInt32(22, dest);
 			break;
-		case NetResult.StorageFull:
+		case NetResult.NR_ServerFindDropErr:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
-		case NetResult.CantModifyItem:
+		case NetResult.NR_InvalidRewardItemType:
 			ProtoWriter.WriteInt32(24, dest);
 			break;
-		case NetResult.TooHighSkillLevel:
+		case NetResult.NR_NotEnoughGold:
 			ProtoWriter.WriteInt32(25, dest);
 			break;
-		case NetResult.NotEnoughItem:
+		case NetResult.NR_NotEnoughGem:
 			ProtoWriter.WriteInt32(26, dest);
 			break;
-		case NetResult.ConvertItemFailed:
+		case NetResult.NR_RewardStateError:
 			ProtoWriter.WriteInt32(27, dest);
 			break;
-		case NetResult.BattleEndFailed:
+		case NetResult.NR_InvalidSelectionIndex:
 			ProtoWriter.WriteInt32(28, dest);
 			break;
-		case NetResult.InvalidEmblem:
+		case NetResult.NR_InvalidStageMode:
 			ProtoWriter.WriteInt32(29, dest);
 			break;
-		case NetResult.GetCharacterRankingDataFailed:
+		case NetResult.NR_NotEnoughChallengePoint:
 			ProtoWriter.WriteInt32(30, dest);
 			break;
-		case NetResult.GetGuildRankingDataFailed:
+		case NetResult.NR_InvalidOccupyItemType:
 			ProtoWriter.WriteInt32(31, dest);
 			break;
-		case NetResult.MiningNotApproached:
+		case NetResult.NR_InvalidEquipType:
 			ProtoWriter.WriteInt32(32, dest);
 			break;
-		case NetResult.MiningTimeRemaining:
+		case NetResult.NR_InvalidItemID:
 			ProtoWriter.WriteInt32(33, dest);
 			break;
-		case NetResult.GetNotSpecifyPhysicalAttack:
+		case NetResult.NR_InitDBError:
 			ProtoWriter.WriteInt32(34, dest);
 			break;
-		case NetResult.DestroyLowDamage:
+		case NetResult.NR_AlreadyConnectedUser:
 			ProtoWriter.WriteInt32(35, dest);
 			break;
-		case NetResult.QuestCompleteRevisionFailed:
+		case NetResult.NR_InvalidStageState:
 			ProtoWriter.WriteInt32(36, dest);
 			break;
-		case NetResult.InvalidCondition:
+		case NetResult.NR_OccpyPointFull:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case NetResult.InputQuickSlotIndexOverflow:
+		case NetResult.NR_ItemPowerUpExpFull:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
-		case NetResult.DisposeItemIsNotBottle:
+		case NetResult.NR_NotEnoughPowerupSton:
 			ProtoWriter.WriteInt32(39, dest);
 			break;
-		case NetResult.EntryGateFailed_StryEntered:
+		case NetResult.NR_InvalidEnchantID:
 			ProtoWriter.WriteInt32(40, dest);
 			break;
-		case NetResult.UsableOnceRestriction:
+		case NetResult.NR_ItemLevelUpExpFull:
 			ProtoWriter.WriteInt32(41, dest);
 			break;
-		case NetResult.CraftRequireMaxIntergration:
+		case NetResult.NR_InvalidUpgradeID:
 			ProtoWriter.WriteInt32(42, dest);
 			break;
-		case NetResult.InvalidQuestState:
+		case NetResult.NR_NotEnoughUpgradeSton:
 			ProtoWriter.WriteInt32(43, dest);
 			break;
-		case NetResult.AlreadyGiveUpLand:
+		case NetResult.NR_MissionFailed:
 			ProtoWriter.WriteInt32(44, dest);
 			break;
-		case NetResult.InsufficientCoin:
+		case NetResult.NR_NoInServer:
 			ProtoWriter.WriteInt32(45, dest);
 			break;
-		case NetResult.AlreadyFriend:
+		case NetResult.NR_RequireNickName:
 			ProtoWriter.WriteInt32(46, dest);
 			break;
-		case NetResult.AlreadyBlocked:
+		case NetResult.NR_InvalidNickNameLength:
 			ProtoWriter.WriteInt32(47, dest);
 			break;
-		case NetResult.NotFoundCharacter:
+		case NetResult.NR_DuplicatedNickName:
 			ProtoWriter.WriteInt32(48, dest);
 			break;
-		case NetResult.NotFriend:
+		case NetResult.NR_InvalidCharacterType:
 			ProtoWriter.WriteInt32(49, dest);
 			break;
-		case NetResult.MyFriends:
+		case NetResult.NR_DuplicatedCharaterType:
 			ProtoWriter.WriteInt32(50, dest);
 			break;
-		case NetResult.CharacterIsOffline:
+		case NetResult.NR_InvalidUserDBID:
 			ProtoWriter.WriteInt32(51, dest);
 			break;
-		case NetResult.AlreadyApply:
+		case NetResult.NR_InvalidActiveSkillID:
 			ProtoWriter.WriteInt32(52, dest);
 			break;
-		case NetResult.NotFoundGuildInformation:
+		case NetResult.NR_FullActiveSkillLevel:
 			ProtoWriter.WriteInt32(53, dest);
 			break;
-		case NetResult.NotJoinedGuild:
+		case NetResult.NR_NotEnoughCharacterLevel:
 			ProtoWriter.WriteInt32(54, dest);
 			break;
-		case NetResult.NotGuildMaster:
+		case NetResult.NR_InvalidPassiveSkillID:
 			ProtoWriter.WriteInt32(55, dest);
 			break;
-		case NetResult.VoucherNotSupport:
+		case NetResult.NR_FullPassiveSkillLevel:
 			ProtoWriter.WriteInt32(56, dest);
 			break;
-		case NetResult.IapFailed:
+		case NetResult.NR_ClientTimeOut:
 			ProtoWriter.WriteInt32(57, dest);
 			break;
-		case NetResult.SpecifyUserNotFound:
+		case NetResult.NR_NickNameLengthTooShort:
 			ProtoWriter.WriteInt32(58, dest);
 			break;
-		case NetResult.InsufficientMoney:
+		case NetResult.NR_NickNameLengthTooLong:
 			ProtoWriter.WriteInt32(59, dest);
 			break;
-		case NetResult.EquipmentNotFound:
+		case NetResult.NR_InvalidChatChannel:
 			ProtoWriter.WriteInt32(60, dest);
 			break;
-		case NetResult.AccountAlreadyExist:
+		case NetResult.NR_InvalidChangeItemID:
 			ProtoWriter.WriteInt32(61, dest);
 			break;
-		case NetResult.ReconnectionFailed:
+		case NetResult.NR_InvalidMailSerialID:
 			ProtoWriter.WriteInt32(62, dest);
 			break;
-		case NetResult.InUseNickname:
+		case NetResult.NR_InvalidShopItemID:
 			ProtoWriter.WriteInt32(63, dest);
 			break;
-		case NetResult.AccKeyNotValid:
+		case NetResult.NR_NotEnoughPriceValue:
 			ProtoWriter.WriteInt32(64, dest);
 			break;
-		case NetResult.NotFoundRentalChest:
+		case NetResult.NR_InvalidVenderType:
 			ProtoWriter.WriteInt32(65, dest);
 			break;
-		case NetResult.NotSatisfiedCondition:
+		case NetResult.NR_OverflowReqChallengeRankPageIdx:
 			ProtoWriter.WriteInt32(66, dest);
 			break;
-		case NetResult.SPKShortage:
+		case NetResult.NR_InvalidChallengeType:
 			ProtoWriter.WriteInt32(67, dest);
 			break;
-		case NetResult.UsperShortage:
+		case NetResult.NR_NotFoundTargetInfo:
 			ProtoWriter.WriteInt32(68, dest);
 			break;
-		case NetResult.NotSatisfiedLevelLimit:
+		case NetResult.NR_NotFoundRankInfo:
 			ProtoWriter.WriteInt32(69, dest);
 			break;
-		case NetResult.InvalidNickname:
+		case NetResult.NR_NotFoundChallengeDuelInfo:
 			ProtoWriter.WriteInt32(70, dest);
 			break;
-		case NetResult.NotEqualToRentalChestLotteryCount:
+		case NetResult.NR_NotFoundPlayerBattleInfo:
 			ProtoWriter.WriteInt32(71, dest);
 			break;
-		case NetResult.NotFoundUnitItem:
+		case NetResult.NR_AlreadyInChallengeStage:
 			ProtoWriter.WriteInt32(72, dest);
 			break;
-		case NetResult.NotEnoughInventorySize:
+		case NetResult.NR_InvalidEndChallengeStage:
 			ProtoWriter.WriteInt32(73, dest);
 			break;
-		case NetResult.DuplicatedUnitIndex:
+		case NetResult.NR_FailCertificateKeyCheck:
 			ProtoWriter.WriteInt32(74, dest);
 			break;
-		case NetResult.UnknownError:
+		case NetResult.NR_InvalidShopPriceType:
 			ProtoWriter.WriteInt32(75, dest);
 			break;
-		case NetResult.AcquiredTooMuch:
+		case NetResult.NR_InvalidShopScriptInfo:
 			ProtoWriter.WriteInt32(76, dest);
 			break;
-		case NetResult.DealIsExpired:
+		case NetResult.NR_FailCreateItem:
 			ProtoWriter.WriteInt32(77, dest);
 			break;
-		case NetResult.ReceiptValidationFailed:
+		case NetResult.NR_InvalidMailStartIdx:
 			ProtoWriter.WriteInt32(78, dest);
 			break;
-		case NetResult.NotFoundPurchaseInfo:
+		case NetResult.NR_NotFoundDetailMailInfo:
 			ProtoWriter.WriteInt32(79, dest);
 			break;
-		case NetResult.NotFoundCompletedPurchase:
+		case NetResult.NR_NotFoundStartBuffScript:
 			ProtoWriter.WriteInt32(80, dest);
 			break;
-		case NetResult.NotFoundTodayMonthlyProduct:
+		case NetResult.NR_InvalidGoodsType:
 			ProtoWriter.WriteInt32(81, dest);
 			break;
-		case NetResult.NotFoundPurchaseByServer:
+		case NetResult.NR_NotFoundChallengeStage:
 			ProtoWriter.WriteInt32(82, dest);
 			break;
-		case NetResult.InvalidPush:
+		case NetResult.NR_NotFoundChallengeDuelScript:
 			ProtoWriter.WriteInt32(83, dest);
 			break;
-		case NetResult.InvalidStatus:
+		case NetResult.NR_ChallengeDuelTimeOver:
 			ProtoWriter.WriteInt32(84, dest);
 			break;
-		case NetResult.NpcStashNotEnoughSize:
+		case NetResult.NR_NotEnoughTicket:
 			ProtoWriter.WriteInt32(85, dest);
 			break;
-		case NetResult.NpcStashNotMaterialItem:
+		case NetResult.NR_NotEnoughLoginTimeRewardTime:
 			ProtoWriter.WriteInt32(86, dest);
 			break;
-		case NetResult.NpcStashCanNotCraft:
+		case NetResult.NR_InvalidMetaForceID:
 			ProtoWriter.WriteInt32(87, dest);
 			break;
-		case NetResult.FeedItemMaxKnowledge:
+		case NetResult.NR_FullMetaForceLevel:
 			ProtoWriter.WriteInt32(88, dest);
 			break;
-		case NetResult.CashItemFriendMaxExceeded:
+		case NetResult.NR_NotEnoughMetaForceExp:
 			ProtoWriter.WriteInt32(89, dest);
 			break;
-		case NetResult.BlockMaxExceeded:
+		case NetResult.NR_InvalidMetaForceLevelUpOrder:
 			ProtoWriter.WriteInt32(90, dest);
 			break;
-		case NetResult.SandboxDestroyGaugeToggle:
+		case NetResult.NR_NotEnoughModePoint:
 			ProtoWriter.WriteInt32(91, dest);
 			break;
-		case NetResult.AlPrahTownPortalRefresh:
+		case NetResult.NR_NotEnoughSweepTicket:
 			ProtoWriter.WriteInt32(92, dest);
 			break;
-		case NetResult.CSInvalidCondition:
+		case NetResult.NR_NotClearStage:
 			ProtoWriter.WriteInt32(93, dest);
 			break;
-		case NetResult.CSInvalidJobCenter:
+		case NetResult.NR_FailNotCompleteMission:
 			ProtoWriter.WriteInt32(94, dest);
 			break;
-		case NetResult.CSAlreadyAttendedUser:
+		case NetResult.NR_NotFoundMissionScript:
 			ProtoWriter.WriteInt32(95, dest);
 			break;
-		case NetResult.ExpiredTime:
+		case NetResult.NR_InvalidMissionRewardType:
 			ProtoWriter.WriteInt32(96, dest);
 			break;
-		case NetResult.FishingCantAction:
+		case NetResult.NR_NotFoundContestsShopInfo:
 			ProtoWriter.WriteInt32(97, dest);
 			break;
-		case NetResult.AleadyHadFish:
+		case NetResult.NR_InvalidShopType:
 			ProtoWriter.WriteInt32(98, dest);
 			break;
-		case NetResult.FishingCompFail:
+		case NetResult.NR_NotUsableItem:
 			ProtoWriter.WriteInt32(99, dest);
 			break;
-		case NetResult.FishingRodBroken:
+		case NetResult.NR_GameScriptErr:
 			ProtoWriter.WriteInt32(100, dest);
 			break;
-		case NetResult.Block_FILTERED_FOR_ABUSE:
+		case NetResult.NR_InvalidShopReqTeamLV:
 			ProtoWriter.WriteInt32(101, dest);
 			break;
-		case NetResult.RecipeDuplicated:
+		case NetResult.NR_NM_Session:
 			ProtoWriter.WriteInt32(102, dest);
 			break;
-		case NetResult.NotEnoughGameMasterMileage:
+		case NetResult.NR_NM_Protocol:
 			ProtoWriter.WriteInt32(103, dest);
 			break;
-		case NetResult.InvalidSpecialSpawner:
+		case NetResult.NR_NM_System:
 			ProtoWriter.WriteInt32(104, dest);
 			break;
-		case NetResult.InvalidSpecialSpawnedMonster:
+		case NetResult.NR_NM_InvalidDataFormat:
 			ProtoWriter.WriteInt32(105, dest);
 			break;
-		case NetResult.EndFailMonsterPosition:
+		case NetResult.NR_NM_NotExistGameToken:
 			ProtoWriter.WriteInt32(106, dest);
 			break;
-		case NetResult.BasicAttackNotUsable:
+		case NetResult.NR_NM_NotLatestGameToken:
 			ProtoWriter.WriteInt32(107, dest);
 			break;
-		case NetResult.NotFoundParagonData:
+		case NetResult.NR_InvalidTimeContainerID:
 			ProtoWriter.WriteInt32(108, dest);
 			break;
-		case NetResult.NotFoundParagonTab:
+		case NetResult.NR_HaveNoItemToConsume:
 			ProtoWriter.WriteInt32(109, dest);
 			break;
-		case NetResult.AnticheatChecksumFailed:
+		case NetResult.NR_FailedToDefaultItemCreation:
 			ProtoWriter.WriteInt32(110, dest);
 			break;
-		case NetResult.GuildShelterFailNotGuild:
+		case NetResult.NR_FailedToMetaforceDBCreation:
 			ProtoWriter.WriteInt32(111, dest);
 			break;
-		case NetResult.GuildShelterFailInvalidGuildMember:
+		case NetResult.NR_FailedToDefaultActiveSkill:
 			ProtoWriter.WriteInt32(112, dest);
 			break;
-		case NetResult.GuildShelterFailCharacterIsOffline:
+		case NetResult.NR_FailedToDefaultBattery:
 			ProtoWriter.WriteInt32(113, dest);
 			break;
-		case NetResult.GuildShelterNotFound:
+		case NetResult.NR_CouldNotFoundDefaultHero:
 			ProtoWriter.WriteInt32(114, dest);
 			break;
-		case NetResult.GuildShelterFailAlready:
+		case NetResult.NR_AlreadyEnterChannel:
 			ProtoWriter.WriteInt32(115, dest);
 			break;
-		case NetResult.GuildShelterFailNoTent:
+		case NetResult.NR_InvalidChatUser:
 			ProtoWriter.WriteInt32(116, dest);
 			break;
-		case NetResult.AbyssBattleEnterLockNotOpen:
+		case NetResult.NR_InvalidChannelNumber:
 			ProtoWriter.WriteInt32(117, dest);
 			break;
-		case NetResult.AbyssBattleEnterAlreadyFull:
+		case NetResult.NR_InvalidGuild:
 			ProtoWriter.WriteInt32(118, dest);
 			break;
-		case NetResult.AbyssBattleEnterSPShortage:
+		case NetResult.NR_BlockPlayer:
 			ProtoWriter.WriteInt32(119, dest);
 			break;
-		case NetResult.AbyssBattleEnterMatchTimeNoPlayEnterWait:
+		case NetResult.NR_NotEnoughItemExp:
 			ProtoWriter.WriteInt32(120, dest);
 			break;
-		case NetResult.AbyssBattleEnterAlreadySomeStageComplate:
+		case NetResult.NR_InvalidAccount:
 			ProtoWriter.WriteInt32(121, dest);
 			break;
-		case NetResult.AbyssBattleEnterMatchingFailOrCancel:
+		case NetResult.NR_DBSaveError:
 			ProtoWriter.WriteInt32(122, dest);
 			break;
-		case NetResult.AbyssBattleEnterMatchingSuccess:
+		case NetResult.NR_FenretoConnectionErr:
 			ProtoWriter.WriteInt32(123, dest);
 			break;
-		case NetResult.AbyssCraftMaterialAlreadyFullInfiniteStage:
+		case NetResult.NR_FenreToAuthError:
 			ProtoWriter.WriteInt32(124, dest);
 			break;
-		case NetResult.ExceedAbyssCraftMaterialMaxCount:
+		case NetResult.NR_ERR_SESSION:
 			ProtoWriter.WriteInt32(125, dest);
 			break;
-		case NetResult.AbyssBattleLobbyDenyUserDisconnected:
+		case NetResult.NR_ERR_PROTOCOL:
 			ProtoWriter.WriteInt32(126, dest);
 			break;
-		case NetResult.EventQuestIsNotOngoing:
+		case NetResult.NR_ERR_SYSTEM:
 			ProtoWriter.WriteInt32(127, dest);
 			break;
-		case NetResult.EventQuestAlreadyComplete:
+		case NetResult.NR_ERR_INVALID_DATA_FORMAT:
 			ProtoWriter.WriteInt32(128, dest);
 			break;
-		case NetResult.EventQuestNotEnoughSPK:
+		case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 			ProtoWriter.WriteInt32(129, dest);
 			break;
-		case NetResult.EventQuestNotEnoughUsper:
+		case NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 			ProtoWriter.WriteInt32(130, dest);
 			break;
-		case NetResult.EventQuestNotEnoughInventorySize:
+		case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 			ProtoWriter.WriteInt32(131, dest);
 			break;
-		case NetResult.EventQuestResultQuestDataNotFound:
+		case NetResult.NR_ERR_NOT_SUPPORTED:
 			ProtoWriter.WriteInt32(132, dest);
 			break;
-		case NetResult.EventQuestResultQuestCompletedPeriodNotMatched:
+		case NetResult.NR_ERR_INVALID_KEY_LENGTH:
 			ProtoWriter.WriteInt32(133, dest);
 			break;
-		case NetResult.EventQuestEnterQuestDataNotFound:
+		case NetResult.NR_ERR_TIMEOUT:
 			ProtoWriter.WriteInt32(134, dest);
 			break;
-		case NetResult.EventQuestEnterQuestCompletedPeriodMatched:
+		case NetResult.NR_DuplicatedAccount:
 			ProtoWriter.WriteInt32(135, dest);
 			break;
-		case NetResult.GameMasterListCompleteFail:
+		case NetResult.NR_DuplicatedPlayerInfoDB:
 			ProtoWriter.WriteInt32(136, dest);
 			break;
-		case NetResult.GameMasterListResetFail:
+		case NetResult.NR_DuplicatedPlayerStatusDB:
 			ProtoWriter.WriteInt32(137, dest);
 			break;
-		case NetResult.GameMasterListRewardSPK:
+		case NetResult.NR_InvalidResourceInfo:
 			ProtoWriter.WriteInt32(138, dest);
 			break;
-		case NetResult.GameMasterListRewardExp:
+		case NetResult.NR_NotEnoughOccupyRewardTime:
 			ProtoWriter.WriteInt32(139, dest);
 			break;
-		case NetResult.GameMasterListAlreadyRewardList:
+		case NetResult.NR_OverflowRivivalCount:
 			ProtoWriter.WriteInt32(140, dest);
 			break;
-		case NetResult.GameMasterListNotFindList:
+		case NetResult.NR_NotEnoughChallengeEnterCount:
 			ProtoWriter.WriteInt32(141, dest);
 			break;
-		case NetResult.GameMasterListAlreadyResetList:
+		case NetResult.NR_NotEnoughMetaForceResource:
 			ProtoWriter.WriteInt32(142, dest);
 			break;
-		case NetResult.GameMasterListInvalideState:
+		case NetResult.NR_FailStageTimeOver:
 			ProtoWriter.WriteInt32(143, dest);
 			break;
-		case NetResult.GameMasterChallengeListAlreadyGuildComplete:
+		case NetResult.NR_InvalidDungeonType:
 			ProtoWriter.WriteInt32(144, dest);
 			break;
-		case NetResult.CharacterNameChangeFinishedFailed:
+		case NetResult.NR_NotExistFriend:
 			ProtoWriter.WriteInt32(145, dest);
 			break;
-		case NetResult.InSuitabilityName:
+		case NetResult.NR_OverflowFriendInviteCount:
 			ProtoWriter.WriteInt32(146, dest);
 			break;
-		case NetResult.RankingRewardFail:
+		case NetResult.NR_OverflowFriendDeleteCount:
 			ProtoWriter.WriteInt32(147, dest);
 			break;
-		case NetResult.RankingCompleteTimePassed:
+		case NetResult.NR_NotEnoughTimeToSendFriendGift:
 			ProtoWriter.WriteInt32(148, dest);
 			break;
-		case NetResult.VoteEnd:
+		case NetResult.NR_LoginError:
 			// These three numbers are not in declaration order: VoteEnd is 151, while
 			// VoteTargetIsSame and VoteErrEmblem are 149 and 150. Keep the pairs exactly as they
 			// stand.
 			ProtoWriter.WriteInt32(151, dest);
 			break;
-		case NetResult.VoteTargetIsSame:
+		case NetResult.NR_OverflowFriendCount:
 			ProtoWriter.WriteInt32(149, dest);
 			break;
-		case NetResult.VoteErrEmblem:
+		case NetResult.NR_OverflowTargetFriendCount:
 			ProtoWriter.WriteInt32(150, dest);
 			break;
-		case NetResult.Block_IGNORE:
+		case NetResult.NR_InvisibleShopItem:
 			ProtoWriter.WriteInt32(152, dest);
 			break;
-		case NetResult.NotEnoughEnchantMeo:
+		case NetResult.NR_InvalidShopSequence:
 			ProtoWriter.WriteInt32(153, dest);
 			break;
-		case NetResult.CantModifyItem_Locked:
+		case NetResult.NR_AlreadyLoadedShopData:
 			ProtoWriter.WriteInt32(154, dest);
 			break;
-		case NetResult.ItemForgeFailMasterPieceNotOpen:
+		case NetResult.NR_UnusableNickName:
 			ProtoWriter.WriteInt32(155, dest);
 			break;
-		case NetResult.ItemForgeFailNotSameMasterPieceCount:
+		case NetResult.NR_ContentsSwitchOff:
 			ProtoWriter.WriteInt32(156, dest);
 			break;
-		case NetResult.ItemForgeFailNotEnoughMaterial:
+		case NetResult.NR_OverFlowFriendGiftRecvCount:
 			ProtoWriter.WriteInt32(157, dest);
 			break;
-		case NetResult.PurchaseSlotOverflow:
+		case NetResult.NR_NotFoundFriendInfoByName:
 			ProtoWriter.WriteInt32(158, dest);
 			break;
-		case NetResult.FilledPurchaseSlot:
+		case NetResult.NR_NotFoundFriendInfoInServer:
 			ProtoWriter.WriteInt32(159, dest);
 			break;
-		case NetResult.DoNotEnoughMoeny:
+		case NetResult.NR_GameServerIsFull:
 			ProtoWriter.WriteInt32(160, dest);
 			break;
-		case NetResult.FusionNotExistCoreMaterial:
+		case NetResult.NR_InvalidParam:
 			ProtoWriter.WriteInt32(161, dest);
 			break;
-		case NetResult.FusionNotExistSubMaterial:
+		case NetResult.NR_InvalidSellType:
 			ProtoWriter.WriteInt32(162, dest);
 			break;
-		case NetResult.GameBoxNotValidMap:
+		case NetResult.NR_InventoryIsFull:
 			ProtoWriter.WriteInt32(163, dest);
 			break;
-		case NetResult.GameBoxNotValidStage:
+		case NetResult.NR_OverPackageLimitCount:
 			ProtoWriter.WriteInt32(164, dest);
 			break;
-		case NetResult.GameBoxFull:
+		case NetResult.NR_NoMorePurchase:
 			ProtoWriter.WriteInt32(165, dest);
 			break;
-		case NetResult.GameBoxTooNearTarget:
+		case NetResult.NR_NotFoundTutorialStepScript:
 			ProtoWriter.WriteInt32(166, dest);
 			break;
-		case NetResult.PlayCouponExpiration:
+		case NetResult.NR_ReconnectInSameSession:
 			ProtoWriter.WriteInt32(167, dest);
 			break;
-		case NetResult.PlayCouponNotFound:
+		case NetResult.NR_InvalidPortraitID:
 			ProtoWriter.WriteInt32(168, dest);
 			break;
-		case NetResult.PlayCouponExchangeCountMax:
+		case NetResult.NR_InvalidAppVersion:
 			ProtoWriter.WriteInt32(169, dest);
 			break;
-		case NetResult.NotEnoughPlatinum:
+		case NetResult.NR_NotEnoughActUpResource:
 			ProtoWriter.WriteInt32(170, dest);
 			break;
-		case NetResult.MyHomeUsable:
+		case NetResult.NR_NotEnoughPlayerEnableAct:
 			ProtoWriter.WriteInt32(171, dest);
 			break;
-		case NetResult.EventUserInfoNotFound:
+		case NetResult.NR_AlreadyBeginPlatformQuest:
 			ProtoWriter.WriteInt32(172, dest);
 			break;
-		case NetResult.NotEnoughCoupon:
+		case NetResult.NR_AlreadyCompletePlatformQuest:
 			ProtoWriter.WriteInt32(173, dest);
 			break;
-		case NetResult.EventAbyss_UseOneItemPerPlay:
+		case NetResult.NR_NotInProgressPlatformQuest:
 			ProtoWriter.WriteInt32(174, dest);
 			break;
-		case NetResult.EventAbyss_EnterConditoinCountFull:
+		case NetResult.NR_InvalidPlatformQuestID:
 			ProtoWriter.WriteInt32(175, dest);
 			break;
-		case NetResult.EventAbyss_EnterFailUserCondition:
+		case NetResult.NR_NotEnoughTeamLevel:
 			ProtoWriter.WriteInt32(176, dest);
 			break;
-		case NetResult.EventAbyss_EnterCouponConditionOverflow:
+		case NetResult.NR_NotClearedPrevStage:
 			ProtoWriter.WriteInt32(177, dest);
 			break;
-		case NetResult.EventAbyss_DonotHaveMercenary:
+		case NetResult.NR_ServerChecking:
 			ProtoWriter.WriteInt32(178, dest);
 			break;
-		case NetResult.EventAbyss_ContinueCouponNotEnough:
+		case NetResult.NR_RedisConnectError:
 			ProtoWriter.WriteInt32(179, dest);
 			break;
-		case NetResult.EventExpansion_InfoError:
+		case NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 			ProtoWriter.WriteInt32(180, dest);
 			break;
-		case NetResult.EventExpansion_NotAccept:
+		case NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 			ProtoWriter.WriteInt32(181, dest);
 			break;
-		case NetResult.EventExpansion_NotCompelte:
+		case NetResult.NR_InvalidSpecialOfferRewardType:
 			ProtoWriter.WriteInt32(182, dest);
 			break;
-		case NetResult.EventExpansion_AlreadyGetReward:
+		case NetResult.NR_FullChatChannel:
 			ProtoWriter.WriteInt32(183, dest);
 			break;
-		case NetResult.EventExpansion_NotExist:
+		case NetResult.NR_DoReboot:
 			ProtoWriter.WriteInt32(184, dest);
 			break;
 		default:

@@ -40,917 +40,917 @@ public sealed partial class ProtocolSerializer : TypeModel
 					{
 						case 1:
 						{
-							res = Mist.Common.NetResult.SUCCEED;
+							res = Mist.Common.NetResult.NR_OK;
 							break;
 						}
 						case 2:
 						{
-							res = Mist.Common.NetResult.FAILED;
+							res = Mist.Common.NetResult.NR_Error;
 							break;
 						}
 						case 3:
 						{
-							res = Mist.Common.NetResult.SERVER_INNER_ERROR;
+							res = Mist.Common.NetResult.NR_InvalidItem;
 							break;
 						}
 						case 4:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_HOST_NOT_EXIST;
+							res = Mist.Common.NetResult.NR_InvalidPlayerID;
 							break;
 						}
 						case 5:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_REC_TIME_OUT;
+							res = Mist.Common.NetResult.NR_InvalidSecurityKey;
 							break;
 						}
 						case 6:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_HOLDEON_RESULT;
+							res = Mist.Common.NetResult.NR_InvalidCharacter;
 							break;
 						}
 						case 7:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ARG;
+							res = Mist.Common.NetResult.NR_AlreadyFriend;
 							break;
 						}
 						case 9:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_LOG_FAILED;
+							res = Mist.Common.NetResult.NR_OverPendingCount;
 							break;
 						}
 						case 10:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BEHAVIOR_ID;
+							res = Mist.Common.NetResult.NR_InvalidFriendID;
 							break;
 						}
 						case 11:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_FRIEND_ID;
+							res = Mist.Common.NetResult.NR_InvalidStageID;
 							break;
 						}
 						case 12:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_INVITEE_INFO;
+							res = Mist.Common.NetResult.NR_OverStageClearCount;
 							break;
 						}
 						case 13:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_USER_IN_BLACKLIST;
+							res = Mist.Common.NetResult.NR_NoMoreStage;
 							break;
 						}
 						case 14:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SERVERBLOCK;
+							res = Mist.Common.NetResult.NR_InvalidNextStageID;
 							break;
 						}
 						case 15:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SERVERBLOCK_NOT_OPEN;
+							res = Mist.Common.NetResult.NR_InvalidEndGameUser;
 							break;
 						}
 						case 16:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SERVERBLOCK_IN_COUNTDOWN;
+							res = Mist.Common.NetResult.NR_InvalidCertificateKey;
 							break;
 						}
 						case 17:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_WCACHE_INDEX_INVALID;
+							res = Mist.Common.NetResult.NR_InvalidStageClearTime;
 							break;
 						}
 						case 18:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_MIST_ID;
+							res = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 							break;
 						}
 						case 19:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ARG_OUT_OF_RANGE;
+							res = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 							break;
 						}
 						case 20:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ANIMAL_ID;
+							res = Mist.Common.NetResult.NR_NotEnoughBattery;
 							break;
 						}
 						case 21:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_REWARD_TYPE;
+							res = Mist.Common.NetResult.NR_ServerSystemErr;
 							break;
 						}
 						case 22:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ANIMALMAP;
+							res = Mist.Common.NetResult.NR_ServerDropItemErr;
 							break;
 						}
 						case 23:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BOARD_CONTENT;
+							res = Mist.Common.NetResult.NR_ServerFindDropErr;
 							break;
 						}
 						case 24:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_REJECT;
+							res = Mist.Common.NetResult.NR_InvalidRewardItemType;
 							break;
 						}
 						case 25:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_USER_ID_NEED;
+							res = Mist.Common.NetResult.NR_NotEnoughGold;
 							break;
 						}
 						case 26:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_IMAGE_ID;
+							res = Mist.Common.NetResult.NR_NotEnoughGem;
 							break;
 						}
 						case 27:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_NOTI_DATA_API_PARAM;
+							res = Mist.Common.NetResult.NR_RewardStateError;
 							break;
 						}
 						case 28:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_NOTI_DATA_API_ERROR;
+							res = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 							break;
 						}
 						case 29:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_NOTI_DATA_BROKEN_JSON;
+							res = Mist.Common.NetResult.NR_InvalidStageMode;
 							break;
 						}
 						case 30:
 						{
-							res = Mist.Common.NetResult.ERROR_USER_PROFILE;
+							res = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 							break;
 						}
 						case 31:
 						{
-							res = Mist.Common.NetResult.ERROR_NICK_CHANGELIMIT_TIME_COOLDOWN;
+							res = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 							break;
 						}
 						case 32:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ANIMAL_REWARD_ID;
+							res = Mist.Common.NetResult.NR_InvalidEquipType;
 							break;
 						}
 						case 33:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ANIMAL_INFO;
+							res = Mist.Common.NetResult.NR_InvalidItemID;
 							break;
 						}
 						case 34:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_TIME;
+							res = Mist.Common.NetResult.NR_InitDBError;
 							break;
 						}
 						case 35:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BEEN_DATE_TIME;
+							res = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 							break;
 						}
 						case 36:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_MONTHLY_ATTENDANCE_INDEX;
+							res = Mist.Common.NetResult.NR_InvalidStageState;
 							break;
 						}
 						case 37:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_QUEST_ID;
+							res = Mist.Common.NetResult.NR_OccpyPointFull;
 							break;
 						}
 						case 38:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_COUPON_CODE;
+							res = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 							break;
 						}
 						case 39:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ENTRY_DATA;
+							res = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 							break;
 						}
 						case 40:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NEWS_INVALID_INDEX;
+							res = Mist.Common.NetResult.NR_InvalidEnchantID;
 							break;
 						}
 						case 41:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_NOTICE_CONTENT;
+							res = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 							break;
 						}
 						case 42:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_NOTICE_RESPONSE;
+							res = Mist.Common.NetResult.NR_InvalidUpgradeID;
 							break;
 						}
 						case 43:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_CAGE_INFO;
+							res = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 							break;
 						}
 						case 44:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SHOP_CONTENT;
+							res = Mist.Common.NetResult.NR_MissionFailed;
 							break;
 						}
 						case 45:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_CHAPTER_INDEX;
+							res = Mist.Common.NetResult.NR_NoInServer;
 							break;
 						}
 						case 46:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_APP_VERSION;
+							res = Mist.Common.NetResult.NR_RequireNickName;
 							break;
 						}
 						case 47:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_LEGACY_INDEX;
+							res = Mist.Common.NetResult.NR_InvalidNickNameLength;
 							break;
 						}
 						case 48:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_REFERRAL_CODE;
+							res = Mist.Common.NetResult.NR_DuplicatedNickName;
 							break;
 						}
 						case 49:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_INVITE_MGM_TYPE;
+							res = Mist.Common.NetResult.NR_InvalidCharacterType;
 							break;
 						}
 						case 50:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_FRIEND_APP_VER;
+							res = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 							break;
 						}
 						case 51:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_IVALID_SNS_CODE;
+							res = Mist.Common.NetResult.NR_InvalidUserDBID;
 							break;
 						}
 						case 52:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_STAGE_INDEX;
+							res = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 							break;
 						}
 						case 53:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_BONUSSTAGE_COUNT;
+							res = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 							break;
 						}
 						case 54:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_STAGE_BATTLE_OPEN;
+							res = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 							break;
 						}
 						case 55:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_STAGE_REWARD_BATTLE_OPEN;
+							res = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 							break;
 						}
 						case 56:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ITEM_CATEGORY;
+							res = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 							break;
 						}
 						case 57:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_DEVICE_ID;
+							res = Mist.Common.NetResult.NR_ClientTimeOut;
 							break;
 						}
 						case 58:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_COUPON_TYPE;
+							res = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 							break;
 						}
 						case 59:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_USER_ABUSING;
+							res = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 							break;
 						}
 						case 60:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_LANGUAGE;
+							res = Mist.Common.NetResult.NR_InvalidChatChannel;
 							break;
 						}
 						case 61:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MAX_CAGE;
+							res = Mist.Common.NetResult.NR_InvalidChangeItemID;
 							break;
 						}
 						case 62:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_FOUND_CAGE_INFO;
+							res = Mist.Common.NetResult.NR_InvalidMailSerialID;
 							break;
 						}
 						case 63:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_FOUND_ANIMAL_INFO;
+							res = Mist.Common.NetResult.NR_InvalidShopItemID;
 							break;
 						}
 						case 64:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_CASH;
+							res = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 							break;
 						}
 						case 65:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_ACHIEVEMENT;
+							res = Mist.Common.NetResult.NR_InvalidVenderType;
 							break;
 						}
 						case 66:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ACHIEVEMENT_INFO;
+							res = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 							break;
 						}
 						case 67:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ACHIEVEMENT_QUEST_UNFINISHED;
+							res = Mist.Common.NetResult.NR_InvalidChallengeType;
 							break;
 						}
 						case 68:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ACHIEVEMENT_QUEST_ALREADY_COMPLETE;
+							res = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 							break;
 						}
 						case 69:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_ACHIEVEMENT_POINT;
+							res = Mist.Common.NetResult.NR_NotFoundRankInfo;
 							break;
 						}
 						case 70:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INITIARIZE_FORM_NOT_ENOUGH_CASH;
+							res = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 							break;
 						}
 						case 71:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ILLIGAL_PAY;
+							res = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 							break;
 						}
 						case 72:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SALE_EXPIRED;
+							res = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 							break;
 						}
 						case 73:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_FAILED_PURCHASE;
+							res = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 							break;
 						}
 						case 74:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_FAILED_LOG_UPDATE;
+							res = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 							break;
 						}
 						case 75:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SHOP_ID;
+							res = Mist.Common.NetResult.NR_InvalidShopPriceType;
 							break;
 						}
 						case 76:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SHOP_SERIAL;
+							res = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 							break;
 						}
 						case 77:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_REWARD_INFO;
+							res = Mist.Common.NetResult.NR_FailCreateItem;
 							break;
 						}
 						case 78:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SHOP_INVALID_CATEGORY;
+							res = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 							break;
 						}
 						case 79:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SHOP_RANDOM_BOX_PRODUCT_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 							break;
 						}
 						case 80:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SHOP_PRODUCT_SOLD_OUT;
+							res = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 							break;
 						}
 						case 81:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SHOP_PURCHASE_LIMIT;
+							res = Mist.Common.NetResult.NR_InvalidGoodsType;
 							break;
 						}
 						case 82:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_PURCHASE_RECEIPT_DUPLICATED;
+							res = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 							break;
 						}
 						case 83:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_PUCHASE_RECEIPT_ERROR;
+							res = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 							break;
 						}
 						case 84:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_ANIMAL_CAGE;
+							res = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 							break;
 						}
 						case 85:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_ANIMAL_HOTEL;
+							res = Mist.Common.NetResult.NR_NotEnoughTicket;
 							break;
 						}
 						case 86:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_SPA;
+							res = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 							break;
 						}
 						case 87:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_MUSIC_BAND;
+							res = Mist.Common.NetResult.NR_InvalidMetaForceID;
 							break;
 						}
 						case 88:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_CASINO;
+							res = Mist.Common.NetResult.NR_FullMetaForceLevel;
 							break;
 						}
 						case 89:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_ENERGY_STATION;
+							res = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 							break;
 						}
 						case 90:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_PET_TAXI;
+							res = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 							break;
 						}
 						case 91:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_PLAY_RANDOMBOX;
+							res = Mist.Common.NetResult.NR_NotEnoughModePoint;
 							break;
 						}
 						case 92:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_RESTAURANT;
+							res = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 							break;
 						}
 						case 93:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_ARCADE;
+							res = Mist.Common.NetResult.NR_NotClearStage;
 							break;
 						}
 						case 94:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_ANTIQUE;
+							res = Mist.Common.NetResult.NR_FailNotCompleteMission;
 							break;
 						}
 						case 95:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_ANIMAL_PARK;
+							res = Mist.Common.NetResult.NR_NotFoundMissionScript;
 							break;
 						}
 						case 96:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNDER_SHOP_PRODUCT;
+							res = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 							break;
 						}
 						case 97:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_BROCI_SHOP_ERROR;
+							res = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 							break;
 						}
 						case 98:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_10NIN_SHOP_ERROR;
+							res = Mist.Common.NetResult.NR_InvalidShopType;
 							break;
 						}
 						case 99:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SHOP_DIRECT_SHOCKED;
+							res = Mist.Common.NetResult.NR_NotUsableItem;
 							break;
 						}
 						case 100:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MGM_MEMBERS_IS_OVER;
+							res = Mist.Common.NetResult.NR_GameScriptErr;
 							break;
 						}
 						case 101:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_FLOOR;
+							res = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 							break;
 						}
 						case 102:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_FOUND_AREA_OBJECT;
+							res = Mist.Common.NetResult.NR_NM_Session;
 							break;
 						}
 						case 103:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_FAILED_INGAME_PURCHASE;
+							res = Mist.Common.NetResult.NR_NM_Protocol;
 							break;
 						}
 						case 104:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MGM_REWARD_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_NM_System;
 							break;
 						}
 						case 105:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_APP_URL;
+							res = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 							break;
 						}
 						case 106:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ITEM_TYPE;
+							res = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 							break;
 						}
 						case 107:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SALES_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 							break;
 						}
 						case 108:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_GET_ANIMAL_FAILED;
+							res = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 							break;
 						}
 						case 109:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_COUPON_ALREADY_EXPIRED;
+							res = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 							break;
 						}
 						case 110:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_COUPON_ALREADY_USED;
+							res = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 							break;
 						}
 						case 111:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_COUPON_ALREADY_INSTALLED;
+							res = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 							break;
 						}
 						case 112:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_COUPON_ALREADY_ASSIGNED;
+							res = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 							break;
 						}
 						case 113:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_COUPON_ALREADY_UPDATED;
+							res = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 							break;
 						}
 						case 114:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_USABLE_COUPON;
+							res = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 							break;
 						}
 						case 115:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_USED_COUPON;
+							res = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 							break;
 						}
 						case 116:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_DORMANCY_USER;
+							res = Mist.Common.NetResult.NR_InvalidChatUser;
 							break;
 						}
 						case 117:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NO_MATCHED_USER;
+							res = Mist.Common.NetResult.NR_InvalidChannelNumber;
 							break;
 						}
 						case 118:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ALREADY_FOUND_USER;
+							res = Mist.Common.NetResult.NR_InvalidGuild;
 							break;
 						}
 						case 119:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_JOINED_USER;
+							res = Mist.Common.NetResult.NR_BlockPlayer;
 							break;
 						}
 						case 120:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_UNREGISTED_USER;
+							res = Mist.Common.NetResult.NR_NotEnoughItemExp;
 							break;
 						}
 						case 121:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_DORMANCY_USER_REJECTED;
+							res = Mist.Common.NetResult.NR_InvalidAccount;
 							break;
 						}
 						case 122:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_DEVICE_INFO;
+							res = Mist.Common.NetResult.NR_DBSaveError;
 							break;
 						}
 						case 123:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ALARM_TYPE;
+							res = Mist.Common.NetResult.NR_FenretoConnectionErr;
 							break;
 						}
 						case 124:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ALARM_ID;
+							res = Mist.Common.NetResult.NR_FenreToAuthError;
 							break;
 						}
 						case 125:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_DEVICE_TOKEN;
+							res = Mist.Common.NetResult.NR_ERR_SESSION;
 							break;
 						}
 						case 126:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_QUEST_COUNT;
+							res = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 							break;
 						}
 						case 127:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_MONTHLY_CARD_INFO;
+							res = Mist.Common.NetResult.NR_ERR_SYSTEM;
 							break;
 						}
 						case 128:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_MONTHLY_CARD_INDEX;
+							res = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 							break;
 						}
 						case 129:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SERVICE_EVALUATION_INDEX;
+							res = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 							break;
 						}
 						case 130:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_SESSION_ID;
+							res = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 							break;
 						}
 						case 131:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_TUTORIAL_INDEX;
+							res = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 							break;
 						}
 						case 132:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BUILD_ID;
+							res = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 							break;
 						}
 						case 133:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BUILD_INFO;
+							res = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 							break;
 						}
 						case 134:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_RELEASE_ID;
+							res = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 							break;
 						}
 						case 135:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_CATEGORY_INDEX;
+							res = Mist.Common.NetResult.NR_DuplicatedAccount;
 							break;
 						}
 						case 136:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_TUTO_INFO;
+							res = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 							break;
 						}
 						case 137:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BLOCK_INFO;
+							res = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 							break;
 						}
 						case 138:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ALLOWED_UPLOAD_RELEASE;
+							res = Mist.Common.NetResult.NR_InvalidResourceInfo;
 							break;
 						}
 						case 139:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_LATEST_RELEASE_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 							break;
 						}
 						case 140:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_RELEASE_NOT_UPLOADED;
+							res = Mist.Common.NetResult.NR_OverflowRivivalCount;
 							break;
 						}
 						case 141:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_BLOCK_INDEX;
+							res = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 							break;
 						}
 						case 142:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_UUID;
+							res = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 							break;
 						}
 						case 143:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_SERVER_BUSY;
+							res = Mist.Common.NetResult.NR_FailStageTimeOver;
 							break;
 						}
 						case 144:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_DB_TIMEOUT;
+							res = Mist.Common.NetResult.NR_InvalidDungeonType;
 							break;
 						}
 						case 145:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_REDIS_TIMEOUT;
+							res = Mist.Common.NetResult.NR_NotExistFriend;
 							break;
 						}
 						case 146:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_DB_ERROR;
+							res = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 							break;
 						}
 						case 147:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_REDIS_ERROR;
+							res = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 							break;
 						}
 						case 148:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_REDEEM_CODE;
+							res = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 							break;
 						}
 						case 149:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_REDEEM_CODE_ALREADY_USED;
+							res = Mist.Common.NetResult.NR_OverflowFriendCount;
 							break;
 						}
 						case 150:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_GIFT_ID;
+							res = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 							break;
 						}
 						case 151:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_GIFT_EXCEED_DAILY_AMOUNT;
+							res = Mist.Common.NetResult.NR_LoginError;
 							break;
 						}
 						case 152:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_GIFT_EXCEED_DAILY_COUNT;
+							res = Mist.Common.NetResult.NR_InvisibleShopItem;
 							break;
 						}
 						case 153:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_CHANGE_ORGACHIEVEMENT_DATE;
+							res = Mist.Common.NetResult.NR_InvalidShopSequence;
 							break;
 						}
 						case 154:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_CHANGE_BOARD_DATE;
+							res = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 							break;
 						}
 						case 155:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_CHANGE_ADMIN_CHK_DATE;
+							res = Mist.Common.NetResult.NR_UnusableNickName;
 							break;
 						}
 						case 156:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_TRACKING_GROUP_ID;
+							res = Mist.Common.NetResult.NR_ContentsSwitchOff;
 							break;
 						}
 						case 157:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ADID_NONE_TRACKING;
+							res = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 							break;
 						}
 						case 158:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_HAVE_BOUGHT_STARTER_PACKAGE;
+							res = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 							break;
 						}
 						case 159:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_VALUE_ORG_ACHIEVEMENT;
+							res = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 							break;
 						}
 						case 160:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ATTRIBUTE;
+							res = Mist.Common.NetResult.NR_GameServerIsFull;
 							break;
 						}
 						case 161:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ALIVE_ANIMAL_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_InvalidParam;
 							break;
 						}
 						case 162:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ALREADY_UNLOCKED;
+							res = Mist.Common.NetResult.NR_InvalidSellType;
 							break;
 						}
 						case 163:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_ALREADY_MAXLEVELED;
+							res = Mist.Common.NetResult.NR_InventoryIsFull;
 							break;
 						}
 						case 164:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ENOUGH_OBJECT_NUMBER;
+							res = Mist.Common.NetResult.NR_OverPackageLimitCount;
 							break;
 						}
 						case 165:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ZERO_VALUE;
+							res = Mist.Common.NetResult.NR_NoMorePurchase;
 							break;
 						}
 						case 166:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_IVALID_MUSIC_COMPOSER_CODE;
+							res = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 							break;
 						}
 						case 167:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_IVALID_MUSIC_COMPOSER_STATE;
+							res = Mist.Common.NetResult.NR_ReconnectInSameSession;
 							break;
 						}
 						case 168:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_LIMITED_NUMBER;
+							res = Mist.Common.NetResult.NR_InvalidPortraitID;
 							break;
 						}
 						case 169:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ARRANGED_BON_CLOCK;
+							res = Mist.Common.NetResult.NR_InvalidAppVersion;
 							break;
 						}
 						case 170:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_IVALID_MUSIC_COMPOSER_LYRICS;
+							res = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 							break;
 						}
 						case 171:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_WHEEL_COUNT;
+							res = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 							break;
 						}
 						case 172:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NO_CHECKIN_COUNT;
+							res = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 							break;
 						}
 						case 173:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_TUTORIAL_CLEARED;
+							res = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 							break;
 						}
 						case 174:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_DUPLICATE_SKILL_TICKET;
+							res = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 							break;
 						}
 						case 175:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_QUEST_NEED_ACCEPT;
+							res = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 							break;
 						}
 						case 176:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NEW_EVENT_NOT_FOUND_STAGE;
+							res = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 							break;
 						}
 						case 177:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NEW_ANIMAL_NOT_FOUND;
+							res = Mist.Common.NetResult.NR_NotClearedPrevStage;
 							break;
 						}
 						case 178:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_MGM_TYPE;
+							res = Mist.Common.NetResult.NR_ServerChecking;
 							break;
 						}
 						case 179:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MEMBER_IVALID_COUPON_CODE;
+							res = Mist.Common.NetResult.NR_RedisConnectError;
 							break;
 						}
 						case 180:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MEMBER_ALREADY_USED_CODE;
+							res = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 							break;
 						}
 						case 181:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_ADDRESS_PRODUCT;
+							res = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 							break;
 						}
 						case 182:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_NOT_ALLOWED_APP_VERSION;
+							res = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 							break;
 						}
 						case 183:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_INVALID_COUPON_NUMBER;
+							res = Mist.Common.NetResult.NR_FullChatChannel;
 							break;
 						}
 						case 184:
 						{
-							res = Mist.Common.NetResult.COMMON_ERROR_MEMBER_ALREADY_INSTALLED;
+							res = Mist.Common.NetResult.NR_DoReboot;
 							break;
 						}
 						default:
@@ -1071,10 +1071,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// the headers of fields 1 and 2 with varint wire type, and AC 02 is 300 in seven-bit
 		// groups. A negative Character is sign-extended to 64 bits and takes 10 bytes.
 		long itemSerial = value.ItemSerail;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt64(itemSerial, source);
 		int character = value.Character;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
 		ProtoWriter.WriteInt32(character, source);
 		// Extension data captured by Read is written after the known fields, so unknown fields
 		// survive a read-then-write round trip.

@@ -27,561 +27,561 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         switch ( tmpres ) {
             // SUCCESS is sent as 1, not 0, and field 1 is written even for success. The full field
             // for SUCCESS is therefore the two bytes 0x08 0x01.
-            case Mist.Common.NetResult.SUCCESS :
+            case Mist.Common.NetResult.NR_OK :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case Mist.Common.NetResult.NOTEXIST :
+            case Mist.Common.NetResult.NR_Error :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case Mist.Common.NetResult.FAILED :
+            case Mist.Common.NetResult.NR_InvalidItem :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
-            case Mist.Common.NetResult.CANTEQUIP :
+            case Mist.Common.NetResult.NR_InvalidPlayerID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                 break;
-            case Mist.Common.NetResult.NOTUPGRADEABLE :
+            case Mist.Common.NetResult.NR_InvalidSecurityKey :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                 break;
-            case Mist.Common.NetResult.CONSIGND :
+            case Mist.Common.NetResult.NR_InvalidCharacter :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
                 break;
-            case Mist.Common.NetResult.MAX_ATTDEF_LIMIT :
+            case Mist.Common.NetResult.NR_AlreadyFriend :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
             // No member maps to 8. The numbers run 7 and then 9 at this point, and every other
             // number from 1 to 184 is used exactly once. A member added here has to take a number
             // that no existing case uses.
-            case Mist.Common.NetResult.MAX_ABILITY_LIMIT :
+            case Mist.Common.NetResult.NR_OverPendingCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                 break;
-            case Mist.Common.NetResult.INCOMPLETE_PIECE :
+            case Mist.Common.NetResult.NR_InvalidFriendID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                 break;
-            case Mist.Common.NetResult.SHORTAGE_PIECE_AMOUNT :
+            case Mist.Common.NetResult.NR_InvalidStageID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_SPEICALMATERIAL :
+            case Mist.Common.NetResult.NR_OverStageClearCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                 break;
-            case Mist.Common.NetResult.EXCHANGE_IMPOSSIBLE_GRADE :
+            case Mist.Common.NetResult.NR_NoMoreStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                 break;
-            case Mist.Common.NetResult.UPGRADE_IMPOSSIBLE_GRADE :
+            case Mist.Common.NetResult.NR_InvalidNextStageID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                 break;
-            case Mist.Common.NetResult.REMOUNT_NOLEVEL :
+            case Mist.Common.NetResult.NR_InvalidEndGameUser :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_EXPIRE :
+            case Mist.Common.NetResult.NR_InvalidCertificateKey :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_NOSTAT :
+            case Mist.Common.NetResult.NR_InvalidStageClearTime :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_LEVELUP :
+            case Mist.Common.NetResult.NR_UnusualPlayerEnterStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                 break;
-            case Mist.Common.NetResult.REGISTEREDCONSIGNMODIFY :
+            case Mist.Common.NetResult.NR_AlreadyGameStageIn :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
                 break;
-            case Mist.Common.NetResult.EXCHANGE_IDENTITY :
+            case Mist.Common.NetResult.NR_NotEnoughBattery :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
                 break;
-            case Mist.Common.NetResult.EXCHANGE_COUNT :
+            case Mist.Common.NetResult.NR_ServerSystemErr :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                 break;
-            case Mist.Common.NetResult.EXCHANGE_LEVEL :
+            case Mist.Common.NetResult.NR_ServerDropItemErr :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
                 break;
-            case Mist.Common.NetResult.EXCHANGE_GRADE :
+            case Mist.Common.NetResult.NR_ServerFindDropErr :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST :
+            case Mist.Common.NetResult.NR_InvalidRewardItemType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_CANT_REPAIR :
+            case Mist.Common.NetResult.NR_NotEnoughGold :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_CANT_REMODEL :
+            case Mist.Common.NetResult.NR_NotEnoughGem :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EQUIP :
+            case Mist.Common.NetResult.NR_RewardStateError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
                 break;
-            case Mist.Common.NetResult.UPGRADESUCCESS :
+            case Mist.Common.NetResult.NR_InvalidSelectionIndex :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
                 break;
-            case Mist.Common.NetResult.UPGRADEFAILED :
+            case Mist.Common.NetResult.NR_InvalidStageMode :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
                 break;
-            case Mist.Common.NetResult.NOTUSE_MONEY :
+            case Mist.Common.NetResult.NR_NotEnoughChallengePoint :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
                 break;
-            case Mist.Common.NetResult.CONFIRMATIONUPGRADE :
+            case Mist.Common.NetResult.NR_InvalidOccupyItemType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
                 break;
-            case Mist.Common.NetResult.SWIFT_CHANGEITEM :
+            case Mist.Common.NetResult.NR_InvalidEquipType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
                 break;
-            case Mist.Common.NetResult.UPGRADEREADY :
+            case Mist.Common.NetResult.NR_InvalidItemID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
                 break;
-            case Mist.Common.NetResult.GUILD_NOT :
+            case Mist.Common.NetResult.NR_InitDBError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
                 break;
-            case Mist.Common.NetResult.EXPUP :
+            case Mist.Common.NetResult.NR_AlreadyConnectedUser :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
                 break;
-            case Mist.Common.NetResult.HONORUP :
+            case Mist.Common.NetResult.NR_InvalidStageState :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
                 break;
-            case Mist.Common.NetResult.HAVE_FACE :
+            case Mist.Common.NetResult.NR_OccpyPointFull :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
                 break;
-            case Mist.Common.NetResult.ITEMUPRESULTMESSAGE :
+            case Mist.Common.NetResult.NR_ItemPowerUpExpFull :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
                 break;
-            case Mist.Common.NetResult.TRIAL_UPGRADE :
+            case Mist.Common.NetResult.NR_NotEnoughPowerupSton :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
                 break;
-            case Mist.Common.NetResult.PROC_NOITEM :
+            case Mist.Common.NetResult.NR_InvalidEnchantID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
                 break;
-            case Mist.Common.NetResult.INIT :
+            case Mist.Common.NetResult.NR_ItemLevelUpExpFull :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
                 break;
-            case Mist.Common.NetResult.COMPENSATE :
+            case Mist.Common.NetResult.NR_InvalidUpgradeID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
                 break;
-            case Mist.Common.NetResult.DELALTER :
+            case Mist.Common.NetResult.NR_NotEnoughUpgradeSton :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
                 break;
-            case Mist.Common.NetResult.CHARGING_ITEM :
+            case Mist.Common.NetResult.NR_MissionFailed :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
                 break;
-            case Mist.Common.NetResult.CANT_CHARGE :
+            case Mist.Common.NetResult.NR_NoInServer :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
                 break;
-            case Mist.Common.NetResult.REINFORCEITEM :
+            case Mist.Common.NetResult.NR_RequireNickName :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
                 break;
-            case Mist.Common.NetResult.BOOST :
+            case Mist.Common.NetResult.NR_InvalidNickNameLength :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
                 break;
-            case Mist.Common.NetResult.BROKEN :
+            case Mist.Common.NetResult.NR_DuplicatedNickName :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
                 break;
-            case Mist.Common.NetResult.NOBOOST :
+            case Mist.Common.NetResult.NR_InvalidCharacterType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
                 break;
-            case Mist.Common.NetResult.NODECREASE :
+            case Mist.Common.NetResult.NR_DuplicatedCharaterType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 50, dest);
                 break;
-            case Mist.Common.NetResult.DROPONREINFORCE :
+            case Mist.Common.NetResult.NR_InvalidUserDBID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
                 break;
-            case Mist.Common.NetResult.SETSPIRITSTONE :
+            case Mist.Common.NetResult.NR_InvalidActiveSkillID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
                 break;
-            case Mist.Common.NetResult.ITEM_CONSIGN_FAIL :
+            case Mist.Common.NetResult.NR_FullActiveSkillLevel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_POLIGARM :
+            case Mist.Common.NetResult.NR_NotEnoughCharacterLevel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
                 break;
-            case Mist.Common.NetResult.REQ_POLIGARM_MOREMORE :
+            case Mist.Common.NetResult.NR_InvalidPassiveSkillID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
                 break;
-            case Mist.Common.NetResult.REQ_POLIGARM :
+            case Mist.Common.NetResult.NR_FullPassiveSkillLevel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
                 break;
-            case Mist.Common.NetResult.FACE_LIST :
+            case Mist.Common.NetResult.NR_ClientTimeOut :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
                 break;
-            case Mist.Common.NetResult.HAVE_ITEM :
+            case Mist.Common.NetResult.NR_NickNameLengthTooShort :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
                 break;
-            case Mist.Common.NetResult.FACEREGISTER :
+            case Mist.Common.NetResult.NR_NickNameLengthTooLong :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
                 break;
-            case Mist.Common.NetResult.NOITEM :
+            case Mist.Common.NetResult.NR_InvalidChatChannel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
                 break;
-            case Mist.Common.NetResult.NOTENOUGHENCHARGE :
+            case Mist.Common.NetResult.NR_InvalidChangeItemID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
                 break;
-            case Mist.Common.NetResult.NOT_POLIGARM_ITEM :
+            case Mist.Common.NetResult.NR_InvalidMailSerialID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
                 break;
-            case Mist.Common.NetResult.POLIGARM_ME_INIT :
+            case Mist.Common.NetResult.NR_InvalidShopItemID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
                 break;
-            case Mist.Common.NetResult.CANT_SERVICE_ITEM :
+            case Mist.Common.NetResult.NR_NotEnoughPriceValue :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
                 break;
-            case Mist.Common.NetResult.DIFFERENT_KINDS :
+            case Mist.Common.NetResult.NR_InvalidVenderType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
                 break;
-            case Mist.Common.NetResult.CANT_EXCHANGE :
+            case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
                 break;
-            case Mist.Common.NetResult.CANT_UPGRADE :
+            case Mist.Common.NetResult.NR_InvalidChallengeType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
                 break;
-            case Mist.Common.NetResult.CANT_RECYCLE :
+            case Mist.Common.NetResult.NR_NotFoundTargetInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_REGISTER :
+            case Mist.Common.NetResult.NR_NotFoundRankInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_GRADE :
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_EXIST :
+            case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_CANT_UPGRADE :
+            case Mist.Common.NetResult.NR_AlreadyInChallengeStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_CLASS_LOWER :
+            case Mist.Common.NetResult.NR_InvalidEndChallengeStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CAPE :
+            case Mist.Common.NetResult.NR_FailCertificateKeyCheck :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
                 break;
-            case Mist.Common.NetResult.NOT_LEVEL :
+            case Mist.Common.NetResult.NR_InvalidShopPriceType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_RESULT :
+            case Mist.Common.NetResult.NR_InvalidShopScriptInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_RESULT_LEVEL :
+            case Mist.Common.NetResult.NR_FailCreateItem :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
                 break;
-            case Mist.Common.NetResult.RECYCLE_ENTITY_EXIST :
+            case Mist.Common.NetResult.NR_InvalidMailStartIdx :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
                 break;
-            case Mist.Common.NetResult.RECYCLE_RESULT_EXIST :
+            case Mist.Common.NetResult.NR_NotFoundDetailMailInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
                 break;
-            case Mist.Common.NetResult.RECYCLE_PROBLEM :
+            case Mist.Common.NetResult.NR_NotFoundStartBuffScript :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
                 break;
-            case Mist.Common.NetResult.NOT_ITEM :
+            case Mist.Common.NetResult.NR_InvalidGoodsType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
                 break;
-            case Mist.Common.NetResult.CANT_RECYCLE_NOTENOUGH :
+            case Mist.Common.NetResult.NR_NotFoundChallengeStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
                 break;
-            case Mist.Common.NetResult.CANT_HONOR_UPGRADE :
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
                 break;
-            case Mist.Common.NetResult.LIP_REGISTER :
+            case Mist.Common.NetResult.NR_ChallengeDuelTimeOver :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
                 break;
-            case Mist.Common.NetResult.LIP_GRADE :
+            case Mist.Common.NetResult.NR_NotEnoughTicket :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
                 break;
-            case Mist.Common.NetResult.LIP_EXIST :
+            case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
                 break;
-            case Mist.Common.NetResult.LIP_RESULT :
+            case Mist.Common.NetResult.NR_InvalidMetaForceID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
                 break;
-            case Mist.Common.NetResult.LIP_RESULT_LEVEL :
+            case Mist.Common.NetResult.NR_FullMetaForceLevel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
                 break;
-            case Mist.Common.NetResult.PET_EQUIP :
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceExp :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
                 break;
-            case Mist.Common.NetResult.NOT_USE_JOBDUALITEM :
+            case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
                 break;
-            case Mist.Common.NetResult.ALREADY_USE_JOBDUALITEM :
+            case Mist.Common.NetResult.NR_NotEnoughModePoint :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
                 break;
-            case Mist.Common.NetResult.NOT_EXIST_JOBDUALITEM :
+            case Mist.Common.NetResult.NR_NotEnoughSweepTicket :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
                 break;
-            case Mist.Common.NetResult.SUCCESS_JOBDUALITEM :
+            case Mist.Common.NetResult.NR_NotClearStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
                 break;
-            case Mist.Common.NetResult.FAILED_JOBDUALITEM :
+            case Mist.Common.NetResult.NR_FailNotCompleteMission :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
                 break;
-            case Mist.Common.NetResult.NOTITEM :
+            case Mist.Common.NetResult.NR_NotFoundMissionScript :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CHANGE_ITEM :
+            case Mist.Common.NetResult.NR_InvalidMissionRewardType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
                 break;
-            case Mist.Common.NetResult.CHANGE_ITEM :
+            case Mist.Common.NetResult.NR_NotFoundContestsShopInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
                 break;
-            case Mist.Common.NetResult.TRANSFORMATION_FAILED :
+            case Mist.Common.NetResult.NR_InvalidShopType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
                 break;
-            case Mist.Common.NetResult.DRESS_ITEM :
+            case Mist.Common.NetResult.NR_NotUsableItem :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
                 break;
-            case Mist.Common.NetResult.SUCCESS_ADDTRANSFORMINFO :
+            case Mist.Common.NetResult.NR_GameScriptErr :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
                 break;
-            case Mist.Common.NetResult.FAIL_ADDTRANSFORMINFO :
+            case Mist.Common.NetResult.NR_InvalidShopReqTeamLV :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
                 break;
-            case Mist.Common.NetResult.DEPOSIT :
+            case Mist.Common.NetResult.NR_NM_Session :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
                 break;
-            case Mist.Common.NetResult.NOT_DEPOSIT :
+            case Mist.Common.NetResult.NR_NM_Protocol :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_CANT_IMPOVE :
+            case Mist.Common.NetResult.NR_NM_System :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 104, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_NEXT_ITEM_NOT_EXIST :
+            case Mist.Common.NetResult.NR_NM_InvalidDataFormat :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 105, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CAPE_NONE :
+            case Mist.Common.NetResult.NR_NM_NotExistGameToken :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 106, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_IMPOVE_RESULT :
+            case Mist.Common.NetResult.NR_NM_NotLatestGameToken :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 107, dest);
                 break;
-            case Mist.Common.NetResult.NOT_CHANGE_CAPE_CLASSUP :
+            case Mist.Common.NetResult.NR_InvalidTimeContainerID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 108, dest);
                 break;
-            case Mist.Common.NetResult.CANT_CAPE_LEVELDOWN :
+            case Mist.Common.NetResult.NR_HaveNoItemToConsume :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 109, dest);
                 break;
-            case Mist.Common.NetResult.CANT_CAPE_CLASSDOWN :
+            case Mist.Common.NetResult.NR_FailedToDefaultItemCreation :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 110, dest);
                 break;
-            case Mist.Common.NetResult.PET_SOULCOREITEM :
+            case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 111, dest);
                 break;
-            case Mist.Common.NetResult.PET_SOULCOREITEM_LEVELMAX :
+            case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 112, dest);
                 break;
-            case Mist.Common.NetResult.REQ_PETITEMLEVEL_VALUE :
+            case Mist.Common.NetResult.NR_FailedToDefaultBattery :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 113, dest);
                 break;
-            case Mist.Common.NetResult.NOT_SOULCOREITEM :
+            case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 114, dest);
                 break;
-            case Mist.Common.NetResult.PET_CANT_REMODEL :
+            case Mist.Common.NetResult.NR_AlreadyEnterChannel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 115, dest);
                 break;
-            case Mist.Common.NetResult.REQUEST_OPEN_INVENTORY_SUCCESS :
+            case Mist.Common.NetResult.NR_InvalidChatUser :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 116, dest);
                 break;
-            case Mist.Common.NetResult.REQUEST_OPEN_INVENTORY_NOT_ENOUGH_MONEY :
+            case Mist.Common.NetResult.NR_InvalidChannelNumber :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 117, dest);
                 break;
-            case Mist.Common.NetResult.REQUEST_OPEN_INVENTORY_MAX :
+            case Mist.Common.NetResult.NR_InvalidGuild :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 118, dest);
                 break;
-            case Mist.Common.NetResult.LIMITED_SERVER :
+            case Mist.Common.NetResult.NR_BlockPlayer :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 119, dest);
                 break;
-            case Mist.Common.NetResult.LIMITED_CHANNEL :
+            case Mist.Common.NetResult.NR_NotEnoughItemExp :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 120, dest);
                 break;
-            case Mist.Common.NetResult.OPEN_INVENTORY :
+            case Mist.Common.NetResult.NR_InvalidAccount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 121, dest);
                 break;
-            case Mist.Common.NetResult.OVER_MONEY :
+            case Mist.Common.NetResult.NR_DBSaveError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 122, dest);
                 break;
-            case Mist.Common.NetResult.OVER_ITEM_COUNT :
+            case Mist.Common.NetResult.NR_FenretoConnectionErr :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 123, dest);
                 break;
-            case Mist.Common.NetResult.INITPET :
+            case Mist.Common.NetResult.NR_FenreToAuthError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 124, dest);
                 break;
-            case Mist.Common.NetResult.INITGUILD :
+            case Mist.Common.NetResult.NR_ERR_SESSION :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 125, dest);
                 break;
-            case Mist.Common.NetResult.INITACCT :
+            case Mist.Common.NetResult.NR_ERR_PROTOCOL :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 126, dest);
                 break;
             // 127 is the largest number that fits in a single varint byte. Every case from here up
             // takes one byte, including the tag.
-            case Mist.Common.NetResult.INITALREADY :
+            case Mist.Common.NetResult.NR_ERR_SYSTEM :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 127, dest);
                 break;
             // From 128 on, the value needs two varint bytes. For example, 128 is written as 0x80
             // 0x01, so WM_END and every case after it costs one byte more on the wire than the
             // cases before it.
-            case Mist.Common.NetResult.WM_END :
+            case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 128, dest);
                 break;
-            case Mist.Common.NetResult.FTP_CONNECTION_FAIL :
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 129, dest);
                 break;
-            case Mist.Common.NetResult.FTP_LOGIN_FAIL :
+            case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 130, dest);
                 break;
-            case Mist.Common.NetResult.FTP_DIRECRTORY_ERROR :
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 131, dest);
                 break;
-            case Mist.Common.NetResult.FTP_FILE_NOT_FOUND :
+            case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 132, dest);
                 break;
-            case Mist.Common.NetResult.SKIP_SCRIPT_FILE :
+            case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 133, dest);
                 break;
-            case Mist.Common.NetResult.FILE_ERROR_END :
+            case Mist.Common.NetResult.NR_ERR_TIMEOUT :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 134, dest);
                 break;
-            case Mist.Common.NetResult.CONNECTION_MASTER_SERVER :
+            case Mist.Common.NetResult.NR_DuplicatedAccount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 135, dest);
                 break;
-            case Mist.Common.NetResult.TIMEOVER :
+            case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 136, dest);
                 break;
-            case Mist.Common.NetResult.WARP_WORLD_MATCH :
+            case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 137, dest);
                 break;
-            case Mist.Common.NetResult.CLOSE_CONNECT :
+            case Mist.Common.NetResult.NR_InvalidResourceInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 138, dest);
                 break;
-            case Mist.Common.NetResult.FILE_SOCKET_ERROR :
+            case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 139, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_ERROR :
+            case Mist.Common.NetResult.NR_OverflowRivivalCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 140, dest);
                 break;
-            case Mist.Common.NetResult.OVER_CAPACITY :
+            case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 141, dest);
                 break;
-            case Mist.Common.NetResult.NOTINITSTATE :
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceResource :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 142, dest);
                 break;
-            case Mist.Common.NetResult.NOBODY :
+            case Mist.Common.NetResult.NR_FailStageTimeOver :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 143, dest);
                 break;
-            case Mist.Common.NetResult.CREATEUSER :
+            case Mist.Common.NetResult.NR_InvalidDungeonType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 144, dest);
                 break;
-            case Mist.Common.NetResult.ALREADYCREATED :
+            case Mist.Common.NetResult.NR_NotExistFriend :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 145, dest);
                 break;
-            case Mist.Common.NetResult.UNCORRECTVERSION :
+            case Mist.Common.NetResult.NR_OverflowFriendInviteCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 146, dest);
                 break;
-            case Mist.Common.NetResult.RACEFULL :
+            case Mist.Common.NetResult.NR_OverflowFriendDeleteCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 147, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_INPUT :
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 148, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_USER :
+            case Mist.Common.NetResult.NR_OverflowFriendCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 149, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_NAME :
+            case Mist.Common.NetResult.NR_OverflowTargetFriendCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 150, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_CHARACTER :
+            case Mist.Common.NetResult.NR_LoginError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 151, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_PWD :
+            case Mist.Common.NetResult.NR_InvisibleShopItem :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 152, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_PWD1 :
+            case Mist.Common.NetResult.NR_InvalidShopSequence :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 153, dest);
                 break;
-            case Mist.Common.NetResult.WORLDNOTOPENED :
+            case Mist.Common.NetResult.NR_AlreadyLoadedShopData :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 154, dest);
                 break;
-            case Mist.Common.NetResult.WORLDCLOSED :
+            case Mist.Common.NetResult.NR_UnusableNickName :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 155, dest);
                 break;
-            case Mist.Common.NetResult.INVALIDID :
+            case Mist.Common.NetResult.NR_ContentsSwitchOff :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 156, dest);
                 break;
-            case Mist.Common.NetResult.DUPLICENAME :
+            case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 157, dest);
                 break;
-            case Mist.Common.NetResult.INVALIDPWD :
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoByName :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 158, dest);
                 break;
-            case Mist.Common.NetResult.INVALIDPWD1 :
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 159, dest);
                 break;
-            case Mist.Common.NetResult.WEATHERHOT :
+            case Mist.Common.NetResult.NR_GameServerIsFull :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 160, dest);
                 break;
-            case Mist.Common.NetResult.WEATHERCOLD :
+            case Mist.Common.NetResult.NR_InvalidParam :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 161, dest);
                 break;
-            case Mist.Common.NetResult.WEATHERSEVERECOLD :
+            case Mist.Common.NetResult.NR_InvalidSellType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 162, dest);
                 break;
-            case Mist.Common.NetResult.CROWD :
+            case Mist.Common.NetResult.NR_InventoryIsFull :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 163, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_NICK :
+            case Mist.Common.NetResult.NR_OverPackageLimitCount :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 164, dest);
                 break;
-            case Mist.Common.NetResult.INVALID_GROUPPATTERNNAME :
+            case Mist.Common.NetResult.NR_NoMorePurchase :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 165, dest);
                 break;
-            case Mist.Common.NetResult.ALREADYPATTERNNAME :
+            case Mist.Common.NetResult.NR_NotFoundTutorialStepScript :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 166, dest);
                 break;
-            case Mist.Common.NetResult.ALREADYPATTERNNUMBERLIMIT :
+            case Mist.Common.NetResult.NR_ReconnectInSameSession :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 167, dest);
                 break;
-            case Mist.Common.NetResult.INVALIDPATTERNID :
+            case Mist.Common.NetResult.NR_InvalidPortraitID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 168, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_NORECORD :
+            case Mist.Common.NetResult.NR_InvalidAppVersion :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 169, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_CANTENTER :
+            case Mist.Common.NetResult.NR_NotEnoughActUpResource :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 170, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_CLOSE :
+            case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 171, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_ALREADYEXITGUEST :
+            case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 172, dest);
                 break;
-            case Mist.Common.NetResult.WORLDMATCH_ALREADYDEL :
+            case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 173, dest);
                 break;
-            case Mist.Common.NetResult.INTERNET_HTTP_CONNECT_FAILED :
+            case Mist.Common.NetResult.NR_NotInProgressPlatformQuest :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 174, dest);
                 break;
-            case Mist.Common.NetResult.CAPE_UPGRADED :
+            case Mist.Common.NetResult.NR_InvalidPlatformQuestID :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 175, dest);
                 break;
-            case Mist.Common.NetResult.FACE :
+            case Mist.Common.NetResult.NR_NotEnoughTeamLevel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 176, dest);
                 break;
-            case Mist.Common.NetResult.SKILL_PROLLING :
+            case Mist.Common.NetResult.NR_NotClearedPrevStage :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 177, dest);
                 break;
-            case Mist.Common.NetResult.UID_LIST_COMPENSATE_LOADED :
+            case Mist.Common.NetResult.NR_ServerChecking :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 178, dest);
                 break;
-            case Mist.Common.NetResult.CHANGE_GUILD_NAME :
+            case Mist.Common.NetResult.NR_RedisConnectError :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 179, dest);
                 break;
-            case Mist.Common.NetResult.CHANGE_GUILD_FAIL :
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 180, dest);
                 break;
-            case Mist.Common.NetResult.CHANGE_GUILD_SAME :
+            case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 181, dest);
                 break;
-            case Mist.Common.NetResult.CHANGE_GUILD_LIMIT :
+            case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 182, dest);
                 break;
-            case Mist.Common.NetResult.REGIST_BOOSTER_ALARM :
+            case Mist.Common.NetResult.NR_FullChatChannel :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 183, dest);
                 break;
-            case Mist.Common.NetResult.UNREGIST_BOOSTER_ALARM :
+            case Mist.Common.NetResult.NR_DoReboot :
                 ProtoBuf.ProtoWriter.WriteInt32((int) 184, dest);
                 break;
             // This branch catches any value without a case. That includes an int cast to NetResult

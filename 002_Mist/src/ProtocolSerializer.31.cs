@@ -40,917 +40,917 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                     case 1:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_item_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_OK;
                             break;
                         }
                     case 2:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_item_cant_equip;
+                            Writeres = Mist.Common.NetResult.NR_Error;
                             break;
                         }
                     case 3:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_already_bind;
+                            Writeres = Mist.Common.NetResult.NR_InvalidItem;
                             break;
                         }
                     case 4:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_pack_has_full;
+                            Writeres = Mist.Common.NetResult.NR_InvalidPlayerID;
                             break;
                         }
                     case 5:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_item_already_locked;
+                            Writeres = Mist.Common.NetResult.NR_InvalidSecurityKey;
                             break;
                         }
                     case 6:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_request;
+                            Writeres = Mist.Common.NetResult.NR_InvalidCharacter;
                             break;
                         }
                     case 7:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_accept;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyFriend;
                             break;
                         }
                     case 9:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_occupy_request;
+                            Writeres = Mist.Common.NetResult.NR_OverPendingCount;
                             break;
                         }
                     case 10:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_target_not_in_scene;
+                            Writeres = Mist.Common.NetResult.NR_InvalidFriendID;
                             break;
                         }
                     case 11:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_not_exsit;
+                            Writeres = Mist.Common.NetResult.NR_InvalidStageID;
                             break;
                         }
                     case 12:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_target_offline;
+                            Writeres = Mist.Common.NetResult.NR_OverStageClearCount;
                             break;
                         }
                     case 13:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_i_not_request;
+                            Writeres = Mist.Common.NetResult.NR_NoMoreStage;
                             break;
                         }
                     case 14:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_i_in_reqlist;
+                            Writeres = Mist.Common.NetResult.NR_InvalidNextStageID;
                             break;
                         }
                     case 15:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_target_in_reqlist;
+                            Writeres = Mist.Common.NetResult.NR_InvalidEndGameUser;
                             break;
                         }
                     case 16:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_too_far;
+                            Writeres = Mist.Common.NetResult.NR_InvalidCertificateKey;
                             break;
                         }
                     case 17:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_in_trade;
+                            Writeres = Mist.Common.NetResult.NR_InvalidStageClearTime;
                             break;
                         }
                     case 18:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_target_in_trade;
+                            Writeres = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                             break;
                         }
                     case 19:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_too_few_packege;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                             break;
                         }
                     case 20:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_target_too_few_packege;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughBattery;
                             break;
                         }
                     case 21:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_already_lock;
+                            Writeres = Mist.Common.NetResult.NR_ServerSystemErr;
                             break;
                         }
                     case 22:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_item_not_exsit;
+                            Writeres = Mist.Common.NetResult.NR_ServerDropItemErr;
                             break;
                         }
                     case 23:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_item_cant_exchange;
+                            Writeres = Mist.Common.NetResult.NR_ServerFindDropErr;
                             break;
                         }
                     case 24:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_item_not_in_bank;
+                            Writeres = Mist.Common.NetResult.NR_InvalidRewardItemType;
                             break;
                         }
                     case 25:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_exchange_item_money_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughGold;
                             break;
                         }
                     case 26:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_only_can_move_to_clone;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughGem;
                             break;
                         }
                     case 27:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_enter_clone_raid_error;
+                            Writeres = Mist.Common.NetResult.NR_RewardStateError;
                             break;
                         }
                     case 28:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_clone_raid_not_activity;
+                            Writeres = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                             break;
                         }
                     case 29:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_clone_raid_not_found;
+                            Writeres = Mist.Common.NetResult.NR_InvalidStageMode;
                             break;
                         }
                     case 30:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_clone_raid_not_open;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                             break;
                         }
                     case 31:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_other_clone_raid_not_in_raid;
+                            Writeres = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                             break;
                         }
                     case 32:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_other_cant_invite_me;
+                            Writeres = Mist.Common.NetResult.NR_InvalidEquipType;
                             break;
                         }
                     case 33:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_invite_other_in_range;
+                            Writeres = Mist.Common.NetResult.NR_InvalidItemID;
                             break;
                         }
                     case 34:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_invite_target_not_online;
+                            Writeres = Mist.Common.NetResult.NR_InitDBError;
                             break;
                         }
                     case 35:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_other_already_raid;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                             break;
                         }
                     case 36:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_cant_invite_me_not_in_my_team;
+                            Writeres = Mist.Common.NetResult.NR_InvalidStageState;
                             break;
                         }
                     case 37:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_no_item_to_revive;
+                            Writeres = Mist.Common.NetResult.NR_OccpyPointFull;
                             break;
                         }
                     case 38:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_not_activity;
+                            Writeres = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                             break;
                         }
                     case 39:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_not_match_condition;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                             break;
                         }
                     case 40:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_raid_not_open;
+                            Writeres = Mist.Common.NetResult.NR_InvalidEnchantID;
                             break;
                         }
                     case 41:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_raid_error;
+                            Writeres = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                             break;
                         }
                     case 42:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_not_ready;
+                            Writeres = Mist.Common.NetResult.NR_InvalidUpgradeID;
                             break;
                         }
                     case 43:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_item_num_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                             break;
                         }
                     case 44:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_case_here;
+                            Writeres = Mist.Common.NetResult.NR_MissionFailed;
                             break;
                         }
                     case 45:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_dare1_failed;
+                            Writeres = Mist.Common.NetResult.NR_NoInServer;
                             break;
                         }
                     case 46:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_builder_failed;
+                            Writeres = Mist.Common.NetResult.NR_RequireNickName;
                             break;
                         }
                     case 47:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_praise_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_InvalidNickNameLength;
                             break;
                         }
                     case 48:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_script_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_DuplicatedNickName;
                             break;
                         }
                     case 49:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_can_not_invoke_teammember;
+                            Writeres = Mist.Common.NetResult.NR_InvalidCharacterType;
                             break;
                         }
                     case 50:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_activity_not_start;
+                            Writeres = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                             break;
                         }
                     case 51:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_is_leaving;
+                            Writeres = Mist.Common.NetResult.NR_InvalidUserDBID;
                             break;
                         }
                     case 52:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_activity_not_start;
+                            Writeres = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                             break;
                         }
                     case 53:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_scene_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                             break;
                         }
                     case 54:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_not_an_end_point;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                             break;
                         }
                     case 55:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_not_an_start_point;
+                            Writeres = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                             break;
                         }
                     case 56:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_not_end_time;
+                            Writeres = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                             break;
                         }
                     case 57:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_rank_not_loading;
+                            Writeres = Mist.Common.NetResult.NR_ClientTimeOut;
                             break;
                         }
                     case 58:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_already_inrank;
+                            Writeres = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                             break;
                         }
                     case 59:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_reward_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                             break;
                         }
                     case 60:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_item_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_InvalidChatChannel;
                             break;
                         }
                     case 61:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_reach_default_step;
+                            Writeres = Mist.Common.NetResult.NR_InvalidChangeItemID;
                             break;
                         }
                     case 62:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_out_of_time;
+                            Writeres = Mist.Common.NetResult.NR_InvalidMailSerialID;
                             break;
                         }
                     case 63:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_stop_practice_error;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopItemID;
                             break;
                         }
                     case 64:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_practice_medal_type_not_exsit;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                             break;
                         }
                     case 65:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_medal_is_sealed_chakra;
+                            Writeres = Mist.Common.NetResult.NR_InvalidVenderType;
                             break;
                         }
                     case 66:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_medal_had_practice;
+                            Writeres = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                             break;
                         }
                     case 67:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_medal_not_in_practice;
+                            Writeres = Mist.Common.NetResult.NR_InvalidChallengeType;
                             break;
                         }
                     case 68:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_medal_need_study_first;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                             break;
                         }
                     case 69:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_token_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundRankInfo;
                             break;
                         }
                     case 70:
                         {
-                            Writeres = Mist.Common.NetResult.Sys_buy_buff;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                             break;
                         }
                     case 71:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_quest_token_is_same;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                             break;
                         }
                     case 72:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_request_tag_num_maxlimit;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                             break;
                         }
                     case 73:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_request_limit;
+                            Writeres = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                             break;
                         }
                     case 74:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_d_kill_max;
+                            Writeres = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                             break;
                         }
                     case 75:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_d_dead_max;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopPriceType;
                             break;
                         }
                     case 76:
                         {
-                            Writeres = Mist.Common.NetResult.Success_d_kill;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                             break;
                         }
                     case 77:
                         {
-                            Writeres = Mist.Common.NetResult.Success_d_dead;
+                            Writeres = Mist.Common.NetResult.NR_FailCreateItem;
                             break;
                         }
                     case 78:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_success_praise;
+                            Writeres = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                             break;
                         }
                     case 79:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_unsuccess_praise;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                             break;
                         }
                     case 80:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_first_praise;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                             break;
                         }
                     case 81:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_unfirst_praise;
+                            Writeres = Mist.Common.NetResult.NR_InvalidGoodsType;
                             break;
                         }
                     case 82:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_release_praise;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                             break;
                         }
                     case 83:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_frist_release_praise;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                             break;
                         }
                     case 84:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_unfrist_release_praise;
+                            Writeres = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                             break;
                         }
                     case 85:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_unrelease_praise;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughTicket;
                             break;
                         }
                     case 86:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_successT30Accident;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                             break;
                         }
                     case 87:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_successSearchTreasure;
+                            Writeres = Mist.Common.NetResult.NR_InvalidMetaForceID;
                             break;
                         }
                     case 88:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failT30GetBoxPosition;
+                            Writeres = Mist.Common.NetResult.NR_FullMetaForceLevel;
                             break;
                         }
                     case 89:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failTodayCantSearchTreasure;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                             break;
                         }
                     case 90:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failTodayHaveSearchTreasure;
+                            Writeres = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                             break;
                         }
                     case 91:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failNotInFiveMinutesForT30Accident;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughModePoint;
                             break;
                         }
                     case 92:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failGetAwardTimeLimit;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                             break;
                         }
                     case 93:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failGetAwardTodayHaveGettedAward;
+                            Writeres = Mist.Common.NetResult.NR_NotClearStage;
                             break;
                         }
                     case 94:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failNoGoldBoxCanGetAward;
+                            Writeres = Mist.Common.NetResult.NR_FailNotCompleteMission;
                             break;
                         }
                     case 95:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failNoGoldBoxCanGetBox;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundMissionScript;
                             break;
                         }
                     case 96:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failSearchTresureViewPack;
+                            Writeres = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                             break;
                         }
                     case 97:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failCheckSearchTreasureLeftCount;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                             break;
                         }
                     case 98:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failGetAwardTodayGettedCurBox;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopType;
                             break;
                         }
                     case 99:
                         {
-                            Writeres = Mist.Common.NetResult.SYS_failGetAwardNotNearT30;
+                            Writeres = Mist.Common.NetResult.NR_NotUsableItem;
                             break;
                         }
                     case 100:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_raid_clone_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_GameScriptErr;
                             break;
                         }
                     case 101:
                         {
-                            Writeres = Mist.Common.NetResult.Successed_pet_to_clone_raid;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                             break;
                         }
                     case 102:
                         {
-                            Writeres = Mist.Common.NetResult.Successed_donate_pet_to_friend;
+                            Writeres = Mist.Common.NetResult.NR_NM_Session;
                             break;
                         }
                     case 103:
                         {
-                            Writeres = Mist.Common.NetResult.Successed_get_pet_from_friend;
+                            Writeres = Mist.Common.NetResult.NR_NM_Protocol;
                             break;
                         }
                     case 104:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_donate_pet_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_NM_System;
                             break;
                         }
                     case 105:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_donate_pet_not_in_level;
+                            Writeres = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                             break;
                         }
                     case 106:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_get_pet_count;
+                            Writeres = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                             break;
                         }
                     case 107:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_get_pet_count_more_thanPack;
+                            Writeres = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                             break;
                         }
                     case 108:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_add_attr_time;
+                            Writeres = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                             break;
                         }
                     case 109:
                         {
-                            Writeres = Mist.Common.NetResult.Faild_add_attr_pos;
+                            Writeres = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                             break;
                         }
                     case 110:
                         {
-                            Writeres = Mist.Common.NetResult.addAttrCount_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                             break;
                         }
                     case 111:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_pet_frontlist_max;
+                            Writeres = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                             break;
                         }
                     case 112:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_quest_completed;
+                            Writeres = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                             break;
                         }
                     case 113:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_own_billboard_sapect_position;
+                            Writeres = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                             break;
                         }
                     case 114:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_share_quest_token_failed;
+                            Writeres = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                             break;
                         }
                     case 115:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_share_quest_token_times_is_full;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                             break;
                         }
                     case 116:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_the_quest_is_already_shared_by_others;
+                            Writeres = Mist.Common.NetResult.NR_InvalidChatUser;
                             break;
                         }
                     case 117:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_share_quest_target_offline;
+                            Writeres = Mist.Common.NetResult.NR_InvalidChannelNumber;
                             break;
                         }
                     case 118:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_share_quest_target_not_in_team;
+                            Writeres = Mist.Common.NetResult.NR_InvalidGuild;
                             break;
                         }
                     case 119:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_share_quest_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_BlockPlayer;
                             break;
                         }
                     case 120:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_request_id_failed;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughItemExp;
                             break;
                         }
                     case 121:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_leak_tili;
+                            Writeres = Mist.Common.NetResult.NR_InvalidAccount;
                             break;
                         }
                     case 122:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_tili_task_request;
+                            Writeres = Mist.Common.NetResult.NR_DBSaveError;
                             break;
                         }
                     case 123:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_homestead_fulled;
+                            Writeres = Mist.Common.NetResult.NR_FenretoConnectionErr;
                             break;
                         }
                     case 124:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_equip_cant_stren;
+                            Writeres = Mist.Common.NetResult.NR_FenreToAuthError;
                             break;
                         }
                     case 125:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_stren_other;
+                            Writeres = Mist.Common.NetResult.NR_ERR_SESSION;
                             break;
                         }
                     case 126:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_cant_comsume_myself;
+                            Writeres = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                             break;
                         }
                     case 127:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_star_full;
+                            Writeres = Mist.Common.NetResult.NR_ERR_SYSTEM;
                             break;
                         }
                     case 128:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_money_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                             break;
                         }
                     case 129:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_wuhuen_stove_exsit;
+                            Writeres = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                             break;
                         }
                     case 130:
                         {
-                            Writeres = Mist.Common.NetResult.DareP2Performance_Oprate_Fail;
+                            Writeres = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                             break;
                         }
                     case 131:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Attack_ObjectNotFind;
+                            Writeres = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                             break;
                         }
                     case 132:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Attack_Countlimit;
+                            Writeres = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                             break;
                         }
                     case 133:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Attack_Is_Cheat;
+                            Writeres = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                             break;
                         }
                     case 134:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Buff_ObjectNotFind;
+                            Writeres = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                             break;
                         }
                     case 135:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Buff_Countlimit;
+                            Writeres = Mist.Common.NetResult.NR_DuplicatedAccount;
                             break;
                         }
                     case 136:
                         {
-                            Writeres = Mist.Common.NetResult.PP_Buff_Is_Cheat;
+                            Writeres = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                             break;
                         }
                     case 137:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_pvp_not_more_then_two;
+                            Writeres = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                             break;
                         }
                     case 138:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_already_enter_pvp_result;
+                            Writeres = Mist.Common.NetResult.NR_InvalidResourceInfo;
                             break;
                         }
                     case 139:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_enter_pvp_result_not_start;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                             break;
                         }
                     case 140:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_quest_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_OverflowRivivalCount;
                             break;
                         }
                     case 141:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_challenge_over;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                             break;
                         }
                     case 142:
                         {
-                            Writeres = Mist.Common.NetResult.Success_show_elf;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                             break;
                         }
                     case 143:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_show_elf;
+                            Writeres = Mist.Common.NetResult.NR_FailStageTimeOver;
                             break;
                         }
                     case 144:
                         {
-                            Writeres = Mist.Common.NetResult.Success_hide_elf;
+                            Writeres = Mist.Common.NetResult.NR_InvalidDungeonType;
                             break;
                         }
                     case 145:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_hide_elf;
+                            Writeres = Mist.Common.NetResult.NR_NotExistFriend;
                             break;
                         }
                     case 146:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_create_team_active_not_start;
+                            Writeres = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                             break;
                         }
                     case 147:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_change_team_active_not_start;
+                            Writeres = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                             break;
                         }
                     case 148:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_hireling_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                             break;
                         }
                     case 149:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_star_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_OverflowFriendCount;
                             break;
                         }
                     case 150:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_hireing_not_fit;
+                            Writeres = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                             break;
                         }
                     case 151:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_hireling_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_LoginError;
                             break;
                         }
                     case 152:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_seat_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_InvisibleShopItem;
                             break;
                         }
                     case 153:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_bau_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_InvalidShopSequence;
                             break;
                         }
                     case 154:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_can_not_use_skill;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                             break;
                         }
                     case 155:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_is_not_end_of_step;
+                            Writeres = Mist.Common.NetResult.NR_UnusableNickName;
                             break;
                         }
                     case 156:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_summit_is_end;
+                            Writeres = Mist.Common.NetResult.NR_ContentsSwitchOff;
                             break;
                         }
                     case 157:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_guess_activity_out_of_date;
+                            Writeres = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                             break;
                         }
                     case 158:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_guess_already_have_best_choose;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                             break;
                         }
                     case 159:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_guess_cfg_error;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                             break;
                         }
                     case 160:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_guess_award_token_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_GameServerIsFull;
                             break;
                         }
                     case 161:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_guess_token_not_enough;
+                            Writeres = Mist.Common.NetResult.NR_InvalidParam;
                             break;
                         }
                     case 162:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_profit_you_have_already_this_dd_token;
+                            Writeres = Mist.Common.NetResult.NR_InvalidSellType;
                             break;
                         }
                     case 163:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_profit_you_do_not_have_tihs_token;
+                            Writeres = Mist.Common.NetResult.NR_InventoryIsFull;
                             break;
                         }
                     case 164:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_profit_target_do_not_have_tihs_token;
+                            Writeres = Mist.Common.NetResult.NR_OverPackageLimitCount;
                             break;
                         }
                     case 165:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_profit_can_not_use_other_token_id;
+                            Writeres = Mist.Common.NetResult.NR_NoMorePurchase;
                             break;
                         }
                     case 166:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_profit_targetjob_equip_witch_us;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                             break;
                         }
                     case 167:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_you_are_black_your_op_can_use;
+                            Writeres = Mist.Common.NetResult.NR_ReconnectInSameSession;
                             break;
                         }
                     case 168:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_team_black_member_count_full;
+                            Writeres = Mist.Common.NetResult.NR_InvalidPortraitID;
                             break;
                         }
                     case 169:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_team_has_black_end_can_not_black;
+                            Writeres = Mist.Common.NetResult.NR_InvalidAppVersion;
                             break;
                         }
                     case 170:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_team_has_black_end_can_not_refresh;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                             break;
                         }
                     case 171:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_team_member_count_full_can_not_refresh;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                             break;
                         }
                     case 172:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_chakra_is_in_chanllege;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                             break;
                         }
                     case 173:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_chakrachallege_has_done_cant_give_award;
+                            Writeres = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                             break;
                         }
                     case 174:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_chakrachange_chakra_type;
+                            Writeres = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                             break;
                         }
                     case 175:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_changfield_equip;
+                            Writeres = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                             break;
                         }
                     case 176:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_arena_cd_is_not_zero;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                             break;
                         }
                     case 177:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_arena_otherobj_is_not_pvp;
+                            Writeres = Mist.Common.NetResult.NR_NotClearedPrevStage;
                             break;
                         }
                     case 178:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_get_arena_reward_not_exist;
+                            Writeres = Mist.Common.NetResult.NR_ServerChecking;
                             break;
                         }
                     case 179:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_wustat_zanwei_error;
+                            Writeres = Mist.Common.NetResult.NR_RedisConnectError;
                             break;
                         }
                     case 180:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_wustat_not_in_sopass;
+                            Writeres = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                             break;
                         }
                     case 181:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_had_got_daygifts;
+                            Writeres = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                             break;
                         }
                     case 182:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_right_is_useless;
+                            Writeres = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                             break;
                         }
                     case 183:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_doulingmall_exsitnot;
+                            Writeres = Mist.Common.NetResult.NR_FullChatChannel;
                             break;
                         }
                     case 184:
                         {
-                            Writeres = Mist.Common.NetResult.Fail_is_transform_skill;
+                            Writeres = Mist.Common.NetResult.NR_DoReboot;
                             break;
                         }
                     default:

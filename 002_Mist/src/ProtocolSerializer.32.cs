@@ -21,7 +21,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // throws, the header is already in the output, so the writer holds a partial message and
         // should not be reused for this reply. Field 1 is always written, even for succeed, so a
         // reader always sees an explicit result and never falls back to its own default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Each case maps an enum member to a fixed wire number, not to the member's numeric value.
 		// Peers decode by these numbers, so changing one breaks agreement with any reader that
 		// still uses the old mapping. Renaming or reordering enum members leaves the wire
@@ -31,921 +31,921 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Field 1 with succeed encodes as the two bytes 0x08 0x01. The tag is (1 << 3) | 0 =
 			// 0x08.
-			case Mist.Common.NetResult.succeed: 
+			case Mist.Common.NetResult.NR_OK: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			}
-			case Mist.Common.NetResult.failed: 
+			case Mist.Common.NetResult.NR_Error: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			}
-			case Mist.Common.NetResult.unknown: 
+			case Mist.Common.NetResult.NR_InvalidItem: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			}
-			case Mist.Common.NetResult.invaild_arg: 
+			case Mist.Common.NetResult.NR_InvalidPlayerID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			}
-			case Mist.Common.NetResult.oversize: 
+			case Mist.Common.NetResult.NR_InvalidSecurityKey: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_enough_money: 
+			case Mist.Common.NetResult.NR_InvalidCharacter: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_enough_level: 
+			case Mist.Common.NetResult.NR_AlreadyFriend: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
 			}
 			// The numbering jumps from 7 to 9 here. No case produces 8, so a reader never sees
 			// that value from this writer.
-			case Mist.Common.NetResult.account_not_video: 
+			case Mist.Common.NetResult.NR_OverPendingCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
 			}
-			case Mist.Common.NetResult.user_not_exist: 
+			case Mist.Common.NetResult.NR_InvalidFriendID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			}
-			case Mist.Common.NetResult.user_duplicat: 
+			case Mist.Common.NetResult.NR_InvalidStageID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_imp_item: 
+			case Mist.Common.NetResult.NR_OverStageClearCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
 			}
-			case Mist.Common.NetResult.imp_item_count_error: 
+			case Mist.Common.NetResult.NR_NoMoreStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_count_error: 
+			case Mist.Common.NetResult.NR_InvalidNextStageID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_item: 
+			case Mist.Common.NetResult.NR_InvalidEndGameUser: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_type_id_error: 
+			case Mist.Common.NetResult.NR_InvalidCertificateKey: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_owner_error: 
+			case Mist.Common.NetResult.NR_InvalidStageClearTime: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_slot_error: 
+			case Mist.Common.NetResult.NR_UnusualPlayerEnterStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_life_per_error: 
+			case Mist.Common.NetResult.NR_AlreadyGameStageIn: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_prop_per_error: 
+			case Mist.Common.NetResult.NR_NotEnoughBattery: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_budget_insufficient: 
+			case Mist.Common.NetResult.NR_ServerSystemErr: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
 			}
-			case Mist.Common.NetResult.sys_rank_update: 
+			case Mist.Common.NetResult.NR_ServerDropItemErr: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
 			}
-			case Mist.Common.NetResult.sys_rank_top: 
+			case Mist.Common.NetResult.NR_ServerFindDropErr: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
 			}
-			case Mist.Common.NetResult.party_member_full: 
+			case Mist.Common.NetResult.NR_InvalidRewardItemType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
 			}
-			case Mist.Common.NetResult.party_full: 
+			case Mist.Common.NetResult.NR_NotEnoughGold: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
 			}
-			case Mist.Common.NetResult.party_zone: 
+			case Mist.Common.NetResult.NR_NotEnoughGem: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_party: 
+			case Mist.Common.NetResult.NR_RewardStateError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_party_member: 
+			case Mist.Common.NetResult.NR_InvalidSelectionIndex: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
 			}
-			case Mist.Common.NetResult.read_gs_file_error: 
+			case Mist.Common.NetResult.NR_InvalidStageMode: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
 			}
-			case Mist.Common.NetResult.auth_failed: 
+			case Mist.Common.NetResult.NR_NotEnoughChallengePoint: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
 			}
-			case Mist.Common.NetResult.input_too_fast: 
+			case Mist.Common.NetResult.NR_InvalidOccupyItemType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_enough_equipment_point: 
+			case Mist.Common.NetResult.NR_InvalidEquipType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
 			}
-			case Mist.Common.NetResult.too_much_props: 
+			case Mist.Common.NetResult.NR_InvalidItemID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_is_full: 
+			case Mist.Common.NetResult.NR_InitDBError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_unknown_act: 
+			case Mist.Common.NetResult.NR_AlreadyConnectedUser: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_need_place: 
+			case Mist.Common.NetResult.NR_InvalidStageState: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_task_full: 
+			case Mist.Common.NetResult.NR_OccpyPointFull: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
 			}
-			case Mist.Common.NetResult.gm_read_only: 
+			case Mist.Common.NetResult.NR_ItemPowerUpExpFull: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
 			}
-			case Mist.Common.NetResult.gm_item_locked: 
+			case Mist.Common.NetResult.NR_NotEnoughPowerupSton: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
 			}
-			case Mist.Common.NetResult.channel_single_sending: 
+			case Mist.Common.NetResult.NR_InvalidEnchantID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_guild: 
+			case Mist.Common.NetResult.NR_ItemLevelUpExpFull: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_guild_member: 
+			case Mist.Common.NetResult.NR_InvalidUpgradeID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
 			}
-			case Mist.Common.NetResult.already_guild: 
+			case Mist.Common.NetResult.NR_NotEnoughUpgradeSton: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_permission: 
+			case Mist.Common.NetResult.NR_MissionFailed: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
 			}
-			case Mist.Common.NetResult.too_high_level: 
+			case Mist.Common.NetResult.NR_NoInServer: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_apply_guild: 
+			case Mist.Common.NetResult.NR_RequireNickName: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_position_not_match: 
+			case Mist.Common.NetResult.NR_InvalidNickNameLength: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_full: 
+			case Mist.Common.NetResult.NR_DuplicatedNickName: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_exist: 
+			case Mist.Common.NetResult.NR_InvalidCharacterType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_name_text_check_error: 
+			case Mist.Common.NetResult.NR_DuplicatedCharaterType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_name_service_check_error: 
+			case Mist.Common.NetResult.NR_InvalidUserDBID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
 			}
-			case Mist.Common.NetResult.title_no_exist: 
+			case Mist.Common.NetResult.NR_InvalidActiveSkillID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
 			}
-			case Mist.Common.NetResult.title_not_have: 
+			case Mist.Common.NetResult.NR_FullActiveSkillLevel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
 			}
-			case Mist.Common.NetResult.title_wear_fail: 
+			case Mist.Common.NetResult.NR_NotEnoughCharacterLevel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
 			}
-			case Mist.Common.NetResult.active_no_time: 
+			case Mist.Common.NetResult.NR_InvalidPassiveSkillID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
 			}
-			case Mist.Common.NetResult.unit_no_exist: 
+			case Mist.Common.NetResult.NR_FullPassiveSkillLevel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
 			}
-			case Mist.Common.NetResult.teleport_distance_too_far: 
+			case Mist.Common.NetResult.NR_ClientTimeOut: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_is_sc: 
+			case Mist.Common.NetResult.NR_NickNameLengthTooShort: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_guild_care_people: 
+			case Mist.Common.NetResult.NR_NickNameLengthTooLong: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
 			}
-			case Mist.Common.NetResult.channel_cant_mute_sys: 
+			case Mist.Common.NetResult.NR_InvalidChatChannel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_already_start: 
+			case Mist.Common.NetResult.NR_InvalidChangeItemID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_animal_caught: 
+			case Mist.Common.NetResult.NR_InvalidMailSerialID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_no_rods: 
+			case Mist.Common.NetResult.NR_InvalidShopItemID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
 			}
-			case Mist.Common.NetResult.chat_cd: 
+			case Mist.Common.NetResult.NR_NotEnoughPriceValue: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
 			}
-			case Mist.Common.NetResult.hp_not_enough: 
+			case Mist.Common.NetResult.NR_InvalidVenderType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
 			}
-			case Mist.Common.NetResult.mp_not_enough: 
+			case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
 			}
-			case Mist.Common.NetResult.aura_no_exit: 
+			case Mist.Common.NetResult.NR_InvalidChallengeType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
 			}
-			case Mist.Common.NetResult.cur_no_teach: 
+			case Mist.Common.NetResult.NR_NotFoundTargetInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
 			}
-			case Mist.Common.NetResult.deliver_itemcount_not_enough: 
+			case Mist.Common.NetResult.NR_NotFoundRankInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
 			}
-			case Mist.Common.NetResult.sp_not_enough: 
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
 			}
-			case Mist.Common.NetResult.auerastone_not_enough: 
+			case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
 			}
-			case Mist.Common.NetResult.buffstone_not_enough: 
+			case Mist.Common.NetResult.NR_AlreadyInChallengeStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
 			}
-			case Mist.Common.NetResult.repair_hp_full: 
+			case Mist.Common.NetResult.NR_InvalidEndChallengeStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_repair_task: 
+			case Mist.Common.NetResult.NR_FailCertificateKeyCheck: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
 			}
-			case Mist.Common.NetResult.itemtype_too_many: 
+			case Mist.Common.NetResult.NR_InvalidShopPriceType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
 			}
-			case Mist.Common.NetResult.cant_cal_path: 
+			case Mist.Common.NetResult.NR_InvalidShopScriptInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
 			}
-			case Mist.Common.NetResult.role_remove_actor_fail: 
+			case Mist.Common.NetResult.NR_FailCreateItem: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_target: 
+			case Mist.Common.NetResult.NR_InvalidMailStartIdx: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
 			}
-			case Mist.Common.NetResult.stalk_buff_bad: 
+			case Mist.Common.NetResult.NR_NotFoundDetailMailInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_ask_time_too_short: 
+			case Mist.Common.NetResult.NR_NotFoundStartBuffScript: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_require_too_high: 
+			case Mist.Common.NetResult.NR_InvalidGoodsType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_require_too_low: 
+			case Mist.Common.NetResult.NR_NotFoundChallengeStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
 			}
-			case Mist.Common.NetResult.vip_end_time: 
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
 			}
-			case Mist.Common.NetResult.other_not_in_team: 
+			case Mist.Common.NetResult.NR_ChallengeDuelTimeOver: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_captain: 
+			case Mist.Common.NetResult.NR_NotEnoughTicket: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_task: 
+			case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
 			}
-			case Mist.Common.NetResult.cant_deliver: 
+			case Mist.Common.NetResult.NR_InvalidMetaForceID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_max_num: 
+			case Mist.Common.NetResult.NR_FullMetaForceLevel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_need_evolution: 
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceExp: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_no_found: 
+			case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_pet: 
+			case Mist.Common.NetResult.NR_NotEnoughModePoint: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_npc_bad: 
+			case Mist.Common.NetResult.NR_NotEnoughSweepTicket: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_config_err: 
+			case Mist.Common.NetResult.NR_NotClearStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(93, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_super_need_action: 
+			case Mist.Common.NetResult.NR_FailNotCompleteMission: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(94, writer);
 				break;
 			}
-			case Mist.Common.NetResult.task_type_not_support_discard: 
+			case Mist.Common.NetResult.NR_NotFoundMissionScript: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(95, writer);
 				break;
 			}
-			case Mist.Common.NetResult.task_discard_no_return: 
+			case Mist.Common.NetResult.NR_InvalidMissionRewardType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(96, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_cancel_before_infight: 
+			case Mist.Common.NetResult.NR_NotFoundContestsShopInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(97, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_tlimit_activity: 
+			case Mist.Common.NetResult.NR_InvalidShopType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(98, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_ask_too_high: 
+			case Mist.Common.NetResult.NR_NotUsableItem: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(99, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_ask_too_low: 
+			case Mist.Common.NetResult.NR_GameScriptErr: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 				break;
 			}
-			case Mist.Common.NetResult.mail_not_exit: 
+			case Mist.Common.NetResult.NR_InvalidShopReqTeamLV: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 				break;
 			}
-			case Mist.Common.NetResult.mail_no_item: 
+			case Mist.Common.NetResult.NR_NM_Session: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_lv_limit: 
+			case Mist.Common.NetResult.NR_NM_Protocol: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 				break;
 			}
-			case Mist.Common.NetResult.accout_be_black: 
+			case Mist.Common.NetResult.NR_NM_System: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 				break;
 			}
-			case Mist.Common.NetResult.money_error: 
+			case Mist.Common.NetResult.NR_NM_InvalidDataFormat: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 				break;
 			}
-			case Mist.Common.NetResult.flower_error: 
+			case Mist.Common.NetResult.NR_NM_NotExistGameToken: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 				break;
 			}
-			case Mist.Common.NetResult.Invalid_Input: 
+			case Mist.Common.NetResult.NR_NM_NotLatestGameToken: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_no_jump: 
+			case Mist.Common.NetResult.NR_InvalidTimeContainerID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 				break;
 			}
-			case Mist.Common.NetResult.auerastone_must_1: 
+			case Mist.Common.NetResult.NR_HaveNoItemToConsume: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 				break;
 			}
-			case Mist.Common.NetResult.buffstone_must_1: 
+			case Mist.Common.NetResult.NR_FailedToDefaultItemCreation: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_no_pet: 
+			case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pet_no_ride: 
+			case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 				break;
 			}
-			case Mist.Common.NetResult.role_no_mount: 
+			case Mist.Common.NetResult.NR_FailedToDefaultBattery: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 				break;
 			}
-			case Mist.Common.NetResult.auerastone_0: 
+			case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 				break;
 			}
-			case Mist.Common.NetResult.level_error: 
+			case Mist.Common.NetResult.NR_AlreadyEnterChannel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 				break;
 			}
-			case Mist.Common.NetResult.npc_too_far: 
+			case Mist.Common.NetResult.NR_InvalidChatUser: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 				break;
 			}
-			case Mist.Common.NetResult.back_to_same_map: 
+			case Mist.Common.NetResult.NR_InvalidChannelNumber: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(117, writer);
 				break;
 			}
-			case Mist.Common.NetResult.no_inc_contrib: 
+			case Mist.Common.NetResult.NR_InvalidGuild: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(118, writer);
 				break;
 			}
-			case Mist.Common.NetResult.add_closure_buff_fail: 
+			case Mist.Common.NetResult.NR_BlockPlayer: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(119, writer);
 				break;
 			}
-			case Mist.Common.NetResult.do_action_when_dead: 
+			case Mist.Common.NetResult.NR_NotEnoughItemExp: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(120, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_mail_count_full: 
+			case Mist.Common.NetResult.NR_InvalidAccount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(121, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_contri_not_enough: 
+			case Mist.Common.NetResult.NR_DBSaveError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(122, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_upgrade_max: 
+			case Mist.Common.NetResult.NR_FenretoConnectionErr: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(123, writer);
 				break;
 			}
-			case Mist.Common.NetResult.equip_no_in_consume_list: 
+			case Mist.Common.NetResult.NR_FenreToAuthError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(124, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_already_locked: 
+			case Mist.Common.NetResult.NR_ERR_SESSION: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(125, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_not_locked: 
+			case Mist.Common.NetResult.NR_ERR_PROTOCOL: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(126, writer);
 				break;
 			}
-			case Mist.Common.NetResult.activity_unopen: 
+			case Mist.Common.NetResult.NR_ERR_SYSTEM: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(127, writer);
 				break;
 			}
 			// From 128 onward the value needs a second varint byte. For example, 128 is written as
 			// 0x80 0x01, so replies with these codes are one byte longer.
-			case Mist.Common.NetResult.has_insurence: 
+			case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(128, writer);
 				break;
 			}
-			case Mist.Common.NetResult.insurence_overtime: 
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(129, writer);
 				break;
 			}
-			case Mist.Common.NetResult.value_not_change: 
+			case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(130, writer);
 				break;
 			}
-			case Mist.Common.NetResult.refuse_apply_team: 
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(131, writer);
 				break;
 			}
-			case Mist.Common.NetResult.team_require_too_high_or_low: 
+			case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(132, writer);
 				break;
 			}
-			case Mist.Common.NetResult.hp_is_full: 
+			case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(133, writer);
 				break;
 			}
-			case Mist.Common.NetResult.check_demand_fail: 
+			case Mist.Common.NetResult.NR_ERR_TIMEOUT: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(134, writer);
 				break;
 			}
-			case Mist.Common.NetResult.create_no_ready_yet: 
+			case Mist.Common.NetResult.NR_DuplicatedAccount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(135, writer);
 				break;
 			}
-			case Mist.Common.NetResult.auction_no_use_allbuy: 
+			case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(136, writer);
 				break;
 			}
-			case Mist.Common.NetResult.over_use_skill_counter: 
+			case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(137, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_renewal_fail: 
+			case Mist.Common.NetResult.NR_InvalidResourceInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(138, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_reclaim_fail: 
+			case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(139, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guild_pre_quit: 
+			case Mist.Common.NetResult.NR_OverflowRivivalCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(140, writer);
 				break;
 			}
-			case Mist.Common.NetResult.target_pre_dead: 
+			case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(141, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_area_back_map: 
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceResource: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(142, writer);
 				break;
 			}
-			case Mist.Common.NetResult.caption_max_number: 
+			case Mist.Common.NetResult.NR_FailStageTimeOver: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(143, writer);
 				break;
 			}
-			case Mist.Common.NetResult.not_in_use_state: 
+			case Mist.Common.NetResult.NR_InvalidDungeonType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(144, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_is_start: 
+			case Mist.Common.NetResult.NR_NotExistFriend: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(145, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guide_feilong_farm_add_task_fail: 
+			case Mist.Common.NetResult.NR_OverflowFriendInviteCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(146, writer);
 				break;
 			}
-			case Mist.Common.NetResult.item_cannot_sold: 
+			case Mist.Common.NetResult.NR_OverflowFriendDeleteCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(147, writer);
 				break;
 			}
-			case Mist.Common.NetResult.pay_amount_error: 
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(148, writer);
 				break;
 			}
-			case Mist.Common.NetResult.need_lock_hero: 
+			case Mist.Common.NetResult.NR_OverflowFriendCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(149, writer);
 				break;
 			}
-			case Mist.Common.NetResult.camp_not_match: 
+			case Mist.Common.NetResult.NR_OverflowTargetFriendCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(150, writer);
 				break;
 			}
-			case Mist.Common.NetResult.transform_no_key_count: 
+			case Mist.Common.NetResult.NR_LoginError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(151, writer);
 				break;
 			}
-			case Mist.Common.NetResult.transform_no_value_count: 
+			case Mist.Common.NetResult.NR_InvisibleShopItem: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(152, writer);
 				break;
 			}
-			case Mist.Common.NetResult.camp_not_enough: 
+			case Mist.Common.NetResult.NR_InvalidShopSequence: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(153, writer);
 				break;
 			}
-			case Mist.Common.NetResult.mail_need_use: 
+			case Mist.Common.NetResult.NR_AlreadyLoadedShopData: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(154, writer);
 				break;
 			}
-			case Mist.Common.NetResult.class_quality_need: 
+			case Mist.Common.NetResult.NR_UnusableNickName: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(155, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_jump_result_send_item: 
+			case Mist.Common.NetResult.NR_ContentsSwitchOff: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(156, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_jump_result_open_module: 
+			case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(157, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_jump_result_log_server: 
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoByName: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(158, writer);
 				break;
 			}
-			case Mist.Common.NetResult.map_null_pos_fail: 
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(159, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_car_switch_failure: 
+			case Mist.Common.NetResult.NR_GameServerIsFull: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(160, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_car_time_limit: 
+			case Mist.Common.NetResult.NR_InvalidParam: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(161, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_hide_is_owner: 
+			case Mist.Common.NetResult.NR_InvalidSellType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(162, writer);
 				break;
 			}
-			case Mist.Common.NetResult.spc_invite_time: 
+			case Mist.Common.NetResult.NR_InventoryIsFull: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(163, writer);
 				break;
 			}
-			case Mist.Common.NetResult.guide_no_role: 
+			case Mist.Common.NetResult.NR_OverPackageLimitCount: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(164, writer);
 				break;
 			}
-			case Mist.Common.NetResult.hero_is_full: 
+			case Mist.Common.NetResult.NR_NoMorePurchase: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(165, writer);
 				break;
 			}
-			case Mist.Common.NetResult.bomb_is_full: 
+			case Mist.Common.NetResult.NR_NotFoundTutorialStepScript: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(166, writer);
 				break;
 			}
-			case Mist.Common.NetResult.class_quality_max: 
+			case Mist.Common.NetResult.NR_ReconnectInSameSession: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(167, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_item_locked: 
+			case Mist.Common.NetResult.NR_InvalidPortraitID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(168, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_item_unlock: 
+			case Mist.Common.NetResult.NR_InvalidAppVersion: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(169, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_bag_full: 
+			case Mist.Common.NetResult.NR_NotEnoughActUpResource: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(170, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_material_not_enough: 
+			case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(171, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_ticket_not_enough: 
+			case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(172, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_value_ratio_error: 
+			case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(173, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_same_item_not_enough: 
+			case Mist.Common.NetResult.NR_NotInProgressPlatformQuest: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(174, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_unlock_number_error: 
+			case Mist.Common.NetResult.NR_InvalidPlatformQuestID: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(175, writer);
 				break;
 			}
-			case Mist.Common.NetResult.msg_mail_result_tpid_not_enough: 
+			case Mist.Common.NetResult.NR_NotEnoughTeamLevel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(176, writer);
 				break;
 			}
-			case Mist.Common.NetResult.names_mail_result_tpid_not_found: 
+			case Mist.Common.NetResult.NR_NotClearedPrevStage: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(177, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_item_no_upgrade: 
+			case Mist.Common.NetResult.NR_ServerChecking: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(178, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_cofc_role_not_found: 
+			case Mist.Common.NetResult.NR_RedisConnectError: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(179, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_item_wear: 
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(180, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_item_wear_failed: 
+			case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(181, writer);
 				break;
 			}
-			case Mist.Common.NetResult.preference_to_short: 
+			case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(182, writer);
 				break;
 			}
-			case Mist.Common.NetResult.preference_to_long: 
+			case Mist.Common.NetResult.NR_FullChatChannel: 
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(183, writer);
 				break;
 			}
-			case Mist.Common.NetResult.result_redpk_hfcount_limit: 
+			case Mist.Common.NetResult.NR_DoReboot: 
 			{
 				// This is the highest wire number in the table. 184 encodes as 0xB8 0x01: the low
 				// seven bits are 56 with the continuation bit set, followed by 1.
@@ -972,7 +972,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header for field 2 as a varint is one byte, (2 << 3) | 0 = 0x10. For example,
             // serial 300 is written as 0x10 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(itemSerial, writer);
         }
         // Extension fields are written last, after the known fields. These are fields kept from an

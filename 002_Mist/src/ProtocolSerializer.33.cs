@@ -39,921 +39,921 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                             case 1:
                                 {
                                     // Wire 1.
-                                    result = global::Mist.Common.NetResult.SERVER_BUSY;
+                                    result = global::Mist.Common.NetResult.NR_OK;
                                     break;
                                 }
                             case 2:
                                 {
                                     // Wire 2. Note that wire 0 has no case and falls to the
                                     // default branch.
-                                    result = global::Mist.Common.NetResult.SUCCESS;
+                                    result = global::Mist.Common.NetResult.NR_Error;
                                     break;
                                 }
                             case 3:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidItem;
                                     break;
                                 }
                             case 4:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_EMPTY;
+                                    result = global::Mist.Common.NetResult.NR_InvalidPlayerID;
                                     break;
                                 }
                             case 5:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_ILLEGAL;
+                                    result = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
                                     break;
                                 }
                             case 6:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_WORD_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidCharacter;
                                     break;
                                 }
                             case 7:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_AND_PASSWORD_CANT_SAME;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyFriend;
                                     break;
                                 }
                             case 9:
                                 {
                                     // Wire 9. Wire 8 has no case here, so a reply carrying 8
                                     // reaches the default branch and throws.
-                                    result = global::Mist.Common.NetResult.PASSWORD_NOT_SAME;
+                                    result = global::Mist.Common.NetResult.NR_OverPendingCount;
                                     break;
                                 }
                             case 10:
                                 {
-                                    result = global::Mist.Common.NetResult.REGISTER_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidFriendID;
                                     break;
                                 }
                             case 11:
                                 {
-                                    result = global::Mist.Common.NetResult.LOGIN_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidStageID;
                                     break;
                                 }
                             case 12:
                                 {
-                                    result = global::Mist.Common.NetResult.USERNAME_OR_PASSWORD_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_OverStageClearCount;
                                     break;
                                 }
                             case 13:
                                 {
-                                    result = global::Mist.Common.NetResult.NICKNAME_UNREG;
+                                    result = global::Mist.Common.NetResult.NR_NoMoreStage;
                                     break;
                                 }
                             case 14:
                                 {
-                                    result = global::Mist.Common.NetResult.NICKNAME_EMPTY;
+                                    result = global::Mist.Common.NetResult.NR_InvalidNextStageID;
                                     break;
                                 }
                             case 15:
                                 {
-                                    result = global::Mist.Common.NetResult.NICKNAME_REPEAT;
+                                    result = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
                                     break;
                                 }
                             case 16:
                                 {
-                                    result = global::Mist.Common.NetResult.NICKNAME_LENGTH_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
                                     break;
                                 }
                             case 17:
                                 {
-                                    result = global::Mist.Common.NetResult.NICKNAME_ILLEGAL;
+                                    result = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
                                     break;
                                 }
                             case 18:
                                 {
-                                    result = global::Mist.Common.NetResult.HAVE_SAME_GOODS;
+                                    result = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                                     break;
                                 }
                             case 19:
                                 {
-                                    result = global::Mist.Common.NetResult.GOODS_NUM_OVERTOP;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
                                     break;
                                 }
                             case 20:
                                 {
-                                    result = global::Mist.Common.NetResult.HP_NOT_ENOUGH;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughBattery;
                                     break;
                                 }
                             case 21:
                                 {
-                                    result = global::Mist.Common.NetResult.MP_NOT_ENOUGH;
+                                    result = global::Mist.Common.NetResult.NR_ServerSystemErr;
                                     break;
                                 }
                             case 22:
                                 {
-                                    result = global::Mist.Common.NetResult.SP_NOT_ENOUGH;
+                                    result = global::Mist.Common.NetResult.NR_ServerDropItemErr;
                                     break;
                                 }
                             case 23:
                                 {
-                                    result = global::Mist.Common.NetResult.GOOD_SELL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_ServerFindDropErr;
                                     break;
                                 }
                             case 24:
                                 {
-                                    result = global::Mist.Common.NetResult.BAG_LACK;
+                                    result = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
                                     break;
                                 }
                             case 25:
                                 {
-                                    result = global::Mist.Common.NetResult.MONEY1_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughGold;
                                     break;
                                 }
                             case 26:
                                 {
-                                    result = global::Mist.Common.NetResult.MONEY2_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughGem;
                                     break;
                                 }
                             case 27:
                                 {
-                                    result = global::Mist.Common.NetResult.GOODS_USE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_RewardStateError;
                                     break;
                                 }
                             case 28:
                                 {
-                                    result = global::Mist.Common.NetResult.GOODS_ADD_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
                                     break;
                                 }
                             case 29:
                                 {
-                                    result = global::Mist.Common.NetResult.NAME_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidStageMode;
                                     break;
                                 }
                             case 30:
                                 {
-                                    result = global::Mist.Common.NetResult.GOODS_PARA_ISSUE;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                                     break;
                                 }
                             case 31:
                                 {
-                                    result = global::Mist.Common.NetResult.HPMP_ADJUST_ISSUE;
+                                    result = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
                                     break;
                                 }
                             case 32:
                                 {
-                                    result = global::Mist.Common.NetResult.GOODS_GRID_LACK;
+                                    result = global::Mist.Common.NetResult.NR_InvalidEquipType;
                                     break;
                                 }
                             case 33:
                                 {
-                                    result = global::Mist.Common.NetResult.MONSTER_CNT_TOP;
+                                    result = global::Mist.Common.NetResult.NR_InvalidItemID;
                                     break;
                                 }
                             case 34:
                                 {
-                                    result = global::Mist.Common.NetResult.COORD_NOT_CORRECT;
+                                    result = global::Mist.Common.NetResult.NR_InitDBError;
                                     break;
                                 }
                             case 35:
                                 {
-                                    result = global::Mist.Common.NetResult.WORLD_JUMP_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
                                     break;
                                 }
                             case 36:
                                 {
-                                    result = global::Mist.Common.NetResult.WORLD_ENTER_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidStageState;
                                     break;
                                 }
                             case 37:
                                 {
-                                    result = global::Mist.Common.NetResult.WORLD_EXIT_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OccpyPointFull;
                                     break;
                                 }
                             case 38:
                                 {
-                                    result = global::Mist.Common.NetResult.SEAL_ENTER_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                                     break;
                                 }
                             case 39:
                                 {
-                                    result = global::Mist.Common.NetResult.SEAL_EXIT_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                                     break;
                                 }
                             case 40:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_RIGHT;
+                                    result = global::Mist.Common.NetResult.NR_InvalidEnchantID;
                                     break;
                                 }
                             case 41:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_LEFT;
+                                    result = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                                     break;
                                 }
                             case 42:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_HEAD;
+                                    result = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
                                     break;
                                 }
                             case 43:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_NECK;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                                     break;
                                 }
                             case 44:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_CLOTH;
+                                    result = global::Mist.Common.NetResult.NR_MissionFailed;
                                     break;
                                 }
                             case 45:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_SHOULDER;
+                                    result = global::Mist.Common.NetResult.NR_NoInServer;
                                     break;
                                 }
                             case 46:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_GLOVE;
+                                    result = global::Mist.Common.NetResult.NR_RequireNickName;
                                     break;
                                 }
                             case 47:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_RING;
+                                    result = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
                                     break;
                                 }
                             case 48:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_BOOT;
+                                    result = global::Mist.Common.NetResult.NR_DuplicatedNickName;
                                     break;
                                 }
                             case 49:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_NEED_TO_UWEAR_BELT;
+                                    result = global::Mist.Common.NetResult.NR_InvalidCharacterType;
                                     break;
                                 }
                             case 50:
                                 {
-                                    result = global::Mist.Common.NetResult.CONTAINER_LACK;
+                                    result = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
                                     break;
                                 }
                             case 51:
                                 {
-                                    result = global::Mist.Common.NetResult.THE_NICKNAME_IS_ALREADY_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidUserDBID;
                                     break;
                                 }
                             case 52:
                                 {
-                                    result = global::Mist.Common.NetResult.EVERY_ONE_CAN_HAS_ONLY_ONE_ONLINE;
+                                    result = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
                                     break;
                                 }
                             case 53:
                                 {
-                                    result = global::Mist.Common.NetResult.STORE_HAS_NONEXISTENT_GOOD_INFO;
+                                    result = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
                                     break;
                                 }
                             case 54:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_CONFIRM_PEOPLE_EQUIP;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                                     break;
                                 }
                             case 55:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_AVAIABLE_SKILL_POINT;
+                                    result = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                                     break;
                                 }
                             case 56:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_IN_GAME_IN_SERVER;
+                                    result = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                                     break;
                                 }
                             case 57:
                                 {
-                                    result = global::Mist.Common.NetResult.SKILL_TYPE_INVALID;
+                                    result = global::Mist.Common.NetResult.NR_ClientTimeOut;
                                     break;
                                 }
                             case 58:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_SKILL_DATA;
+                                    result = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
                                     break;
                                 }
                             case 59:
                                 {
-                                    result = global::Mist.Common.NetResult.SKILL_LIMIT_LVL;
+                                    result = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
                                     break;
                                 }
                             case 60:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_GUIDER_ID;
+                                    result = global::Mist.Common.NetResult.NR_InvalidChatChannel;
                                     break;
                                 }
                             case 61:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_FIND_ID;
+                                    result = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
                                     break;
                                 }
                             case 62:
                                 {
-                                    result = global::Mist.Common.NetResult.NEED_FRIEND_ID;
+                                    result = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
                                     break;
                                 }
                             case 63:
                                 {
-                                    result = global::Mist.Common.NetResult.NEED_GUIDER_ID;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopItemID;
                                     break;
                                 }
                             case 64:
                                 {
-                                    result = global::Mist.Common.NetResult.NEED_GUIDER_ID_2;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
                                     break;
                                 }
                             case 65:
                                 {
-                                    result = global::Mist.Common.NetResult.MANUFACTURE_ITEM_ID_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidVenderType;
                                     break;
                                 }
                             case 66:
                                 {
-                                    result = global::Mist.Common.NetResult.EQUIP_ID_INVALID;
+                                    result = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                                     break;
                                 }
                             case 67:
                                 {
-                                    result = global::Mist.Common.NetResult.CANT_LEARN_SKILL;
+                                    result = global::Mist.Common.NetResult.NR_InvalidChallengeType;
                                     break;
                                 }
                             case 68:
                                 {
-                                    result = global::Mist.Common.NetResult.BLACKLIST_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
                                     break;
                                 }
                             case 69:
                                 {
-                                    result = global::Mist.Common.NetResult.DAILY_TASK_LIST_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
                                     break;
                                 }
                             case 70:
                                 {
-                                    result = global::Mist.Common.NetResult.FRIEND_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                                     break;
                                 }
                             case 71:
                                 {
-                                    result = global::Mist.Common.NetResult.GET_LIST_REWARD_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                                     break;
                                 }
                             case 72:
                                 {
-                                    result = global::Mist.Common.NetResult.GET_PAGE_REWARD_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                                     break;
                                 }
                             case 73:
                                 {
-                                    result = global::Mist.Common.NetResult.FIREND_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                                     break;
                                 }
                             case 74:
                                 {
-                                    result = global::Mist.Common.NetResult.MAIL_DELETE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                                     break;
                                 }
                             case 75:
                                 {
-                                    result = global::Mist.Common.NetResult.MAIL_GET_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
                                     break;
                                 }
                             case 76:
                                 {
-                                    result = global::Mist.Common.NetResult.BATTLE_HAS_NOT_RUN;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                                     break;
                                 }
                             case 77:
                                 {
-                                    result = global::Mist.Common.NetResult.ENTER_SEAL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_FailCreateItem;
                                     break;
                                 }
                             case 78:
                                 {
-                                    result = global::Mist.Common.NetResult.EXIT_SEAL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
                                     break;
                                 }
                             case 79:
                                 {
-                                    result = global::Mist.Common.NetResult.CHANGE_MAP_CHANNEL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                                     break;
                                 }
                             case 80:
                                 {
-                                    result = global::Mist.Common.NetResult.NPC_REQUEST_PLAYER_CHANNEL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                                     break;
                                 }
                             case 81:
                                 {
-                                    result = global::Mist.Common.NetResult.LEVEL_NOT_ENOUGH;
+                                    result = global::Mist.Common.NetResult.NR_InvalidGoodsType;
                                     break;
                                 }
                             case 82:
                                 {
-                                    result = global::Mist.Common.NetResult.NPC_REQUEST_SEAL_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
                                     break;
                                 }
                             case 83:
                                 {
-                                    result = global::Mist.Common.NetResult.AVAIABLE_ATTRIBUTE_PIONTS_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                                     break;
                                 }
                             case 84:
                                 {
-                                    result = global::Mist.Common.NetResult.RESEARCH_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                                     break;
                                 }
                             case 85:
                                 {
-                                    result = global::Mist.Common.NetResult.BALANCE_POINTS_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughTicket;
                                     break;
                                 }
                             case 86:
                                 {
-                                    result = global::Mist.Common.NetResult.NEED_ITEM_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                                     break;
                                 }
                             case 87:
                                 {
-                                    result = global::Mist.Common.NetResult.TEAM_IS_FULL;
+                                    result = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
                                     break;
                                 }
                             case 88:
                                 {
-                                    result = global::Mist.Common.NetResult.CANT_INVITE_SELF_INTO_TEAM;
+                                    result = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
                                     break;
                                 }
                             case 89:
                                 {
-                                    result = global::Mist.Common.NetResult.INVITE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                                     break;
                                 }
                             case 90:
                                 {
-                                    result = global::Mist.Common.NetResult.REQUEST_JION_TEAM_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                                     break;
                                 }
                             case 91:
                                 {
-                                    result = global::Mist.Common.NetResult.TEAM_INVITE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
                                     break;
                                 }
                             case 92:
                                 {
-                                    result = global::Mist.Common.NetResult.GROUP_INVITE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                                     break;
                                 }
                             case 93:
                                 {
-                                    result = global::Mist.Common.NetResult.GROUP_APPLY_JOIN_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotClearStage;
                                     break;
                                 }
                             case 94:
                                 {
-                                    result = global::Mist.Common.NetResult.CANT_FIND_SPECIFIC_NPC;
+                                    result = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
                                     break;
                                 }
                             case 95:
                                 {
-                                    result = global::Mist.Common.NetResult.NEED_NPC_ID;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
                                     break;
                                 }
                             case 96:
                                 {
-                                    result = global::Mist.Common.NetResult.PICK_DROP_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
                                     break;
                                 }
                             case 97:
                                 {
-                                    result = global::Mist.Common.NetResult.CLIENT_NPC_MSG_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                                     break;
                                 }
                             case 98:
                                 {
-                                    result = global::Mist.Common.NetResult.CLIENT_PARA_MSG_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopType;
                                     break;
                                 }
                             case 99:
                                 {
-                                    result = global::Mist.Common.NetResult.RESET_POINT_COST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotUsableItem;
                                     break;
                                 }
                             case 100:
                                 {
-                                    result = global::Mist.Common.NetResult.LIST_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_GameScriptErr;
                                     break;
                                 }
                             case 101:
                                 {
-                                    result = global::Mist.Common.NetResult.LIST_REWARD_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                                     break;
                                 }
                             case 102:
                                 {
-                                    result = global::Mist.Common.NetResult.TEAM_NUMBER_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_NM_Session;
                                     break;
                                 }
                             case 103:
                                 {
-                                    result = global::Mist.Common.NetResult.SELL_LIST_FULL;
+                                    result = global::Mist.Common.NetResult.NR_NM_Protocol;
                                     break;
                                 }
                             case 104:
                                 {
-                                    result = global::Mist.Common.NetResult.SEAL_LIST_FULL;
+                                    result = global::Mist.Common.NetResult.NR_NM_System;
                                     break;
                                 }
                             case 105:
                                 {
-                                    result = global::Mist.Common.NetResult.SELL_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                                     break;
                                 }
                             case 106:
                                 {
-                                    result = global::Mist.Common.NetResult.GOOD_INFO_ISSUE;
+                                    result = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
                                     break;
                                 }
                             case 107:
                                 {
-                                    result = global::Mist.Common.NetResult.GOOD_CANT_TRADE;
+                                    result = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                                     break;
                                 }
                             case 108:
                                 {
-                                    result = global::Mist.Common.NetResult.GOOD_CANT_SPLIT;
+                                    result = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
                                     break;
                                 }
                             case 109:
                                 {
-                                    result = global::Mist.Common.NetResult.GETMONEY_ACCOUNT_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
                                     break;
                                 }
                             case 110:
                                 {
-                                    result = global::Mist.Common.NetResult.GETMONEY_PERSION_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                                     break;
                                 }
                             case 111:
                                 {
-                                    result = global::Mist.Common.NetResult.REMOVE_NOW_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                                     break;
                                 }
                             case 112:
                                 {
-                                    result = global::Mist.Common.NetResult.TASK_BAG_LACK;
+                                    result = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                                     break;
                                 }
                             case 113:
                                 {
-                                    result = global::Mist.Common.NetResult.AUTO_BATTLE_CMD_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
                                     break;
                                 }
                             case 114:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_BATTLE_MAX;
+                                    result = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                                     break;
                                 }
                             case 115:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_FIND_BATTLE;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
                                     break;
                                 }
                             case 116:
                                 {
-                                    result = global::Mist.Common.NetResult.BATTLE_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_InvalidChatUser;
                                     break;
                                 }
                             case 117:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_PET;
+                                    result = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
                                     break;
                                 }
                             case 118:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_STANDBY_MAX;
+                                    result = global::Mist.Common.NetResult.NR_InvalidGuild;
                                     break;
                                 }
                             case 119:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_NOT_STANDBY;
+                                    result = global::Mist.Common.NetResult.NR_BlockPlayer;
                                     break;
                                 }
                             case 120:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_ACTIVE;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
                                     break;
                                 }
                             case 121:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_InvalidAccount;
                                     break;
                                 }
                             case 122:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_MASTER_TEACHER;
+                                    result = global::Mist.Common.NetResult.NR_DBSaveError;
                                     break;
                                 }
                             case 123:
                                 {
-                                    result = global::Mist.Common.NetResult.MASTER_TEACHER_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
                                     break;
                                 }
                             case 124:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_MASTER;
+                                    result = global::Mist.Common.NetResult.NR_FenreToAuthError;
                                     break;
                                 }
                             case 125:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_TEACHER;
+                                    result = global::Mist.Common.NetResult.NR_ERR_SESSION;
                                     break;
                                 }
                             case 126:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_CHANG_MASTER;
+                                    result = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
                                     break;
                                 }
                             case 127:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_JOIN_ROLE;
+                                    result = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
                                     break;
                                 }
                             case 128:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_JOIN_TECH;
+                                    result = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                                     break;
                                 }
                             case 129:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_RELATION;
+                                    result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                                     break;
                                 }
                             case 130:
                                 {
-                                    result = global::Mist.Common.NetResult.ONLY_ASSIST;
+                                    result = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                                     break;
                                 }
                             case 131:
                                 {
-                                    result = global::Mist.Common.NetResult.ASSIST_MAX;
+                                    result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                                     break;
                                 }
                             case 132:
                                 {
-                                    result = global::Mist.Common.NetResult.ASSIST_SAME;
+                                    result = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                                     break;
                                 }
                             case 133:
                                 {
-                                    result = global::Mist.Common.NetResult.ADD_ASSIST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                                     break;
                                 }
                             case 134:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_ACTIVATION_ASSIST;
+                                    result = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
                                     break;
                                 }
                             case 135:
                                 {
-                                    result = global::Mist.Common.NetResult.PET_USED;
+                                    result = global::Mist.Common.NetResult.NR_DuplicatedAccount;
                                     break;
                                 }
                             case 136:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_ENOUGH_ENERGY;
+                                    result = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                                     break;
                                 }
                             case 137:
                                 {
-                                    result = global::Mist.Common.NetResult.NOT_ATTRIBUTE_ADD;
+                                    result = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                                     break;
                                 }
                             case 138:
                                 {
-                                    result = global::Mist.Common.NetResult.WEATHER_NOT_CHANGE;
+                                    result = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
                                     break;
                                 }
                             case 139:
                                 {
-                                    result = global::Mist.Common.NetResult.SUIT_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                                     break;
                                 }
                             case 140:
                                 {
-                                    result = global::Mist.Common.NetResult.LEAD_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
                                     break;
                                 }
                             case 141:
                                 {
-                                    result = global::Mist.Common.NetResult.RESEARCH_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                                     break;
                                 }
                             case 142:
                                 {
-                                    result = global::Mist.Common.NetResult.RESEARCH_BUFF_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                                     break;
                                 }
                             case 143:
                                 {
-                                    result = global::Mist.Common.NetResult.COOPER_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_FailStageTimeOver;
                                     break;
                                 }
                             case 144:
                                 {
-                                    result = global::Mist.Common.NetResult.COOPER_SEAL_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidDungeonType;
                                     break;
                                 }
                             case 145:
                                 {
-                                    result = global::Mist.Common.NetResult.COOPER_EXPLOIT_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotExistFriend;
                                     break;
                                 }
                             case 146:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_201_201_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                                     break;
                                 }
                             case 147:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_201_202_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                                     break;
                                 }
                             case 148:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_201_203_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                                     break;
                                 }
                             case 149:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_201_204_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverflowFriendCount;
                                     break;
                                 }
                             case 150:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_201_205_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                                     break;
                                 }
                             case 151:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_301_101_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_LoginError;
                                     break;
                                 }
                             case 152:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_301_102_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvisibleShopItem;
                                     break;
                                 }
                             case 153:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_301_103_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidShopSequence;
                                     break;
                                 }
                             case 154:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_301_104_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                                     break;
                                 }
                             case 155:
                                 {
-                                    result = global::Mist.Common.NetResult.DAY_301_105_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_UnusableNickName;
                                     break;
                                 }
                             case 156:
                                 {
-                                    result = global::Mist.Common.NetResult.REQUEST_COUNT_EXCEED;
+                                    result = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
                                     break;
                                 }
                             case 157:
                                 {
-                                    result = global::Mist.Common.NetResult.FREIGHT_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                                     break;
                                 }
                             case 158:
                                 {
-                                    result = global::Mist.Common.NetResult.FREIGHT_SPEEDUP_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                                     break;
                                 }
                             case 159:
                                 {
-                                    result = global::Mist.Common.NetResult.FREIGHT_GET_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                                     break;
                                 }
                             case 160:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_LINE_FREIGHT;
+                                    result = global::Mist.Common.NetResult.NR_GameServerIsFull;
                                     break;
                                 }
                             case 161:
                                 {
-                                    result = global::Mist.Common.NetResult.NO_LINE_PIRATES;
+                                    result = global::Mist.Common.NetResult.NR_InvalidParam;
                                     break;
                                 }
                             case 162:
                                 {
-                                    result = global::Mist.Common.NetResult.URTCHIN_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidSellType;
                                     break;
                                 }
                             case 163:
                                 {
-                                    result = global::Mist.Common.NetResult.WEAPON_CAN_NOT_MOSAIC;
+                                    result = global::Mist.Common.NetResult.NR_InventoryIsFull;
                                     break;
                                 }
                             case 164:
                                 {
-                                    result = global::Mist.Common.NetResult.HOLE_IS_FULL;
+                                    result = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
                                     break;
                                 }
                             case 165:
                                 {
-                                    result = global::Mist.Common.NetResult.BEAD_ITEM_NOT_EXIST;
+                                    result = global::Mist.Common.NetResult.NR_NoMorePurchase;
                                     break;
                                 }
                             case 166:
                                 {
-                                    result = global::Mist.Common.NetResult.INTENSIFY_CODE_LACK;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                                     break;
                                 }
                             case 167:
                                 {
-                                    result = global::Mist.Common.NetResult.JEWEL_LEVEL_NOT_ENOUGH;
+                                    result = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
                                     break;
                                 }
                             case 168:
                                 {
-                                    result = global::Mist.Common.NetResult.INTENSIFY_ERROR;
+                                    result = global::Mist.Common.NetResult.NR_InvalidPortraitID;
                                     break;
                                 }
                             case 169:
                                 {
-                                    result = global::Mist.Common.NetResult.REQUEST_INVITE_BENEDICTION_LACK;
+                                    result = global::Mist.Common.NetResult.NR_InvalidAppVersion;
                                     break;
                                 }
                             case 170:
                                 {
-                                    result = global::Mist.Common.NetResult.BLESS_BINGO_REQUEST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
                                     break;
                                 }
                             case 171:
                                 {
-                                    result = global::Mist.Common.NetResult.BIND_TRANSFER_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                                     break;
                                 }
                             case 172:
                                 {
-                                    result = global::Mist.Common.NetResult.UNBIND_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                                     break;
                                 }
                             case 173:
                                 {
-                                    result = global::Mist.Common.NetResult.CLEAR_ATTRIBUTE_POINTS_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                                     break;
                                 }
                             case 174:
                                 {
-                                    result = global::Mist.Common.NetResult.RELIEVE_INTENSIFY_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                                     break;
                                 }
                             case 175:
                                 {
-                                    result = global::Mist.Common.NetResult.TRADE_BUSY;
+                                    result = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                                     break;
                                 }
                             case 176:
                                 {
-                                    result = global::Mist.Common.NetResult.WORLD_COST_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                                     break;
                                 }
                             case 177:
                                 {
-                                    result = global::Mist.Common.NetResult.ACTIVITY_NOT_END;
+                                    result = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
                                     break;
                                 }
                             case 178:
                                 {
-                                    result = global::Mist.Common.NetResult.MKGEM_NOT_MATCHED;
+                                    result = global::Mist.Common.NetResult.NR_ServerChecking;
                                     break;
                                 }
                             case 179:
                                 {
-                                    result = global::Mist.Common.NetResult.MKGEM_FAILED_CHANGE_RECIPE;
+                                    result = global::Mist.Common.NetResult.NR_RedisConnectError;
                                     break;
                                 }
                             case 180:
                                 {
-                                    result = global::Mist.Common.NetResult.TEAM_CAN_NOT_ADD;
+                                    result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                                     break;
                                 }
                             case 181:
                                 {
-                                    result = global::Mist.Common.NetResult.GROUP_IS_FULL;
+                                    result = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                                     break;
                                 }
                             case 182:
                                 {
-                                    result = global::Mist.Common.NetResult.MULTIPLY_REQUEST_IMAGE_RESOURCE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                                     break;
                                 }
                             case 183:
                                 {
-                                    result = global::Mist.Common.NetResult.MULTIPLY_REQUEST_SYNTH_RESOURCE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_FullChatChannel;
                                     break;
                                 }
                             case 184:
                                 {
-                                    result = global::Mist.Common.NetResult.MULTIPLY_REQUEST_CANCELSYNTH_RESOURCE_FAILED;
+                                    result = global::Mist.Common.NetResult.NR_DoReboot;
                                     break;
                                 }
                             // Any wire number without a case lands here, including 0, 8, negatives

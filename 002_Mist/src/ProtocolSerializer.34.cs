@@ -38,572 +38,572 @@ public sealed partial class ProtocolSerializer : TypeModel
             // Entries after this one keep increasing by one, except that the jump from 7 to 9
             // skips 8. The numbers in the member names are not consecutive and have nothing to do
             // with this sequence.
-            case Mist.Common.NetResult._3_NetResult_UnkownAccount:
+            case Mist.Common.NetResult.NR_OK:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Mist.Common.NetResult._4_NetResult_PasswordMissmatch:
+            case Mist.Common.NetResult.NR_Error:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Mist.Common.NetResult._5_NetResult_SessionExpired:
+            case Mist.Common.NetResult.NR_InvalidItem:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Mist.Common.NetResult._15_NetResult_NethandlerError:
+            case Mist.Common.NetResult.NR_InvalidPlayerID:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Mist.Common.NetResult._16_NetResult_HandlerMessageError:
+            case Mist.Common.NetResult.NR_InvalidSecurityKey:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case Mist.Common.NetResult._18_NetResult_ResourceNotEnough:
+            case Mist.Common.NetResult.NR_InvalidCharacter:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case Mist.Common.NetResult._66_NetResult_HeroAlreadyExist:
+            case Mist.Common.NetResult.NR_AlreadyFriend:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case Mist.Common.NetResult._68_NetResult_UseGoldBuyKeyFail:
+            case Mist.Common.NetResult.NR_OverPendingCount:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case Mist.Common.NetResult._70_NetResult_ThisLevelUpCounterIsLimit:
+            case Mist.Common.NetResult.NR_InvalidFriendID:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
-            case Mist.Common.NetResult._71_NetResult_HeroExpIsFull:
+            case Mist.Common.NetResult.NR_InvalidStageID:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case Mist.Common.NetResult._72_NetResult_HeroNotFound:
+            case Mist.Common.NetResult.NR_OverStageClearCount:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case Mist.Common.NetResult._73_NetResult_AlreadyLearnAllBufferSlill:
+            case Mist.Common.NetResult.NR_NoMoreStage:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
             // This sale-related result goes out as 14. Its name prefix is 77.
-            case Mist.Common.NetResult._77_NetResult_SellEquipmentInHeroHands:
+            case Mist.Common.NetResult.NR_InvalidNextStageID:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case Mist.Common.NetResult._78_NetResult_EquipmentTypeNotMatch:
+            case Mist.Common.NetResult.NR_InvalidEndGameUser:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case Mist.Common.NetResult._79_NetResult_NewEquipmentLevelUnderCostEquipmentLevel:
+            case Mist.Common.NetResult.NR_InvalidCertificateKey:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case Mist.Common.NetResult._80_NetResult_StageFinishCountNotEnough:
+            case Mist.Common.NetResult.NR_InvalidStageClearTime:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case Mist.Common.NetResult._81_NetResult_EquipmentCanOnlyPutIntoSelfHeroHands:
+            case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case Mist.Common.NetResult._82_NetResult_MountEquipmentIsAlreadyHave:
+            case Mist.Common.NetResult.NR_AlreadyGameStageIn:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case Mist.Common.NetResult._95_NetResult_LittleMonster_CanNotHarm:
+            case Mist.Common.NetResult.NR_NotEnoughBattery:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case Mist.Common.NetResult._96_NetResult_EquipmentNotFound:
+            case Mist.Common.NetResult.NR_ServerSystemErr:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case Mist.Common.NetResult._100_NetResult_UseItemNotExist:
+            case Mist.Common.NetResult.NR_ServerDropItemErr:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case Mist.Common.NetResult._101_NetResult_UseKeyNotMatchBoxKey:
+            case Mist.Common.NetResult.NR_ServerFindDropErr:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case Mist.Common.NetResult._102_NetResult_ShopItemNotFound:
+            case Mist.Common.NetResult.NR_InvalidRewardItemType:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case Mist.Common.NetResult._103_NetResult_ParamNotEnough:
+            case Mist.Common.NetResult.NR_NotEnoughGold:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case Mist.Common.NetResult._106_NetResult_UseVipCard:
+            case Mist.Common.NetResult.NR_NotEnoughGem:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case Mist.Common.NetResult._107_NetResult_ThisNickNameExists:
+            case Mist.Common.NetResult.NR_RewardStateError:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case Mist.Common.NetResult._108_NetResult_ChangeYourName:
+            case Mist.Common.NetResult.NR_InvalidSelectionIndex:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case Mist.Common.NetResult._109_NetResult_ItemNotFound:
+            case Mist.Common.NetResult.NR_InvalidStageMode:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
             // This is the result among these that is specific to selling an item. It goes out as
             // 30.
-            case Mist.Common.NetResult._110_NetResult_SellItemFailedNotEnough:
+            case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case Mist.Common.NetResult._111_NetResult_ThisRoleNotOwnTheEquipment:
+            case Mist.Common.NetResult.NR_InvalidOccupyItemType:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case Mist.Common.NetResult._112_NetResult_EquipmentNotEnough:
+            case Mist.Common.NetResult.NR_InvalidEquipType:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case Mist.Common.NetResult._114_NetResult_UpgradeFailed:
+            case Mist.Common.NetResult.NR_InvalidItemID:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case Mist.Common.NetResult._115_NetResult_BoxNoKey:
+            case Mist.Common.NetResult.NR_InitDBError:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case Mist.Common.NetResult._116_NetResult_ThisActiveCodeInValid:
+            case Mist.Common.NetResult.NR_AlreadyConnectedUser:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case Mist.Common.NetResult._117_NetResult_ThisActiveCodeWasUsedByOthers:
+            case Mist.Common.NetResult.NR_InvalidStageState:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case Mist.Common.NetResult._118_NetResult_AddFriendFCountIsLimited:
+            case Mist.Common.NetResult.NR_OccpyPointFull:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case Mist.Common.NetResult._119_NetResult_OtherUserFCountIsLimited:
+            case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case Mist.Common.NetResult._120_NetResult_AlredyInYourFriendList:
+            case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case Mist.Common.NetResult._121_NetResult_NotFoundInYourFriendList:
+            case Mist.Common.NetResult.NR_InvalidEnchantID:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case Mist.Common.NetResult._122_NetResult_GetGiftJustNow:
+            case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case Mist.Common.NetResult._123_NetResult_DisappearGift:
+            case Mist.Common.NetResult.NR_InvalidUpgradeID:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case Mist.Common.NetResult._126_NetResult_AlreadySingIn:
+            case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case Mist.Common.NetResult._131_NetResult_EctypeNumNotEnough:
+            case Mist.Common.NetResult.NR_MissionFailed:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case Mist.Common.NetResult._132_NetResult_EctypeOpenTimeNotTo:
+            case Mist.Common.NetResult.NR_NoInServer:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case Mist.Common.NetResult._137_NetResult_BarracksBuildingMoreThanOne:
+            case Mist.Common.NetResult.NR_RequireNickName:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case Mist.Common.NetResult._138_NetResult_BarracksLvMaxLevel:
+            case Mist.Common.NetResult.NR_InvalidNickNameLength:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case Mist.Common.NetResult._139_NetResult_BarrackUpgradeTimeNotWait:
+            case Mist.Common.NetResult.NR_DuplicatedNickName:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case Mist.Common.NetResult._140_NetResult_FriendListisEmpty:
+            case Mist.Common.NetResult.NR_InvalidCharacterType:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case Mist.Common.NetResult._141_NetResult_SearchListisEmpty:
+            case Mist.Common.NetResult.NR_DuplicatedCharaterType:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
-            case Mist.Common.NetResult._143_NetResult_Fail:
+            case Mist.Common.NetResult.NR_InvalidUserDBID:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
-            case Mist.Common.NetResult._150_NetResult_DoItWhenDayPass:
+            case Mist.Common.NetResult.NR_InvalidActiveSkillID:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
-            case Mist.Common.NetResult._200_NetResult_NotHaveThisBook:
+            case Mist.Common.NetResult.NR_FullActiveSkillLevel:
                 ProtoWriter.WriteInt32(53, writer);
                 break;
-            case Mist.Common.NetResult._201_NetResult_NotOMore20Item:
+            case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                 ProtoWriter.WriteInt32(54, writer);
                 break;
-            case Mist.Common.NetResult._202_NetResult_FirendBookNotFoundFirend:
+            case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                 ProtoWriter.WriteInt32(55, writer);
                 break;
-            case Mist.Common.NetResult._203_NetResult_ClanExists:
+            case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
-            case Mist.Common.NetResult._204_NetResult_AlreadyInClan:
+            case Mist.Common.NetResult.NR_ClientTimeOut:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
-            case Mist.Common.NetResult._205_NetResult_YourClanIsFull:
+            case Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 ProtoWriter.WriteInt32(58, writer);
                 break;
-            case Mist.Common.NetResult._206_NetResult_PleaseWait24HAfterLeaveFromPreClan:
+            case Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 ProtoWriter.WriteInt32(59, writer);
                 break;
-            case Mist.Common.NetResult._207_NetResult_ClanApplyExists:
+            case Mist.Common.NetResult.NR_InvalidChatChannel:
                 ProtoWriter.WriteInt32(60, writer);
                 break;
-            case Mist.Common.NetResult._208_NetResult_ClanApplyTimeOut:
+            case Mist.Common.NetResult.NR_InvalidChangeItemID:
                 ProtoWriter.WriteInt32(61, writer);
                 break;
-            case Mist.Common.NetResult._209_NetResult_NotAcceptAnyClanApply:
+            case Mist.Common.NetResult.NR_InvalidMailSerialID:
                 ProtoWriter.WriteInt32(62, writer);
                 break;
-            case Mist.Common.NetResult._210_NetResult_BeInAChatCDTime:
+            case Mist.Common.NetResult.NR_InvalidShopItemID:
                 ProtoWriter.WriteInt32(63, writer);
                 break;
-            case Mist.Common.NetResult._211_NetResult_CanNotAcceptClanApply:
+            case Mist.Common.NetResult.NR_NotEnoughPriceValue:
                 ProtoWriter.WriteInt32(64, writer);
                 break;
-            case Mist.Common.NetResult._212_NetResult_ClanNameAlreadyExist:
+            case Mist.Common.NetResult.NR_InvalidVenderType:
                 ProtoWriter.WriteInt32(65, writer);
                 break;
-            case Mist.Common.NetResult._213_NetResult_ClanNameHaveNoUndefindChar:
+            case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoWriter.WriteInt32(66, writer);
                 break;
-            case Mist.Common.NetResult._214_NetResult_ClanIDisInvalid:
+            case Mist.Common.NetResult.NR_InvalidChallengeType:
                 ProtoWriter.WriteInt32(67, writer);
                 break;
-            case Mist.Common.NetResult._215_NetResult_ClanNameisInvalid:
+            case Mist.Common.NetResult.NR_NotFoundTargetInfo:
                 ProtoWriter.WriteInt32(68, writer);
                 break;
-            case Mist.Common.NetResult._216_NetResult_NeedMoneyIsNotEnough:
+            case Mist.Common.NetResult.NR_NotFoundRankInfo:
                 ProtoWriter.WriteInt32(69, writer);
                 break;
-            case Mist.Common.NetResult._217_NetResult_SelfNotInAClan:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoWriter.WriteInt32(70, writer);
                 break;
-            case Mist.Common.NetResult._218_NetResult_BeNotClanCreator:
+            case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoWriter.WriteInt32(71, writer);
                 break;
-            case Mist.Common.NetResult._219_NetResult_ClanLvisMax:
+            case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                 ProtoWriter.WriteInt32(72, writer);
                 break;
-            case Mist.Common.NetResult._220_NetResult_IsNotLvMaxClanLv:
+            case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                 ProtoWriter.WriteInt32(73, writer);
                 break;
-            case Mist.Common.NetResult._221_NetResult_InviteRoleNotFound:
+            case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                 ProtoWriter.WriteInt32(74, writer);
                 break;
-            case Mist.Common.NetResult._222_NetResult_InvitedRoleAlreadyInAClan:
+            case Mist.Common.NetResult.NR_InvalidShopPriceType:
                 ProtoWriter.WriteInt32(75, writer);
                 break;
-            case Mist.Common.NetResult._223_NetResult_OnlyCreatorCanInvite:
+            case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                 ProtoWriter.WriteInt32(76, writer);
                 break;
-            case Mist.Common.NetResult._224_NetResult_SelfClanLvNotMax:
+            case Mist.Common.NetResult.NR_FailCreateItem:
                 ProtoWriter.WriteInt32(77, writer);
                 break;
-            case Mist.Common.NetResult._225_NetResult_InvitedUserClanLvNotArrive:
+            case Mist.Common.NetResult.NR_InvalidMailStartIdx:
                 ProtoWriter.WriteInt32(78, writer);
                 break;
-            case Mist.Common.NetResult._226_NetResult_InvitedRoleBeforAcceptInvite:
+            case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                 ProtoWriter.WriteInt32(79, writer);
                 break;
-            case Mist.Common.NetResult._227_NetResult_InvitedRolesIsRefuseInvite:
+            case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                 ProtoWriter.WriteInt32(80, writer);
                 break;
-            case Mist.Common.NetResult._228_NetResult_DeleteNotFoundReciveInviter:
+            case Mist.Common.NetResult.NR_InvalidGoodsType:
                 ProtoWriter.WriteInt32(81, writer);
                 break;
-            case Mist.Common.NetResult._229_NetResult_ClanNotFound:
+            case Mist.Common.NetResult.NR_NotFoundChallengeStage:
                 ProtoWriter.WriteInt32(82, writer);
                 break;
-            case Mist.Common.NetResult._230_NetResult_JosnDataError:
+            case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoWriter.WriteInt32(83, writer);
                 break;
-            case Mist.Common.NetResult._231_NetResult_ClanApplyNotExist:
+            case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                 ProtoWriter.WriteInt32(84, writer);
                 break;
-            case Mist.Common.NetResult._232_NetResult_UpadteBuilgingNotFound:
+            case Mist.Common.NetResult.NR_NotEnoughTicket:
                 ProtoWriter.WriteInt32(85, writer);
                 break;
-            case Mist.Common.NetResult._233_NetResult_UpdateInfoNotExist:
+            case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoWriter.WriteInt32(86, writer);
                 break;
-            case Mist.Common.NetResult._234_NetResult_BuildingUpadteLevel:
+            case Mist.Common.NetResult.NR_InvalidMetaForceID:
                 ProtoWriter.WriteInt32(87, writer);
                 break;
-            case Mist.Common.NetResult._235_NetResult_UpdateNeedMoneyNotEnough:
+            case Mist.Common.NetResult.NR_FullMetaForceLevel:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
-            case Mist.Common.NetResult._236_NetResult_UpdateNeedBuildingLvNotArrive:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                 ProtoWriter.WriteInt32(89, writer);
                 break;
-            case Mist.Common.NetResult._237_NetResult_UpdateNeedClanLvNotArrive:
+            case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoWriter.WriteInt32(90, writer);
                 break;
-            case Mist.Common.NetResult._238_NetResult_InvalidOptional:
+            case Mist.Common.NetResult.NR_NotEnoughModePoint:
                 ProtoWriter.WriteInt32(91, writer);
                 break;
-            case Mist.Common.NetResult._239_NetResult_NotInputClanName:
+            case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                 ProtoWriter.WriteInt32(92, writer);
                 break;
             // The name ends like _212_NetResult_ClanNameAlreadyExist, which is sent as 65. They
             // are separate members and go out as 93 and 65.
-            case Mist.Common.NetResult._240_NetResult_ClanNameAlreadyExist:
+            case Mist.Common.NetResult.NR_NotClearStage:
                 ProtoWriter.WriteInt32(93, writer);
                 break;
-            case Mist.Common.NetResult._241_NetResult_ClanApplyCanNotFind:
+            case Mist.Common.NetResult.NR_FailNotCompleteMission:
                 ProtoWriter.WriteInt32(94, writer);
                 break;
-            case Mist.Common.NetResult._242_NetResult_JionClanOrCreateClanIsEnable:
+            case Mist.Common.NetResult.NR_NotFoundMissionScript:
                 ProtoWriter.WriteInt32(95, writer);
                 break;
-            case Mist.Common.NetResult._243_NetResult_ClanStepsExceedTheLimit:
+            case Mist.Common.NetResult.NR_InvalidMissionRewardType:
                 ProtoWriter.WriteInt32(96, writer);
                 break;
-            case Mist.Common.NetResult._244_NetResult_NotSelectExchangeType:
+            case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                 ProtoWriter.WriteInt32(97, writer);
                 break;
-            case Mist.Common.NetResult._245_NetResult_SelectExchangeTyepCountErr:
+            case Mist.Common.NetResult.NR_InvalidShopType:
                 ProtoWriter.WriteInt32(98, writer);
                 break;
-            case Mist.Common.NetResult._246_NetResult_WechatAppNotLogin:
+            case Mist.Common.NetResult.NR_NotUsableItem:
                 ProtoWriter.WriteInt32(99, writer);
                 break;
-            case Mist.Common.NetResult._247_NetResult_QQAppNotLogin:
+            case Mist.Common.NetResult.NR_GameScriptErr:
                 ProtoWriter.WriteInt32(100, writer);
                 break;
-            case Mist.Common.NetResult._248_NetResult_FoundNoYouGotGit:
+            case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                 ProtoWriter.WriteInt32(101, writer);
                 break;
-            case Mist.Common.NetResult._249_NetResult_YourHaveAlreadyGotByOtherOne:
+            case Mist.Common.NetResult.NR_NM_Session:
                 ProtoWriter.WriteInt32(102, writer);
                 break;
-            case Mist.Common.NetResult._250_NetResult_GiftPackageNotFound:
+            case Mist.Common.NetResult.NR_NM_Protocol:
                 ProtoWriter.WriteInt32(103, writer);
                 break;
-            case Mist.Common.NetResult._251_NetResult_VipLevelUpFail:
+            case Mist.Common.NetResult.NR_NM_System:
                 ProtoWriter.WriteInt32(104, writer);
                 break;
-            case Mist.Common.NetResult._298_NetResult_UserFreeDiamondIsFull:
+            case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                 ProtoWriter.WriteInt32(105, writer);
                 break;
-            case Mist.Common.NetResult._299_NetResult_FreeDiamondIsFull:
+            case Mist.Common.NetResult.NR_NM_NotExistGameToken:
                 ProtoWriter.WriteInt32(106, writer);
                 break;
-            case Mist.Common.NetResult._300_NetResult_PortedInToRoom:
+            case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                 ProtoWriter.WriteInt32(107, writer);
                 break;
-            case Mist.Common.NetResult._301_NetResult_PortedLeftIntoRoom:
+            case Mist.Common.NetResult.NR_InvalidTimeContainerID:
                 ProtoWriter.WriteInt32(108, writer);
                 break;
-            case Mist.Common.NetResult._302_NetResult_NotYourTurn:
+            case Mist.Common.NetResult.NR_HaveNoItemToConsume:
                 ProtoWriter.WriteInt32(109, writer);
                 break;
-            case Mist.Common.NetResult._303_NetResult_PvpModeNotDefine:
+            case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                 ProtoWriter.WriteInt32(110, writer);
                 break;
-            case Mist.Common.NetResult._304_NetResult_NotCanICMD:
+            case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoWriter.WriteInt32(111, writer);
                 break;
-            case Mist.Common.NetResult._305_NetResult_AlreadyInStuck:
+            case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoWriter.WriteInt32(112, writer);
                 break;
-            case Mist.Common.NetResult._306_NetResult_WhiteFlageZeroState:
+            case Mist.Common.NetResult.NR_FailedToDefaultBattery:
                 ProtoWriter.WriteInt32(113, writer);
                 break;
-            case Mist.Common.NetResult._307_NetResult_PvpAlreadyOpen:
+            case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoWriter.WriteInt32(114, writer);
                 break;
-            case Mist.Common.NetResult._308_NetResult_NullTeam:
+            case Mist.Common.NetResult.NR_AlreadyEnterChannel:
                 ProtoWriter.WriteInt32(115, writer);
                 break;
-            case Mist.Common.NetResult._400_NetResult_UserHaveNotThisItemYet:
+            case Mist.Common.NetResult.NR_InvalidChatUser:
                 ProtoWriter.WriteInt32(116, writer);
                 break;
-            case Mist.Common.NetResult._401_NetResult_ItemNotExist:
+            case Mist.Common.NetResult.NR_InvalidChannelNumber:
                 ProtoWriter.WriteInt32(117, writer);
                 break;
-            case Mist.Common.NetResult._402_NetResult_thisItemCanNotUse:
+            case Mist.Common.NetResult.NR_InvalidGuild:
                 ProtoWriter.WriteInt32(118, writer);
                 break;
-            case Mist.Common.NetResult._403_NetResult_BuyRandomShopLimit:
+            case Mist.Common.NetResult.NR_BlockPlayer:
                 ProtoWriter.WriteInt32(119, writer);
                 break;
-            case Mist.Common.NetResult._404_NetResult_BuyTimeLimit:
+            case Mist.Common.NetResult.NR_NotEnoughItemExp:
                 ProtoWriter.WriteInt32(120, writer);
                 break;
-            case Mist.Common.NetResult._405_NetResult_StageLimit:
+            case Mist.Common.NetResult.NR_InvalidAccount:
                 ProtoWriter.WriteInt32(121, writer);
                 break;
-            case Mist.Common.NetResult._407_NetResult_CantDeleteFriend:
+            case Mist.Common.NetResult.NR_DBSaveError:
                 ProtoWriter.WriteInt32(122, writer);
                 break;
-            case Mist.Common.NetResult._408_NetResult_FriendNum_Limit:
+            case Mist.Common.NetResult.NR_FenretoConnectionErr:
                 ProtoWriter.WriteInt32(123, writer);
                 break;
-            case Mist.Common.NetResult._410_NetResult_ThisMonsterNoNeedHelp:
+            case Mist.Common.NetResult.NR_FenreToAuthError:
                 ProtoWriter.WriteInt32(124, writer);
                 break;
-            case Mist.Common.NetResult._411_NetResult_NeedLike:
+            case Mist.Common.NetResult.NR_ERR_SESSION:
                 ProtoWriter.WriteInt32(125, writer);
                 break;
-            case Mist.Common.NetResult._412_NetResult_NoFoundMonsterNotAlive:
+            case Mist.Common.NetResult.NR_ERR_PROTOCOL:
                 ProtoWriter.WriteInt32(126, writer);
                 break;
-            case Mist.Common.NetResult._414_NetResult_InvestigateHaveZeroItemNotTake:
+            case Mist.Common.NetResult.NR_ERR_SYSTEM:
                 ProtoWriter.WriteInt32(127, writer);
                 break;
-            case Mist.Common.NetResult._415_NetResult_InvestegateTimeLimit:
+            case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoWriter.WriteInt32(128, writer);
                 break;
-            case Mist.Common.NetResult._416_NetResult_InvestegateTodayOver:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoWriter.WriteInt32(129, writer);
                 break;
             // This sale-related result goes out as 130. Its name prefix is 417.
-            case Mist.Common.NetResult._417_NetResult_HeroCannotSell:
+            case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoWriter.WriteInt32(130, writer);
                 break;
             // This member shares the 417 prefix with _417_NetResult_HeroCannotSell, which is sent
             // as 130. They are separate members with separate wire numbers, so the prefix alone
             // does not identify a result.
-            case Mist.Common.NetResult._417_NetResult_ThisActiviteStageCanNotAchievement:
+            case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoWriter.WriteInt32(131, writer);
                 break;
-            case Mist.Common.NetResult._418_NetResult_NotFoundPvpLog:
+            case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoWriter.WriteInt32(132, writer);
                 break;
-            case Mist.Common.NetResult._419_NetResult_YouDidSameExchange:
+            case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoWriter.WriteInt32(133, writer);
                 break;
-            case Mist.Common.NetResult._420_NetResult_YouNotFoundExchangeTarget:
+            case Mist.Common.NetResult.NR_ERR_TIMEOUT:
                 ProtoWriter.WriteInt32(134, writer);
                 break;
-            case Mist.Common.NetResult._421_NetResult_ExchangeTargetChangeSelect:
+            case Mist.Common.NetResult.NR_DuplicatedAccount:
                 ProtoWriter.WriteInt32(135, writer);
                 break;
-            case Mist.Common.NetResult._422_NetResult_ExchangeTargetUnSelect:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoWriter.WriteInt32(136, writer);
                 break;
-            case Mist.Common.NetResult._423_NetResult_ExchangeSuccess:
+            case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoWriter.WriteInt32(137, writer);
                 break;
-            case Mist.Common.NetResult._424_NetResult_ExchangeMyItemFaild:
+            case Mist.Common.NetResult.NR_InvalidResourceInfo:
                 ProtoWriter.WriteInt32(138, writer);
                 break;
-            case Mist.Common.NetResult._425_NetResult_ExchangeTrgetItemFaild:
+            case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoWriter.WriteInt32(139, writer);
                 break;
-            case Mist.Common.NetResult._426_NetResult_ExchangeMyItemNotCanBeUse:
+            case Mist.Common.NetResult.NR_OverflowRivivalCount:
                 ProtoWriter.WriteInt32(140, writer);
                 break;
-            case Mist.Common.NetResult._427_NetResult_ExchangeTrgetItemNotCanBeUse:
+            case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoWriter.WriteInt32(141, writer);
                 break;
-            case Mist.Common.NetResult._428_NetResult_ExchagneRefuse:
+            case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                 ProtoWriter.WriteInt32(142, writer);
                 break;
-            case Mist.Common.NetResult._429_NetResult_ExchagneAlready:
+            case Mist.Common.NetResult.NR_FailStageTimeOver:
                 ProtoWriter.WriteInt32(143, writer);
                 break;
-            case Mist.Common.NetResult._430_NetResult_ExchangeIdNotFound:
+            case Mist.Common.NetResult.NR_InvalidDungeonType:
                 ProtoWriter.WriteInt32(144, writer);
                 break;
-            case Mist.Common.NetResult._431_NetResult_ExchangeMyIteamNotFound:
+            case Mist.Common.NetResult.NR_NotExistFriend:
                 ProtoWriter.WriteInt32(145, writer);
                 break;
-            case Mist.Common.NetResult._432_NetResult_ExchangeMyItemCountNotEnought:
+            case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                 ProtoWriter.WriteInt32(146, writer);
                 break;
-            case Mist.Common.NetResult._433_NetResult_ExchangeTrgetItemCountNotEnuought:
+            case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                 ProtoWriter.WriteInt32(147, writer);
                 break;
-            case Mist.Common.NetResult._434_NetResult_Target_Exchange_Seted:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoWriter.WriteInt32(148, writer);
                 break;
-            case Mist.Common.NetResult._435_NetResult_Target_Not_Exchange_Seted:
+            case Mist.Common.NetResult.NR_OverflowFriendCount:
                 ProtoWriter.WriteInt32(149, writer);
                 break;
-            case Mist.Common.NetResult._436_NetResult_BuyItemIshighitem:
+            case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                 ProtoWriter.WriteInt32(150, writer);
                 break;
-            case Mist.Common.NetResult._437_NetResult_BuyItemNotEnoughYolo:
+            case Mist.Common.NetResult.NR_LoginError:
                 ProtoWriter.WriteInt32(151, writer);
                 break;
-            case Mist.Common.NetResult._438_NetResult_BuyItemNotEnoughMoney:
+            case Mist.Common.NetResult.NR_InvisibleShopItem:
                 ProtoWriter.WriteInt32(152, writer);
                 break;
-            case Mist.Common.NetResult._451_NetResult_RealMailOver60:
+            case Mist.Common.NetResult.NR_InvalidShopSequence:
                 ProtoWriter.WriteInt32(153, writer);
                 break;
-            case Mist.Common.NetResult._452_NetResult_MailSaveOver60:
+            case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                 ProtoWriter.WriteInt32(154, writer);
                 break;
-            case Mist.Common.NetResult._453_NetResult_MailIDNotFound:
+            case Mist.Common.NetResult.NR_UnusableNickName:
                 ProtoWriter.WriteInt32(155, writer);
                 break;
-            case Mist.Common.NetResult._454_NetResult_ThisRoleIDNotFound:
+            case Mist.Common.NetResult.NR_ContentsSwitchOff:
                 ProtoWriter.WriteInt32(156, writer);
                 break;
-            case Mist.Common.NetResult._455_NetResult_NothignReward:
+            case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoWriter.WriteInt32(157, writer);
                 break;
-            case Mist.Common.NetResult._456_NetResult_CanNotgetNewHeroReward:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                 ProtoWriter.WriteInt32(158, writer);
                 break;
-            case Mist.Common.NetResult._502_NetResult_NotFoundRole2RIDS:
+            case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoWriter.WriteInt32(159, writer);
                 break;
-            case Mist.Common.NetResult._503_NetResult_NotEnough:
+            case Mist.Common.NetResult.NR_GameServerIsFull:
                 ProtoWriter.WriteInt32(160, writer);
                 break;
-            case Mist.Common.NetResult._504_NetResult_NotFinishPrevRaid:
+            case Mist.Common.NetResult.NR_InvalidParam:
                 ProtoWriter.WriteInt32(161, writer);
                 break;
-            case Mist.Common.NetResult._505_NetResult_QuestInThisRaidNotAllInFlagZeroState:
+            case Mist.Common.NetResult.NR_InvalidSellType:
                 ProtoWriter.WriteInt32(162, writer);
                 break;
-            case Mist.Common.NetResult._506_NetResult_QuestNotFound:
+            case Mist.Common.NetResult.NR_InventoryIsFull:
                 ProtoWriter.WriteInt32(163, writer);
                 break;
-            case Mist.Common.NetResult._507_NetResult_BadRaidState:
+            case Mist.Common.NetResult.NR_OverPackageLimitCount:
                 ProtoWriter.WriteInt32(164, writer);
                 break;
-            case Mist.Common.NetResult._508_NetResult_NotInRaidInUserState:
+            case Mist.Common.NetResult.NR_NoMorePurchase:
                 ProtoWriter.WriteInt32(165, writer);
                 break;
-            case Mist.Common.NetResult._509_NetResult_AlreadyFinishThisRaid:
+            case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                 ProtoWriter.WriteInt32(166, writer);
                 break;
-            case Mist.Common.NetResult._510_NetResult_ReplaceRoleNotInMyRoleList:
+            case Mist.Common.NetResult.NR_ReconnectInSameSession:
                 ProtoWriter.WriteInt32(167, writer);
                 break;
-            case Mist.Common.NetResult._511_NetResult_NoRoleOnThatPos:
+            case Mist.Common.NetResult.NR_InvalidPortraitID:
                 ProtoWriter.WriteInt32(168, writer);
                 break;
-            case Mist.Common.NetResult._512_NetResult_RoleAlreadyOnTeam:
+            case Mist.Common.NetResult.NR_InvalidAppVersion:
                 ProtoWriter.WriteInt32(169, writer);
                 break;
-            case Mist.Common.NetResult._513_NetResult_InvalidTeam:
+            case Mist.Common.NetResult.NR_NotEnoughActUpResource:
                 ProtoWriter.WriteInt32(170, writer);
                 break;
-            case Mist.Common.NetResult._514_NetResult_StageNotFound:
+            case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoWriter.WriteInt32(171, writer);
                 break;
             // The name ends like _96_NetResult_EquipmentNotFound, which is sent as 21. They are
             // separate members and go out as 172 and 21.
-            case Mist.Common.NetResult._516_NetResult_EquipmentNotFound:
+            case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoWriter.WriteInt32(172, writer);
                 break;
-            case Mist.Common.NetResult._517_NetResult_TakeAwayTypeNotMatch:
+            case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoWriter.WriteInt32(173, writer);
                 break;
-            case Mist.Common.NetResult._518_NetResult_NotAloneEctype:
+            case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                 ProtoWriter.WriteInt32(174, writer);
                 break;
             // This member shares the 518 prefix with _518_NetResult_NotAloneEctype, which is sent
             // as 174. The wire number is what tells them apart.
-            case Mist.Common.NetResult._518_NetResult_SkillLvAlreadyMax:
+            case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                 ProtoWriter.WriteInt32(175, writer);
                 break;
-            case Mist.Common.NetResult._519_NetResult_SkillLv15AlreadyMax:
+            case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                 ProtoWriter.WriteInt32(176, writer);
                 break;
             // The name ends like _72_NetResult_HeroNotFound, which is sent as 12. They are
             // separate members and go out as 177 and 12.
-            case Mist.Common.NetResult._520_NetResult_HeroNotFound:
+            case Mist.Common.NetResult.NR_NotClearedPrevStage:
                 ProtoWriter.WriteInt32(177, writer);
                 break;
-            case Mist.Common.NetResult._521_NetResult_SkillNotEqualTo_Book:
+            case Mist.Common.NetResult.NR_ServerChecking:
                 ProtoWriter.WriteInt32(178, writer);
                 break;
-            case Mist.Common.NetResult._602_NetResult_HeroBufferBookNotFound:
+            case Mist.Common.NetResult.NR_RedisConnectError:
                 ProtoWriter.WriteInt32(179, writer);
                 break;
-            case Mist.Common.NetResult._603_NetResult_HeroBufferBookExist:
+            case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoWriter.WriteInt32(180, writer);
                 break;
-            case Mist.Common.NetResult._604_NetResult_RoleBufferBookTargetMismatched:
+            case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoWriter.WriteInt32(181, writer);
                 break;
             // Success goes out as 182, not as 1000 and not as 0. Field 1 is written for every
             // result, so success is never left out of the message as a default. On the wire this
             // is the header byte 0x08 followed by the varint 182, which is 0xB6 0x01. Any value of
             // 128 or more takes two bytes, and values 1 to 127 take one.
-            case Mist.Common.NetResult._1000_NetResult_Success:
+            case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoWriter.WriteInt32(182, writer);
                 break;
-            case Mist.Common.NetResult._1001_NetResult_ExceptionError:
+            case Mist.Common.NetResult.NR_FullChatChannel:
                 ProtoWriter.WriteInt32(183, writer);
                 break;
-            case Mist.Common.NetResult._1002_NetResult_UID_NOTFOUND:
+            case Mist.Common.NetResult.NR_DoReboot:
                 ProtoWriter.WriteInt32(184, writer);
                 break;
         }

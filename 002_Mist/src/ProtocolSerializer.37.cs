@@ -43,919 +43,919 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         {
                             case 1:
                                 {
-                                    res = global::Mist.Common.NetResult.Success;
+                                    res = global::Mist.Common.NetResult.NR_OK;
                                     break;
                                 }
                             case 2:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidArgument;
+                                    res = global::Mist.Common.NetResult.NR_Error;
                                     break;
                                 }
                             case 3:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidPlayer;
+                                    res = global::Mist.Common.NetResult.NR_InvalidItem;
                                     break;
                                 }
                             case 4:
                                 {
-                                    res = global::Mist.Common.NetResult.UselessInventory;
+                                    res = global::Mist.Common.NetResult.NR_InvalidPlayerID;
                                     break;
                                 }
                             case 5:
                                 {
-                                    res = global::Mist.Common.NetResult.UselessAP;
+                                    res = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
                                     break;
                                 }
                             case 6:
                                 {
-                                    res = global::Mist.Common.NetResult.UselessMoney;
+                                    res = global::Mist.Common.NetResult.NR_InvalidCharacter;
                                     break;
                                 }
                             case 7:
                                 {
-                                    res = global::Mist.Common.NetResult.UselessResources;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyFriend;
                                     break;
                                 }
                             // There is no case for 8. A result of 8 on the wire falls through to
                             // the default branch and throws.
                             case 9:
                                 {
-                                    res = global::Mist.Common.NetResult.HugeOperationCount;
+                                    res = global::Mist.Common.NetResult.NR_OverPendingCount;
                                     break;
                                 }
                             case 10:
                                 {
-                                    res = global::Mist.Common.NetResult.WeaponSlotLimit;
+                                    res = global::Mist.Common.NetResult.NR_InvalidFriendID;
                                     break;
                                 }
                             case 11:
                                 {
-                                    res = global::Mist.Common.NetResult.ArmorSlotLimit;
+                                    res = global::Mist.Common.NetResult.NR_InvalidStageID;
                                     break;
                                 }
                             case 12:
                                 {
-                                    res = global::Mist.Common.NetResult.PartsSlotLimit;
+                                    res = global::Mist.Common.NetResult.NR_OverStageClearCount;
                                     break;
                                 }
                             case 13:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemLimitLevel;
+                                    res = global::Mist.Common.NetResult.NR_NoMoreStage;
                                     break;
                                 }
                             case 14:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemNotEquiped;
+                                    res = global::Mist.Common.NetResult.NR_InvalidNextStageID;
                                     break;
                                 }
                             case 15:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemDoesNotExist;
+                                    res = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
                                     break;
                                 }
                             case 16:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidClient;
+                                    res = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
                                     break;
                                 }
                             case 17:
                                 {
-                                    res = global::Mist.Common.NetResult.ConnectionException;
+                                    res = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
                                     break;
                                 }
                             case 18:
                                 {
-                                    res = global::Mist.Common.NetResult.TimeOut;
+                                    res = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                                     break;
                                 }
                             case 19:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidPacket;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
                                     break;
                                 }
                             case 20:
                                 {
-                                    res = global::Mist.Common.NetResult.ApiError;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughBattery;
                                     break;
                                 }
                             case 21:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemAlreadyExpired;
+                                    res = global::Mist.Common.NetResult.NR_ServerSystemErr;
                                     break;
                                 }
                             case 22:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemAlreadyUnSealed;
+                                    res = global::Mist.Common.NetResult.NR_ServerDropItemErr;
                                     break;
                                 }
                             case 23:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemAlreadySealed;
+                                    res = global::Mist.Common.NetResult.NR_ServerFindDropErr;
                                     break;
                                 }
                             case 24:
                                 {
-                                    res = global::Mist.Common.NetResult.RacingLoginFail;
+                                    res = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
                                     break;
                                 }
                             case 25:
                                 {
-                                    res = global::Mist.Common.NetResult.ChangeItemSealTypeFailed;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughGold;
                                     break;
                                 }
                             case 26:
                                 {
-                                    res = global::Mist.Common.NetResult.InvaildPublicMail;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughGem;
                                     break;
                                 }
                             case 27:
                                 {
-                                    res = global::Mist.Common.NetResult.ChainClassError;
+                                    res = global::Mist.Common.NetResult.NR_RewardStateError;
                                     break;
                                 }
                             case 28:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughLevel;
+                                    res = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
                                     break;
                                 }
                             case 29:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyEquip;
+                                    res = global::Mist.Common.NetResult.NR_InvalidStageMode;
                                     break;
                                 }
                             case 30:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidEquipPosition;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                                     break;
                                 }
                             case 31:
                                 {
-                                    res = global::Mist.Common.NetResult.NeedMoreOre;
+                                    res = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
                                     break;
                                 }
                             case 32:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemIsFull;
+                                    res = global::Mist.Common.NetResult.NR_InvalidEquipType;
                                     break;
                                 }
                             case 33:
                                 {
-                                    res = global::Mist.Common.NetResult.TargetItemIsFull;
+                                    res = global::Mist.Common.NetResult.NR_InvalidItemID;
                                     break;
                                 }
                             case 34:
                                 {
-                                    res = global::Mist.Common.NetResult.EmptyBuildSlot;
+                                    res = global::Mist.Common.NetResult.NR_InitDBError;
                                     break;
                                 }
                             case 35:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughBuildMaterial;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
                                     break;
                                 }
                             case 36:
                                 {
-                                    res = global::Mist.Common.NetResult.BuildResultNotExist;
+                                    res = global::Mist.Common.NetResult.NR_InvalidStageState;
                                     break;
                                 }
                             case 37:
                                 {
-                                    res = global::Mist.Common.NetResult.NotReadyForChange;
+                                    res = global::Mist.Common.NetResult.NR_OccpyPointFull;
                                     break;
                                 }
                             case 38:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotChangeGround;
+                                    res = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                                     break;
                                 }
                             case 39:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotChangeSea;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                                     break;
                                 }
                             case 40:
                                 {
-                                    res = global::Mist.Common.NetResult.IsAlreadyUnEquiped;
+                                    res = global::Mist.Common.NetResult.NR_InvalidEnchantID;
                                     break;
                                 }
                             case 41:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidItem;
+                                    res = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                                     break;
                                 }
                             case 42:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidClearItem;
+                                    res = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
                                     break;
                                 }
                             case 43:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMatchContributionLevel;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                                     break;
                                 }
                             case 44:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidSendItemTarget;
+                                    res = global::Mist.Common.NetResult.NR_MissionFailed;
                                     break;
                                 }
                             case 45:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidSellItems;
+                                    res = global::Mist.Common.NetResult.NR_NoInServer;
                                     break;
                                 }
                             case 46:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidRepairTarget;
+                                    res = global::Mist.Common.NetResult.NR_RequireNickName;
                                     break;
                                 }
                             case 47:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidRepairDurability;
+                                    res = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
                                     break;
                                 }
                             case 48:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidRepairArgument;
+                                    res = global::Mist.Common.NetResult.NR_DuplicatedNickName;
                                     break;
                                 }
                             case 49:
                                 {
-                                    res = global::Mist.Common.NetResult.RepairItemMissMatch;
+                                    res = global::Mist.Common.NetResult.NR_InvalidCharacterType;
                                     break;
                                 }
                             case 50:
                                 {
-                                    res = global::Mist.Common.NetResult.RepairCostNotEnough;
+                                    res = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
                                     break;
                                 }
                             case 51:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemIsBroken;
+                                    res = global::Mist.Common.NetResult.NR_InvalidUserDBID;
                                     break;
                                 }
                             case 52:
                                 {
-                                    res = global::Mist.Common.NetResult.ItemImpossibleRepair;
+                                    res = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
                                     break;
                                 }
                             case 53:
                                 {
-                                    res = global::Mist.Common.NetResult.NotSellableItem;
+                                    res = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
                                     break;
                                 }
                             case 54:
                                 {
-                                    res = global::Mist.Common.NetResult.GroupNotFound;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                                     break;
                                 }
                             case 55:
                                 {
-                                    res = global::Mist.Common.NetResult.SameGroupMemberNotAllowed;
+                                    res = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                                     break;
                                 }
                             case 56:
                                 {
-                                    res = global::Mist.Common.NetResult.PartyNotFound;
+                                    res = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                                     break;
                                 }
                             case 57:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughGPForContinue;
+                                    res = global::Mist.Common.NetResult.NR_ClientTimeOut;
                                     break;
                                 }
                             case 58:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotChangeItemForParameterRandomize;
+                                    res = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
                                     break;
                                 }
                             case 59:
                                 {
-                                    res = global::Mist.Common.NetResult.UseBattleRestMoreThanAllowedCount;
+                                    res = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
                                     break;
                                 }
                             case 60:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughRestCost;
+                                    res = global::Mist.Common.NetResult.NR_InvalidChatChannel;
                                     break;
                                 }
                             case 61:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidParameterRandomItem;
+                                    res = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
                                     break;
                                 }
                             case 62:
                                 {
-                                    res = global::Mist.Common.NetResult.RepairAlreadyDone;
+                                    res = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
                                     break;
                                 }
                             case 63:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyExpired;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopItemID;
                                     break;
                                 }
                             case 64:
                                 {
-                                    res = global::Mist.Common.NetResult.NotReleaseTime;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
                                     break;
                                 }
                             case 65:
                                 {
-                                    res = global::Mist.Common.NetResult.RouletteOperationFail;
+                                    res = global::Mist.Common.NetResult.NR_InvalidVenderType;
                                     break;
                                 }
                             case 66:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughItemCount;
+                                    res = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                                     break;
                                 }
                             case 67:
                                 {
-                                    res = global::Mist.Common.NetResult.TreasurePlantNotFound;
+                                    res = global::Mist.Common.NetResult.NR_InvalidChallengeType;
                                     break;
                                 }
                             case 68:
                                 {
-                                    res = global::Mist.Common.NetResult.SealCountOverField;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
                                     break;
                                 }
                             case 69:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughPriceType;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
                                     break;
                                 }
                             case 70:
                                 {
-                                    res = global::Mist.Common.NetResult.PacketReadFailed;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                                     break;
                                 }
                             case 71:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyMaxCount;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                                     break;
                                 }
                             case 72:
                                 {
-                                    res = global::Mist.Common.NetResult.MallBuyCountOver;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                                     break;
                                 }
                             case 73:
                                 {
-                                    res = global::Mist.Common.NetResult.CantRouletteItem;
+                                    res = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                                     break;
                                 }
                             case 74:
                                 {
-                                    res = global::Mist.Common.NetResult.NeedMoreLevel;
+                                    res = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                                     break;
                                 }
                             case 75:
                                 {
-                                    res = global::Mist.Common.NetResult.ApRecoveryIsComplete;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
                                     break;
                                 }
                             case 76:
                                 {
-                                    res = global::Mist.Common.NetResult.CommandGiveFail;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                                     break;
                                 }
                             case 77:
                                 {
-                                    res = global::Mist.Common.NetResult.TargetNotInLevel;
+                                    res = global::Mist.Common.NetResult.NR_FailCreateItem;
                                     break;
                                 }
                             case 78:
                                 {
-                                    res = global::Mist.Common.NetResult.LevelIsFull;
+                                    res = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
                                     break;
                                 }
                             case 79:
                                 {
-                                    res = global::Mist.Common.NetResult.AddItemCountFail;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                                     break;
                                 }
                             case 80:
                                 {
-                                    res = global::Mist.Common.NetResult.NotReceivableItemByType;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                                     break;
                                 }
                             case 81:
                                 {
-                                    res = global::Mist.Common.NetResult.StateIsNotChanged;
+                                    res = global::Mist.Common.NetResult.NR_InvalidGoodsType;
                                     break;
                                 }
                             case 82:
                                 {
-                                    res = global::Mist.Common.NetResult.CantAddStackavleItem;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
                                     break;
                                 }
                             case 83:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyAlive;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                                     break;
                                 }
                             case 84:
                                 {
-                                    res = global::Mist.Common.NetResult.CountLimitExcess;
+                                    res = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                                     break;
                                 }
                             case 85:
                                 {
-                                    res = global::Mist.Common.NetResult.NeedInventorySlot;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughTicket;
                                     break;
                                 }
                             case 86:
                                 {
-                                    res = global::Mist.Common.NetResult.CoinIsNegative;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                                     break;
                                 }
                             case 87:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotMoreCraftsman;
+                                    res = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
                                     break;
                                 }
                             case 88:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyFish;
+                                    res = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
                                     break;
                                 }
                             case 89:
                                 {
-                                    res = global::Mist.Common.NetResult.EmptyHook;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                                     break;
                                 }
                             case 90:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughRod;
+                                    res = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                                     break;
                                 }
                             case 91:
                                 {
-                                    res = global::Mist.Common.NetResult.BaitFail;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
                                     break;
                                 }
                             case 92:
                                 {
-                                    res = global::Mist.Common.NetResult.CommandNotRewarded;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                                     break;
                                 }
                             case 93:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughBetCoin;
+                                    res = global::Mist.Common.NetResult.NR_NotClearStage;
                                     break;
                                 }
                             case 94:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidItemCount;
+                                    res = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
                                     break;
                                 }
                             case 95:
                                 {
-                                    res = global::Mist.Common.NetResult.RouletteIsOver;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
                                     break;
                                 }
                             case 96:
                                 {
-                                    res = global::Mist.Common.NetResult.SelectItemIsWrong;
+                                    res = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
                                     break;
                                 }
                             case 97:
                                 {
-                                    res = global::Mist.Common.NetResult.FinalSelectItemIsWrong;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                                     break;
                                 }
                             case 98:
                                 {
-                                    res = global::Mist.Common.NetResult.HuntingUIGameCountError;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopType;
                                     break;
                                 }
                             case 99:
                                 {
-                                    res = global::Mist.Common.NetResult.HuntingUIGameScoreError;
+                                    res = global::Mist.Common.NetResult.NR_NotUsableItem;
                                     break;
                                 }
                             case 100:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyRewardState;
+                                    res = global::Mist.Common.NetResult.NR_GameScriptErr;
                                     break;
                                 }
                             case 101:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughEventCurrency;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                                     break;
                                 }
                             case 102:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotUseHeal;
+                                    res = global::Mist.Common.NetResult.NR_NM_Session;
                                     break;
                                 }
                             case 103:
                                 {
-                                    res = global::Mist.Common.NetResult.ServerOptionException;
+                                    res = global::Mist.Common.NetResult.NR_NM_Protocol;
                                     break;
                                 }
                             case 104:
                                 {
-                                    res = global::Mist.Common.NetResult.ServerOptionValueNull;
+                                    res = global::Mist.Common.NetResult.NR_NM_System;
                                     break;
                                 }
                             case 105:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughGold;
+                                    res = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                                     break;
                                 }
                             case 106:
                                 {
-                                    res = global::Mist.Common.NetResult.NotBuildForApOnIsLand;
+                                    res = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
                                     break;
                                 }
                             case 107:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidMailType;
+                                    res = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                                     break;
                                 }
                             case 108:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidIncMaterials;
+                                    res = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
                                     break;
                                 }
                             case 109:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyThatColor;
+                                    res = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
                                     break;
                                 }
                             case 110:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidMixInventoryItems;
+                                    res = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                                     break;
                                 }
                             case 111:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidShearColorItems;
+                                    res = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                                     break;
                                 }
                             case 112:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalidItemTypeOfPacket;
+                                    res = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                                     break;
                                 }
                             case 113:
                                 {
-                                    res = global::Mist.Common.NetResult.CannotSendSystemMail;
+                                    res = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
                                     break;
                                 }
                             case 114:
                                 {
-                                    res = global::Mist.Common.NetResult.TodayOvereTryMixCount;
+                                    res = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                                     break;
                                 }
                             case 115:
                                 {
-                                    res = global::Mist.Common.NetResult.PetOver2Slot;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
                                     break;
                                 }
                             case 116:
                                 {
-                                    res = global::Mist.Common.NetResult.NotAllowBuyOtherCountryItem;
+                                    res = global::Mist.Common.NetResult.NR_InvalidChatUser;
                                     break;
                                 }
                             case 117:
                                 {
-                                    res = global::Mist.Common.NetResult.ReceiptConfirmFalied;
+                                    res = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
                                     break;
                                 }
                             case 118:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyReceipt;
+                                    res = global::Mist.Common.NetResult.NR_InvalidGuild;
                                     break;
                                 }
                             case 119:
                                 {
-                                    res = global::Mist.Common.NetResult.NeedMasteryLeve;
+                                    res = global::Mist.Common.NetResult.NR_BlockPlayer;
                                     break;
                                 }
                             case 120:
                                 {
-                                    res = global::Mist.Common.NetResult.OverMaxHTSCount;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
                                     break;
                                 }
                             case 121:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughArmor;
+                                    res = global::Mist.Common.NetResult.NR_InvalidAccount;
                                     break;
                                 }
                             case 122:
                                 {
-                                    res = global::Mist.Common.NetResult.NotExistGuild;
+                                    res = global::Mist.Common.NetResult.NR_DBSaveError;
                                     break;
                                 }
                             case 123:
                                 {
-                                    res = global::Mist.Common.NetResult.EquipIsInUse;
+                                    res = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
                                     break;
                                 }
                             case 124:
                                 {
-                                    res = global::Mist.Common.NetResult.NotAttendanceTime;
+                                    res = global::Mist.Common.NetResult.NR_FenreToAuthError;
                                     break;
                                 }
                             case 125:
                                 {
-                                    res = global::Mist.Common.NetResult.TodayOverAttendance;
+                                    res = global::Mist.Common.NetResult.NR_ERR_SESSION;
                                     break;
                                 }
                             case 126:
                                 {
-                                    res = global::Mist.Common.NetResult.FriendlessExceed;
+                                    res = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
                                     break;
                                 }
                             case 127:
                                 {
-                                    res = global::Mist.Common.NetResult.FriendFollowExceed;
+                                    res = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
                                     break;
                                 }
                             case 128:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerExceed;
+                                    res = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                                     break;
                                 }
                             case 129:
                                 {
-                                    res = global::Mist.Common.NetResult.BlackListExceed;
+                                    res = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                                     break;
                                 }
                             case 130:
                                 {
-                                    res = global::Mist.Common.NetResult.BlackFollowExceed;
+                                    res = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                                     break;
                                 }
                             case 131:
                                 {
-                                    res = global::Mist.Common.NetResult.SearchNameNotFound;
+                                    res = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                                     break;
                                 }
                             case 132:
                                 {
-                                    res = global::Mist.Common.NetResult.FriendAlreadyAccess;
+                                    res = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                                     break;
                                 }
                             case 133:
                                 {
-                                    res = global::Mist.Common.NetResult.DisableAccessState;
+                                    res = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                                     break;
                                 }
                             case 134:
                                 {
-                                    res = global::Mist.Common.NetResult.FriendNotFound;
+                                    res = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
                                     break;
                                 }
                             case 135:
                                 {
-                                    res = global::Mist.Common.NetResult.FriendMoveSelfBlock;
+                                    res = global::Mist.Common.NetResult.NR_DuplicatedAccount;
                                     break;
                                 }
                             case 136:
                                 {
-                                    res = global::Mist.Common.NetResult.CantCraftItem;
+                                    res = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                                     break;
                                 }
                             case 137:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyFarmSlotExpand;
+                                    res = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                                     break;
                                 }
                             case 138:
                                 {
-                                    res = global::Mist.Common.NetResult.OverFarmCraftLevel;
+                                    res = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
                                     break;
                                 }
                             case 139:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughCraftStamina;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                                     break;
                                 }
                             case 140:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalideUseFarmPartsCount;
+                                    res = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
                                     break;
                                 }
                             case 141:
                                 {
-                                    res = global::Mist.Common.NetResult.InvalideUseQuantity;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                                     break;
                                 }
                             case 142:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughBarterCoin;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                                     break;
                                 }
                             case 143:
                                 {
-                                    res = global::Mist.Common.NetResult.ServerOptionOtherException;
+                                    res = global::Mist.Common.NetResult.NR_FailStageTimeOver;
                                     break;
                                 }
                             case 144:
                                 {
-                                    res = global::Mist.Common.NetResult.ServerOptionValueOtherNull;
+                                    res = global::Mist.Common.NetResult.NR_InvalidDungeonType;
                                     break;
                                 }
                             case 145:
                                 {
-                                    res = global::Mist.Common.NetResult.TeleportNotFound;
+                                    res = global::Mist.Common.NetResult.NR_NotExistFriend;
                                     break;
                                 }
                             case 146:
                                 {
-                                    res = global::Mist.Common.NetResult.PetExpertise;
+                                    res = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                                     break;
                                 }
                             case 147:
                                 {
-                                    res = global::Mist.Common.NetResult.TargetDedicatedServerDisconnected;
+                                    res = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                                     break;
                                 }
                             case 148:
                                 {
-                                    res = global::Mist.Common.NetResult.ValidityOver;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                                     break;
                                 }
                             case 149:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughTownStat;
+                                    res = global::Mist.Common.NetResult.NR_OverflowFriendCount;
                                     break;
                                 }
                             case 150:
                                 {
-                                    res = global::Mist.Common.NetResult.OverTownStat;
+                                    res = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                                     break;
                                 }
                             case 151:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughTownCapacity;
+                                    res = global::Mist.Common.NetResult.NR_LoginError;
                                     break;
                                 }
                             case 152:
                                 {
-                                    res = global::Mist.Common.NetResult.ChainMasteryIsMax;
+                                    res = global::Mist.Common.NetResult.NR_InvisibleShopItem;
                                     break;
                                 }
                             case 153:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughItemCountReqList;
+                                    res = global::Mist.Common.NetResult.NR_InvalidShopSequence;
                                     break;
                                 }
                             case 154:
                                 {
-                                    res = global::Mist.Common.NetResult.NotEnoughUpgradeCurrency;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                                     break;
                                 }
                             case 155:
                                 {
-                                    res = global::Mist.Common.NetResult.InboxMailNotFound;
+                                    res = global::Mist.Common.NetResult.NR_UnusableNickName;
                                     break;
                                 }
                             case 156:
                                 {
-                                    res = global::Mist.Common.NetResult.MailAlreadyReceived;
+                                    res = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
                                     break;
                                 }
                             case 157:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerBindComplet;
+                                    res = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                                     break;
                                 }
                             case 158:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerBindTargetBlock;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                                     break;
                                 }
                             case 159:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerBindSelfBlock;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                                     break;
                                 }
                             case 160:
                                 {
-                                    res = global::Mist.Common.NetResult.NotActiveFollowerBind;
+                                    res = global::Mist.Common.NetResult.NR_GameServerIsFull;
                                     break;
                                 }
                             case 161:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMatchBindOption;
+                                    res = global::Mist.Common.NetResult.NR_InvalidParam;
                                     break;
                                 }
                             case 162:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyFollower;
+                                    res = global::Mist.Common.NetResult.NR_InvalidSellType;
                                     break;
                                 }
                             case 163:
                                 {
-                                    res = global::Mist.Common.NetResult.ImpossibleFollowerState;
+                                    res = global::Mist.Common.NetResult.NR_InventoryIsFull;
                                     break;
                                 }
                             case 164:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerRejectYet;
+                                    res = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
                                     break;
                                 }
                             case 165:
                                 {
-                                    res = global::Mist.Common.NetResult.OverTimeInviteResponse;
+                                    res = global::Mist.Common.NetResult.NR_NoMorePurchase;
                                     break;
                                 }
                             case 166:
                                 {
-                                    res = global::Mist.Common.NetResult.FollowerBindMustReq;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                                     break;
                                 }
                             case 167:
                                 {
-                                    res = global::Mist.Common.NetResult.TargetAlreadyState;
+                                    res = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
                                     break;
                                 }
                             case 168:
                                 {
-                                    res = global::Mist.Common.NetResult.NotReleaseFarm;
+                                    res = global::Mist.Common.NetResult.NR_InvalidPortraitID;
                                     break;
                                 }
                             case 169:
                                 {
-                                    res = global::Mist.Common.NetResult.OverTimeFarmArrange;
+                                    res = global::Mist.Common.NetResult.NR_InvalidAppVersion;
                                     break;
                                 }
                             case 170:
                                 {
-                                    res = global::Mist.Common.NetResult.FarmGuildBuild;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
                                     break;
                                 }
                             case 171:
                                 {
-                                    res = global::Mist.Common.NetResult.NotExistSetting;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                                     break;
                                 }
                             case 172:
                                 {
-                                    res = global::Mist.Common.NetResult.NotFoundAutomatonGroupInfo;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                                     break;
                                 }
                             case 173:
                                 {
-                                    res = global::Mist.Common.NetResult.NotFoundAutomatonInfo;
+                                    res = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                                     break;
                                 }
                             case 174:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyDedication;
+                                    res = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                                     break;
                                 }
                             case 175:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMacthAutomatonServerInfo;
+                                    res = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                                     break;
                                 }
                             case 176:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMacthLimitMyCastleExtendCount;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                                     break;
                                 }
                             case 177:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMacthLimitMyCastleSlotCount;
+                                    res = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
                                     break;
                                 }
                             case 178:
                                 {
-                                    res = global::Mist.Common.NetResult.NotAwakeMyCastleCrystal;
+                                    res = global::Mist.Common.NetResult.NR_ServerChecking;
                                     break;
                                 }
                             case 179:
                                 {
-                                    res = global::Mist.Common.NetResult.JoinedCastleGuild;
+                                    res = global::Mist.Common.NetResult.NR_RedisConnectError;
                                     break;
                                 }
                             case 180:
                                 {
-                                    res = global::Mist.Common.NetResult.NotMyCastleCrystal;
+                                    res = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                                     break;
                                 }
                             case 181:
                                 {
-                                    res = global::Mist.Common.NetResult.NotRuleRandomItem;
+                                    res = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                                     break;
                                 }
                             case 182:
                                 {
-                                    res = global::Mist.Common.NetResult.WrongDateRandomItem;
+                                    res = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                                     break;
                                 }
                             case 183:
                                 {
-                                    res = global::Mist.Common.NetResult.AlreadyPlayToday;
+                                    res = global::Mist.Common.NetResult.NR_FullChatChannel;
                                     break;
                                 }
                             case 184:
                                 {
-                                    res = global::Mist.Common.NetResult.NotVaildBujeok;
+                                    res = global::Mist.Common.NetResult.NR_DoReboot;
                                     break;
                                 }
                             // Any wire value without a case lands here, and ThrowEnumException

@@ -234,553 +234,553 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                 // Wire codes run 1 to 7, then 9 to 184. Code 8 has no case and falls through to
                 // the default, which rejects it.
                 case 1:
-                    val = NetResult.IPHONE_ANDROID_MARKET_INVALID_RECEIPT;
+                    val = NetResult.NR_OK;
                     break;
                 case 2:
-                    val = NetResult.IPHONE_ITUNES_MISMATCH_PACKAGE;
+                    val = NetResult.NR_Error;
                     break;
                 case 3:
-                    val = NetResult.UNABLE_PURCHASE_STARTCONDITION;
+                    val = NetResult.NR_InvalidItem;
                     break;
                 case 4:
-                    val = NetResult.ANDROID_MARKET_NO_INTERNET;
+                    val = NetResult.NR_InvalidPlayerID;
                     break;
                 case 5:
-                    val = NetResult.ANDROID_MARKET_IAP_DISCONNECT;
+                    val = NetResult.NR_InvalidSecurityKey;
                     break;
                 case 6:
-                    val = NetResult.ANDROID_MARKET_OTHER_ERROR;
+                    val = NetResult.NR_InvalidCharacter;
                     break;
                 case 7:
-                    val = NetResult.PURCHASE_FAIL;
+                    val = NetResult.NR_AlreadyFriend;
                     break;
                 case 9:
-                    val = NetResult.NOT_ENOUGH_MONEY;
+                    val = NetResult.NR_OverPendingCount;
                     break;
                 case 10:
-                    val = NetResult.NOT_ENOUGH_COIN;
+                    val = NetResult.NR_InvalidFriendID;
                     break;
                 case 11:
-                    val = NetResult.EVENT_NOT_OPEN;
+                    val = NetResult.NR_InvalidStageID;
                     break;
                 case 12:
-                    val = NetResult.NOT_ENOUGH_MAX_LEVEL;
+                    val = NetResult.NR_OverStageClearCount;
                     break;
                 case 13:
-                    val = NetResult.NOT_ENOUGH_HP;
+                    val = NetResult.NR_NoMoreStage;
                     break;
                 case 14:
-                    val = NetResult.NORMAL_MESSAGE;
+                    val = NetResult.NR_InvalidNextStageID;
                     break;
                 case 15:
-                    val = NetResult.PLUS_LIMITED;
+                    val = NetResult.NR_InvalidEndGameUser;
                     break;
                 case 16:
-                    val = NetResult.MINUS_LIMITED;
+                    val = NetResult.NR_InvalidCertificateKey;
                     break;
                 case 17:
-                    val = NetResult.IPHONE_ITUNES_UNKNOWN_ERROR;
+                    val = NetResult.NR_InvalidStageClearTime;
                     break;
                 case 18:
-                    val = NetResult.IPHONE_ITUNES_INVALID_RECEIPT;
+                    val = NetResult.NR_UnusualPlayerEnterStage;
                     break;
                 case 19:
-                    val = NetResult.IPHONE_ITUNES_AUTHENTIFICATION;
+                    val = NetResult.NR_AlreadyGameStageIn;
                     break;
                 case 20:
-                    val = NetResult.IPHONE_ITUNES_MATCH_WITH_SERVER_ERROR;
+                    val = NetResult.NR_NotEnoughBattery;
                     break;
                 case 21:
-                    val = NetResult.IPHONE_ITUNES_ADD_PAYMENT_ING;
+                    val = NetResult.NR_ServerSystemErr;
                     break;
                 case 22:
-                    val = NetResult.NOT_ENOUGH_QUEST;
+                    val = NetResult.NR_ServerDropItemErr;
                     break;
                 case 23:
-                    val = NetResult.ALREADY_PAID;
+                    val = NetResult.NR_ServerFindDropErr;
                     break;
                 case 24:
-                    val = NetResult.UNDER_MIN_QUANTITY;
+                    val = NetResult.NR_InvalidRewardItemType;
                     break;
                 case 25:
-                    val = NetResult.INVALID_TIME;
+                    val = NetResult.NR_NotEnoughGold;
                     break;
                 case 26:
-                    val = NetResult.INVALID_VALUE;
+                    val = NetResult.NR_NotEnoughGem;
                     break;
                 case 27:
-                    val = NetResult.ACCOUNT_LOCKED;
+                    val = NetResult.NR_RewardStateError;
                     break;
                 case 28:
-                    val = NetResult.NOT_ENOUGH_ZEN;
+                    val = NetResult.NR_InvalidSelectionIndex;
                     break;
                 case 29:
-                    val = NetResult.SALE_SOLD_OUT;
+                    val = NetResult.NR_InvalidStageMode;
                     break;
                 case 30:
-                    val = NetResult.NOT_ENOUGH_QUEST_KIND;
+                    val = NetResult.NR_NotEnoughChallengePoint;
                     break;
                 case 31:
-                    val = NetResult.INVALID_RESULT;
+                    val = NetResult.NR_InvalidOccupyItemType;
                     break;
                 case 32:
-                    val = NetResult.BELOW_USER_LEVEL;
+                    val = NetResult.NR_InvalidEquipType;
                     break;
                 case 33:
-                    val = NetResult.ROOM_FULL;
+                    val = NetResult.NR_InvalidItemID;
                     break;
                 case 34:
-                    val = NetResult.ALREADY_OPENED_ROOM;
+                    val = NetResult.NR_InitDBError;
                     break;
                 case 35:
-                    val = NetResult.ADMIN_LOCK;
+                    val = NetResult.NR_AlreadyConnectedUser;
                     break;
                 case 36:
-                    val = NetResult.VIP_ONLY;
+                    val = NetResult.NR_InvalidStageState;
                     break;
                 case 37:
-                    val = NetResult.DISPATCH_SERVER_ERROR;
+                    val = NetResult.NR_OccpyPointFull;
                     break;
                 case 38:
-                    val = NetResult.UPDATE_REQUEST;
+                    val = NetResult.NR_ItemPowerUpExpFull;
                     break;
                 case 39:
-                    val = NetResult.LOGIN_REQUEST;
+                    val = NetResult.NR_NotEnoughPowerupSton;
                     break;
                 case 40:
-                    val = NetResult.IN_USE_CHARACTER;
+                    val = NetResult.NR_InvalidEnchantID;
                     break;
                 case 41:
-                    val = NetResult.NOT_AVAILABLE_REBIRTH;
+                    val = NetResult.NR_ItemLevelUpExpFull;
                     break;
                 case 42:
-                    val = NetResult.NOT_ENOUGH_KING_OFFENSE_POINT;
+                    val = NetResult.NR_InvalidUpgradeID;
                     break;
                 case 43:
-                    val = NetResult.EXIST_UNDERREWARDS;
+                    val = NetResult.NR_NotEnoughUpgradeSton;
                     break;
                 case 44:
-                    val = NetResult.ALREADY_SETTED;
+                    val = NetResult.NR_MissionFailed;
                     break;
                 case 45:
-                    val = NetResult.NOT_ORG;
+                    val = NetResult.NR_NoInServer;
                     break;
                 case 46:
-                    val = NetResult.SMALL_REWARD_QUAL;
+                    val = NetResult.NR_RequireNickName;
                     break;
                 case 47:
-                    val = NetResult.IS_MAXLEVEL;
+                    val = NetResult.NR_InvalidNickNameLength;
                     break;
                 case 48:
-                    val = NetResult.IS_NOT_EVENT;
+                    val = NetResult.NR_DuplicatedNickName;
                     break;
                 case 49:
-                    val = NetResult.IMPOSSIBLE_RESULT;
+                    val = NetResult.NR_InvalidCharacterType;
                     break;
                 case 50:
-                    val = NetResult.IMPOSSIBLE_DIE;
+                    val = NetResult.NR_DuplicatedCharaterType;
                     break;
                 case 51:
-                    val = NetResult.INSUFFICIENT_COST;
+                    val = NetResult.NR_InvalidUserDBID;
                     break;
                 case 52:
-                    val = NetResult.ABOVE_MAX_QUANTITY;
+                    val = NetResult.NR_InvalidActiveSkillID;
                     break;
                 case 53:
-                    val = NetResult.OUT_OF_RANK;
+                    val = NetResult.NR_FullActiveSkillLevel;
                     break;
                 case 54:
-                    val = NetResult.SYSTEM_ERROR;
+                    val = NetResult.NR_NotEnoughCharacterLevel;
                     break;
                 case 55:
-                    val = NetResult.NOT_ENOUGH_PACKAGE;
+                    val = NetResult.NR_InvalidPassiveSkillID;
                     break;
                 case 56:
-                    val = NetResult.USER_SEASON_ACCUMMULATED_STATUS;
+                    val = NetResult.NR_FullPassiveSkillLevel;
                     break;
                 case 57:
-                    val = NetResult.ORG_SEASON_ACCUMMULATED_STATUS;
+                    val = NetResult.NR_ClientTimeOut;
                     break;
                 case 58:
-                    val = NetResult.WORD_IS_WILDCARD;
+                    val = NetResult.NR_NickNameLengthTooShort;
                     break;
                 case 59:
-                    val = NetResult.WORD_IS_NULL_OR_BLACKLIST;
+                    val = NetResult.NR_NickNameLengthTooLong;
                     break;
                 case 60:
-                    val = NetResult.WORD_IS_NOT_ALPHABET;
+                    val = NetResult.NR_InvalidChatChannel;
                     break;
                 case 61:
-                    val = NetResult.WORD_IS_LENGTH_UNDER;
+                    val = NetResult.NR_InvalidChangeItemID;
                     break;
                 case 62:
-                    val = NetResult.WORD_IS_LENGTH_OVER;
+                    val = NetResult.NR_InvalidMailSerialID;
                     break;
                 case 63:
-                    val = NetResult.WORD_IS_PROPERTY_NAME;
+                    val = NetResult.NR_InvalidShopItemID;
                     break;
                 case 64:
-                    val = NetResult.WORD_NOT_INCLUDE_NUMBER;
+                    val = NetResult.NR_NotEnoughPriceValue;
                     break;
                 case 65:
-                    val = NetResult.WORD_NOT_INCLUDE_SPACE;
+                    val = NetResult.NR_InvalidVenderType;
                     break;
                 case 66:
-                    val = NetResult.WORD_NOT_INCLUDE_CHINESE_KANA;
+                    val = NetResult.NR_OverflowReqChallengeRankPageIdx;
                     break;
                 case 67:
-                    val = NetResult.WORD_NOT_INCLUDE_CHINESE;
+                    val = NetResult.NR_InvalidChallengeType;
                     break;
                 case 68:
-                    val = NetResult.WORD_NOT_INCLUDE_KOREAN;
+                    val = NetResult.NR_NotFoundTargetInfo;
                     break;
                 case 69:
-                    val = NetResult.WORD_NOT_INCLUDE_JAPAN_HINA_KATANA;
+                    val = NetResult.NR_NotFoundRankInfo;
                     break;
                 case 70:
-                    val = NetResult.WORD_NOT_INCLUDE_JAPAN_KATAKANA;
+                    val = NetResult.NR_NotFoundChallengeDuelInfo;
                     break;
                 case 71:
-                    val = NetResult.WORD_NOT_INCLUDE_JAPAN_EUROPE_ALPHABET_NUMBER;
+                    val = NetResult.NR_NotFoundPlayerBattleInfo;
                     break;
                 case 72:
-                    val = NetResult.DONT_HAVE_PETITEM;
+                    val = NetResult.NR_AlreadyInChallengeStage;
                     break;
                 case 73:
-                    val = NetResult.M_COUNT_IS_0;
+                    val = NetResult.NR_InvalidEndChallengeStage;
                     break;
                 case 74:
-                    val = NetResult.HE_DIE;
+                    val = NetResult.NR_FailCertificateKeyCheck;
                     break;
                 case 75:
-                    val = NetResult.HE_LOBBY;
+                    val = NetResult.NR_InvalidShopPriceType;
                     break;
                 case 76:
-                    val = NetResult.DONT_HAVE_ITEM;
+                    val = NetResult.NR_InvalidShopScriptInfo;
                     break;
                 case 77:
-                    val = NetResult.NOT_ENOUGH_RESOURCE;
+                    val = NetResult.NR_FailCreateItem;
                     break;
                 case 78:
-                    val = NetResult.M_TARGET_REFRESH;
+                    val = NetResult.NR_InvalidMailStartIdx;
                     break;
                 case 79:
-                    val = NetResult.M_NO_TARGET;
+                    val = NetResult.NR_NotFoundDetailMailInfo;
                     break;
                 case 80:
-                    val = NetResult.PLAYER_IS_NULL;
+                    val = NetResult.NR_NotFoundStartBuffScript;
                     break;
                 case 81:
-                    val = NetResult.BOTH_CURE_SAME_STATUS;
+                    val = NetResult.NR_InvalidGoodsType;
                     break;
                 case 82:
-                    val = NetResult.BOTH_MP_CURE_SAME_STATUS;
+                    val = NetResult.NR_NotFoundChallengeStage;
                     break;
                 case 83:
-                    val = NetResult.SAME_INDEX;
+                    val = NetResult.NR_NotFoundChallengeDuelScript;
                     break;
                 case 84:
-                    val = NetResult.SAME_STATUS;
+                    val = NetResult.NR_ChallengeDuelTimeOver;
                     break;
                 case 85:
-                    val = NetResult.NOT_JOINED_ORG;
+                    val = NetResult.NR_NotEnoughTicket;
                     break;
                 case 86:
-                    val = NetResult.NOT_ORG_CONFERENCE_TIME;
+                    val = NetResult.NR_NotEnoughLoginTimeRewardTime;
                     break;
                 case 87:
-                    val = NetResult.NOT_ENOUGH_RESERVE_POINT;
+                    val = NetResult.NR_InvalidMetaForceID;
                     break;
                 case 88:
-                    val = NetResult.CANT_FIND_BOSS_INFO;
+                    val = NetResult.NR_FullMetaForceLevel;
                     break;
                 case 89:
-                    val = NetResult.ALREADY_DESTORYED_BOSS;
+                    val = NetResult.NR_NotEnoughMetaForceExp;
                     break;
                 case 90:
-                    val = NetResult.PATTERN_INDEX_3_EMPTY;
+                    val = NetResult.NR_InvalidMetaForceLevelUpOrder;
                     break;
                 case 91:
-                    val = NetResult.PATTERN_INDEX_4_EMPTY;
+                    val = NetResult.NR_NotEnoughModePoint;
                     break;
                 case 92:
-                    val = NetResult.PATTERN_INDEX_5_EMPTY;
+                    val = NetResult.NR_NotEnoughSweepTicket;
                     break;
                 case 93:
-                    val = NetResult.FULL_INVEN;
+                    val = NetResult.NR_NotClearStage;
                     break;
                 case 94:
-                    val = NetResult.Farm_FIND_NOT_WANTED_ORACLE;
+                    val = NetResult.NR_FailNotCompleteMission;
                     break;
                 case 95:
-                    val = NetResult.Farm_INSUFFICIENT_ORACLE_COUNT;
+                    val = NetResult.NR_NotFoundMissionScript;
                     break;
                 case 96:
-                    val = NetResult.Farm_FULL_ORACLE_POINT;
+                    val = NetResult.NR_InvalidMissionRewardType;
                     break;
                 case 97:
-                    val = NetResult.Farm_NOT_ENOUGH_QUESTPOINT;
+                    val = NetResult.NR_NotFoundContestsShopInfo;
                     break;
                 case 98:
-                    val = NetResult.Farm_NOT_FOUND_MAPINFO;
+                    val = NetResult.NR_InvalidShopType;
                     break;
                 case 99:
-                    val = NetResult.Farm_LONGTIME_GAME_PLAY;
+                    val = NetResult.NR_NotUsableItem;
                     break;
                 case 100:
-                    val = NetResult.Farm_2TIMES_TELEPORT_IN_ROOM;
+                    val = NetResult.NR_GameScriptErr;
                     break;
                 case 101:
-                    val = NetResult.Farm_UNNECESSARY_REBIRTH;
+                    val = NetResult.NR_InvalidShopReqTeamLV;
                     break;
                 case 102:
-                    val = NetResult.Farm_EXCEED_REBIRTH_COUNT;
+                    val = NetResult.NR_NM_Session;
                     break;
                 case 103:
-                    val = NetResult.Farm_NOT_ENOUGH_STONE;
+                    val = NetResult.NR_NM_Protocol;
                     break;
                 case 104:
-                    val = NetResult.LIMITED_AVATAR_ACCURACY;
+                    val = NetResult.NR_NM_System;
                     break;
                 case 105:
-                    val = NetResult.LIMITED_AVATAR_DODGE;
+                    val = NetResult.NR_NM_InvalidDataFormat;
                     break;
                 case 106:
-                    val = NetResult.LIMITED_AVATAR_CRI;
+                    val = NetResult.NR_NM_NotExistGameToken;
                     break;
                 case 107:
-                    val = NetResult.NOT_EPIC_PLUS_RATE;
+                    val = NetResult.NR_NM_NotLatestGameToken;
                     break;
                 case 108:
-                    val = NetResult.ALREADY_EPIC_PLUS_RATE;
+                    val = NetResult.NR_InvalidTimeContainerID;
                     break;
                 case 109:
-                    val = NetResult.Farm_INSUFFICIENT_HERO_COUNT;
+                    val = NetResult.NR_HaveNoItemToConsume;
                     break;
                 case 110:
-                    val = NetResult.Farm_INSUFFICIENT_ENEMY_COUNT;
+                    val = NetResult.NR_FailedToDefaultItemCreation;
                     break;
                 case 111:
-                    val = NetResult.NOT_ENOUGH_FRIENDLY;
+                    val = NetResult.NR_FailedToMetaforceDBCreation;
                     break;
                 case 112:
-                    val = NetResult.INSUFFICIENT_NUMBER_FORMATION;
+                    val = NetResult.NR_FailedToDefaultActiveSkill;
                     break;
                 case 113:
-                    val = NetResult.INVALID_INFORMATION_FORMATION;
+                    val = NetResult.NR_FailedToDefaultBattery;
                     break;
                 case 114:
-                    val = NetResult.THERE_ARE_NO_MORE_SPACE_FORMATION;
+                    val = NetResult.NR_CouldNotFoundDefaultHero;
                     break;
                 case 115:
-                    val = NetResult.ALREADY_MEMBER_OF_ORG;
+                    val = NetResult.NR_AlreadyEnterChannel;
                     break;
                 case 116:
-                    val = NetResult.NOT_EXIST_ORG;
+                    val = NetResult.NR_InvalidChatUser;
                     break;
                 case 117:
-                    val = NetResult.NOT_OPENED_RECRUIT;
+                    val = NetResult.NR_InvalidChannelNumber;
                     break;
                 case 118:
-                    val = NetResult.CONTENTS_PURCHASED;
+                    val = NetResult.NR_InvalidGuild;
                     break;
                 case 119:
-                    val = NetResult.NOT_EXCHANGED_ZEN;
+                    val = NetResult.NR_BlockPlayer;
                     break;
                 case 120:
-                    val = NetResult.INVALID_WORD_ITEM_NAME;
+                    val = NetResult.NR_NotEnoughItemExp;
                     break;
                 case 121:
-                    val = NetResult.Battle_INVALID_ATTACK_LEVEL;
+                    val = NetResult.NR_InvalidAccount;
                     break;
                 case 122:
-                    val = NetResult.ALREADY_RECEIVED_EVENTITEM;
+                    val = NetResult.NR_DBSaveError;
                     break;
                 case 123:
-                    val = NetResult.CANT_RECIVE_EVENTITEM;
+                    val = NetResult.NR_FenretoConnectionErr;
                     break;
                 case 124:
-                    val = NetResult.NOT_ENOUGH_EVENTITEM;
+                    val = NetResult.NR_FenreToAuthError;
                     break;
                 case 125:
-                    val = NetResult.ALREADY_EXIST_EVENT_OVERTIME;
+                    val = NetResult.NR_ERR_SESSION;
                     break;
                 case 126:
-                    val = NetResult.OVERTIME_USER_DATA_NOT_FOUND;
+                    val = NetResult.NR_ERR_PROTOCOL;
                     break;
                 case 127:
-                    val = NetResult.Finish_OVERTIME;
+                    val = NetResult.NR_ERR_SYSTEM;
                     break;
                 case 128:
-                    val = NetResult.DELETE_QUICKSLOT_ITEM;
+                    val = NetResult.NR_ERR_INVALID_DATA_FORMAT;
                     break;
                 case 129:
-                    val = NetResult.Challenge_NoOpen_Menu;
+                    val = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                     break;
                 case 130:
-                    val = NetResult.Challenge_Registered_Before;
+                    val = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                     break;
                 case 131:
-                    val = NetResult.ALREADY_RECEIVED_ITEM;
+                    val = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                     break;
                 case 132:
-                    val = NetResult.NOT_ENOUGH_POINT;
+                    val = NetResult.NR_ERR_NOT_SUPPORTED;
                     break;
                 case 133:
-                    val = NetResult.IS_SEAL_WEAPON;
+                    val = NetResult.NR_ERR_INVALID_KEY_LENGTH;
                     break;
                 case 134:
-                    val = NetResult.M_CANNOT_FIND_MONSTER;
+                    val = NetResult.NR_ERR_TIMEOUT;
                     break;
                 case 135:
-                    val = NetResult.DONT_HAVE_PRIVATEFARM;
+                    val = NetResult.NR_DuplicatedAccount;
                     break;
                 case 136:
-                    val = NetResult.NOT_ENOUGH_LEVEL;
+                    val = NetResult.NR_DuplicatedPlayerInfoDB;
                     break;
                 case 137:
-                    val = NetResult.NOT_ENOUGH_FUND;
+                    val = NetResult.NR_DuplicatedPlayerStatusDB;
                     break;
                 case 138:
-                    val = NetResult.NOT_PRIVATEFARM;
+                    val = NetResult.NR_InvalidResourceInfo;
                     break;
                 case 139:
-                    val = NetResult.NOT_ENOUGH_PointReward;
+                    val = NetResult.NR_NotEnoughOccupyRewardTime;
                     break;
                 case 140:
-                    val = NetResult.NOT_ENOUGH_ARMORPOINT;
+                    val = NetResult.NR_OverflowRivivalCount;
                     break;
                 case 141:
-                    val = NetResult.CANT_REINFORCE_MAX;
+                    val = NetResult.NR_NotEnoughChallengeEnterCount;
                     break;
                 case 142:
-                    val = NetResult.USERITEM_IS_MAX;
+                    val = NetResult.NR_NotEnoughMetaForceResource;
                     break;
                 case 143:
-                    val = NetResult.LIVE_PERIOD_ITEM;
+                    val = NetResult.NR_FailStageTimeOver;
                     break;
                 case 144:
-                    val = NetResult.CANT_AVATAR_FORMATION_WHEN_CHALLENGE;
+                    val = NetResult.NR_InvalidDungeonType;
                     break;
                 case 145:
-                    val = NetResult.IS_EXPIRED_GAMBLE;
+                    val = NetResult.NR_NotExistFriend;
                     break;
                 case 146:
-                    val = NetResult.BUY_FISHING;
+                    val = NetResult.NR_OverflowFriendInviteCount;
                     break;
                 case 147:
-                    val = NetResult.INVALID_DATE;
+                    val = NetResult.NR_OverflowFriendDeleteCount;
                     break;
                 case 148:
-                    val = NetResult.NOT_ENOUGH_REINFORCE_MATERIAL;
+                    val = NetResult.NR_NotEnoughTimeToSendFriendGift;
                     break;
                 case 149:
-                    val = NetResult.DONTHAVE_REINFORCE_MATERIAL;
+                    val = NetResult.NR_OverflowFriendCount;
                     break;
                 case 150:
-                    val = NetResult.DONTHAVE_WEAPON;
+                    val = NetResult.NR_OverflowTargetFriendCount;
                     break;
                 case 151:
-                    val = NetResult.DONTHAVE_EQUIP_ITEM;
+                    val = NetResult.NR_LoginError;
                     break;
                 case 152:
-                    val = NetResult.OVERFLOW_ARMORPOINT;
+                    val = NetResult.NR_InvisibleShopItem;
                     break;
                 case 153:
-                    val = NetResult.INVALID_ARMORPOINT;
+                    val = NetResult.NR_InvalidShopSequence;
                     break;
                 case 154:
-                    val = NetResult.INVALID_OPTIONHOLE;
+                    val = NetResult.NR_AlreadyLoadedShopData;
                     break;
                 case 155:
-                    val = NetResult.INVALID_RECEIPT;
+                    val = NetResult.NR_UnusableNickName;
                     break;
                 case 156:
-                    val = NetResult.CANNOT_ADD_MORE_FRIEND;
+                    val = NetResult.NR_ContentsSwitchOff;
                     break;
                 case 157:
-                    val = NetResult.ALREADY_FAILED;
+                    val = NetResult.NR_OverFlowFriendGiftRecvCount;
                     break;
                 case 158:
-                    val = NetResult.ALREADY_NOTICED;
+                    val = NetResult.NR_NotFoundFriendInfoByName;
                     break;
                 case 159:
-                    val = NetResult.STATUS_UNKNOWN_SW;
+                    val = NetResult.NR_NotFoundFriendInfoInServer;
                     break;
                 case 160:
-                    val = NetResult.REDUXED_BLANK;
+                    val = NetResult.NR_GameServerIsFull;
                     break;
                 case 161:
-                    val = NetResult.REDUXED_OVERFLOW;
+                    val = NetResult.NR_InvalidParam;
                     break;
                 case 162:
-                    val = NetResult.NOT_ALLOWED_CHO_JU_TITLE;
+                    val = NetResult.NR_InvalidSellType;
                     break;
                 case 163:
-                    val = NetResult.CHANGED_EQUIPMENT_ON_TIME;
+                    val = NetResult.NR_InventoryIsFull;
                     break;
                 case 164:
-                    val = NetResult.CANT_CROPTION_MOVE_NOT_FULLSLOT;
+                    val = NetResult.NR_OverPackageLimitCount;
                     break;
                 case 165:
-                    val = NetResult.USED_ITEM;
+                    val = NetResult.NR_NoMorePurchase;
                     break;
                 case 166:
-                    val = NetResult.SORRY_INVALID_OPTION;
+                    val = NetResult.NR_NotFoundTutorialStepScript;
                     break;
                 case 167:
-                    val = NetResult.CANT_CONVERSION_ACCESSORY;
+                    val = NetResult.NR_ReconnectInSameSession;
                     break;
                 case 168:
-                    val = NetResult.ALREADT_QUEST_CLEAR;
+                    val = NetResult.NR_InvalidPortraitID;
                     break;
                 case 169:
-                    val = NetResult.ALREADY_MAXEAPON;
+                    val = NetResult.NR_InvalidAppVersion;
                     break;
                 case 170:
-                    val = NetResult.REAL_TIMEOUT;
+                    val = NetResult.NR_NotEnoughActUpResource;
                     break;
                 case 171:
-                    val = NetResult.CLEAR_STORYMODE_BEFORE;
+                    val = NetResult.NR_NotEnoughPlayerEnableAct;
                     break;
                 case 172:
-                    val = NetResult.NOT_OPENED_EVENT;
+                    val = NetResult.NR_AlreadyBeginPlatformQuest;
                     break;
                 case 173:
-                    val = NetResult.DONT_HAVE_WEAPON_ITEM;
+                    val = NetResult.NR_AlreadyCompletePlatformQuest;
                     break;
                 case 174:
-                    val = NetResult.NOT_AVAILABLE_FARM_HELL_OPEN;
+                    val = NetResult.NR_NotInProgressPlatformQuest;
                     break;
                 case 175:
-                    val = NetResult.NOT_AVAILABLE_GENERALS;
+                    val = NetResult.NR_InvalidPlatformQuestID;
                     break;
                 case 176:
-                    val = NetResult.NOT_AVAILABLE_GENERALS_PART;
+                    val = NetResult.NR_NotEnoughTeamLevel;
                     break;
                 case 177:
-                    val = NetResult.NOT_UPPER_GENERALS;
+                    val = NetResult.NR_NotClearedPrevStage;
                     break;
                 case 178:
-                    val = NetResult.LIMITED_MAXLEVEL_GENERALS;
+                    val = NetResult.NR_ServerChecking;
                     break;
                 case 179:
-                    val = NetResult.NOT_FOUND_SERVER_CONTENTS;
+                    val = NetResult.NR_RedisConnectError;
                     break;
                 case 180:
-                    val = NetResult.ALREADY_FAIL;
+                    val = NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                     break;
                 case 181:
-                    val = NetResult.NOT_ENOUGH_GENERAL_GRADEUP_ITEM;
+                    val = NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                     break;
                 case 182:
-                    val = NetResult.NOT_ENOUGH_BARRACK_CHANGEITEM;
+                    val = NetResult.NR_InvalidSpecialOfferRewardType;
                     break;
                 case 183:
-                    val = NetResult.CAN_NOT_CHANGE_WEAPON_TYPE;
+                    val = NetResult.NR_FullChatChannel;
                     break;
                 case 184:
-                    val = NetResult.IS_SPECIALOPTION;
+                    val = NetResult.NR_DoReboot;
                     break;
                 default:
                     // ThrowEnumException throws, so any code without a case (0, 8, negatives,

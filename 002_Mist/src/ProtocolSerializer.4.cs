@@ -123,20 +123,20 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		switch (account)
 		{
-			case global::Mist.Common.AssociationAccount.ASSOC_INVALID_ACCOUNT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.ASSOC_INVALID_ACCOUNT, writer);
+			case global::Mist.Common.AssociationAccount.AA_GUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.AA_GUEST, writer);
 				break;
-			case global::Mist.Common.AssociationAccount.ASSOC_DEMO_ACCOUNT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.ASSOC_DEMO_ACCOUNT, writer);
+			case global::Mist.Common.AssociationAccount.AA_GOOGLE:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.AA_GOOGLE, writer);
 				break;
-			case global::Mist.Common.AssociationAccount.ASSOC_FB_ACCOUNT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.ASSOC_FB_ACCOUNT, writer);
+			case global::Mist.Common.AssociationAccount.AA_FACEBOOK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.AA_FACEBOOK, writer);
 				break;
-			case global::Mist.Common.AssociationAccount.ASSOC_GC_ACCOUNT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.ASSOC_GC_ACCOUNT, writer);
+			case global::Mist.Common.AssociationAccount.AA_GAMECENTER:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.AA_GAMECENTER, writer);
 				break;
-			case global::Mist.Common.AssociationAccount.ASSOC_PID_ACCOUNT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.ASSOC_PID_ACCOUNT, writer);
+			case global::Mist.Common.AssociationAccount.AA_FENRETO:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Mist.Common.AssociationAccount.AA_FENRETO, writer);
 				break;
 			default:
 				// A value outside the five named kinds throws instead of putting an arbitrary
@@ -223,19 +223,19 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (accountValue)
 					{
 						case 1:
-							account = global::Mist.Common.AssociationAccount.ASSOC_INVALID_ACCOUNT;
+							account = global::Mist.Common.AssociationAccount.AA_GUEST;
 							break;
 						case 2:
-							account = global::Mist.Common.AssociationAccount.ASSOC_DEMO_ACCOUNT;
+							account = global::Mist.Common.AssociationAccount.AA_GOOGLE;
 							break;
 						case 3:
-							account = global::Mist.Common.AssociationAccount.ASSOC_FB_ACCOUNT;
+							account = global::Mist.Common.AssociationAccount.AA_FACEBOOK;
 							break;
 						case 4:
-							account = global::Mist.Common.AssociationAccount.ASSOC_GC_ACCOUNT;
+							account = global::Mist.Common.AssociationAccount.AA_GAMECENTER;
 							break;
 						case 5:
-							account = global::Mist.Common.AssociationAccount.ASSOC_PID_ACCOUNT;
+							account = global::Mist.Common.AssociationAccount.AA_FENRETO;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::Mist.Common.AssociationAccount), accountValue);

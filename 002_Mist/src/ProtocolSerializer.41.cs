@@ -4,7 +4,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(S2C_ActUpItem a, ProtoBuf.ProtoWriter b)
   {
     // Subtypes are rejected because only this type's fields get written.
-    if (((object)a.GetType()) != typeof(S2C_ActUpItem)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2C_ActUpItem), ((object)a.GetType())); }
+    if (((object)a.GetType()) != typeof(S2C_ActUpItem)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2C_ActUpItem), a.GetType()); }
     NetResult v00 = a.res;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     int v10 = (int)v00;

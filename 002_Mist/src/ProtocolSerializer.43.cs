@@ -41,37 +41,37 @@ public sealed partial class ProtocolSerializer : TypeModel
 				switch (rawValue = source.ReadInt32())
 				{
 					case 1:
-						priceType = GameAssetType.Char;
+						priceType = GameAssetType.GAT_BATTERY;
 						break;
 					case 2:
-						priceType = GameAssetType.Part;
+						priceType = GameAssetType.GAT_TEARGEM;
 						break;
 					case 3:
-						priceType = GameAssetType.Weapon;
+						priceType = GameAssetType.GAT_GOLD;
 						break;
 					case 4:
-						priceType = GameAssetType.Skill;
+						priceType = GameAssetType.GAT_TICKET;
 						break;
 					case 5:
-						priceType = GameAssetType.Guild;
+						priceType = GameAssetType.GAT_BATTERYTIME;
 						break;
 					case 6:
-						priceType = GameAssetType.Hero;
+						priceType = GameAssetType.GAT_ITEM;
 						break;
 					case 7:
-						priceType = GameAssetType.Mist;
+						priceType = GameAssetType.GAT_EXP;
 						break;
 					case 8:
-						priceType = GameAssetType.Cash;
+						priceType = GameAssetType.GAT_METAFORCE;
 						break;
 					case 9:
-						priceType = GameAssetType.Sheol;
+						priceType = GameAssetType.GAT_MODEPOINT;
 						break;
 					case 10:
-						priceType = GameAssetType.Recharge;
+						priceType = GameAssetType.GAT_SWEEPTICKET;
 						break;
 					case 11:
-						priceType = GameAssetType.Essence;
+						priceType = GameAssetType.GAT_ETC;
 						break;
 					default:
 						source.ThrowEnumException(typeof(Mist.Common.GameAssetType), rawValue);

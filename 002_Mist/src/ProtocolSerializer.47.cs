@@ -7,7 +7,7 @@ using ProtoBuf;
 /// per message type. The overload is chosen by the static type of the first argument, which is why
 /// a typed null is passed when reading a nested message.
 /// </summary>
-public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads an S2C_SkillUp_Active, merging into obj if one is given or creating one otherwise.
@@ -48,917 +48,917 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 					{
 						case 1:
 						{
-							result = Mist.Common.NetResult.ErrUnknown;
+							result = Mist.Common.NetResult.NR_OK;
 							break;
 						}
 						case 2:
 						{
-							result = Mist.Common.NetResult.ErrDbOperation;
+							result = Mist.Common.NetResult.NR_Error;
 							break;
 						}
 						case 3:
 						{
-							result = Mist.Common.NetResult.ErrSessionNotFound;
+							result = Mist.Common.NetResult.NR_InvalidItem;
 							break;
 						}
 						case 4:
 						{
-							result = Mist.Common.NetResult.ErrCannotReserveLoginNow;
+							result = Mist.Common.NetResult.NR_InvalidPlayerID;
 							break;
 						}
 						case 5:
 						{
-							result = Mist.Common.NetResult.ErrNicknameDuplicate;
+							result = Mist.Common.NetResult.NR_InvalidSecurityKey;
 							break;
 						}
 						case 6:
 						{
-							result = Mist.Common.NetResult.ErrInvalidUid;
+							result = Mist.Common.NetResult.NR_InvalidCharacter;
 							break;
 						}
 						case 7:
 						{
-							result = Mist.Common.NetResult.ErrBadInput;
+							result = Mist.Common.NetResult.NR_AlreadyFriend;
 							break;
 						}
 						case 9:
 						{
-							result = Mist.Common.NetResult.ErrFacebookToken;
+							result = Mist.Common.NetResult.NR_OverPendingCount;
 							break;
 						}
 						case 10:
 						{
-							result = Mist.Common.NetResult.ErrCannotReserveEnterNow;
+							result = Mist.Common.NetResult.NR_InvalidFriendID;
 							break;
 						}
 						case 11:
 						{
-							result = Mist.Common.NetResult.ErrDatabaseIsNotInitialized;
+							result = Mist.Common.NetResult.NR_InvalidStageID;
 							break;
 						}
 						case 12:
 						{
-							result = Mist.Common.NetResult.ErrStaticDataIsNotLoaded;
+							result = Mist.Common.NetResult.NR_OverStageClearCount;
 							break;
 						}
 						case 13:
 						{
-							result = Mist.Common.NetResult.ErrCommandNotFound;
+							result = Mist.Common.NetResult.NR_NoMoreStage;
 							break;
 						}
 						case 14:
 						{
-							result = Mist.Common.NetResult.ErrLineAssignFailed;
+							result = Mist.Common.NetResult.NR_InvalidNextStageID;
 							break;
 						}
 						case 15:
 						{
-							result = Mist.Common.NetResult.ErrLineNoSuchLine;
+							result = Mist.Common.NetResult.NR_InvalidEndGameUser;
 							break;
 						}
 						case 16:
 						{
-							result = Mist.Common.NetResult.ErrLineNotAssigned;
+							result = Mist.Common.NetResult.NR_InvalidCertificateKey;
 							break;
 						}
 						case 17:
 						{
-							result = Mist.Common.NetResult.ErrLineNoSuchUser;
+							result = Mist.Common.NetResult.NR_InvalidStageClearTime;
 							break;
 						}
 						case 18:
 						{
-							result = Mist.Common.NetResult.ErrLineDirectionError;
+							result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 							break;
 						}
 						case 19:
 						{
-							result = Mist.Common.NetResult.ErrNeedStageUpgrade;
+							result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 							break;
 						}
 						case 20:
 						{
-							result = Mist.Common.NetResult.ErrNeedPlayerLevelup;
+							result = Mist.Common.NetResult.NR_NotEnoughBattery;
 							break;
 						}
 						case 21:
 						{
-							result = Mist.Common.NetResult.ErrNeedPlayerSkillLevelup;
+							result = Mist.Common.NetResult.NR_ServerSystemErr;
 							break;
 						}
 						case 22:
 						{
-							result = Mist.Common.NetResult.ErrNeedRefillRegenItem;
+							result = Mist.Common.NetResult.NR_ServerDropItemErr;
 							break;
 						}
 						case 23:
 						{
-							result = Mist.Common.NetResult.ErrNeedGroupStageUnlock;
+							result = Mist.Common.NetResult.NR_ServerFindDropErr;
 							break;
 						}
 						case 24:
 						{
-							result = Mist.Common.NetResult.ErrInvalidGroupStageParams;
+							result = Mist.Common.NetResult.NR_InvalidRewardItemType;
 							break;
 						}
 						case 25:
 						{
-							result = Mist.Common.NetResult.ErrGroupStageAlreadyCleared;
+							result = Mist.Common.NetResult.NR_NotEnoughGold;
 							break;
 						}
 						case 26:
 						{
-							result = Mist.Common.NetResult.ErrUnknownChangeType;
+							result = Mist.Common.NetResult.NR_NotEnoughGem;
 							break;
 						}
 						case 27:
 						{
-							result = Mist.Common.NetResult.ErrRequireGoldButNotEnough;
+							result = Mist.Common.NetResult.NR_RewardStateError;
 							break;
 						}
 						case 28:
 						{
-							result = Mist.Common.NetResult.ErrRequireCashButNotEnough;
+							result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 							break;
 						}
 						case 29:
 						{
-							result = Mist.Common.NetResult.ErrRequirePlayerSlotScriptButNotEnough;
+							result = Mist.Common.NetResult.NR_InvalidStageMode;
 							break;
 						}
 						case 30:
 						{
-							result = Mist.Common.NetResult.ErrNeedDailyGoldLimitOver;
+							result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 							break;
 						}
 						case 31:
 						{
-							result = Mist.Common.NetResult.ErrGroupStageNotClearYet;
+							result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 							break;
 						}
 						case 32:
 						{
-							result = Mist.Common.NetResult.ErrJsonFormatChanged;
+							result = Mist.Common.NetResult.NR_InvalidEquipType;
 							break;
 						}
 						case 33:
 						{
-							result = Mist.Common.NetResult.ErrNeedMoreLife;
+							result = Mist.Common.NetResult.NR_InvalidItemID;
 							break;
 						}
 						case 34:
 						{
-							result = Mist.Common.NetResult.ErrStageStartFailure;
+							result = Mist.Common.NetResult.NR_InitDBError;
 							break;
 						}
 						case 35:
 						{
-							result = Mist.Common.NetResult.ErrStageEndFailure;
+							result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 							break;
 						}
 						case 36:
 						{
-							result = Mist.Common.NetResult.ErrDetectedThreeStrikeOut;
+							result = Mist.Common.NetResult.NR_InvalidStageState;
 							break;
 						}
 						case 37:
 						{
-							result = Mist.Common.NetResult.ErrNullAssetChangePackError;
+							result = Mist.Common.NetResult.NR_OccpyPointFull;
 							break;
 						}
 						case 38:
 						{
-							result = Mist.Common.NetResult.ErrAddToScriptUserAssetError;
+							result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 							break;
 						}
 						case 39:
 						{
-							result = Mist.Common.NetResult.ErrAddToCashUserAssetError;
+							result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 							break;
 						}
 						case 40:
 						{
-							result = Mist.Common.NetResult.ErrAddToGoldUserAssetError;
+							result = Mist.Common.NetResult.NR_InvalidEnchantID;
 							break;
 						}
 						case 41:
 						{
-							result = Mist.Common.NetResult.ErrAddToExpUserAssetError;
+							result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 							break;
 						}
 						case 42:
 						{
-							result = Mist.Common.NetResult.ErrAddToActionPointUserAssetError;
+							result = Mist.Common.NetResult.NR_InvalidUpgradeID;
 							break;
 						}
 						case 43:
 						{
-							result = Mist.Common.NetResult.ErrAddToItemUserAssetError;
+							result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 							break;
 						}
 						case 44:
 						{
-							result = Mist.Common.NetResult.ErrAssertAmountMinusNotEnough;
+							result = Mist.Common.NetResult.NR_MissionFailed;
 							break;
 						}
 						case 45:
 						{
-							result = Mist.Common.NetResult.ErrAssetInventoryWrite;
+							result = Mist.Common.NetResult.NR_NoInServer;
 							break;
 						}
 						case 46:
 						{
-							result = Mist.Common.NetResult.ErrAssetInventoryRead;
+							result = Mist.Common.NetResult.NR_RequireNickName;
 							break;
 						}
 						case 47:
 						{
-							result = Mist.Common.NetResult.ErrAddToPlayerError;
+							result = Mist.Common.NetResult.NR_InvalidNickNameLength;
 							break;
 						}
 						case 48:
 						{
-							result = Mist.Common.NetResult.ErrNoChange;
+							result = Mist.Common.NetResult.NR_DuplicatedNickName;
 							break;
 						}
 						case 49:
 						{
-							result = Mist.Common.NetResult.ErrPlayerTableRead;
+							result = Mist.Common.NetResult.NR_InvalidCharacterType;
 							break;
 						}
 						case 50:
 						{
-							result = Mist.Common.NetResult.ErrItemTableWrite;
+							result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 							break;
 						}
 						case 51:
 						{
-							result = Mist.Common.NetResult.ErrItemTableRead;
+							result = Mist.Common.NetResult.NR_InvalidUserDBID;
 							break;
 						}
 						case 52:
 						{
-							result = Mist.Common.NetResult.ErrGoldInventoryWrite;
+							result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 							break;
 						}
 						case 53:
 						{
-							result = Mist.Common.NetResult.ErrGoldInventoryRead;
+							result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 							break;
 						}
 						case 54:
 						{
-							result = Mist.Common.NetResult.ErrCashInventoryWrite;
+							result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 							break;
 						}
 						case 55:
 						{
-							result = Mist.Common.NetResult.ErrCashInventoryRead;
+							result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 							break;
 						}
 						case 56:
 						{
-							result = Mist.Common.NetResult.ErrStageLoadFailure;
+							result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 							break;
 						}
 						case 57:
 						{
-							result = Mist.Common.NetResult.ErrStageSaveFailure;
+							result = Mist.Common.NetResult.NR_ClientTimeOut;
 							break;
 						}
 						case 58:
 						{
-							result = Mist.Common.NetResult.ErrRewardListRead;
+							result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 							break;
 						}
 						case 59:
 						{
-							result = Mist.Common.NetResult.ErrRewardListWrite;
+							result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 							break;
 						}
 						case 60:
 						{
-							result = Mist.Common.NetResult.ErrRecipe2Read;
+							result = Mist.Common.NetResult.NR_InvalidChatChannel;
 							break;
 						}
 						case 61:
 						{
-							result = Mist.Common.NetResult.ErrGuildTableRead;
+							result = Mist.Common.NetResult.NR_InvalidChangeItemID;
 							break;
 						}
 						case 62:
 						{
-							result = Mist.Common.NetResult.ErrLevelTableRead;
+							result = Mist.Common.NetResult.NR_InvalidMailSerialID;
 							break;
 						}
 						case 63:
 						{
-							result = Mist.Common.NetResult.ErrDatabaseConnection;
+							result = Mist.Common.NetResult.NR_InvalidShopItemID;
 							break;
 						}
 						case 64:
 						{
-							result = Mist.Common.NetResult.ErrPlayerInventoryWrite;
+							result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 							break;
 						}
 						case 65:
 						{
-							result = Mist.Common.NetResult.ErrPlayerInventoryRead;
+							result = Mist.Common.NetResult.NR_InvalidVenderType;
 							break;
 						}
 						case 66:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemRead;
+							result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 							break;
 						}
 						case 67:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemWrite;
+							result = Mist.Common.NetResult.NR_InvalidChallengeType;
 							break;
 						}
 						case 68:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemSame;
+							result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 							break;
 						}
 						case 69:
 						{
-							result = Mist.Common.NetResult.ErrNotExistItem;
+							result = Mist.Common.NetResult.NR_NotFoundRankInfo;
 							break;
 						}
 						case 70:
 						{
-							result = Mist.Common.NetResult.ErrBannedUserTryLogin;
+							result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 							break;
 						}
 						case 71:
 						{
-							result = Mist.Common.NetResult.ErrPlayerEquipSlotRead;
+							result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 							break;
 						}
 						case 72:
 						{
-							result = Mist.Common.NetResult.ErrPlayerEquipSlotWrite;
+							result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 							break;
 						}
 						case 73:
 						{
-							result = Mist.Common.NetResult.ErrItemHasNoActiveType;
+							result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 							break;
 						}
 						case 74:
 						{
-							result = Mist.Common.NetResult.ErrBuyItemNoGold;
+							result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 							break;
 						}
 						case 75:
 						{
-							result = Mist.Common.NetResult.ErrBuyItemNoScript;
+							result = Mist.Common.NetResult.NR_InvalidShopPriceType;
 							break;
 						}
 						case 76:
 						{
-							result = Mist.Common.NetResult.ErrBuyItemNoCash;
+							result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 							break;
 						}
 						case 77:
 						{
-							result = Mist.Common.NetResult.ErrBuyItemNoItem;
+							result = Mist.Common.NetResult.NR_FailCreateItem;
 							break;
 						}
 						case 78:
 						{
-							result = Mist.Common.NetResult.ErrBadPlatform;
+							result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 							break;
 						}
 						case 79:
 						{
-							result = Mist.Common.NetResult.ErrAwakeMaterialMismatch;
+							result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 							break;
 						}
 						case 80:
 						{
-							result = Mist.Common.NetResult.ErrAwakeNeedMaterialMissing;
+							result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 							break;
 						}
 						case 81:
 						{
-							result = Mist.Common.NetResult.ErrAwakeNeedMaterialNotEnough;
+							result = Mist.Common.NetResult.NR_InvalidGoodsType;
 							break;
 						}
 						case 82:
 						{
-							result = Mist.Common.NetResult.ErrCannotUpgradeAnymore;
+							result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 							break;
 						}
 						case 83:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemCannotUpgradeMore;
+							result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 							break;
 						}
 						case 84:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemNeedMetaForceLevelup;
+							result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 							break;
 						}
 						case 85:
 						{
-							result = Mist.Common.NetResult.ErrEquipItemNeedMetaForcePowerLevelup;
+							result = Mist.Common.NetResult.NR_NotEnoughTicket;
 							break;
 						}
 						case 86:
 						{
-							result = Mist.Common.NetResult.ErrTooManyQuotation;
+							result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 							break;
 						}
 						case 87:
 						{
-							result = Mist.Common.NetResult.ErrNoMoreSlotForNewItem;
+							result = Mist.Common.NetResult.NR_InvalidMetaForceID;
 							break;
 						}
 						case 88:
 						{
-							result = Mist.Common.NetResult.ErrSurpassInventoryCapacity;
+							result = Mist.Common.NetResult.NR_FullMetaForceLevel;
 							break;
 						}
 						case 89:
 						{
-							result = Mist.Common.NetResult.ErrCanNotFindTargetGuildmember;
+							result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 							break;
 						}
 						case 90:
 						{
-							result = Mist.Common.NetResult.ErrCanNotRegisterSelf;
+							result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 							break;
 						}
 						case 91:
 						{
-							result = Mist.Common.NetResult.ErrAlreadyRegisteredInGuild;
+							result = Mist.Common.NetResult.NR_NotEnoughModePoint;
 							break;
 						}
 						case 92:
 						{
-							result = Mist.Common.NetResult.ErrGuildNameIsTooLong;
+							result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 							break;
 						}
 						case 93:
 						{
-							result = Mist.Common.NetResult.ErrNeedMoreGoldForRegistGuild;
+							result = Mist.Common.NetResult.NR_NotClearStage;
 							break;
 						}
 						case 94:
 						{
-							result = Mist.Common.NetResult.ErrNeedRemainUnregisterDelay;
+							result = Mist.Common.NetResult.NR_FailNotCompleteMission;
 							break;
 						}
 						case 95:
 						{
-							result = Mist.Common.NetResult.ErrGuildMemberRegisterRequestRead;
+							result = Mist.Common.NetResult.NR_NotFoundMissionScript;
 							break;
 						}
 						case 96:
 						{
-							result = Mist.Common.NetResult.ErrGuildMemberRegisterRequestWrite;
+							result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 							break;
 						}
 						case 97:
 						{
-							result = Mist.Common.NetResult.ErrGuildRead;
+							result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 							break;
 						}
 						case 98:
 						{
-							result = Mist.Common.NetResult.ErrGuildWrite;
+							result = Mist.Common.NetResult.NR_InvalidShopType;
 							break;
 						}
 						case 99:
 						{
-							result = Mist.Common.NetResult.ErrGuildMemberRead;
+							result = Mist.Common.NetResult.NR_NotUsableItem;
 							break;
 						}
 						case 100:
 						{
-							result = Mist.Common.NetResult.ErrGuildMemberWrite;
+							result = Mist.Common.NetResult.NR_GameScriptErr;
 							break;
 						}
 						case 101:
 						{
-							result = Mist.Common.NetResult.SuccessCanNotGuildEnter;
+							result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 							break;
 						}
 						case 102:
 						{
-							result = Mist.Common.NetResult.SuccessCanNotGuildLeave;
+							result = Mist.Common.NetResult.NR_NM_Session;
 							break;
 						}
 						case 103:
 						{
-							result = Mist.Common.NetResult.ErrNoRankingExist;
+							result = Mist.Common.NetResult.NR_NM_Protocol;
 							break;
 						}
 						case 104:
 						{
-							result = Mist.Common.NetResult.ErrDataDuplicated;
+							result = Mist.Common.NetResult.NR_NM_System;
 							break;
 						}
 						case 105:
 						{
-							result = Mist.Common.NetResult.ErrValueIsZero;
+							result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 							break;
 						}
 						case 106:
 						{
-							result = Mist.Common.NetResult.ErrNegativeValue;
+							result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 							break;
 						}
 						case 107:
 						{
-							result = Mist.Common.NetResult.ErrNotExsistSkyTowerRead;
+							result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 							break;
 						}
 						case 108:
 						{
-							result = Mist.Common.NetResult.ErrNotExsistSkyTowerWrite;
+							result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 							break;
 						}
 						case 109:
 						{
-							result = Mist.Common.NetResult.ErrZachbaarItemRead;
+							result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 							break;
 						}
 						case 110:
 						{
-							result = Mist.Common.NetResult.ErrZachbaarItemWrite;
+							result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 							break;
 						}
 						case 111:
 						{
-							result = Mist.Common.NetResult.ErrAlreadyTimeOut;
+							result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 							break;
 						}
 						case 112:
 						{
-							result = Mist.Common.NetResult.ErrAlreadyRevivePlayer;
+							result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 							break;
 						}
 						case 113:
 						{
-							result = Mist.Common.NetResult.ErrAlreadyGoInSkyTower;
+							result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 							break;
 						}
 						case 114:
 						{
-							result = Mist.Common.NetResult.ErrConeverCatRead;
+							result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 							break;
 						}
 						case 115:
 						{
-							result = Mist.Common.NetResult.ErrConeverCatWrite;
+							result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 							break;
 						}
 						case 116:
 						{
-							result = Mist.Common.NetResult.ErrLessThanLevelToEnterSkyTower;
+							result = Mist.Common.NetResult.NR_InvalidChatUser;
 							break;
 						}
 						case 117:
 						{
-							result = Mist.Common.NetResult.ErrCantFindDevilTable;
+							result = Mist.Common.NetResult.NR_InvalidChannelNumber;
 							break;
 						}
 						case 118:
 						{
-							result = Mist.Common.NetResult.ErrCantFindCharRewardItem;
+							result = Mist.Common.NetResult.NR_InvalidGuild;
 							break;
 						}
 						case 119:
 						{
-							result = Mist.Common.NetResult.ErrCantFindItemFromPacksJson;
+							result = Mist.Common.NetResult.NR_BlockPlayer;
 							break;
 						}
 						case 120:
 						{
-							result = Mist.Common.NetResult.ErrNoStageResponse;
+							result = Mist.Common.NetResult.NR_NotEnoughItemExp;
 							break;
 						}
 						case 121:
 						{
-							result = Mist.Common.NetResult.ErrRepairExplorerRead;
+							result = Mist.Common.NetResult.NR_InvalidAccount;
 							break;
 						}
 						case 122:
 						{
-							result = Mist.Common.NetResult.ErrRepairExplorerWrite;
+							result = Mist.Common.NetResult.NR_DBSaveError;
 							break;
 						}
 						case 123:
 						{
-							result = Mist.Common.NetResult.ErrExplorationAlreadyInProgress;
+							result = Mist.Common.NetResult.NR_FenretoConnectionErr;
 							break;
 						}
 						case 124:
 						{
-							result = Mist.Common.NetResult.ErrExplorationNotYet;
+							result = Mist.Common.NetResult.NR_FenreToAuthError;
 							break;
 						}
 						case 125:
 						{
-							result = Mist.Common.NetResult.ErrExplorationWaitMore;
+							result = Mist.Common.NetResult.NR_ERR_SESSION;
 							break;
 						}
 						case 126:
 						{
-							result = Mist.Common.NetResult.ErrCannotCollectReward;
+							result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 							break;
 						}
 						case 127:
 						{
-							result = Mist.Common.NetResult.ErrTestCategoryIndexReaches;
+							result = Mist.Common.NetResult.NR_ERR_SYSTEM;
 							break;
 						}
 						case 128:
 						{
-							result = Mist.Common.NetResult.ErrTestCategoryIndexMismatch;
+							result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 							break;
 						}
 						case 129:
 						{
-							result = Mist.Common.NetResult.ErrWordLengthIsToolLong;
+							result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 							break;
 						}
 						case 130:
 						{
-							result = Mist.Common.NetResult.ErrInvalidCatchphrase;
+							result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 							break;
 						}
 						case 131:
 						{
-							result = Mist.Common.NetResult.ErrCanNotChangeTimeYet;
+							result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 							break;
 						}
 						case 132:
 						{
-							result = Mist.Common.NetResult.ErrEmptySkyLevel;
+							result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 							break;
 						}
 						case 133:
 						{
-							result = Mist.Common.NetResult.ErrGiftResultHasDifferentSerial;
+							result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 							break;
 						}
 						case 134:
 						{
-							result = Mist.Common.NetResult.ErrHasNotFriendList;
+							result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 							break;
 						}
 						case 135:
 						{
-							result = Mist.Common.NetResult.ErrIsNotFriendUid;
+							result = Mist.Common.NetResult.NR_DuplicatedAccount;
 							break;
 						}
 						case 136:
 						{
-							result = Mist.Common.NetResult.ErrCantFindGiftResult;
+							result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 							break;
 						}
 						case 137:
 						{
-							result = Mist.Common.NetResult.ErrUnknownEnemyCategory;
+							result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 							break;
 						}
 						case 138:
 						{
-							result = Mist.Common.NetResult.ErrOverFriendListSize;
+							result = Mist.Common.NetResult.NR_InvalidResourceInfo;
 							break;
 						}
 						case 139:
 						{
-							result = Mist.Common.NetResult.ErrInvalidUid_NullOrEmpty;
+							result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 							break;
 						}
 						case 140:
 						{
-							result = Mist.Common.NetResult.ErrThreePiecesTreasureNotOpenYet;
+							result = Mist.Common.NetResult.NR_OverflowRivivalCount;
 							break;
 						}
 						case 141:
 						{
-							result = Mist.Common.NetResult.ErrThreePiecesTreasureAlreadyOpened;
+							result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 							break;
 						}
 						case 142:
 						{
-							result = Mist.Common.NetResult.ErrNoMoreItemSlot;
+							result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 							break;
 						}
 						case 143:
 						{
-							result = Mist.Common.NetResult.ErrThreePiecesTreasureOpened;
+							result = Mist.Common.NetResult.NR_FailStageTimeOver;
 							break;
 						}
 						case 144:
 						{
-							result = Mist.Common.NetResult.ErrItemSetPPAsyncGetFailed;
+							result = Mist.Common.NetResult.NR_InvalidDungeonType;
 							break;
 						}
 						case 145:
 						{
-							result = Mist.Common.NetResult.ErrItemSetPPAsyncSetFailed;
+							result = Mist.Common.NetResult.NR_NotExistFriend;
 							break;
 						}
 						case 146:
 						{
-							result = Mist.Common.NetResult.ErrFunctionGetFailed;
+							result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 							break;
 						}
 						case 147:
 						{
-							result = Mist.Common.NetResult.ErrSpLandGetFailed;
+							result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 							break;
 						}
 						case 148:
 						{
-							result = Mist.Common.NetResult.ErrSpLandSetFailed;
+							result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 							break;
 						}
 						case 149:
 						{
-							result = Mist.Common.NetResult.SPLandFriendIsFull;
+							result = Mist.Common.NetResult.NR_OverflowFriendCount;
 							break;
 						}
 						case 150:
 						{
-							result = Mist.Common.NetResult.SPLandNotFriend;
+							result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 							break;
 						}
 						case 151:
 						{
-							result = Mist.Common.NetResult.SPLandNotFriendUID;
+							result = Mist.Common.NetResult.NR_LoginError;
 							break;
 						}
 						case 152:
 						{
-							result = Mist.Common.NetResult.FriendPointIsFull;
+							result = Mist.Common.NetResult.NR_InvisibleShopItem;
 							break;
 						}
 						case 153:
 						{
-							result = Mist.Common.NetResult.ErrFriendPointShortage;
+							result = Mist.Common.NetResult.NR_InvalidShopSequence;
 							break;
 						}
 						case 154:
 						{
-							result = Mist.Common.NetResult.ErrSPLandItemNotFound;
+							result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 							break;
 						}
 						case 155:
 						{
-							result = Mist.Common.NetResult.ErrHarvestResultIsZero;
+							result = Mist.Common.NetResult.NR_UnusableNickName;
 							break;
 						}
 						case 156:
 						{
-							result = Mist.Common.NetResult.ErrItemResourceNotFound;
+							result = Mist.Common.NetResult.NR_ContentsSwitchOff;
 							break;
 						}
 						case 157:
 						{
-							result = Mist.Common.NetResult.ErrItemRefineCategoryNotFound;
+							result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 							break;
 						}
 						case 158:
 						{
-							result = Mist.Common.NetResult.ErrItemOptionNotFound;
+							result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 							break;
 						}
 						case 159:
 						{
-							result = Mist.Common.NetResult.ErrRecipe2NotFound;
+							result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 							break;
 						}
 						case 160:
 						{
-							result = Mist.Common.NetResult.FriendCountFull;
+							result = Mist.Common.NetResult.NR_GameServerIsFull;
 							break;
 						}
 						case 161:
 						{
-							result = Mist.Common.NetResult.ErrItemAutoSellFailed;
+							result = Mist.Common.NetResult.NR_InvalidParam;
 							break;
 						}
 						case 162:
 						{
-							result = Mist.Common.NetResult.ErrItemSellFailed;
+							result = Mist.Common.NetResult.NR_InvalidSellType;
 							break;
 						}
 						case 163:
 						{
-							result = Mist.Common.NetResult.ErrPlayerBusy;
+							result = Mist.Common.NetResult.NR_InventoryIsFull;
 							break;
 						}
 						case 164:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidCloseReason;
+							result = Mist.Common.NetResult.NR_OverPackageLimitCount;
 							break;
 						}
 						case 165:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidInvalidPlayer;
+							result = Mist.Common.NetResult.NR_NoMorePurchase;
 							break;
 						}
 						case 166:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerBusy;
+							result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 							break;
 						}
 						case 167:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerCharacterInfo;
+							result = Mist.Common.NetResult.NR_ReconnectInSameSession;
 							break;
 						}
 						case 168:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerCharacterNotUsable;
+							result = Mist.Common.NetResult.NR_InvalidPortraitID;
 							break;
 						}
 						case 169:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerDead;
+							result = Mist.Common.NetResult.NR_InvalidAppVersion;
 							break;
 						}
 						case 170:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerNotParticipant;
+							result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 							break;
 						}
 						case 171:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerNotRoomMember;
+							result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 							break;
 						}
 						case 172:
 						{
-							result = Mist.Common.NetResult.ErrAllianceRaidPlayerRoomEntityDead;
+							result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 							break;
 						}
 						case 173:
 						{
-							result = Mist.Common.NetResult.ErrGachaShopNotFound;
+							result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 							break;
 						}
 						case 174:
 						{
-							result = Mist.Common.NetResult.ErrGachaGroupNotFound;
+							result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 							break;
 						}
 						case 175:
 						{
-							result = Mist.Common.NetResult.ErrPackageNotFound;
+							result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 							break;
 						}
 						case 176:
 						{
-							result = Mist.Common.NetResult.ErrPackageTypeNotfound;
+							result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 							break;
 						}
 						case 177:
 						{
-							result = Mist.Common.NetResult.ErrGachaGroupEmpty;
+							result = Mist.Common.NetResult.NR_NotClearedPrevStage;
 							break;
 						}
 						case 178:
 						{
-							result = Mist.Common.NetResult.ErrOutOfShopEventRange;
+							result = Mist.Common.NetResult.NR_ServerChecking;
 							break;
 						}
 						case 179:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardRewardConditionNotFilled;
+							result = Mist.Common.NetResult.NR_RedisConnectError;
 							break;
 						}
 						case 180:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardExceptionalIncompatiblity;
+							result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 							break;
 						}
 						case 181:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardPanelSamePosition;
+							result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 							break;
 						}
 						case 182:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardPanelArgumentOver;
+							result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 							break;
 						}
 						case 183:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardCategoryOver;
+							result = Mist.Common.NetResult.NR_FullChatChannel;
 							break;
 						}
 						case 184:
 						{
-							result = Mist.Common.NetResult.ErrItemBoardWriteFailed;
+							result = Mist.Common.NetResult.NR_DoReboot;
 							break;
 						}
 						// Any wire number without a case, including 0, is rejected here.
@@ -1059,12 +1059,12 @@ public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		long target_MetaForceSerial = obj.Target_MetaForceSerial;
 		// The field number and wire type here must match the case numbers in the matching Read, or
 		// the reader will place the value in extension data.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(target_MetaForceSerial, writer);
 		// WriteInt32 sign-extends, so a negative add_count is written as a ten-byte varint. Zero
 		// still costs two bytes (header plus 0x00).
 		int num = obj.add_count;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		// Extension data goes after the known fields. A reader that sees a known number again
 		// takes the later value, so this order decides which value wins if the two overlap.

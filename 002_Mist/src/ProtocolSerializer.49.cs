@@ -34,553 +34,553 @@ public sealed partial class ProtocolSerializer : TypeModel
                     switch (rawResult)
                     {
                         case 1:
-                            enumVal = Mist.Common.NetResult.None;
+                            enumVal = Mist.Common.NetResult.NR_OK;
                             break;
                         case 2:
-                            enumVal = Mist.Common.NetResult.Success;
+                            enumVal = Mist.Common.NetResult.NR_Error;
                             break;
                         case 3:
-                            enumVal = Mist.Common.NetResult.Fail;
+                            enumVal = Mist.Common.NetResult.NR_InvalidItem;
                             break;
                         case 4:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_REQUEST;
+                            enumVal = Mist.Common.NetResult.NR_InvalidPlayerID;
                             break;
                         case 5:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_USER;
+                            enumVal = Mist.Common.NetResult.NR_InvalidSecurityKey;
                             break;
                         case 6:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_USERGAMEDATA;
+                            enumVal = Mist.Common.NetResult.NR_InvalidCharacter;
                             break;
                         case 7:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SESSION;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyFriend;
                             break;
                         case 9:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CHARACTER;
+                            enumVal = Mist.Common.NetResult.NR_OverPendingCount;
                             break;
                         case 10:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SKIN;
+                            enumVal = Mist.Common.NetResult.NR_InvalidFriendID;
                             break;
                         case 11:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CHARACTER_LIST;
+                            enumVal = Mist.Common.NetResult.NR_InvalidStageID;
                             break;
                         case 12:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SKIN_LIST;
+                            enumVal = Mist.Common.NetResult.NR_OverStageClearCount;
                             break;
                         case 13:
-                            enumVal = Mist.Common.NetResult.ERR_USE_SKILL;
+                            enumVal = Mist.Common.NetResult.NR_NoMoreStage;
                             break;
                         case 14:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ROOM_NUMBER;
+                            enumVal = Mist.Common.NetResult.NR_InvalidNextStageID;
                             break;
                         case 15:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PASSWORD;
+                            enumVal = Mist.Common.NetResult.NR_InvalidEndGameUser;
                             break;
                         case 16:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CHARACTER_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidCertificateKey;
                             break;
                         case 17:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_LOGIN_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidStageClearTime;
                             break;
                         case 18:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_JOINED_ROOM;
+                            enumVal = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                             break;
                         case 19:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_FOOL_NUMBER;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                             break;
                         case 20:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_USER_ID;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughBattery;
                             break;
                         case 21:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_USER_PASSWORD;
+                            enumVal = Mist.Common.NetResult.NR_ServerSystemErr;
                             break;
                         case 22:
-                            enumVal = Mist.Common.NetResult.ERR_INVALIED_TICKET_TYPE;
+                            enumVal = Mist.Common.NetResult.NR_ServerDropItemErr;
                             break;
                         case 23:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PRODUCT_ID;
+                            enumVal = Mist.Common.NetResult.NR_ServerFindDropErr;
                             break;
                         case 24:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ITEM_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidRewardItemType;
                             break;
                         case 25:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ITEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughGold;
                             break;
                         case 26:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ITEM_TABLE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughGem;
                             break;
                         case 27:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_ENOUGH_ITEM;
+                            enumVal = Mist.Common.NetResult.NR_RewardStateError;
                             break;
                         case 28:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PURCHASE_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                             break;
                         case 29:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DEVICE_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidStageMode;
                             break;
                         case 30:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GOOGLE_MARKET_CODE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                             break;
                         case 31:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GOOGLE_MARKET_SIGNATURE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                             break;
                         case 32:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_COUPON_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidEquipType;
                             break;
                         case 33:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_USE_COUPON_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidItemID;
                             break;
                         case 34:
-                            enumVal = Mist.Common.NetResult.ERR_DUPLICATE_REQUEST;
+                            enumVal = Mist.Common.NetResult.NR_InitDBError;
                             break;
                         case 35:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEBTOON_ID;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                             break;
                         case 36:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_APPLE_STORE_CODE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidStageState;
                             break;
                         case 37:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GIFTCOUPON;
+                            enumVal = Mist.Common.NetResult.NR_OccpyPointFull;
                             break;
                         case 38:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GIFTCOUPON_ID;
+                            enumVal = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                             break;
                         case 39:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_REQUEST_ID;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                             break;
                         case 40:
-                            enumVal = Mist.Common.NetResult.ERR_REQUEST_HACK_WARN;
+                            enumVal = Mist.Common.NetResult.NR_InvalidEnchantID;
                             break;
                         case 41:
-                            enumVal = Mist.Common.NetResult.ERR_CREATE_USER_ERR;
+                            enumVal = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                             break;
                         case 42:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_SAVED_GAME_DATA;
+                            enumVal = Mist.Common.NetResult.NR_InvalidUpgradeID;
                             break;
                         case 43:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PARAMETER;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                             break;
                         case 44:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_HAS_BAD_WORD;
+                            enumVal = Mist.Common.NetResult.NR_MissionFailed;
                             break;
                         case 45:
-                            enumVal = Mist.Common.NetResult.ERR_UPDATE_USER;
+                            enumVal = Mist.Common.NetResult.NR_NoInServer;
                             break;
                         case 46:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CROSS_TICKET_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_RequireNickName;
                             break;
                         case 47:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CROSS_TICKET_QUESTION;
+                            enumVal = Mist.Common.NetResult.NR_InvalidNickNameLength;
                             break;
                         case 48:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CROSS_TICKET_GRADE;
+                            enumVal = Mist.Common.NetResult.NR_DuplicatedNickName;
                             break;
                         case 49:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_COMPLATE_ACHIEVING;
+                            enumVal = Mist.Common.NetResult.NR_InvalidCharacterType;
                             break;
                         case 50:
-                            enumVal = Mist.Common.NetResult.ERR_AREADY_COMPLATE_ACHIEVING;
+                            enumVal = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                             break;
                         case 51:
-                            enumVal = Mist.Common.NetResult.ERR_NONE_DATA;
+                            enumVal = Mist.Common.NetResult.NR_InvalidUserDBID;
                             break;
                         case 52:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RECEIVE_SCENARIO;
+                            enumVal = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                             break;
                         case 53:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_USERGAMEDATA;
+                            enumVal = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                             break;
                         case 54:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RECEIVE_REWORD;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                             break;
                         case 55:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_FIND_SCENARIO_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                             break;
                         case 56:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_FIND_START_SCENARIO;
+                            enumVal = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                             break;
                         case 57:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_FIND_NEXT_SCENARIO;
+                            enumVal = Mist.Common.NetResult.NR_ClientTimeOut;
                             break;
                         case 58:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PRODUCT_MATCHING_ID;
+                            enumVal = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                             break;
                         case 59:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_CRONIS_TICKET_REWARD;
+                            enumVal = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                             break;
                         case 60:
-                            enumVal = Mist.Common.NetResult.ERR_NEED_PASSED_LEVEL;
+                            enumVal = Mist.Common.NetResult.NR_InvalidChatChannel;
                             break;
                         case 61:
-                            enumVal = Mist.Common.NetResult.ERR_GAME_VERSION;
+                            enumVal = Mist.Common.NetResult.NR_InvalidChangeItemID;
                             break;
                         case 62:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_CASH_ITEMS;
+                            enumVal = Mist.Common.NetResult.NR_InvalidMailSerialID;
                             break;
                         case 63:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GIFTCOUPON_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopItemID;
                             break;
                         case 64:
-                            enumVal = Mist.Common.NetResult.ERR_EXPIRED_GIFTCOUPON;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                             break;
                         case 65:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_USE_GIFTCOUPON_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidVenderType;
                             break;
                         case 66:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_AD_ID;
+                            enumVal = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                             break;
                         case 67:
-                            enumVal = Mist.Common.NetResult.ERR_MAX_LEVEL;
+                            enumVal = Mist.Common.NetResult.NR_InvalidChallengeType;
                             break;
                         case 68:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_NICKNAME;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                             break;
                         case 69:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_AD_TIME;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundRankInfo;
                             break;
                         case 70:
-                            enumVal = Mist.Common.NetResult.ERR_BEGINNER_PACKAGE_12_5_DAYS;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                             break;
                         case 71:
-                            enumVal = Mist.Common.NetResult.ERR_BEGINNER_PACKAGE_28_DAYS;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                             break;
                         case 72:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_RUNNINGBOOST;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                             break;
                         case 73:
-                            enumVal = Mist.Common.NetResult.ERR_EXPIRED_RUNNINGBOOST;
+                            enumVal = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                             break;
                         case 74:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SHARE_RATIO;
+                            enumVal = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                             break;
                         case 75:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CHECK_GRADE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopPriceType;
                             break;
                         case 76:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SHARE_REWARD_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                             break;
                         case 77:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_EVENT_END;
+                            enumVal = Mist.Common.NetResult.NR_FailCreateItem;
                             break;
                         case 78:
-                            enumVal = Mist.Common.NetResult.ERR_ALEADY_SHARE_EVENT;
+                            enumVal = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                             break;
                         case 79:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_SHARE_REWARD_INFO;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                             break;
                         case 80:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_LIVE_USER;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                             break;
                         case 81:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_LEVEL;
+                            enumVal = Mist.Common.NetResult.NR_InvalidGoodsType;
                             break;
                         case 82:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EPISODE;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                             break;
                         case 83:
-                            enumVal = Mist.Common.NetResult.ERR_WEEK_EVENT_CLOSED;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                             break;
                         case 84:
-                            enumVal = Mist.Common.NetResult.ERR_INSUFFICIENT_ITEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                             break;
                         case 85:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EVENT_ID;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughTicket;
                             break;
                         case 86:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MMR;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                             break;
                         case 87:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MATCHING_TYPE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidMetaForceID;
                             break;
                         case 88:
-                            enumVal = Mist.Common.NetResult.ERR_EXCEED_MAX_TIMES;
+                            enumVal = Mist.Common.NetResult.NR_FullMetaForceLevel;
                             break;
                         case 89:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_MODE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                             break;
                         case 90:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_DATETIME;
+                            enumVal = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                             break;
                         case 91:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_ACHIEVING;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughModePoint;
                             break;
                         case 92:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_TARGET_LEVEL;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                             break;
                         case 93:
-                            enumVal = Mist.Common.NetResult.ERR_UNASSIGNED_WEEKLY_TICKET_REWARD_DATA;
+                            enumVal = Mist.Common.NetResult.NR_NotClearStage;
                             break;
                         case 94:
-                            enumVal = Mist.Common.NetResult.ERR_OUT_OF_RIGHT_OF_WEEKLY_TICKET;
+                            enumVal = Mist.Common.NetResult.NR_FailNotCompleteMission;
                             break;
                         case 95:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_ID;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundMissionScript;
                             break;
                         case 96:
-                            enumVal = Mist.Common.NetResult.ERR_VERIFY_TEMPLATE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                             break;
                         case 97:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_PROCESS_MAIL;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                             break;
                         case 98:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MAIL_TYPE;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopType;
                             break;
                         case 99:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MAIL_ID;
+                            enumVal = Mist.Common.NetResult.NR_NotUsableItem;
                             break;
                         case 100:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_RECEIVE_MAIL;
+                            enumVal = Mist.Common.NetResult.NR_GameScriptErr;
                             break;
                         case 101:
-                            enumVal = Mist.Common.NetResult.ERR_EXPIRED_MAIL;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                             break;
                         case 102:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_SEND_MAIL;
+                            enumVal = Mist.Common.NetResult.NR_NM_Session;
                             break;
                         case 103:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_PACKAGE_ID;
+                            enumVal = Mist.Common.NetResult.NR_NM_Protocol;
                             break;
                         case 104:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_FINISH;
+                            enumVal = Mist.Common.NetResult.NR_NM_System;
                             break;
                         case 105:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENTER_QUESTION_ANSWER_STRING;
+                            enumVal = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                             break;
                         case 106:
-                            enumVal = Mist.Common.NetResult.ERR_OVER_MAX_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                             break;
                         case 107:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENTER_QUESTION_TIME;
+                            enumVal = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                             break;
                         case 108:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENTER_QUESTION_ECONOMY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                             break;
                         case 109:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_FIELD_NUMBER;
+                            enumVal = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                             break;
                         case 110:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_USER_FIELD;
+                            enumVal = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                             break;
                         case 111:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENCHANT_ID;
+                            enumVal = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                             break;
                         case 112:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_USER_ENCHANT;
+                            enumVal = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                             break;
                         case 113:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EPISODE_ID;
+                            enumVal = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                             break;
                         case 114:
-                            enumVal = Mist.Common.NetResult.ERR_INSUFFICIENT_USER_ITEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                             break;
                         case 115:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_IVENTORY_PAGE_OVER;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                             break;
                         case 116:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DUNGEON_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidChatUser;
                             break;
                         case 117:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GEM_INVENTORY_PAGE_OVER;
+                            enumVal = Mist.Common.NetResult.NR_InvalidChannelNumber;
                             break;
                         case 118:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MONSTER_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidGuild;
                             break;
                         case 119:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_CONDITION_TYPE;
+                            enumVal = Mist.Common.NetResult.NR_BlockPlayer;
                             break;
                         case 120:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_CONDITION_VALUE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughItemExp;
                             break;
                         case 121:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_IN_APP_PURCHASE_ANDROID_KEY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidAccount;
                             break;
                         case 122:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MISSION_ID;
+                            enumVal = Mist.Common.NetResult.NR_DBSaveError;
                             break;
                         case 123:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_MISSION_STATE;
+                            enumVal = Mist.Common.NetResult.NR_FenretoConnectionErr;
                             break;
                         case 124:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_COMPLETE_MISSION;
+                            enumVal = Mist.Common.NetResult.NR_FenreToAuthError;
                             break;
                         case 125:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DEFAULT_EQUIP_ITEM;
+                            enumVal = Mist.Common.NetResult.NR_ERR_SESSION;
                             break;
                         case 126:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_SKILL_ID;
+                            enumVal = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                             break;
                         case 127:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DAILY_MISSION_RESET_ID;
+                            enumVal = Mist.Common.NetResult.NR_ERR_SYSTEM;
                             break;
                         case 128:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DAILY_MISSION_ID;
+                            enumVal = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                             break;
                         case 129:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_DAILY_MISSION_STATE;
+                            enumVal = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                             break;
                         case 130:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_COMPLETE_DAILY_MISSION;
+                            enumVal = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                             break;
                         case 131:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EMAIL_FORMAT;
+                            enumVal = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                             break;
                         case 132:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_TICKET;
+                            enumVal = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                             break;
                         case 133:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ITEM_POS;
+                            enumVal = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                             break;
                         case 134:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RECIPE_ID;
+                            enumVal = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                             break;
                         case 135:
-                            enumVal = Mist.Common.NetResult.ERR_NO_DATA;
+                            enumVal = Mist.Common.NetResult.NR_DuplicatedAccount;
                             break;
                         case 136:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_mission;
+                            enumVal = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                             break;
                         case 137:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_equipment;
+                            enumVal = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                             break;
                         case 138:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_asset;
+                            enumVal = Mist.Common.NetResult.NR_InvalidResourceInfo;
                             break;
                         case 139:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_skill;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                             break;
                         case 140:
-                            enumVal = Mist.Common.NetResult.ERR_FAIL_UPDATE_item;
+                            enumVal = Mist.Common.NetResult.NR_OverflowRivivalCount;
                             break;
                         case 141:
-                            enumVal = Mist.Common.NetResult.ERR_MAX_ASSET;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                             break;
                         case 142:
-                            enumVal = Mist.Common.NetResult.ERR_MAX_LEVELED_MONSTER;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                             break;
                         case 143:
-                            enumVal = Mist.Common.NetResult.ERR_INSUFFICIENT_ASSET;
+                            enumVal = Mist.Common.NetResult.NR_FailStageTimeOver;
                             break;
                         case 144:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_META_FORCE_SERIAL;
+                            enumVal = Mist.Common.NetResult.NR_InvalidDungeonType;
                             break;
                         case 145:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENCHANT_SERIAL;
+                            enumVal = Mist.Common.NetResult.NR_NotExistFriend;
                             break;
                         case 146:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_OWNED_META_FORCE;
+                            enumVal = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                             break;
                         case 147:
-                            enumVal = Mist.Common.NetResult.ERR_SUCCESS_LEVEL_UP;
+                            enumVal = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                             break;
                         case 148:
-                            enumVal = Mist.Common.NetResult.ERR_INSUFFICIENT_META_FORCE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                             break;
                         case 149:
-                            enumVal = Mist.Common.NetResult.ERR_IS_EXIST_LOOTING_LIST;
+                            enumVal = Mist.Common.NetResult.NR_OverflowFriendCount;
                             break;
                         case 150:
-                            enumVal = Mist.Common.NetResult.ERR_INSUFFICIENT_TARGET_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                             break;
                         case 151:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_TARGET_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_LoginError;
                             break;
                         case 152:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_COMPOSE_ASSET_MATERIAL;
+                            enumVal = Mist.Common.NetResult.NR_InvisibleShopItem;
                             break;
                         case 153:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_COMPOSE_ASSET_TARGET;
+                            enumVal = Mist.Common.NetResult.NR_InvalidShopSequence;
                             break;
                         case 154:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ITEM_LEVEL;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                             break;
                         case 155:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_META_FORCE_ID;
+                            enumVal = Mist.Common.NetResult.NR_UnusableNickName;
                             break;
                         case 156:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_ENCHANT_INFO;
+                            enumVal = Mist.Common.NetResult.NR_ContentsSwitchOff;
                             break;
                         case 157:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_IS_EXIST_LOOTING_LIST;
+                            enumVal = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                             break;
                         case 158:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RESULT_MONSTER_INDEX;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                             break;
                         case 159:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RESULT_EQUIPMENT_SERIAL;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                             break;
                         case 160:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RESULT_METAFORCE_SERIAL;
+                            enumVal = Mist.Common.NetResult.NR_GameServerIsFull;
                             break;
                         case 161:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RESULT_EQUIPMENT_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidParam;
                             break;
                         case 162:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_RESULT_METAFORCE_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidSellType;
                             break;
                         case 163:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_MONSTER_TABLE_DATA;
+                            enumVal = Mist.Common.NetResult.NR_InventoryIsFull;
                             break;
                         case 164:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EQUIP_ITEM_TABLE_DATA;
+                            enumVal = Mist.Common.NetResult.NR_OverPackageLimitCount;
                             break;
                         case 165:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_OWNED_SKILL;
+                            enumVal = Mist.Common.NetResult.NR_NoMorePurchase;
                             break;
                         case 166:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_FINISHED_MISSION;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                             break;
                         case 167:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_OWNED_EQUIPMENT;
+                            enumVal = Mist.Common.NetResult.NR_ReconnectInSameSession;
                             break;
                         case 168:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_EXIST_SERIAL_ARRAY;
+                            enumVal = Mist.Common.NetResult.NR_InvalidPortraitID;
                             break;
                         case 169:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EQUIPMENT_ID;
+                            enumVal = Mist.Common.NetResult.NR_InvalidAppVersion;
                             break;
                         case 170:
-                            enumVal = Mist.Common.NetResult.ERR_ALREADY_USED_SERIAL;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                             break;
                         case 171:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_TIER_VALUE;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                             break;
                         case 172:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_DEFAULT_GEM_ITEM;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                             break;
                         case 173:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_EQUIPMENT_ITEM_POS;
+                            enumVal = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                             break;
                         case 174:
-                            enumVal = Mist.Common.NetResult.ERR_NOT_USE_GEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                             break;
                         case 175:
-                            enumVal = Mist.Common.NetResult.ERR_OVER_USE_GEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                             break;
                         case 176:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_GIVE_GEM_COUNT;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                             break;
                         case 177:
-                            enumVal = Mist.Common.NetResult.ERR_IS_EXIST_FIELD_LOOTING_LIST;
+                            enumVal = Mist.Common.NetResult.NR_NotClearedPrevStage;
                             break;
                         case 178:
-                            enumVal = Mist.Common.NetResult.ERR_INVALID_WEEKLY_TICKET_IS_PURCHASE_ITEMS_RANK;
+                            enumVal = Mist.Common.NetResult.NR_ServerChecking;
                             break;
                         case 179:
-                            enumVal = Mist.Common.NetResult.ERROR_REBUILD_GAMEDATA_LOG;
+                            enumVal = Mist.Common.NetResult.NR_RedisConnectError;
                             break;
                         case 180:
-                            enumVal = Mist.Common.NetResult.FAIL_MAKE_GAMEDATA_REBUILD_LOG;
+                            enumVal = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                             break;
                         case 181:
-                            enumVal = Mist.Common.NetResult.FAIL_UPDATE_WEEKLY_CHARGE_INFO;
+                            enumVal = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                             break;
                         case 182:
-                            enumVal = Mist.Common.NetResult.FAIL_INIT_DATA;
+                            enumVal = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                             break;
                         case 183:
-                            enumVal = Mist.Common.NetResult.FAIL_GET_ASSET_AFTER_LEVELUP;
+                            enumVal = Mist.Common.NetResult.NR_FullChatChannel;
                             break;
                         case 184:
-                            enumVal = Mist.Common.NetResult.ERR_MAX_LEVEL_CAP_ENCHANT_U14;
+                            enumVal = Mist.Common.NetResult.NR_DoReboot;
                             break;
                         default:
                             // An unlisted code throws here and ends the whole read. Unlike an
@@ -797,13 +797,13 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (value.GetType() != typeof(Mist.Common.PlayerAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PlayerAsset), value.GetType());
 
         int num1 = value.price_type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative int32 is sign-extended as a varint, so -1 takes ten bytes on the wire rather
         // than one.
         ProtoWriter.WriteInt32(num1, dest);
 
         int num2 = value.price_value;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
 
         // Unknown fields kept from an earlier read are appended after the two known fields.

@@ -9,7 +9,7 @@ using Mist.Common;
 /// result-code table below form the wire contract with whatever reads these messages, so both sides
 /// must change together.
 /// </summary>
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
     #region Nested serializers
       /// <summary>
@@ -36,560 +36,560 @@ public sealed class ProtocolSerializer : TypeModel
         // member needs a new case with an unused number.
         switch (tmp0)
         {
-            case NetResult.OK:
+            case NetResult.NR_OK:
                 // OK is sent as 1, not 0, so a successful result still appears on the wire. The
                 // full field is 08 01: header 0x08, then the one-byte value.
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case NetResult.FAIL:
+            case NetResult.NR_Error:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case NetResult.DBFAIL:
+            case NetResult.NR_InvalidItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case NetResult.INVALID_REQUEST:
+            case NetResult.NR_InvalidPlayerID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case NetResult.INVALID_RESPONSE:
+            case NetResult.NR_InvalidSecurityKey:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case NetResult.UNKNOWN:
+            case NetResult.NR_InvalidCharacter:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case NetResult.CONNETION_ERROR:
+            case NetResult.NR_AlreadyFriend:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
             // No member writes 8; the numbering jumps from 7 to 9 here. Don't fill that gap
             // without knowing how readers treat 8.
-            case NetResult.IDPASS_ERROR:
+            case NetResult.NR_OverPendingCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case NetResult.NOTEXTIST:
+            case NetResult.NR_InvalidFriendID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case NetResult.TIMEOUT:
+            case NetResult.NR_InvalidStageID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case NetResult.INVALID_LOGIN_CHECK:
+            case NetResult.NR_OverStageClearCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case NetResult.NO_LINE_ACCOUNT:
+            case NetResult.NR_NoMoreStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case NetResult.NO_HERO:
+            case NetResult.NR_InvalidNextStageID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case NetResult.NO_ITEM:
+            case NetResult.NR_InvalidEndGameUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case NetResult.NO_EQUIP:
+            case NetResult.NR_InvalidCertificateKey:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case NetResult.EXIST_ID:
+            case NetResult.NR_InvalidStageClearTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case NetResult.MAX_HERO:
+            case NetResult.NR_UnusualPlayerEnterStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case NetResult.MAX_ITEM:
+            case NetResult.NR_AlreadyGameStageIn:
                 ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case NetResult.MAX_EQUIP:
+            case NetResult.NR_NotEnoughBattery:
                 ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case NetResult.ALREADY_GETTED_GIFT:
+            case NetResult.NR_ServerSystemErr:
                 ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case NetResult.NO_COUPON:
+            case NetResult.NR_ServerDropItemErr:
                 ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case NetResult.EXPIRE_EVENT:
+            case NetResult.NR_ServerFindDropErr:
                 ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case NetResult.NOT_REWARD:
+            case NetResult.NR_InvalidRewardItemType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case NetResult.LOW_QUEST:
+            case NetResult.NR_NotEnoughGold:
                 ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case NetResult.ALREADY_TOP_QUEST:
+            case NetResult.NR_NotEnoughGem:
                 ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case NetResult.NO_BASIC_QUEST:
+            case NetResult.NR_RewardStateError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case NetResult.NO_DAILY_QUEST:
+            case NetResult.NR_InvalidSelectionIndex:
                 ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case NetResult.ALREADY_TODAY_ATTEND:
+            case NetResult.NR_InvalidStageMode:
                 ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case NetResult.ALREADY_ALL_ATTEND_REWARD:
+            case NetResult.NR_NotEnoughChallengePoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case NetResult.NOT_DAILY_QUEST_COMPLETE:
+            case NetResult.NR_InvalidOccupyItemType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case NetResult.NOT_DAILY_QUEST_ATTEND_COMPLETE:
+            case NetResult.NR_InvalidEquipType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case NetResult.NOT_HERO_GETTED_GIFT:
+            case NetResult.NR_InvalidItemID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case NetResult.ALREADY_APPEND_TOP_QUEST:
+            case NetResult.NR_InitDBError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case NetResult.ALREADY_ATTACHED_EQUIP:
+            case NetResult.NR_AlreadyConnectedUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case NetResult.INVENTORY_FULL:
+            case NetResult.NR_InvalidStageState:
                 ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case NetResult.NO_MATERIAL_ITEM:
+            case NetResult.NR_OccpyPointFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case NetResult.NOT_CLION_STATE:
+            case NetResult.NR_ItemPowerUpExpFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case NetResult.NOT_HERO_CLION_MATERIAL:
+            case NetResult.NR_NotEnoughPowerupSton:
                 ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case NetResult.NOT_HERO_ENHANCE_MATERIAL:
+            case NetResult.NR_InvalidEnchantID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case NetResult.NOT_BUY_HERO_MASTERY:
+            case NetResult.NR_ItemLevelUpExpFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case NetResult.NOT_EQUIP_APPENDED:
+            case NetResult.NR_InvalidUpgradeID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case NetResult.NOT_USE_APPEND_TYPE:
+            case NetResult.NR_NotEnoughUpgradeSton:
                 ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case NetResult.INVALID_APPEND_SOCKET:
+            case NetResult.NR_MissionFailed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case NetResult.SALE_NOT_EQUPED:
+            case NetResult.NR_NoInServer:
                 ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case NetResult.TRADE_TYPE_NOT_USABLE_COIN:
+            case NetResult.NR_RequireNickName:
                 ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case NetResult.INVALID_CLION_MATERIAL:
+            case NetResult.NR_InvalidNickNameLength:
                 ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case NetResult.INVALID_SELL_ITEM:
+            case NetResult.NR_DuplicatedNickName:
                 ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case NetResult.NOT_ENOUGH_GEM:
+            case NetResult.NR_InvalidCharacterType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case NetResult.NOT_ENOUGH_GOLD:
+            case NetResult.NR_DuplicatedCharaterType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case NetResult.NOT_ENOUGH_GUILD_GOLD:
+            case NetResult.NR_InvalidUserDBID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case NetResult.INVALID_COIN_TYPE:
+            case NetResult.NR_InvalidActiveSkillID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case NetResult.INVALID_PARAM:
+            case NetResult.NR_FullActiveSkillLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case NetResult.INVALID_CONTENT_TYPE:
+            case NetResult.NR_NotEnoughCharacterLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case NetResult.INVALID_OPERATOR:
+            case NetResult.NR_InvalidPassiveSkillID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case NetResult.INVALID_HERO_GRADE:
+            case NetResult.NR_FullPassiveSkillLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case NetResult.INVALID_GRADE_PROCESS:
+            case NetResult.NR_ClientTimeOut:
                 ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case NetResult.INVALID_TRADE_TYPE:
+            case NetResult.NR_NickNameLengthTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case NetResult.INVALID_BUY_ITEM:
+            case NetResult.NR_NickNameLengthTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case NetResult.INVALID_REPLACE_POS:
+            case NetResult.NR_InvalidChatChannel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case NetResult.INVALID_HERO_TYPE:
+            case NetResult.NR_InvalidChangeItemID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case NetResult.INVALID_REWARD_TYPE:
+            case NetResult.NR_InvalidMailSerialID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case NetResult.INVALID_CHAT_TYPE:
+            case NetResult.NR_InvalidShopItemID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case NetResult.INVALID_SOCKET_NUM:
+            case NetResult.NR_NotEnoughPriceValue:
                 ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case NetResult.INVALID_COUPON:
+            case NetResult.NR_InvalidVenderType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case NetResult.INVALID_PROCESS_TYPE:
+            case NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case NetResult.INVALID_WELVITIA_GIFT:
+            case NetResult.NR_InvalidChallengeType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case NetResult.INVALID_GIFT_TYPE:
+            case NetResult.NR_NotFoundTargetInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case NetResult.INVALID_INVENTORY_TYPE:
+            case NetResult.NR_NotFoundRankInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case NetResult.NO_WELVITIA_REWARD:
+            case NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case NetResult.INVALID_ACHIEVEMENT_TYPE:
+            case NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case NetResult.NO_ACHIEVEMENT_REWARD:
+            case NetResult.NR_AlreadyInChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case NetResult.INVALID_STAR_ORB_POS:
+            case NetResult.NR_InvalidEndChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case NetResult.NO_GROW_ITEM:
+            case NetResult.NR_FailCertificateKeyCheck:
                 ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case NetResult.LOW_RETRY_AUTHKEY:
+            case NetResult.NR_InvalidShopPriceType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case NetResult.EXPIRED_AUTHKEY:
+            case NetResult.NR_InvalidShopScriptInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case NetResult.INVALID_INVENTORY_HOLE:
+            case NetResult.NR_FailCreateItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case NetResult.EXIST_FRIEND:
+            case NetResult.NR_InvalidMailStartIdx:
                 ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case NetResult.ALREADY_BREAK_FRIEND:
+            case NetResult.NR_NotFoundDetailMailInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case NetResult.ALREADY_REQUEST_FRIEND:
+            case NetResult.NR_NotFoundStartBuffScript:
                 ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case NetResult.ALREADY_RECV_FRIEND:
+            case NetResult.NR_InvalidGoodsType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case NetResult.NOT_EXIST_FRIEND:
+            case NetResult.NR_NotFoundChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case NetResult.EXPIRE_FRIEND:
+            case NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case NetResult.NOT_EXIST_FRIEND_REQUEST:
+            case NetResult.NR_ChallengeDuelTimeOver:
                 ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case NetResult.MAX_FRIEND:
+            case NetResult.NR_NotEnoughTicket:
                 ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case NetResult.INVALID_FRIEND_STATE:
+            case NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case NetResult.BREAK_FRIEND:
+            case NetResult.NR_InvalidMetaForceID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case NetResult.NOT_MASTER_USER:
+            case NetResult.NR_FullMetaForceLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case NetResult.OVERLAP_SCHEDULE:
+            case NetResult.NR_NotEnoughMetaForceExp:
                 ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case NetResult.INVALID_SCHEDULE_STATE:
+            case NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case NetResult.EXPIRE_DATE_SCHEDULE:
+            case NetResult.NR_NotEnoughModePoint:
                 ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case NetResult.CAN_NOT_MODIFY_SCHEDULE:
+            case NetResult.NR_NotEnoughSweepTicket:
                 ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case NetResult.CAN_NOT_DEL_SCHEDULE:
+            case NetResult.NR_NotClearStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case NetResult.NOT_SUB_MASTER_USER:
+            case NetResult.NR_FailNotCompleteMission:
                 ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case NetResult.INVALID_CHANNEL_INFO:
+            case NetResult.NR_NotFoundMissionScript:
                 ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case NetResult.ALREADY_RECV_MONTH_REWARD:
+            case NetResult.NR_InvalidMissionRewardType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case NetResult.NOT_ENOUGH_MONTH_VIP_POINT:
+            case NetResult.NR_NotFoundContestsShopInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case NetResult.CAN_NOT_USE_PET:
+            case NetResult.NR_InvalidShopType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case NetResult.INVALID_STATE:
+            case NetResult.NR_NotUsableItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case NetResult.INVALID_TALK_MSG:
+            case NetResult.NR_GameScriptErr:
                 ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case NetResult.INVALID_GIFT_SEND_TYPE:
+            case NetResult.NR_InvalidShopReqTeamLV:
                 ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case NetResult.INVALID_GIFT_INVEN_TYPE:
+            case NetResult.NR_NM_Session:
                 ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case NetResult.NOT_EXIST_WHISPER_USER:
+            case NetResult.NR_NM_Protocol:
                 ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case NetResult.NO_GIFT_REWARD:
+            case NetResult.NR_NM_System:
                 ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case NetResult.INVALID_GIFT_POS:
+            case NetResult.NR_NM_InvalidDataFormat:
                 ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case NetResult.NOT_USE_GIFT_INVEN:
+            case NetResult.NR_NM_NotExistGameToken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case NetResult.NOT_USE_GIFT_SEND_INVEN:
+            case NetResult.NR_NM_NotLatestGameToken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case NetResult.INVALID_GIFT_KIND:
+            case NetResult.NR_InvalidTimeContainerID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case NetResult.MAX_GIFT:
+            case NetResult.NR_HaveNoItemToConsume:
                 ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
                 break;
-            case NetResult.NOT_EXIST_RET_BONUS:
+            case NetResult.NR_FailedToDefaultItemCreation:
                 ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case NetResult.EXPIRED_RET_BONUS:
+            case NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case NetResult.NOT_POSSIBLE_RET_BONUS_LEVEL:
+            case NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case NetResult.ALREADY_RET_MSG_ROLLING:
+            case NetResult.NR_FailedToDefaultBattery:
                 ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case NetResult.INVALID_SHOP_CATEGORY:
+            case NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case NetResult.QUEST_NOT_COMPLETED:
+            case NetResult.NR_AlreadyEnterChannel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case NetResult.DROP_INVALID_ITEM:
+            case NetResult.NR_InvalidChatUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
                 break;
-            case NetResult.NO_RESEARCH_ITEM:
+            case NetResult.NR_InvalidChannelNumber:
                 ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
                 break;
-            case NetResult.ALREADY_RESEARCH_HERO:
+            case NetResult.NR_InvalidGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
                 break;
-            case NetResult.INVALID_QUEST_SCORE:
+            case NetResult.NR_BlockPlayer:
                 ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
                 break;
-            case NetResult.INVALID_QUEST_TYPE:
+            case NetResult.NR_NotEnoughItemExp:
                 ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
                 break;
-            case NetResult.INVALID_RESULT_OPTION:
+            case NetResult.NR_InvalidAccount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case NetResult.INVALID_REINFORCE:
+            case NetResult.NR_DBSaveError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case NetResult.ALREADY_REINFORCE_MAX:
+            case NetResult.NR_FenretoConnectionErr:
                 ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
                 break;
-            case NetResult.SERVER_IS_NOT_OPEN:
+            case NetResult.NR_FenreToAuthError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case NetResult.MAINTENANCE_SERVER:
+            case NetResult.NR_ERR_SESSION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case NetResult.EXPIRE_DATE_BILLING:
+            case NetResult.NR_ERR_PROTOCOL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
                 break;
             // 127 is the largest number that fits in a one-byte varint. From 128 on, each code
             // takes two bytes. For example, 184 (DATA_RELOADING) encodes as 0xB8 0x01, so the
             // whole field is 08 B8 01.
-            case NetResult.NO_ACCOUNT:
+            case NetResult.NR_ERR_SYSTEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
                 break;
-            case NetResult.NO_EVENT_ATTEND:
+            case NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
                 break;
-            case NetResult.INVALID_PACKET_BODY:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
                 break;
-            case NetResult.INVALID_HERO_INFO:
+            case NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
                 break;
-            case NetResult.INVALID_OFFLINE_QUEST_INFO:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
                 break;
-            case NetResult.MAX_BOOKMARK:
+            case NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
                 break;
-            case NetResult.NOT_EXIST_BOOKMARK:
+            case NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
                 break;
-            case NetResult.INVALID_CASH_COUPON:
+            case NetResult.NR_ERR_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
                 break;
-            case NetResult.ALREADY_USED_CASH_COUPON:
+            case NetResult.NR_DuplicatedAccount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
                 break;
-            case NetResult.EXPIRED_CASH_COUPON:
+            case NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
                 break;
-            case NetResult.NO_GRADE_REWARD_PROCESS:
+            case NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
                 break;
-            case NetResult.INVALID_DAILY_QUEST:
+            case NetResult.NR_InvalidResourceInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
                 break;
-            case NetResult.NO_CRYSTAL_REWARD:
+            case NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
                 break;
-            case NetResult.INVALID_CRYSTAL_GRADE:
+            case NetResult.NR_OverflowRivivalCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
                 break;
-            case NetResult.INVALID_OBJECT_TYPE:
+            case NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
                 break;
-            case NetResult.INVALID_COLLECT_ITEM_POS:
+            case NetResult.NR_NotEnoughMetaForceResource:
                 ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
                 break;
-            case NetResult.NO_COLLECT_ITEM:
+            case NetResult.NR_FailStageTimeOver:
                 ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
                 break;
-            case NetResult.ALREADY_REWARD_COLLECT:
+            case NetResult.NR_InvalidDungeonType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
                 break;
-            case NetResult.INVALID_GIFT_ACCOUNT:
+            case NetResult.NR_NotExistFriend:
                 ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
                 break;
-            case NetResult.ALREADY_REWARDED_GIFT:
+            case NetResult.NR_OverflowFriendInviteCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
                 break;
-            case NetResult.CUR_STAGE_IS_BOSS:
+            case NetResult.NR_OverflowFriendDeleteCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
                 break;
-            case NetResult.ALREADY_CONTACT_HELPER:
+            case NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
                 break;
-            case NetResult.NOT_EXIST_CONTENT_VERSION:
+            case NetResult.NR_OverflowFriendCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
                 break;
-            case NetResult.INVALID_OAUTH_RESPONSE:
+            case NetResult.NR_OverflowTargetFriendCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case NetResult.USER_PLAYING_STAGE:
+            case NetResult.NR_LoginError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case NetResult.USER_NOT_LOGON:
+            case NetResult.NR_InvisibleShopItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case NetResult.INVALID_PVP_QUEST:
+            case NetResult.NR_InvalidShopSequence:
                 ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case NetResult.LIMIT_TODAY_PVP_QUEST:
+            case NetResult.NR_AlreadyLoadedShopData:
                 ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case NetResult.NO_PVP_CHALLNAGER:
+            case NetResult.NR_UnusableNickName:
                 ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case NetResult.NO_PVP_START_STATE:
+            case NetResult.NR_ContentsSwitchOff:
                 ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case NetResult.INVALID_PVP_CHAT:
+            case NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case NetResult.NO_PVP_LIST:
+            case NetResult.NR_NotFoundFriendInfoByName:
                 ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case NetResult.INVALID_ANDROID_AUTH_QUEST:
+            case NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case NetResult.INVALID_FLAG:
+            case NetResult.NR_GameServerIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case NetResult.INVALID_RECEIPT:
+            case NetResult.NR_InvalidParam:
                 ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case NetResult.NO_SERVER_STATUS_INFO:
+            case NetResult.NR_InvalidSellType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case NetResult.INVALID_EXP:
+            case NetResult.NR_InventoryIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case NetResult.ALREADY_STAGE_REWARD:
+            case NetResult.NR_OverPackageLimitCount:
                 ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case NetResult.NO_GUILD_PERM:
+            case NetResult.NR_NoMorePurchase:
                 ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case NetResult.ALREADY_GUILD_MEM:
+            case NetResult.NR_NotFoundTutorialStepScript:
                 ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case NetResult.MAX_GUILD_MEM:
+            case NetResult.NR_ReconnectInSameSession:
                 ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case NetResult.ALREADY_GUILD_REQUEST:
+            case NetResult.NR_InvalidPortraitID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case NetResult.NOT_BOSS_GUILD_MEMBER:
+            case NetResult.NR_InvalidAppVersion:
                 ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case NetResult.INVALID_GUILD_GIFT_BUY_SUCCESS:
+            case NetResult.NR_NotEnoughActUpResource:
                 ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case NetResult.INVALID_GIFT_REQ:
+            case NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case NetResult.NO_REQ_GUILD_GIFT:
+            case NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case NetResult.MAX_REQ_GUILD_GIFT_READY:
+            case NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case NetResult.NO_EXHIBIT_HOLE:
+            case NetResult.NR_NotInProgressPlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case NetResult.MAX_GUILD_EXHIBIT:
+            case NetResult.NR_InvalidPlatformQuestID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case NetResult.INVALID_GUILD_EXHIBIT_TIME:
+            case NetResult.NR_NotEnoughTeamLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case NetResult.INVALID_MAX_GUILD_EXHIBIT_HOLE:
+            case NetResult.NR_NotClearedPrevStage:
                 ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case NetResult.INVALID_GIFT_BUY_WANT_ITEM:
+            case NetResult.NR_ServerChecking:
                 ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case NetResult.INVALID_MD5:
+            case NetResult.NR_RedisConnectError:
                 ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case NetResult.ALEADY_ACHIVE_MY_GUILD_GIFT:
+            case NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case NetResult.CAN_NOT_UNLOCK_GUILD_EXHIBIT_HOLE:
+            case NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case NetResult.ALEADY_GETED_EXHIBIT_TIME_REWARD:
+            case NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case NetResult.INVALID_ROULETTE_ITEMTYPE:
+            case NetResult.NR_FullChatChannel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case NetResult.DATA_RELOADING:
+            case NetResult.NR_DoReboot:
                 ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
                 break;
             // Any value without a case throws here, including integers cast to NetResult that name

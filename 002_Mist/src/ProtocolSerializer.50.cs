@@ -78,7 +78,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Every element is read into a fresh object instead of being merged into an
 					// existing one.
-					PlayerAsset item = ProtocolSerializer.Read(null, source);
+					PlayerAsset item = ProtocolSerializer.Read((PlayerAsset)null, source);
 					ProtoReader.EndSubItem(token, source);
 					targetList.Add(item);
 				}
@@ -234,7 +234,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 						{
 							List<ComboSkillInfoArgs> targetList = list;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							ComboSkillInfoArgs item = ProtocolSerializer.Read(null, source);
+							ComboSkillInfoArgs item = ProtocolSerializer.Read((ComboSkillInfoArgs)null, source);
 							ProtoReader.EndSubItem(token, source);
 							targetList.Add(item);
 						}

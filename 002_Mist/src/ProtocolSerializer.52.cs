@@ -36,7 +36,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // Subclasses are rejected, not written as the base type.
         if (instance.GetType() != typeof(Mist.Common.S2C_ContinueGame)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.S2C_ContinueGame), instance.GetType());
         Mist.Common.NetResult result = instance.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         int resultValue = (int)result;
         // Only values 1–7 and 9–184 are written; any other value, such as 0 or 8, throws instead.
         if ((resultValue >= 1 && resultValue <= 7) || (resultValue >= 9 && resultValue <= 184))
@@ -48,7 +48,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             ProtoWriter.ThrowEnumException(dest, result);
         }
         int num = instance.StageID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // A null or empty list writes no field 3.
         if (instance.player_asset != null)

@@ -30,556 +30,556 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
       // to 0 or 8. A new NetResult member has to get a case here, or writing it throws.
       switch (s2CstageReward_res)
       {
-        case Mist.Common.NetResult.Fail:
+        case Mist.Common.NetResult.NR_OK:
           // For example, a reply whose res is Fail puts the varint 1 on the wire for field 1.
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case Mist.Common.NetResult.AccNameIsNull:
+        case Mist.Common.NetResult.NR_Error:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case Mist.Common.NetResult.AccPwIsNull:
+        case Mist.Common.NetResult.NR_InvalidItem:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case Mist.Common.NetResult.AccConfirmPwIsDifferent:
+        case Mist.Common.NetResult.NR_InvalidPlayerID:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case Mist.Common.NetResult.GuestAccNotExist:
+        case Mist.Common.NetResult.NR_InvalidSecurityKey:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case Mist.Common.NetResult.DupAccName:
+        case Mist.Common.NetResult.NR_InvalidCharacter:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case Mist.Common.NetResult.AccPasswordWrong:
+        case Mist.Common.NetResult.NR_AlreadyFriend:
           ProtoWriter.WriteInt32(7, writer);
           break;
         // Wire number 8 is skipped: AccPasswordWrong writes 7 and InvalidAccName writes 9, so
         // nothing ever produces 8.
-        case Mist.Common.NetResult.InvalidAccName:
+        case Mist.Common.NetResult.NR_OverPendingCount:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case Mist.Common.NetResult.InvalidAccPassword:
+        case Mist.Common.NetResult.NR_InvalidFriendID:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case Mist.Common.NetResult.ExceedMaxGuestAccountCreationCount:
+        case Mist.Common.NetResult.NR_InvalidStageID:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case Mist.Common.NetResult.ExceedMaxNormalAccountCreationCount:
+        case Mist.Common.NetResult.NR_OverStageClearCount:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case Mist.Common.NetResult.InvalidPacket:
+        case Mist.Common.NetResult.NR_NoMoreStage:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case Mist.Common.NetResult.AlreadyBeginGame:
+        case Mist.Common.NetResult.NR_InvalidNextStageID:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case Mist.Common.NetResult.NotAuthenticated:
+        case Mist.Common.NetResult.NR_InvalidEndGameUser:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case Mist.Common.NetResult.AlreadyAuthenticated:
+        case Mist.Common.NetResult.NR_InvalidCertificateKey:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case Mist.Common.NetResult.InvalidCharacterLayout:
+        case Mist.Common.NetResult.NR_InvalidStageClearTime:
           ProtoWriter.WriteInt32(17, writer);
           break;
-        case Mist.Common.NetResult.OutOfRange:
+        case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
           ProtoWriter.WriteInt32(18, writer);
           break;
-        case Mist.Common.NetResult.DBAccError:
+        case Mist.Common.NetResult.NR_AlreadyGameStageIn:
           ProtoWriter.WriteInt32(19, writer);
           break;
-        case Mist.Common.NetResult.DBItemError:
+        case Mist.Common.NetResult.NR_NotEnoughBattery:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case Mist.Common.NetResult.DBServerError:
+        case Mist.Common.NetResult.NR_ServerSystemErr:
           ProtoWriter.WriteInt32(21, writer);
           break;
-        case Mist.Common.NetResult.DupName:
+        case Mist.Common.NetResult.NR_ServerDropItemErr:
           ProtoWriter.WriteInt32(22, writer);
           break;
-        case Mist.Common.NetResult.PartyError:
+        case Mist.Common.NetResult.NR_ServerFindDropErr:
           ProtoWriter.WriteInt32(23, writer);
           break;
-        case Mist.Common.NetResult.PartyMemberError:
+        case Mist.Common.NetResult.NR_InvalidRewardItemType:
           ProtoWriter.WriteInt32(24, writer);
           break;
-        case Mist.Common.NetResult.TransferDifferentZone:
+        case Mist.Common.NetResult.NR_NotEnoughGold:
           ProtoWriter.WriteInt32(25, writer);
           break;
-        case Mist.Common.NetResult.NotExistItemScript:
+        case Mist.Common.NetResult.NR_NotEnoughGem:
           ProtoWriter.WriteInt32(26, writer);
           break;
-        case Mist.Common.NetResult.NotExistFriend:
+        case Mist.Common.NetResult.NR_RewardStateError:
           ProtoWriter.WriteInt32(27, writer);
           break;
-        case Mist.Common.NetResult.InvenSlotNotEnough:
+        case Mist.Common.NetResult.NR_InvalidSelectionIndex:
           ProtoWriter.WriteInt32(28, writer);
           break;
-        case Mist.Common.NetResult.DupCharName:
+        case Mist.Common.NetResult.NR_InvalidStageMode:
           ProtoWriter.WriteInt32(29, writer);
           break;
-        case Mist.Common.NetResult.DupAccNameHash:
+        case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
           ProtoWriter.WriteInt32(30, writer);
           break;
-        case Mist.Common.NetResult.AlreadyExistFriend:
+        case Mist.Common.NetResult.NR_InvalidOccupyItemType:
           ProtoWriter.WriteInt32(31, writer);
           break;
-        case Mist.Common.NetResult.AccBlocked:
+        case Mist.Common.NetResult.NR_InvalidEquipType:
           ProtoWriter.WriteInt32(32, writer);
           break;
-        case Mist.Common.NetResult.GuestNotPermitted:
+        case Mist.Common.NetResult.NR_InvalidItemID:
           ProtoWriter.WriteInt32(33, writer);
           break;
-        case Mist.Common.NetResult.FriendBlocked:
+        case Mist.Common.NetResult.NR_InitDBError:
           ProtoWriter.WriteInt32(34, writer);
           break;
-        case Mist.Common.NetResult.SystemBlocked:
+        case Mist.Common.NetResult.NR_AlreadyConnectedUser:
           ProtoWriter.WriteInt32(35, writer);
           break;
-        case Mist.Common.NetResult.TalentAllInited:
+        case Mist.Common.NetResult.NR_InvalidStageState:
           ProtoWriter.WriteInt32(36, writer);
           break;
-        case Mist.Common.NetResult.TalentNotEnoughPoint:
+        case Mist.Common.NetResult.NR_OccpyPointFull:
           ProtoWriter.WriteInt32(37, writer);
           break;
-        case Mist.Common.NetResult.TalentSamePoint:
+        case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
           ProtoWriter.WriteInt32(38, writer);
           break;
-        case Mist.Common.NetResult.TalentNotYet:
+        case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
           ProtoWriter.WriteInt32(39, writer);
           break;
-        case Mist.Common.NetResult.TalentNotEnoughLevel:
+        case Mist.Common.NetResult.NR_InvalidEnchantID:
           ProtoWriter.WriteInt32(40, writer);
           break;
-        case Mist.Common.NetResult.TalentMaxPoint:
+        case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
           ProtoWriter.WriteInt32(41, writer);
           break;
-        case Mist.Common.NetResult.TalentMastered:
+        case Mist.Common.NetResult.NR_InvalidUpgradeID:
           ProtoWriter.WriteInt32(42, writer);
           break;
-        case Mist.Common.NetResult.CannotMoveToThisPosition:
+        case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
           ProtoWriter.WriteInt32(43, writer);
           break;
-        case Mist.Common.NetResult.NeedZoneSelect:
+        case Mist.Common.NetResult.NR_MissionFailed:
           ProtoWriter.WriteInt32(44, writer);
           break;
-        case Mist.Common.NetResult.NeedGuestAccount:
+        case Mist.Common.NetResult.NR_NoInServer:
           ProtoWriter.WriteInt32(45, writer);
           break;
-        case Mist.Common.NetResult.NeedLogout:
+        case Mist.Common.NetResult.NR_RequireNickName:
           ProtoWriter.WriteInt32(46, writer);
           break;
-        case Mist.Common.NetResult.AlreadyInZone:
+        case Mist.Common.NetResult.NR_InvalidNickNameLength:
           ProtoWriter.WriteInt32(47, writer);
           break;
-        case Mist.Common.NetResult.InvalidArgs:
+        case Mist.Common.NetResult.NR_DuplicatedNickName:
           ProtoWriter.WriteInt32(48, writer);
           break;
-        case Mist.Common.NetResult.NeedMoreCash:
+        case Mist.Common.NetResult.NR_InvalidCharacterType:
           ProtoWriter.WriteInt32(49, writer);
           break;
-        case Mist.Common.NetResult.AlreadyPartyLeader:
+        case Mist.Common.NetResult.NR_DuplicatedCharaterType:
           ProtoWriter.WriteInt32(50, writer);
           break;
-        case Mist.Common.NetResult.InvalidReward:
+        case Mist.Common.NetResult.NR_InvalidUserDBID:
           ProtoWriter.WriteInt32(51, writer);
           break;
-        case Mist.Common.NetResult.InvalidMail:
+        case Mist.Common.NetResult.NR_InvalidActiveSkillID:
           ProtoWriter.WriteInt32(52, writer);
           break;
-        case Mist.Common.NetResult.MailAlreadyOpened:
+        case Mist.Common.NetResult.NR_FullActiveSkillLevel:
           ProtoWriter.WriteInt32(53, writer);
           break;
-        case Mist.Common.NetResult.TooManyReceiveMail:
+        case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
           ProtoWriter.WriteInt32(54, writer);
           break;
-        case Mist.Common.NetResult.CannotReceiveGift:
+        case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
           ProtoWriter.WriteInt32(55, writer);
           break;
-        case Mist.Common.NetResult.PartyRoomIsFull:
+        case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
           ProtoWriter.WriteInt32(56, writer);
           break;
-        case Mist.Common.NetResult.NeedLeaveFromCurrentRoom:
+        case Mist.Common.NetResult.NR_ClientTimeOut:
           ProtoWriter.WriteInt32(57, writer);
           break;
-        case Mist.Common.NetResult.TimeExpired:
+        case Mist.Common.NetResult.NR_NickNameLengthTooShort:
           ProtoWriter.WriteInt32(58, writer);
           break;
-        case Mist.Common.NetResult.NotOpenedStage:
+        case Mist.Common.NetResult.NR_NickNameLengthTooLong:
           ProtoWriter.WriteInt32(59, writer);
           break;
-        case Mist.Common.NetResult.InvalidArrivalTime:
+        case Mist.Common.NetResult.NR_InvalidChatChannel:
           ProtoWriter.WriteInt32(60, writer);
           break;
-        case Mist.Common.NetResult.DBStageInfoError:
+        case Mist.Common.NetResult.NR_InvalidChangeItemID:
           ProtoWriter.WriteInt32(61, writer);
           break;
-        case Mist.Common.NetResult.AlreadyUsedUniqueCode:
+        case Mist.Common.NetResult.NR_InvalidMailSerialID:
           ProtoWriter.WriteInt32(62, writer);
           break;
-        case Mist.Common.NetResult.ExceedAdventureReward:
+        case Mist.Common.NetResult.NR_InvalidShopItemID:
           ProtoWriter.WriteInt32(63, writer);
           break;
-        case Mist.Common.NetResult.NotFoundPlayer:
+        case Mist.Common.NetResult.NR_NotEnoughPriceValue:
           ProtoWriter.WriteInt32(64, writer);
           break;
-        case Mist.Common.NetResult.DifferentCountry:
+        case Mist.Common.NetResult.NR_InvalidVenderType:
           ProtoWriter.WriteInt32(65, writer);
           break;
-        case Mist.Common.NetResult.DBLoadError:
+        case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
           ProtoWriter.WriteInt32(66, writer);
           break;
-        case Mist.Common.NetResult.AlreadyUsedCode:
+        case Mist.Common.NetResult.NR_InvalidChallengeType:
           ProtoWriter.WriteInt32(67, writer);
           break;
-        case Mist.Common.NetResult.VoucherDiscount:
+        case Mist.Common.NetResult.NR_NotFoundTargetInfo:
           ProtoWriter.WriteInt32(68, writer);
           break;
-        case Mist.Common.NetResult.AlreadyInUseName:
+        case Mist.Common.NetResult.NR_NotFoundRankInfo:
           ProtoWriter.WriteInt32(69, writer);
           break;
-        case Mist.Common.NetResult.NotValidReceipt:
+        case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
           ProtoWriter.WriteInt32(70, writer);
           break;
-        case Mist.Common.NetResult.InvalidCreatePreference:
+        case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
           ProtoWriter.WriteInt32(71, writer);
           break;
-        case Mist.Common.NetResult.InvalidCountry:
+        case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
           ProtoWriter.WriteInt32(72, writer);
           break;
-        case Mist.Common.NetResult.InvalidCharName:
+        case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
           ProtoWriter.WriteInt32(73, writer);
           break;
-        case Mist.Common.NetResult.EvaluateEventAlreadyEnd:
+        case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
           ProtoWriter.WriteInt32(74, writer);
           break;
-        case Mist.Common.NetResult.AlreadyExistCharName:
+        case Mist.Common.NetResult.NR_InvalidShopPriceType:
           ProtoWriter.WriteInt32(75, writer);
           break;
-        case Mist.Common.NetResult.AlreadyExistStoreAccountKey:
+        case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
           ProtoWriter.WriteInt32(76, writer);
           break;
-        case Mist.Common.NetResult.StoreAccountKeyIsNotMatched:
+        case Mist.Common.NetResult.NR_FailCreateItem:
           ProtoWriter.WriteInt32(77, writer);
           break;
-        case Mist.Common.NetResult.AccServerSyncError:
+        case Mist.Common.NetResult.NR_InvalidMailStartIdx:
           ProtoWriter.WriteInt32(78, writer);
           break;
-        case Mist.Common.NetResult.ExceedMaxAccountCreationCount:
+        case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
           ProtoWriter.WriteInt32(79, writer);
           break;
-        case Mist.Common.NetResult.AccPlatformIsNull:
+        case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case Mist.Common.NetResult.InvalidDeviceKey:
+        case Mist.Common.NetResult.NR_InvalidGoodsType:
           ProtoWriter.WriteInt32(81, writer);
           break;
-        case Mist.Common.NetResult.DailyREQ_DailyREQoduct:
+        case Mist.Common.NetResult.NR_NotFoundChallengeStage:
           ProtoWriter.WriteInt32(82, writer);
           break;
-        case Mist.Common.NetResult.DailyREQ_DailyREQgAlreadyExist:
+        case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
           ProtoWriter.WriteInt32(83, writer);
           break;
-        case Mist.Common.NetResult.DailyREQ_AccdityGiftNotEXist:
+        case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
           ProtoWriter.WriteInt32(84, writer);
           break;
-        case Mist.Common.NetResult.NotExistNPC:
+        case Mist.Common.NetResult.NR_NotEnoughTicket:
           ProtoWriter.WriteInt32(85, writer);
           break;
-        case Mist.Common.NetResult.TooNearNPC:
+        case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
           ProtoWriter.WriteInt32(86, writer);
           break;
-        case Mist.Common.NetResult.NotOpenContent:
+        case Mist.Common.NetResult.NR_InvalidMetaForceID:
           ProtoWriter.WriteInt32(87, writer);
           break;
-        case Mist.Common.NetResult.NotExist:
+        case Mist.Common.NetResult.NR_FullMetaForceLevel:
           ProtoWriter.WriteInt32(88, writer);
           break;
-        case Mist.Common.NetResult.CharSlotNotEnough:
+        case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
           ProtoWriter.WriteInt32(89, writer);
           break;
-        case Mist.Common.NetResult.AlreadyBuyCraftItemSkill:
+        case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
           ProtoWriter.WriteInt32(90, writer);
           break;
-        case Mist.Common.NetResult.NotLearnedCraftItemSkill:
+        case Mist.Common.NetResult.NR_NotEnoughModePoint:
           ProtoWriter.WriteInt32(91, writer);
           break;
-        case Mist.Common.NetResult.NotValidFurniture:
+        case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
           ProtoWriter.WriteInt32(92, writer);
           break;
-        case Mist.Common.NetResult.InvalidEditFurniture:
+        case Mist.Common.NetResult.NR_NotClearStage:
           ProtoWriter.WriteInt32(93, writer);
           break;
-        case Mist.Common.NetResult.NotValidTerrain:
+        case Mist.Common.NetResult.NR_FailNotCompleteMission:
           ProtoWriter.WriteInt32(94, writer);
           break;
-        case Mist.Common.NetResult.NotValidStageType:
+        case Mist.Common.NetResult.NR_NotFoundMissionScript:
           ProtoWriter.WriteInt32(95, writer);
           break;
-        case Mist.Common.NetResult.NotExistNPCInExit:
+        case Mist.Common.NetResult.NR_InvalidMissionRewardType:
           ProtoWriter.WriteInt32(96, writer);
           break;
-        case Mist.Common.NetResult.NotValidLoadRoom:
+        case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
           ProtoWriter.WriteInt32(97, writer);
           break;
-        case Mist.Common.NetResult.HouseMismatchError:
+        case Mist.Common.NetResult.NR_InvalidShopType:
           ProtoWriter.WriteInt32(98, writer);
           break;
-        case Mist.Common.NetResult.ExistEnemyInStage:
+        case Mist.Common.NetResult.NR_NotUsableItem:
           ProtoWriter.WriteInt32(99, writer);
           break;
-        case Mist.Common.NetResult.HasNoAuthority:
+        case Mist.Common.NetResult.NR_GameScriptErr:
           ProtoWriter.WriteInt32(100, writer);
           break;
-        case Mist.Common.NetResult.SameFriendRequest:
+        case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
           ProtoWriter.WriteInt32(101, writer);
           break;
-        case Mist.Common.NetResult.NotStandbyFriendRequest:
+        case Mist.Common.NetResult.NR_NM_Session:
           ProtoWriter.WriteInt32(102, writer);
           break;
-        case Mist.Common.NetResult.AlreadyFullFriendList:
+        case Mist.Common.NetResult.NR_NM_Protocol:
           ProtoWriter.WriteInt32(103, writer);
           break;
-        case Mist.Common.NetResult.NotAssociatedItem:
+        case Mist.Common.NetResult.NR_NM_System:
           ProtoWriter.WriteInt32(104, writer);
           break;
-        case Mist.Common.NetResult.SellRestrictedItem:
+        case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
           ProtoWriter.WriteInt32(105, writer);
           break;
-        case Mist.Common.NetResult.DeleteRestrictedItem:
+        case Mist.Common.NetResult.NR_NM_NotExistGameToken:
           ProtoWriter.WriteInt32(106, writer);
           break;
-        case Mist.Common.NetResult.AlreadyOpenScrollLevel:
+        case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
           ProtoWriter.WriteInt32(107, writer);
           break;
-        case Mist.Common.NetResult.SkillLevelTooLow:
+        case Mist.Common.NetResult.NR_InvalidTimeContainerID:
           ProtoWriter.WriteInt32(108, writer);
           break;
-        case Mist.Common.NetResult.NoPermissionToMoveStage:
+        case Mist.Common.NetResult.NR_HaveNoItemToConsume:
           ProtoWriter.WriteInt32(109, writer);
           break;
-        case Mist.Common.NetResult.InvalidInvitation:
+        case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
           ProtoWriter.WriteInt32(110, writer);
           break;
-        case Mist.Common.NetResult.AlreadyStageInvited:
+        case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
           ProtoWriter.WriteInt32(111, writer);
           break;
-        case Mist.Common.NetResult.AlreadyMyHouseInvited:
+        case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
           ProtoWriter.WriteInt32(112, writer);
           break;
-        case Mist.Common.NetResult.InvalidPartyRoomInvitation:
+        case Mist.Common.NetResult.NR_FailedToDefaultBattery:
           ProtoWriter.WriteInt32(113, writer);
           break;
-        case Mist.Common.NetResult.NotNPCPetDespawnItem:
+        case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
           ProtoWriter.WriteInt32(114, writer);
           break;
-        case Mist.Common.NetResult.UseNPCPetItem:
+        case Mist.Common.NetResult.NR_AlreadyEnterChannel:
           ProtoWriter.WriteInt32(115, writer);
           break;
-        case Mist.Common.NetResult.CantCreatePetSlot:
+        case Mist.Common.NetResult.NR_InvalidChatUser:
           ProtoWriter.WriteInt32(116, writer);
           break;
-        case Mist.Common.NetResult.InvalidNPCPetType:
+        case Mist.Common.NetResult.NR_InvalidChannelNumber:
           ProtoWriter.WriteInt32(117, writer);
           break;
-        case Mist.Common.NetResult.NotFoundNPCPetSlot:
+        case Mist.Common.NetResult.NR_InvalidGuild:
           ProtoWriter.WriteInt32(118, writer);
           break;
-        case Mist.Common.NetResult.NotExistNPCPetMoveStage:
+        case Mist.Common.NetResult.NR_BlockPlayer:
           ProtoWriter.WriteInt32(119, writer);
           break;
-        case Mist.Common.NetResult.InvalidStageSize:
+        case Mist.Common.NetResult.NR_NotEnoughItemExp:
           ProtoWriter.WriteInt32(120, writer);
           break;
-        case Mist.Common.NetResult.NoStageAuthority:
+        case Mist.Common.NetResult.NR_InvalidAccount:
           ProtoWriter.WriteInt32(121, writer);
           break;
-        case Mist.Common.NetResult.NotExistStage:
+        case Mist.Common.NetResult.NR_DBSaveError:
           ProtoWriter.WriteInt32(122, writer);
           break;
-        case Mist.Common.NetResult.ExceedRestStageCount:
+        case Mist.Common.NetResult.NR_FenretoConnectionErr:
           ProtoWriter.WriteInt32(123, writer);
           break;
-        case Mist.Common.NetResult.NotYourAuction:
+        case Mist.Common.NetResult.NR_FenreToAuthError:
           ProtoWriter.WriteInt32(124, writer);
           break;
-        case Mist.Common.NetResult.NotYourBid:
+        case Mist.Common.NetResult.NR_ERR_SESSION:
           ProtoWriter.WriteInt32(125, writer);
           break;
-        case Mist.Common.NetResult.AuctionExpired:
+        case Mist.Common.NetResult.NR_ERR_PROTOCOL:
           ProtoWriter.WriteInt32(126, writer);
           break;
-        case Mist.Common.NetResult.MailboxNotFull:
+        case Mist.Common.NetResult.NR_ERR_SYSTEM:
           ProtoWriter.WriteInt32(127, writer);
           break;
-        case Mist.Common.NetResult.ExceedMaxItemStack:
+        case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
           ProtoWriter.WriteInt32(128, writer);
           break;
-        case Mist.Common.NetResult.AlreadySameItemWearing:
+        case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
           ProtoWriter.WriteInt32(129, writer);
           break;
-        case Mist.Common.NetResult.ExceedCantApplySlotMax:
+        case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
           ProtoWriter.WriteInt32(130, writer);
           break;
-        case Mist.Common.NetResult.CantUnEquip:
+        case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
           ProtoWriter.WriteInt32(131, writer);
           break;
-        case Mist.Common.NetResult.NotEnoughStorageSpace:
+        case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
           ProtoWriter.WriteInt32(132, writer);
           break;
-        case Mist.Common.NetResult.NotEquipItem:
+        case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
           ProtoWriter.WriteInt32(133, writer);
           break;
-        case Mist.Common.NetResult.ExceedEquipmentMaxLevel:
+        case Mist.Common.NetResult.NR_ERR_TIMEOUT:
           ProtoWriter.WriteInt32(134, writer);
           break;
-        case Mist.Common.NetResult.InvalidTile:
+        case Mist.Common.NetResult.NR_DuplicatedAccount:
           ProtoWriter.WriteInt32(135, writer);
           break;
-        case Mist.Common.NetResult.OutOfAreaError:
+        case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
           ProtoWriter.WriteInt32(136, writer);
           break;
-        case Mist.Common.NetResult.CannotEquipWeapon:
+        case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
           ProtoWriter.WriteInt32(137, writer);
           break;
-        case Mist.Common.NetResult.IgnoredPacketError:
+        case Mist.Common.NetResult.NR_InvalidResourceInfo:
           ProtoWriter.WriteInt32(138, writer);
           break;
-        case Mist.Common.NetResult.NotFinishedTutorial:
+        case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
           ProtoWriter.WriteInt32(139, writer);
           break;
-        case Mist.Common.NetResult.AccountLocked:
+        case Mist.Common.NetResult.NR_OverflowRivivalCount:
           ProtoWriter.WriteInt32(140, writer);
           break;
-        case Mist.Common.NetResult.SHACIPErrorPrepare:
+        case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
           ProtoWriter.WriteInt32(141, writer);
           break;
-        case Mist.Common.NetResult.SHACIPErrorService:
+        case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
           ProtoWriter.WriteInt32(142, writer);
           break;
-        case Mist.Common.NetResult.SHACIPSyncError:
+        case Mist.Common.NetResult.NR_FailStageTimeOver:
           ProtoWriter.WriteInt32(143, writer);
           break;
-        case Mist.Common.NetResult.CField_ClosedByAuth:
+        case Mist.Common.NetResult.NR_InvalidDungeonType:
           ProtoWriter.WriteInt32(144, writer);
           break;
-        case Mist.Common.NetResult.CField_Block:
+        case Mist.Common.NetResult.NR_NotExistFriend:
           ProtoWriter.WriteInt32(145, writer);
           break;
-        case Mist.Common.NetResult.CField_WrongPassword:
+        case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
           ProtoWriter.WriteInt32(146, writer);
           break;
-        case Mist.Common.NetResult.CField_InvalidCertification:
+        case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
           ProtoWriter.WriteInt32(147, writer);
           break;
-        case Mist.Common.NetResult.CertFail_AuthenticationCountExceed:
+        case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
           ProtoWriter.WriteInt32(148, writer);
           break;
-        case Mist.Common.NetResult.CertFail_AlreadyCertificated:
+        case Mist.Common.NetResult.NR_OverflowFriendCount:
           ProtoWriter.WriteInt32(149, writer);
           break;
-        case Mist.Common.NetResult.SHACIPSyncError_NotValidAccount:
+        case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
           ProtoWriter.WriteInt32(150, writer);
           break;
-        case Mist.Common.NetResult.SHACIPSyncError_NoCert:
+        case Mist.Common.NetResult.NR_LoginError:
           ProtoWriter.WriteInt32(151, writer);
           break;
-        case Mist.Common.NetResult.CfanFail:
+        case Mist.Common.NetResult.NR_InvisibleShopItem:
           ProtoWriter.WriteInt32(152, writer);
           break;
-        case Mist.Common.NetResult.DormancyAccount:
+        case Mist.Common.NetResult.NR_InvalidShopSequence:
           ProtoWriter.WriteInt32(153, writer);
           break;
-        case Mist.Common.NetResult.ChagingAccount:
+        case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
           ProtoWriter.WriteInt32(154, writer);
           break;
-        case Mist.Common.NetResult.AlreadyTransferedAccount:
+        case Mist.Common.NetResult.NR_UnusableNickName:
           ProtoWriter.WriteInt32(155, writer);
           break;
-        case Mist.Common.NetResult.NotExist_TransferAccount:
+        case Mist.Common.NetResult.NR_ContentsSwitchOff:
           ProtoWriter.WriteInt32(156, writer);
           break;
-        case Mist.Common.NetResult.NotExist_TransferAccountPW:
+        case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
           ProtoWriter.WriteInt32(157, writer);
           break;
-        case Mist.Common.NetResult.AlreadyChargeError:
+        case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
           ProtoWriter.WriteInt32(158, writer);
           break;
-        case Mist.Common.NetResult.InvalidTransferCode:
+        case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
           ProtoWriter.WriteInt32(159, writer);
           break;
-        case Mist.Common.NetResult.FullGiftBox:
+        case Mist.Common.NetResult.NR_GameServerIsFull:
           ProtoWriter.WriteInt32(160, writer);
           break;
-        case Mist.Common.NetResult.NotStandbyRejectReceiveFriendRequest:
+        case Mist.Common.NetResult.NR_InvalidParam:
           ProtoWriter.WriteInt32(161, writer);
           break;
-        case Mist.Common.NetResult.AlreadyRejectReceiveFriendRequest:
+        case Mist.Common.NetResult.NR_InvalidSellType:
           ProtoWriter.WriteInt32(162, writer);
           break;
-        case Mist.Common.NetResult.TooHighMinInfiniteCoolTime:
+        case Mist.Common.NetResult.NR_InventoryIsFull:
           ProtoWriter.WriteInt32(163, writer);
           break;
-        case Mist.Common.NetResult.NotFoundCharacter:
+        case Mist.Common.NetResult.NR_OverPackageLimitCount:
           ProtoWriter.WriteInt32(164, writer);
           break;
-        case Mist.Common.NetResult.NotEnoughRune:
+        case Mist.Common.NetResult.NR_NoMorePurchase:
           ProtoWriter.WriteInt32(165, writer);
           break;
-        case Mist.Common.NetResult.NotFoundEGOWeapon:
+        case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
           ProtoWriter.WriteInt32(166, writer);
           break;
-        case Mist.Common.NetResult.CharCountExceeded:
+        case Mist.Common.NetResult.NR_ReconnectInSameSession:
           ProtoWriter.WriteInt32(167, writer);
           break;
-        case Mist.Common.NetResult.InvalidCostume:
+        case Mist.Common.NetResult.NR_InvalidPortraitID:
           ProtoWriter.WriteInt32(168, writer);
           break;
-        case Mist.Common.NetResult.InvalidVehicle:
+        case Mist.Common.NetResult.NR_InvalidAppVersion:
           ProtoWriter.WriteInt32(169, writer);
           break;
-        case Mist.Common.NetResult.ExceedChatRepeatMsg:
+        case Mist.Common.NetResult.NR_NotEnoughActUpResource:
           ProtoWriter.WriteInt32(170, writer);
           break;
-        case Mist.Common.NetResult.InvalidSellShopItem:
+        case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
           ProtoWriter.WriteInt32(171, writer);
           break;
-        case Mist.Common.NetResult.FullAchievement:
+        case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
           ProtoWriter.WriteInt32(172, writer);
           break;
-        case Mist.Common.NetResult.ZoneNotOpened:
+        case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
           ProtoWriter.WriteInt32(173, writer);
           break;
-        case Mist.Common.NetResult.ZoneTypeError:
+        case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
           ProtoWriter.WriteInt32(174, writer);
           break;
-        case Mist.Common.NetResult.AlreadyLearnSkill:
+        case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
           ProtoWriter.WriteInt32(175, writer);
           break;
-        case Mist.Common.NetResult.NotChineseRedEnvelopeTime:
+        case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
           ProtoWriter.WriteInt32(176, writer);
           break;
-        case Mist.Common.NetResult.AlreadyReceiveChineseRedEnvelope:
+        case Mist.Common.NetResult.NR_NotClearedPrevStage:
           ProtoWriter.WriteInt32(177, writer);
           break;
-        case Mist.Common.NetResult.NotValidHolidayReward:
+        case Mist.Common.NetResult.NR_ServerChecking:
           ProtoWriter.WriteInt32(178, writer);
           break;
-        case Mist.Common.NetResult.NotValidCouponBook:
+        case Mist.Common.NetResult.NR_RedisConnectError:
           ProtoWriter.WriteInt32(179, writer);
           break;
-        case Mist.Common.NetResult.AlreadyAcceptedCouponBook:
+        case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
           ProtoWriter.WriteInt32(180, writer);
           break;
-        case Mist.Common.NetResult.MaxStageToleranceAmount:
+        case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
           ProtoWriter.WriteInt32(181, writer);
           break;
-        case Mist.Common.NetResult.NotDoneSeasonPass:
+        case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
           ProtoWriter.WriteInt32(182, writer);
           break;
-        case Mist.Common.NetResult.AlreadyDoneSeasonPass:
+        case Mist.Common.NetResult.NR_FullChatChannel:
           ProtoWriter.WriteInt32(183, writer);
           break;
-        case Mist.Common.NetResult.NotMainTab:
+        case Mist.Common.NetResult.NR_DoReboot:
           ProtoWriter.WriteInt32(184, writer);
           break;
         // Reached by any NetResult member without a case above and by any value cast into the enum

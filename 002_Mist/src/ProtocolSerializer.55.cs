@@ -25,507 +25,507 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Reordering or renumbering members in the enum leaves the bytes unchanged, but each new
 		// wire number needs a branch here. Wire number 8 is never produced: PlayerNotBoyFriend
 		// writes 7 and FriendNotDating writes 9.
-		if (enumRef == Mist.Common.NetResult.NetOK)
+		if (enumRef == Mist.Common.NetResult.NR_OK)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityShit)
+		else if (enumRef == Mist.Common.NetResult.NR_Error)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerStatueShit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidItem)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerInventoryShit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidPlayerID)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerNotCoupleShit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidSecurityKey)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerNotFreind)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidCharacter)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerNotBoyFriend)
+		else if (enumRef == Mist.Common.NetResult.NR_AlreadyFriend)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.FriendNotDating)
+		else if (enumRef == Mist.Common.NetResult.NR_OverPendingCount)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerNotLifetogetherShit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidFriendID)
 		{
 			ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.FriendNotCoupled)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidStageID)
 		{
 			ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.FriendNotLifeTogether)
+		else if (enumRef == Mist.Common.NetResult.NR_OverStageClearCount)
 		{
 			ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AlreadyHaveBoyFriend)
+		else if (enumRef == Mist.Common.NetResult.NR_NoMoreStage)
 		{
 			ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AlreadyHaveGirlFriend)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidNextStageID)
 		{
 			ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AlreadyHaveLifetogetherPartner)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidEndGameUser)
 		{
 			ProtoWriter.WriteInt32(15, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityHousekeeping)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidCertificateKey)
 		{
 			ProtoWriter.WriteInt32(16, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityCooking)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidStageClearTime)
 		{
 			ProtoWriter.WriteInt32(17, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityBalancing)
+		else if (enumRef == Mist.Common.NetResult.NR_UnusualPlayerEnterStage)
 		{
 			ProtoWriter.WriteInt32(18, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityCharming)
+		else if (enumRef == Mist.Common.NetResult.NR_AlreadyGameStageIn)
 		{
 			ProtoWriter.WriteInt32(19, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityCourage)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughBattery)
 		{
 			ProtoWriter.WriteInt32(20, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityPartying)
+		else if (enumRef == Mist.Common.NetResult.NR_ServerSystemErr)
 		{
 			ProtoWriter.WriteInt32(21, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityKindness)
+		else if (enumRef == Mist.Common.NetResult.NR_ServerDropItemErr)
 		{
 			ProtoWriter.WriteInt32(22, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityTactics)
+		else if (enumRef == Mist.Common.NetResult.NR_ServerFindDropErr)
 		{
 			ProtoWriter.WriteInt32(23, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityInspirational)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidRewardItemType)
 		{
 			ProtoWriter.WriteInt32(24, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityCuring)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughGold)
 		{
 			ProtoWriter.WriteInt32(25, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntitySocialize)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughGem)
 		{
 			ProtoWriter.WriteInt32(26, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityResourcesAcquisition)
+		else if (enumRef == Mist.Common.NetResult.NR_RewardStateError)
 		{
 			ProtoWriter.WriteInt32(27, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityMap)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidSelectionIndex)
 		{
 			ProtoWriter.WriteInt32(28, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityForaging)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidStageMode)
 		{
 			ProtoWriter.WriteInt32(29, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityBuying)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughChallengePoint)
 		{
 			ProtoWriter.WriteInt32(30, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityStealing)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidOccupyItemType)
 		{
 			ProtoWriter.WriteInt32(31, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityScavenging)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidEquipType)
 		{
 			ProtoWriter.WriteInt32(32, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityAtackSight)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidItemID)
 		{
 			ProtoWriter.WriteInt32(33, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityDefensive)
+		else if (enumRef == Mist.Common.NetResult.NR_InitDBError)
 		{
 			ProtoWriter.WriteInt32(34, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityDodge)
+		else if (enumRef == Mist.Common.NetResult.NR_AlreadyConnectedUser)
 		{
 			ProtoWriter.WriteInt32(35, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerEntityClimbing)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidStageState)
 		{
 			ProtoWriter.WriteInt32(36, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PlayerExpEnough)
+		else if (enumRef == Mist.Common.NetResult.NR_OccpyPointFull)
 		{
 			ProtoWriter.WriteInt32(37, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharacterSkillWrongUser)
+		else if (enumRef == Mist.Common.NetResult.NR_ItemPowerUpExpFull)
 		{
 			ProtoWriter.WriteInt32(38, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GuildShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughPowerupSton)
 		{
 			ProtoWriter.WriteInt32(39, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharacterSkillNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidEnchantID)
 		{
 			ProtoWriter.WriteInt32(40, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.MagicEffectExpired)
+		else if (enumRef == Mist.Common.NetResult.NR_ItemLevelUpExpFull)
 		{
 			ProtoWriter.WriteInt32(41, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharacterSkillExpired)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidUpgradeID)
 		{
 			ProtoWriter.WriteInt32(42, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ItemNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughUpgradeSton)
 		{
 			ProtoWriter.WriteInt32(43, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.QuestShit)
+		else if (enumRef == Mist.Common.NetResult.NR_MissionFailed)
 		{
 			ProtoWriter.WriteInt32(44, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotLevelUp)
+		else if (enumRef == Mist.Common.NetResult.NR_NoInServer)
 		{
 			ProtoWriter.WriteInt32(45, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotMissionComplited)
+		else if (enumRef == Mist.Common.NetResult.NR_RequireNickName)
 		{
 			ProtoWriter.WriteInt32(46, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.QuestNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidNickNameLength)
 		{
 			ProtoWriter.WriteInt32(47, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.QuestWrongStep)
+		else if (enumRef == Mist.Common.NetResult.NR_DuplicatedNickName)
 		{
 			ProtoWriter.WriteInt32(48, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ItemNotEnough)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidCharacterType)
 		{
 			ProtoWriter.WriteInt32(49, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.WearItemShit)
+		else if (enumRef == Mist.Common.NetResult.NR_DuplicatedCharaterType)
 		{
 			ProtoWriter.WriteInt32(50, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ItemUseUpperLimit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidUserDBID)
 		{
 			ProtoWriter.WriteInt32(51, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.Not20Floor)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidActiveSkillID)
 		{
 			ProtoWriter.WriteInt32(52, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotEnoughMoney)
+		else if (enumRef == Mist.Common.NetResult.NR_FullActiveSkillLevel)
 		{
 			ProtoWriter.WriteInt32(53, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.StorageShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughCharacterLevel)
 		{
 			ProtoWriter.WriteInt32(54, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AssetNotEnough)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidPassiveSkillID)
 		{
 			ProtoWriter.WriteInt32(55, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.LordStorageShit)
+		else if (enumRef == Mist.Common.NetResult.NR_FullPassiveSkillLevel)
 		{
 			ProtoWriter.WriteInt32(56, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AssetID_Wrong)
+		else if (enumRef == Mist.Common.NetResult.NR_ClientTimeOut)
 		{
 			ProtoWriter.WriteInt32(57, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotRewardItem)
+		else if (enumRef == Mist.Common.NetResult.NR_NickNameLengthTooShort)
 		{
 			ProtoWriter.WriteInt32(58, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotCanPurchaseItem)
+		else if (enumRef == Mist.Common.NetResult.NR_NickNameLengthTooLong)
 		{
 			ProtoWriter.WriteInt32(59, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TributeWrongId)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidChatChannel)
 		{
 			ProtoWriter.WriteInt32(60, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TributealreadyCompleted)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidChangeItemID)
 		{
 			ProtoWriter.WriteInt32(61, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TributeSlotNotEmpty)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidMailSerialID)
 		{
 			ProtoWriter.WriteInt32(62, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.LordTributeNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidShopItemID)
 		{
 			ProtoWriter.WriteInt32(63, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TributeAdvance)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughPriceValue)
 		{
 			ProtoWriter.WriteInt32(64, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TributeNotReceived)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidVenderType)
 		{
 			ProtoWriter.WriteInt32(65, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.WrongTributeAsset)
+		else if (enumRef == Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx)
 		{
 			ProtoWriter.WriteInt32(66, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AchievementWrongType)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidChallengeType)
 		{
 			ProtoWriter.WriteInt32(67, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AchievementGetted)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundTargetInfo)
 		{
 			ProtoWriter.WriteInt32(68, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.RankingListShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundRankInfo)
 		{
 			ProtoWriter.WriteInt32(69, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionItemLevelIncorrect)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo)
 		{
 			ProtoWriter.WriteInt32(70, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionItemLevelOnly)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo)
 		{
 			ProtoWriter.WriteInt32(71, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionShit)
+		else if (enumRef == Mist.Common.NetResult.NR_AlreadyInChallengeStage)
 		{
 			ProtoWriter.WriteInt32(72, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidEndChallengeStage)
 		{
 			ProtoWriter.WriteInt32(73, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionCannotBid)
+		else if (enumRef == Mist.Common.NetResult.NR_FailCertificateKeyCheck)
 		{
 			ProtoWriter.WriteInt32(74, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionCannotRegsiterAssetType)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidShopPriceType)
 		{
 			ProtoWriter.WriteInt32(75, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AuctionAssetNotEnough)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidShopScriptInfo)
 		{
 			ProtoWriter.WriteInt32(76, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GachaNotFound)
+		else if (enumRef == Mist.Common.NetResult.NR_FailCreateItem)
 		{
 			ProtoWriter.WriteInt32(77, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GachaHasMoneyShortage)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidMailStartIdx)
 		{
 			ProtoWriter.WriteInt32(78, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GachaHasTicketShortage)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundDetailMailInfo)
 		{
 			ProtoWriter.WriteInt32(79, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GachaHasPointShortage)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundStartBuffScript)
 		{
 			ProtoWriter.WriteInt32(80, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotEnoughEnergy)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidGoodsType)
 		{
 			ProtoWriter.WriteInt32(81, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PositionNotSet)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundChallengeStage)
 		{
 			ProtoWriter.WriteInt32(82, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.HouseShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundChallengeDuelScript)
 		{
 			ProtoWriter.WriteInt32(83, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ChairAmountShit)
+		else if (enumRef == Mist.Common.NetResult.NR_ChallengeDuelTimeOver)
 		{
 			ProtoWriter.WriteInt32(84, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharacterListShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughTicket)
 		{
 			ProtoWriter.WriteInt32(85, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TainingCenterShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime)
 		{
 			ProtoWriter.WriteInt32(86, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharacterSlotOut)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidMetaForceID)
 		{
 			ProtoWriter.WriteInt32(87, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.StoreWrongValue)
+		else if (enumRef == Mist.Common.NetResult.NR_FullMetaForceLevel)
 		{
 			ProtoWriter.WriteInt32(88, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotOwnStore)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughMetaForceExp)
 		{
 			ProtoWriter.WriteInt32(89, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotAllowedBusinessTime)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder)
 		{
 			ProtoWriter.WriteInt32(90, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotBuffedJob)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughModePoint)
 		{
 			ProtoWriter.WriteInt32(91, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.TutorialShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughSweepTicket)
 		{
 			ProtoWriter.WriteInt32(92, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ClothPrice)
+		else if (enumRef == Mist.Common.NetResult.NR_NotClearStage)
 		{
 			ProtoWriter.WriteInt32(93, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ToolTipAccumulationShit)
+		else if (enumRef == Mist.Common.NetResult.NR_FailNotCompleteMission)
 		{
 			ProtoWriter.WriteInt32(94, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.WrongSelect)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundMissionScript)
 		{
 			ProtoWriter.WriteInt32(95, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ApartShit)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidMissionRewardType)
 		{
 			ProtoWriter.WriteInt32(96, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ApartConstructionCount)
+		else if (enumRef == Mist.Common.NetResult.NR_NotFoundContestsShopInfo)
 		{
 			ProtoWriter.WriteInt32(97, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ApartLol)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidShopType)
 		{
 			ProtoWriter.WriteInt32(98, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.IsDead)
+		else if (enumRef == Mist.Common.NetResult.NR_NotUsableItem)
 		{
 			ProtoWriter.WriteInt32(99, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AlreadyHasApart)
+		else if (enumRef == Mist.Common.NetResult.NR_GameScriptErr)
 		{
 			ProtoWriter.WriteInt32(100, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotLifeTogether)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidShopReqTeamLV)
 		{
 			ProtoWriter.WriteInt32(101, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotDied)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_Session)
 		{
 			ProtoWriter.WriteInt32(102, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.UnitShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_Protocol)
 		{
 			ProtoWriter.WriteInt32(103, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ClosedTime)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_System)
 		{
 			ProtoWriter.WriteInt32(104, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.WrongDirection)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_InvalidDataFormat)
 		{
 			ProtoWriter.WriteInt32(105, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.InspectionShit)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_NotExistGameToken)
 		{
 			ProtoWriter.WriteInt32(106, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.FirstClassOnly)
+		else if (enumRef == Mist.Common.NetResult.NR_NM_NotLatestGameToken)
 		{
 			ProtoWriter.WriteInt32(107, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ApartMaxCount)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidTimeContainerID)
 		{
 			ProtoWriter.WriteInt32(108, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ItemLocationAbnormal)
+		else if (enumRef == Mist.Common.NetResult.NR_HaveNoItemToConsume)
 		{
 			ProtoWriter.WriteInt32(109, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.GachaExchangeItemShortage)
+		else if (enumRef == Mist.Common.NetResult.NR_FailedToDefaultItemCreation)
 		{
 			ProtoWriter.WriteInt32(110, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.MasterSkillNeedHonorPoint)
+		else if (enumRef == Mist.Common.NetResult.NR_FailedToMetaforceDBCreation)
 		{
 			ProtoWriter.WriteInt32(111, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotAllowedPeriodTime)
+		else if (enumRef == Mist.Common.NetResult.NR_FailedToDefaultActiveSkill)
 		{
 			ProtoWriter.WriteInt32(112, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NothingToReward)
+		else if (enumRef == Mist.Common.NetResult.NR_FailedToDefaultBattery)
 		{
 			ProtoWriter.WriteInt32(113, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.EventDealer)
+		else if (enumRef == Mist.Common.NetResult.NR_CouldNotFoundDefaultHero)
 		{
 			ProtoWriter.WriteInt32(114, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PaymentChecker)
+		else if (enumRef == Mist.Common.NetResult.NR_AlreadyEnterChannel)
 		{
 			ProtoWriter.WriteInt32(115, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NewNoticeExist)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidChatUser)
 		{
 			ProtoWriter.WriteInt32(116, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.NotFoundItemCreateArgs)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidChannelNumber)
 		{
 			ProtoWriter.WriteInt32(117, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PvEAlreadyExists)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidGuild)
 		{
 			ProtoWriter.WriteInt32(118, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PvENotExists)
+		else if (enumRef == Mist.Common.NetResult.NR_BlockPlayer)
 		{
 			ProtoWriter.WriteInt32(119, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PvEAlreadyFinished)
+		else if (enumRef == Mist.Common.NetResult.NR_NotEnoughItemExp)
 		{
 			ProtoWriter.WriteInt32(120, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.PvEForbiddenProgress)
+		else if (enumRef == Mist.Common.NetResult.NR_InvalidAccount)
 		{
 			ProtoWriter.WriteInt32(121, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.ItemHasExpired)
+		else if (enumRef == Mist.Common.NetResult.NR_DBSaveError)
 		{
 			ProtoWriter.WriteInt32(122, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.HackUserCheck)
+		else if (enumRef == Mist.Common.NetResult.NR_FenretoConnectionErr)
 		{
 			ProtoWriter.WriteInt32(123, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AssetWearedEquipment)
+		else if (enumRef == Mist.Common.NetResult.NR_FenreToAuthError)
 		{
 			ProtoWriter.WriteInt32(124, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.MyApartOnly)
+		else if (enumRef == Mist.Common.NetResult.NR_ERR_SESSION)
 		{
 			ProtoWriter.WriteInt32(125, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.CharNeedGoodPower)
+		else if (enumRef == Mist.Common.NetResult.NR_ERR_PROTOCOL)
 		{
 			ProtoWriter.WriteInt32(126, dest);
 		}
-		else if (enumRef == Mist.Common.NetResult.AssetIDMismatch)
+		else if (enumRef == Mist.Common.NetResult.NR_ERR_SYSTEM)
 		{
 			ProtoWriter.WriteInt32(127, dest);
 		}

@@ -38,555 +38,555 @@ public sealed partial class ProtocolSerializer : TypeModel
             // members therefore does not change how a reply decodes. A new code sent by the server
             // needs its own case here, or every reply that carries it fails to decode.
             case 1:
-              netResult = global::Mist.Common.NetResult.success;
+              netResult = global::Mist.Common.NetResult.NR_OK;
               break;
             case 2:
-              netResult = global::Mist.Common.NetResult.protocol_error;
+              netResult = global::Mist.Common.NetResult.NR_Error;
               break;
             case 3:
-              netResult = global::Mist.Common.NetResult.db_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidItem;
               break;
             case 4:
-              netResult = global::Mist.Common.NetResult.db_not_find;
+              netResult = global::Mist.Common.NetResult.NR_InvalidPlayerID;
               break;
             case 5:
-              netResult = global::Mist.Common.NetResult.account_not_find;
+              netResult = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
               break;
             case 6:
-              netResult = global::Mist.Common.NetResult.account_not_login;
+              netResult = global::Mist.Common.NetResult.NR_InvalidCharacter;
               break;
             case 7:
-              netResult = global::Mist.Common.NetResult.login_name_already_in_use;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyFriend;
               break;
             // There is no case for wire value 8. A reply that carries 8 goes to the default branch
             // and throws like any unknown number.
             case 9:
-              netResult = global::Mist.Common.NetResult.Account_Already_Exist;
+              netResult = global::Mist.Common.NetResult.NR_OverPendingCount;
               break;
             case 10:
-              netResult = global::Mist.Common.NetResult.game_server_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidFriendID;
               break;
             case 11:
-              netResult = global::Mist.Common.NetResult.game_server_template_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidStageID;
               break;
             case 12:
-              netResult = global::Mist.Common.NetResult.game_session_error;
+              netResult = global::Mist.Common.NetResult.NR_OverStageClearCount;
               break;
             case 13:
-              netResult = global::Mist.Common.NetResult.login_server_ip_verify_faild;
+              netResult = global::Mist.Common.NetResult.NR_NoMoreStage;
               break;
             case 14:
-              netResult = global::Mist.Common.NetResult.login_server_account_already_use;
+              netResult = global::Mist.Common.NetResult.NR_InvalidNextStageID;
               break;
             case 15:
-              netResult = global::Mist.Common.NetResult.login_server_auth_faild;
+              netResult = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
               break;
             case 16:
-              netResult = global::Mist.Common.NetResult.login_server_no_define;
+              netResult = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
               break;
             case 17:
-              netResult = global::Mist.Common.NetResult.login_server_email_address_already_use;
+              netResult = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
               break;
             case 18:
-              netResult = global::Mist.Common.NetResult.login_server_need_anti_indulge;
+              netResult = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
               break;
             case 19:
-              netResult = global::Mist.Common.NetResult.login_server_session_error;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
               break;
             case 20:
-              netResult = global::Mist.Common.NetResult.login_server_need_upgrade;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughBattery;
               break;
             case 21:
-              netResult = global::Mist.Common.NetResult.login_server_no_s2s_channel;
+              netResult = global::Mist.Common.NetResult.NR_ServerSystemErr;
               break;
             case 22:
-              netResult = global::Mist.Common.NetResult.login_server_param_error;
+              netResult = global::Mist.Common.NetResult.NR_ServerDropItemErr;
               break;
             case 23:
-              netResult = global::Mist.Common.NetResult.login_server_no_qq;
+              netResult = global::Mist.Common.NetResult.NR_ServerFindDropErr;
               break;
             case 24:
-              netResult = global::Mist.Common.NetResult.login_server_no_wechat;
+              netResult = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
               break;
             case 25:
-              netResult = global::Mist.Common.NetResult.login_server_no_weibo;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughGold;
               break;
             case 26:
-              netResult = global::Mist.Common.NetResult.game_session_error_wrongpath;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughGem;
               break;
             case 27:
-              netResult = global::Mist.Common.NetResult.login_server_phone_already_use;
+              netResult = global::Mist.Common.NetResult.NR_RewardStateError;
               break;
             case 28:
-              netResult = global::Mist.Common.NetResult.login_server_captcha_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
               break;
             case 29:
-              netResult = global::Mist.Common.NetResult.login_server_code_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidStageMode;
               break;
             case 30:
-              netResult = global::Mist.Common.NetResult.login_server_uid_error;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
               break;
             case 31:
-              netResult = global::Mist.Common.NetResult.faint_creature;
+              netResult = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
               break;
             case 32:
-              netResult = global::Mist.Common.NetResult.backpack_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_InvalidEquipType;
               break;
             case 33:
-              netResult = global::Mist.Common.NetResult.behaviormachine_in_running;
+              netResult = global::Mist.Common.NetResult.NR_InvalidItemID;
               break;
             case 34:
-              netResult = global::Mist.Common.NetResult.gm_command_error;
+              netResult = global::Mist.Common.NetResult.NR_InitDBError;
               break;
             case 35:
-              netResult = global::Mist.Common.NetResult.gm_command_tile_error;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
               break;
             case 36:
-              netResult = global::Mist.Common.NetResult.title_is_not_match_description;
+              netResult = global::Mist.Common.NetResult.NR_InvalidStageState;
               break;
             case 37:
-              netResult = global::Mist.Common.NetResult.not_have_that_item;
+              netResult = global::Mist.Common.NetResult.NR_OccpyPointFull;
               break;
             case 38:
-              netResult = global::Mist.Common.NetResult.already_have_that_profile;
+              netResult = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
               break;
             case 39:
-              netResult = global::Mist.Common.NetResult.not_have_that_profile;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
               break;
             case 40:
-              netResult = global::Mist.Common.NetResult.not_have_that_skin;
+              netResult = global::Mist.Common.NetResult.NR_InvalidEnchantID;
               break;
             case 41:
-              netResult = global::Mist.Common.NetResult.already_have_that_skin;
+              netResult = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
               break;
             case 42:
-              netResult = global::Mist.Common.NetResult.mall_item_not_opened;
+              netResult = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
               break;
             case 43:
-              netResult = global::Mist.Common.NetResult.not_have_that_achievement;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
               break;
             case 44:
-              netResult = global::Mist.Common.NetResult.already_have_that_reward;
+              netResult = global::Mist.Common.NetResult.NR_MissionFailed;
               break;
             case 45:
-              netResult = global::Mist.Common.NetResult.profile_mall_item_not_found;
+              netResult = global::Mist.Common.NetResult.NR_NoInServer;
               break;
             case 46:
-              netResult = global::Mist.Common.NetResult.profile_already_opened;
+              netResult = global::Mist.Common.NetResult.NR_RequireNickName;
               break;
             case 47:
-              netResult = global::Mist.Common.NetResult.experience_is_not_valid;
+              netResult = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
               break;
             case 48:
-              netResult = global::Mist.Common.NetResult.experience_profile_already_opened;
+              netResult = global::Mist.Common.NetResult.NR_DuplicatedNickName;
               break;
             case 49:
-              netResult = global::Mist.Common.NetResult.experience_op_time_is_outof_date;
+              netResult = global::Mist.Common.NetResult.NR_InvalidCharacterType;
               break;
             case 50:
-              netResult = global::Mist.Common.NetResult.experience_op_type_not_exist;
+              netResult = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
               break;
             case 51:
-              netResult = global::Mist.Common.NetResult.profile_skin_mall_item_not_found;
+              netResult = global::Mist.Common.NetResult.NR_InvalidUserDBID;
               break;
             case 52:
-              netResult = global::Mist.Common.NetResult.profile_skin_mall_item_not_support_profile_skin;
+              netResult = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
               break;
             case 53:
-              netResult = global::Mist.Common.NetResult.experience_profile_skin_already_opened;
+              netResult = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
               break;
             case 54:
-              netResult = global::Mist.Common.NetResult.profile_skin_not_got_s2s_item;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
               break;
             case 55:
-              netResult = global::Mist.Common.NetResult.special_mall_item_unsuit;
+              netResult = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
               break;
             case 56:
-              netResult = global::Mist.Common.NetResult.item_not_found;
+              netResult = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
               break;
             case 57:
-              netResult = global::Mist.Common.NetResult.do_skill_again;
+              netResult = global::Mist.Common.NetResult.NR_ClientTimeOut;
               break;
             case 58:
-              netResult = global::Mist.Common.NetResult.do_skill_in_gasing;
+              netResult = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
               break;
             case 59:
-              netResult = global::Mist.Common.NetResult.do_gasing_again;
+              netResult = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
               break;
             case 60:
-              netResult = global::Mist.Common.NetResult.item_num_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_InvalidChatChannel;
               break;
             case 61:
-              netResult = global::Mist.Common.NetResult.be_dodged;
+              netResult = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
               break;
             case 62:
-              netResult = global::Mist.Common.NetResult.dodged_attack;
+              netResult = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
               break;
             case 63:
-              netResult = global::Mist.Common.NetResult.database_retried_too_much_times;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopItemID;
               break;
             case 64:
-              netResult = global::Mist.Common.NetResult.multiple_platform_not_support_yet;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
               break;
             case 65:
-              netResult = global::Mist.Common.NetResult.login_server_not_bind_username;
+              netResult = global::Mist.Common.NetResult.NR_InvalidVenderType;
               break;
             case 66:
-              netResult = global::Mist.Common.NetResult.login_server_not_namecount;
+              netResult = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
               break;
             case 67:
-              netResult = global::Mist.Common.NetResult.login_server_no_same_serverarea;
+              netResult = global::Mist.Common.NetResult.NR_InvalidChallengeType;
               break;
             case 68:
-              netResult = global::Mist.Common.NetResult.login_server_not_bind_phonenumber;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
               break;
             case 69:
-              netResult = global::Mist.Common.NetResult.gm_not_found_event_id;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
               break;
             case 70:
-              netResult = global::Mist.Common.NetResult.gm_not_found_guild_id;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
               break;
             case 71:
-              netResult = global::Mist.Common.NetResult.chronometer_is_already_ticking;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
               break;
             case 72:
-              netResult = global::Mist.Common.NetResult.chronometer_is_not_finish;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
               break;
             case 73:
-              netResult = global::Mist.Common.NetResult.io_error_SimpelDB_operation_failed;
+              netResult = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
               break;
             case 74:
-              netResult = global::Mist.Common.NetResult.login_server_appid_error;
+              netResult = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
               break;
             case 75:
-              netResult = global::Mist.Common.NetResult.login_server_sign_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
               break;
             case 76:
-              netResult = global::Mist.Common.NetResult.login_server_checksum_failed;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
               break;
             case 77:
-              netResult = global::Mist.Common.NetResult.login_server_is_testsvr;
+              netResult = global::Mist.Common.NetResult.NR_FailCreateItem;
               break;
             case 78:
-              netResult = global::Mist.Common.NetResult.mail_server_is_testsvr;
+              netResult = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
               break;
             case 79:
-              netResult = global::Mist.Common.NetResult.ban_server_is_testsvr;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
               break;
             case 80:
-              netResult = global::Mist.Common.NetResult.ban_server_last_cmd_is_run_once;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
               break;
             case 81:
-              netResult = global::Mist.Common.NetResult.ban_server_not_charge;
+              netResult = global::Mist.Common.NetResult.NR_InvalidGoodsType;
               break;
             case 82:
-              netResult = global::Mist.Common.NetResult.item_not_enough_exp;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
               break;
             case 83:
-              netResult = global::Mist.Common.NetResult.final_creature_can_not_devour;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
               break;
             case 84:
-              netResult = global::Mist.Common.NetResult.devour_creature_in_team;
+              netResult = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
               break;
             case 85:
-              netResult = global::Mist.Common.NetResult.not_enough_altar_sacrifice_item_count;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughTicket;
               break;
             case 86:
-              netResult = global::Mist.Common.NetResult.not_item_sacrifice_item_left;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
               break;
             case 87:
-              netResult = global::Mist.Common.NetResult.discount_result_not_exist;
+              netResult = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
               break;
             case 88:
-              netResult = global::Mist.Common.NetResult.shop_max_number_limit;
+              netResult = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
               break;
             case 89:
-              netResult = global::Mist.Common.NetResult.item_already_own;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
               break;
             case 90:
-              netResult = global::Mist.Common.NetResult.item_group_not_own;
+              netResult = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
               break;
             case 91:
-              netResult = global::Mist.Common.NetResult.item_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
               break;
             case 92:
-              netResult = global::Mist.Common.NetResult.rank_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
               break;
             case 93:
-              netResult = global::Mist.Common.NetResult.item_not_on_sale;
+              netResult = global::Mist.Common.NetResult.NR_NotClearStage;
               break;
             case 94:
-              netResult = global::Mist.Common.NetResult.team_is_full;
+              netResult = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
               break;
             case 95:
-              netResult = global::Mist.Common.NetResult.need_logout_first;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
               break;
             case 96:
-              netResult = global::Mist.Common.NetResult.playeMap_not_found_path;
+              netResult = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
               break;
             case 97:
-              netResult = global::Mist.Common.NetResult.not_enough_tower_pass_star_count;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
               break;
             case 98:
-              netResult = global::Mist.Common.NetResult.array_has_free_space;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopType;
               break;
             case 99:
-              netResult = global::Mist.Common.NetResult.move_creature_to_battle_faild;
+              netResult = global::Mist.Common.NetResult.NR_NotUsableItem;
               break;
             case 100:
-              netResult = global::Mist.Common.NetResult.no_available_mail_template;
+              netResult = global::Mist.Common.NetResult.NR_GameScriptErr;
               break;
             case 101:
-              netResult = global::Mist.Common.NetResult.chapter_pass_item_already_gain;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
               break;
             case 102:
-              netResult = global::Mist.Common.NetResult.have_item_in_random_pool;
+              netResult = global::Mist.Common.NetResult.NR_NM_Session;
               break;
             case 103:
-              netResult = global::Mist.Common.NetResult.random_pool_not_found;
+              netResult = global::Mist.Common.NetResult.NR_NM_Protocol;
               break;
             case 104:
-              netResult = global::Mist.Common.NetResult.random_group_not_found;
+              netResult = global::Mist.Common.NetResult.NR_NM_System;
               break;
             case 105:
-              netResult = global::Mist.Common.NetResult.random_pool_call_too_much_times_in_round;
+              netResult = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
               break;
             case 106:
-              netResult = global::Mist.Common.NetResult.not_item_with_type_in_random_pool;
+              netResult = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
               break;
             case 107:
-              netResult = global::Mist.Common.NetResult.map_not_found;
+              netResult = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
               break;
             case 108:
-              netResult = global::Mist.Common.NetResult.tower_is_not_support_auto_battle;
+              netResult = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
               break;
             case 109:
-              netResult = global::Mist.Common.NetResult.has_fatigue;
+              netResult = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
               break;
             case 110:
-              netResult = global::Mist.Common.NetResult.over_max_item_cnt;
+              netResult = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
               break;
             case 111:
-              netResult = global::Mist.Common.NetResult.core_module_ion_not_moonstone;
+              netResult = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
               break;
             case 112:
-              netResult = global::Mist.Common.NetResult.charge_count_get_reward_have_logout;
+              netResult = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
               break;
             case 113:
-              netResult = global::Mist.Common.NetResult.login_in_other_place_or_logged_alreadly;
+              netResult = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
               break;
             case 114:
-              netResult = global::Mist.Common.NetResult.no_enough_resin_when_start_game;
+              netResult = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
               break;
             case 115:
-              netResult = global::Mist.Common.NetResult.toggle_teammate_only_have_1_creature;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
               break;
             case 116:
-              netResult = global::Mist.Common.NetResult.max_resin_must_less_than_max_value;
+              netResult = global::Mist.Common.NetResult.NR_InvalidChatUser;
               break;
             case 117:
-              netResult = global::Mist.Common.NetResult.battle_team_is_empty;
+              netResult = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
               break;
             case 118:
-              netResult = global::Mist.Common.NetResult.battle_team_dead;
+              netResult = global::Mist.Common.NetResult.NR_InvalidGuild;
               break;
             case 119:
-              netResult = global::Mist.Common.NetResult.have_flag_in_this_pos;
+              netResult = global::Mist.Common.NetResult.NR_BlockPlayer;
               break;
             case 120:
-              netResult = global::Mist.Common.NetResult.watch_ad_times_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
               break;
             case 121:
-              netResult = global::Mist.Common.NetResult.activity_not_open;
+              netResult = global::Mist.Common.NetResult.NR_InvalidAccount;
               break;
             case 122:
-              netResult = global::Mist.Common.NetResult.watch_ad_unlock_failed;
+              netResult = global::Mist.Common.NetResult.NR_DBSaveError;
               break;
             case 123:
-              netResult = global::Mist.Common.NetResult.not_in_english;
+              netResult = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
               break;
             case 124:
-              netResult = global::Mist.Common.NetResult.is_double_bonus_activity;
+              netResult = global::Mist.Common.NetResult.NR_FenreToAuthError;
               break;
             case 125:
-              netResult = global::Mist.Common.NetResult.consume_item_now_less_than_waiting;
+              netResult = global::Mist.Common.NetResult.NR_ERR_SESSION;
               break;
             case 126:
-              netResult = global::Mist.Common.NetResult.consume_resin_now_less_than_waiting;
+              netResult = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
               break;
             case 127:
-              netResult = global::Mist.Common.NetResult.charge_id_not_match_framwork;
+              netResult = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
               break;
             case 128:
-              netResult = global::Mist.Common.NetResult.last_order_offline_not_get_item;
+              netResult = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
               break;
             case 129:
-              netResult = global::Mist.Common.NetResult.creature_level_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
               break;
             case 130:
-              netResult = global::Mist.Common.NetResult.bag_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
               break;
             case 131:
-              netResult = global::Mist.Common.NetResult.watch_ad_cd_is_ticking;
+              netResult = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
               break;
             case 132:
-              netResult = global::Mist.Common.NetResult.monthly_card_rewards_out_of_date;
+              netResult = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
               break;
             case 133:
-              netResult = global::Mist.Common.NetResult.changing_profile_please_wait;
+              netResult = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
               break;
             case 134:
-              netResult = global::Mist.Common.NetResult.max_experience;
+              netResult = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
               break;
             case 135:
-              netResult = global::Mist.Common.NetResult.pre_server_vip_max_level;
+              netResult = global::Mist.Common.NetResult.NR_DuplicatedAccount;
               break;
             case 136:
-              netResult = global::Mist.Common.NetResult.login_ingame;
+              netResult = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
               break;
             case 137:
-              netResult = global::Mist.Common.NetResult.gm_time_jump;
+              netResult = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
               break;
             case 138:
-              netResult = global::Mist.Common.NetResult.online_award_not_ready;
+              netResult = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
               break;
             case 139:
-              netResult = global::Mist.Common.NetResult.nick_name_len_limit;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
               break;
             case 140:
-              netResult = global::Mist.Common.NetResult.nick_name_none_english_word;
+              netResult = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
               break;
             case 141:
-              netResult = global::Mist.Common.NetResult.nick_name_invalid_character;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
               break;
             case 142:
-              netResult = global::Mist.Common.NetResult.nick_name_too_many_swith_words;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
               break;
             case 143:
-              netResult = global::Mist.Common.NetResult.nick_name_without_swith_words;
+              netResult = global::Mist.Common.NetResult.NR_FailStageTimeOver;
               break;
             case 144:
-              netResult = global::Mist.Common.NetResult.nick_name_begin_with_number;
+              netResult = global::Mist.Common.NetResult.NR_InvalidDungeonType;
               break;
             case 145:
-              netResult = global::Mist.Common.NetResult.nick_name_sensitive_word;
+              netResult = global::Mist.Common.NetResult.NR_NotExistFriend;
               break;
             case 146:
-              netResult = global::Mist.Common.NetResult.ensure_delete_activity;
+              netResult = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
               break;
             case 147:
-              netResult = global::Mist.Common.NetResult.team_in_use;
+              netResult = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
               break;
             case 148:
-              netResult = global::Mist.Common.NetResult.rename_card_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
               break;
             case 149:
-              netResult = global::Mist.Common.NetResult.unlock_team_not_enough_gold;
+              netResult = global::Mist.Common.NetResult.NR_OverflowFriendCount;
               break;
             case 150:
-              netResult = global::Mist.Common.NetResult.creature_level_not_enough_skill_cannot_unlock;
+              netResult = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
               break;
             case 151:
-              netResult = global::Mist.Common.NetResult.team_empty;
+              netResult = global::Mist.Common.NetResult.NR_LoginError;
               break;
             case 152:
-              netResult = global::Mist.Common.NetResult.auto_battle_not_unlock_on_that_chapter;
+              netResult = global::Mist.Common.NetResult.NR_InvisibleShopItem;
               break;
             case 153:
-              netResult = global::Mist.Common.NetResult.padso_request_too_frequently;
+              netResult = global::Mist.Common.NetResult.NR_InvalidShopSequence;
               break;
             case 154:
-              netResult = global::Mist.Common.NetResult.padso_ongoing_request_exist;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
               break;
             case 155:
-              netResult = global::Mist.Common.NetResult.not_have_enough_payment;
+              netResult = global::Mist.Common.NetResult.NR_UnusableNickName;
               break;
             case 156:
-              netResult = global::Mist.Common.NetResult.not_in_cooling_time;
+              netResult = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
               break;
             case 157:
-              netResult = global::Mist.Common.NetResult.num_must_more_than_zero;
+              netResult = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
               break;
             case 158:
-              netResult = global::Mist.Common.NetResult.not_in_time_slot;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
               break;
             case 159:
-              netResult = global::Mist.Common.NetResult.event_must_less_than_now;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
               break;
             case 160:
-              netResult = global::Mist.Common.NetResult.event_has_not_in_cooling;
+              netResult = global::Mist.Common.NetResult.NR_GameServerIsFull;
               break;
             case 161:
-              netResult = global::Mist.Common.NetResult.map_has_not_creature;
+              netResult = global::Mist.Common.NetResult.NR_InvalidParam;
               break;
             case 162:
-              netResult = global::Mist.Common.NetResult.not_in_install_domain;
+              netResult = global::Mist.Common.NetResult.NR_InvalidSellType;
               break;
             case 163:
-              netResult = global::Mist.Common.NetResult.not_enough_moonstone;
+              netResult = global::Mist.Common.NetResult.NR_InventoryIsFull;
               break;
             case 164:
-              netResult = global::Mist.Common.NetResult.watch_ad_not_finish;
+              netResult = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
               break;
             case 165:
-              netResult = global::Mist.Common.NetResult.watch_ad_too_frequently;
+              netResult = global::Mist.Common.NetResult.NR_NoMorePurchase;
               break;
             case 166:
-              netResult = global::Mist.Common.NetResult.unsupport_ad_type;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
               break;
             case 167:
-              netResult = global::Mist.Common.NetResult.map_has_opend;
+              netResult = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
               break;
             case 168:
-              netResult = global::Mist.Common.NetResult.map_not_has_the_point;
+              netResult = global::Mist.Common.NetResult.NR_InvalidPortraitID;
               break;
             case 169:
-              netResult = global::Mist.Common.NetResult.not_continuity_charge_day;
+              netResult = global::Mist.Common.NetResult.NR_InvalidAppVersion;
               break;
             case 170:
-              netResult = global::Mist.Common.NetResult.itemgroup_not_found;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
               break;
             case 171:
-              netResult = global::Mist.Common.NetResult.not_enough_gold_can_refresh_the_mall;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
               break;
             case 172:
-              netResult = global::Mist.Common.NetResult.not_finish_pre_year_guide;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
               break;
             case 173:
-              netResult = global::Mist.Common.NetResult.item_group_sure_free;
+              netResult = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
               break;
             case 174:
-              netResult = global::Mist.Common.NetResult.redirect_ten_grocery_errot;
+              netResult = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
               break;
             case 175:
-              netResult = global::Mist.Common.NetResult.not_unlock_creature;
+              netResult = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
               break;
             case 176:
-              netResult = global::Mist.Common.NetResult.fragment_mission_has_not_reward;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
               break;
             case 177:
-              netResult = global::Mist.Common.NetResult.fragment_mission_fight_num_not_enough;
+              netResult = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
               break;
             case 178:
-              netResult = global::Mist.Common.NetResult.not_open;
+              netResult = global::Mist.Common.NetResult.NR_ServerChecking;
               break;
             case 179:
-              netResult = global::Mist.Common.NetResult.have_sacrifice;
+              netResult = global::Mist.Common.NetResult.NR_RedisConnectError;
               break;
             case 180:
-              netResult = global::Mist.Common.NetResult.already_increase_fatigue_granted;
+              netResult = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
               break;
             case 181:
-              netResult = global::Mist.Common.NetResult.already_dislike;
+              netResult = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
               break;
             case 182:
-              netResult = global::Mist.Common.NetResult.monthly_card_font_name_error;
+              netResult = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
               break;
             case 183:
-              netResult = global::Mist.Common.NetResult.stage_can_not_guaji;
+              netResult = global::Mist.Common.NetResult.NR_FullChatChannel;
               break;
             case 184:
-              netResult = global::Mist.Common.NetResult.stage_no_record;
+              netResult = global::Mist.Common.NetResult.NR_DoReboot;
               break;
             default:
               // An unrecognised result code throws instead of being stored as a raw number.
@@ -732,42 +732,42 @@ public sealed partial class ProtocolSerializer : TypeModel
     global::Mist.Common.GameAssetType type = value.type;
     // The tag for field 1 is written before the kind is checked. If an unmapped kind throws below,
     // that tag is already in the output.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (type)
     {
       // Each asset kind is mapped by hand to wire numbers 1 to 11. Renaming or reordering
       // GameAssetType members does not change the bytes, but a new member needs a case here.
-      case global::Mist.Common.GameAssetType.gold:
+      case global::Mist.Common.GameAssetType.GAT_BATTERY:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::Mist.Common.GameAssetType.gem:
+      case global::Mist.Common.GameAssetType.GAT_TEARGEM:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case global::Mist.Common.GameAssetType.item:
+      case global::Mist.Common.GameAssetType.GAT_GOLD:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case global::Mist.Common.GameAssetType.exp:
+      case global::Mist.Common.GameAssetType.GAT_TICKET:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case global::Mist.Common.GameAssetType.normalchipsX1:
+      case global::Mist.Common.GameAssetType.GAT_BATTERYTIME:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case global::Mist.Common.GameAssetType.normalchipsX10:
+      case global::Mist.Common.GameAssetType.GAT_ITEM:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case global::Mist.Common.GameAssetType.normalchipsX100:
+      case global::Mist.Common.GameAssetType.GAT_EXP:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case global::Mist.Common.GameAssetType.value0:
+      case global::Mist.Common.GameAssetType.GAT_METAFORCE:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case global::Mist.Common.GameAssetType.martinichipsx1:
+      case global::Mist.Common.GameAssetType.GAT_MODEPOINT:
         ProtoWriter.WriteInt32(9, dest);
         break;
-      case global::Mist.Common.GameAssetType.martinichipsX3:
+      case global::Mist.Common.GameAssetType.GAT_SWEEPTICKET:
         ProtoWriter.WriteInt32(10, dest);
         break;
-      case global::Mist.Common.GameAssetType.martinichipsX10:
+      case global::Mist.Common.GameAssetType.GAT_ETC:
         ProtoWriter.WriteInt32(11, dest);
         break;
       default:
@@ -779,7 +779,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     int num = value.value;
     // The amount is written every time, even when it is zero, so field 2 is always present in the
     // output. A negative amount is still valid, but as a varint int32 it takes ten bytes.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     // Any unknown fields kept from an earlier read of this Reward are written after the two known
     // fields, so data this code does not understand is passed through unchanged.

@@ -18,27 +18,27 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// Wire values 1 through 11 map onto asset kinds. Any other value, including 0,
 				// throws instead of being kept as extension data, so the whole reward read fails.
 				if (rawValue == 1) {
-					assetType = Mist.Common.GameAssetType.Gold;
+					assetType = Mist.Common.GameAssetType.GAT_BATTERY;
 				} else if (rawValue == 2) {
-					assetType = Mist.Common.GameAssetType.Diamond;
+					assetType = Mist.Common.GameAssetType.GAT_TEARGEM;
 				} else if (rawValue == 3) {
-					assetType = Mist.Common.GameAssetType.GWVIPPoint;
+					assetType = Mist.Common.GameAssetType.GAT_GOLD;
 				} else if (rawValue == 4) {
-					assetType = Mist.Common.GameAssetType.MilitaryExp;
+					assetType = Mist.Common.GameAssetType.GAT_TICKET;
 				} else if (rawValue == 5) {
-					assetType = Mist.Common.GameAssetType.WarOrder;
+					assetType = Mist.Common.GameAssetType.GAT_BATTERYTIME;
 				} else if (rawValue == 6) {
-					assetType = Mist.Common.GameAssetType.StrengthenStone;
+					assetType = Mist.Common.GameAssetType.GAT_ITEM;
 				} else if (rawValue == 7) {
-					assetType = Mist.Common.GameAssetType.SoulStone;
+					assetType = Mist.Common.GameAssetType.GAT_EXP;
 				} else if (rawValue == 8) {
-					assetType = Mist.Common.GameAssetType.ArenaItem;
+					assetType = Mist.Common.GameAssetType.GAT_METAFORCE;
 				} else if (rawValue == 9) {
-					assetType = Mist.Common.GameAssetType.EliteMonsterPass;
+					assetType = Mist.Common.GameAssetType.GAT_MODEPOINT;
 				} else if (rawValue == 10) {
-					assetType = Mist.Common.GameAssetType.UnionMoney;
+					assetType = Mist.Common.GameAssetType.GAT_SWEEPTICKET;
 				} else if (rawValue == 11) {
-					assetType = Mist.Common.GameAssetType.TowerStone;
+					assetType = Mist.Common.GameAssetType.GAT_ETC;
 				} else {
 					reader.ThrowEnumException(typeof(Mist.Common.GameAssetType), rawValue);
 				}

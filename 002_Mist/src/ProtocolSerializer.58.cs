@@ -11,7 +11,7 @@ if (obj.GetType() != typeof(Mist.Common.S2C_GetOccupyItem)) TypeModel.ThrowUnexp
 Mist.Common.NetResult val;
 
 val = obj.res;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
 int rawResult = (int)val;
 // Only result codes 1 to 184, other than 8, are written; any other value throws after the field 1
 // header is already out.
@@ -26,17 +26,17 @@ ProtoWriter.ThrowEnumException(proto, val);
 // Zero values are left out, and a reader treats an absent field as zero.
 if(obj.stage_id != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, proto);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
 ProtoWriter.WriteInt32(obj.stage_id, proto);
 }
 if(obj.total_point != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
 ProtoWriter.WriteInt32(obj.total_point, proto);
 }
 if(obj.last_reset_time != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
 ProtoWriter.WriteInt32(obj.last_reset_time, proto);
 }
 if (obj.reward_info != null) {

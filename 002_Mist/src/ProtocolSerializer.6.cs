@@ -211,23 +211,23 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // default(AssociationAccount) if it is not one of these members, throws.
         switch (obj)
         {
-            case Mist.Common.AssociationAccount.ASSO_AUTH_CHANNELING:
+            case Mist.Common.AssociationAccount.AA_GUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case Mist.Common.AssociationAccount.ASSO_AUTH_CONVERSION:
+            case Mist.Common.AssociationAccount.AA_GOOGLE:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
 
-            case Mist.Common.AssociationAccount.ASSO_AUTH_NEW_ACCOUNT:
+            case Mist.Common.AssociationAccount.AA_FACEBOOK:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
 
-            case Mist.Common.AssociationAccount.ASSO_CHANNELING:
+            case Mist.Common.AssociationAccount.AA_GAMECENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
 
-            case Mist.Common.AssociationAccount.ASSO_CONVERSION:
+            case Mist.Common.AssociationAccount.AA_FENRETO:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
 
@@ -249,23 +249,23 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 1:
-                account = Mist.Common.AssociationAccount.ASSO_AUTH_CHANNELING;
+                account = Mist.Common.AssociationAccount.AA_GUEST;
                 break;
 
             case 2:
-                account = Mist.Common.AssociationAccount.ASSO_AUTH_CONVERSION;
+                account = Mist.Common.AssociationAccount.AA_GOOGLE;
                 break;
 
             case 3:
-                account = Mist.Common.AssociationAccount.ASSO_AUTH_NEW_ACCOUNT;
+                account = Mist.Common.AssociationAccount.AA_FACEBOOK;
                 break;
 
             case 4:
-                account = Mist.Common.AssociationAccount.ASSO_CHANNELING;
+                account = Mist.Common.AssociationAccount.AA_GAMECENTER;
                 break;
 
             case 5:
-                account = Mist.Common.AssociationAccount.ASSO_CONVERSION;
+                account = Mist.Common.AssociationAccount.AA_FENRETO;
                 break;
 
             default:

@@ -32,562 +32,562 @@ public sealed partial class ProtocolSerializer: TypeModel
 		// its own case here or it reaches the default branch.
 		switch (netResult)
 		{
-		case NetResult.Success:
+		case NetResult.NR_OK:
 			// The mapping starts at 1, so Success is sent as 1. A reader that finds field 1
 			// missing and falls back to 0 will not get Success from that.
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case NetResult.UnknownError:
+		case NetResult.NR_Error:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case NetResult.LoginFailed:
+		case NetResult.NR_InvalidItem:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case NetResult.AccountLoginFailed:
+		case NetResult.NR_InvalidPlayerID:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case NetResult.PasswordNotCompatible:
+		case NetResult.NR_InvalidSecurityKey:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case NetResult.PacketFormatChecksumError:
+		case NetResult.NR_InvalidCharacter:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case NetResult.NotLogin:
+		case NetResult.NR_AlreadyFriend:
 			ProtoWriter.WriteInt32(7, b);
 			break;
 		// No member maps to 8: QueueFull writes 9 and NotLogin writes 7. A new member must not
 		// take 8, or any other number already used here, unless the reading side expects that.
-		case NetResult.QueueFull:
+		case NetResult.NR_OverPendingCount:
 			ProtoWriter.WriteInt32(9, b);
 			break;
 		// Duplicated, Duplicatedname, DuplicateData and Duplicateddata are separate members with
 		// separate numbers: 10, 113, 131 and 152. Don't merge them on the strength of their
 		// similar names.
-		case NetResult.Duplicated:
+		case NetResult.NR_InvalidFriendID:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case NetResult.NoGuildID:
+		case NetResult.NR_InvalidStageID:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case NetResult.NoGale:
+		case NetResult.NR_OverStageClearCount:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case NetResult.NoTeamCode:
+		case NetResult.NR_NoMoreStage:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case NetResult.NoPlayer:
+		case NetResult.NR_InvalidNextStageID:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case NetResult.NoItem:
+		case NetResult.NR_InvalidEndGameUser:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case NetResult.NoCharacter:
+		case NetResult.NR_InvalidCertificateKey:
 			ProtoWriter.WriteInt32(16, b);
 			break;
-		case NetResult.NoChat:
+		case NetResult.NR_InvalidStageClearTime:
 			ProtoWriter.WriteInt32(17, b);
 			break;
-		case NetResult.NoGuild:
+		case NetResult.NR_UnusualPlayerEnterStage:
 			ProtoWriter.WriteInt32(18, b);
 			break;
-		case NetResult.NoHeir:
+		case NetResult.NR_AlreadyGameStageIn:
 			ProtoWriter.WriteInt32(19, b);
 			break;
-		case NetResult.WrongHeiress:
+		case NetResult.NR_NotEnoughBattery:
 			ProtoWriter.WriteInt32(20, b);
 			break;
-		case NetResult.UnknownMode:
+		case NetResult.NR_ServerSystemErr:
 			ProtoWriter.WriteInt32(21, b);
 			break;
-		case NetResult.NotAvailable:
+		case NetResult.NR_ServerDropItemErr:
 			ProtoWriter.WriteInt32(22, b);
 			break;
-		case NetResult.Charming:
+		case NetResult.NR_ServerFindDropErr:
 			ProtoWriter.WriteInt32(23, b);
 			break;
-		case NetResult.Aggroed:
+		case NetResult.NR_InvalidRewardItemType:
 			ProtoWriter.WriteInt32(24, b);
 			break;
-		case NetResult.ExtraTooMuchSE:
+		case NetResult.NR_NotEnoughGold:
 			ProtoWriter.WriteInt32(25, b);
 			break;
-		case NetResult.ExtraWrongFoot:
+		case NetResult.NR_NotEnoughGem:
 			ProtoWriter.WriteInt32(26, b);
 			break;
-		case NetResult.ExtraNoResource:
+		case NetResult.NR_RewardStateError:
 			ProtoWriter.WriteInt32(27, b);
 			break;
-		case NetResult.ExtraTooFarLocation:
+		case NetResult.NR_InvalidSelectionIndex:
 			ProtoWriter.WriteInt32(28, b);
 			break;
-		case NetResult.ExtraCannotUseSkill:
+		case NetResult.NR_InvalidStageMode:
 			ProtoWriter.WriteInt32(29, b);
 			break;
-		case NetResult.ExtraNoTarget:
+		case NetResult.NR_NotEnoughChallengePoint:
 			ProtoWriter.WriteInt32(30, b);
 			break;
-		case NetResult.ExtraProhibited:
+		case NetResult.NR_InvalidOccupyItemType:
 			ProtoWriter.WriteInt32(31, b);
 			break;
-		case NetResult.ExtraLackGale:
+		case NetResult.NR_InvalidEquipType:
 			ProtoWriter.WriteInt32(32, b);
 			break;
-		case NetResult.ExtraImmuned:
+		case NetResult.NR_InvalidItemID:
 			ProtoWriter.WriteInt32(33, b);
 			break;
-		case NetResult.OverWeight:
+		case NetResult.NR_InitDBError:
 			ProtoWriter.WriteInt32(34, b);
 			break;
-		case NetResult.LackofGale:
+		case NetResult.NR_AlreadyConnectedUser:
 			ProtoWriter.WriteInt32(35, b);
 			break;
-		case NetResult.LackofHeadResource:
+		case NetResult.NR_InvalidStageState:
 			ProtoWriter.WriteInt32(36, b);
 			break;
-		case NetResult.LackofMagicResource:
+		case NetResult.NR_OccpyPointFull:
 			ProtoWriter.WriteInt32(37, b);
 			break;
-		case NetResult.LackofSwordResource:
+		case NetResult.NR_ItemPowerUpExpFull:
 			ProtoWriter.WriteInt32(38, b);
 			break;
-		case NetResult.HaveSquareSkill:
+		case NetResult.NR_NotEnoughPowerupSton:
 			ProtoWriter.WriteInt32(39, b);
 			break;
-		case NetResult.HaveSameSkill:
+		case NetResult.NR_InvalidEnchantID:
 			ProtoWriter.WriteInt32(40, b);
 			break;
-		case NetResult.LackofCharSkillRoom:
+		case NetResult.NR_ItemLevelUpExpFull:
 			ProtoWriter.WriteInt32(41, b);
 			break;
-		case NetResult.LackofSEResource:
+		case NetResult.NR_InvalidUpgradeID:
 			ProtoWriter.WriteInt32(42, b);
 			break;
-		case NetResult.LackofMagicSkillLevel:
+		case NetResult.NR_NotEnoughUpgradeSton:
 			ProtoWriter.WriteInt32(43, b);
 			break;
-		case NetResult.LackofHeadSkillLevel:
+		case NetResult.NR_MissionFailed:
 			ProtoWriter.WriteInt32(44, b);
 			break;
-		case NetResult.LackofSwordSkillLevel:
+		case NetResult.NR_NoInServer:
 			ProtoWriter.WriteInt32(45, b);
 			break;
-		case NetResult.LackofFootSkillLevel:
+		case NetResult.NR_RequireNickName:
 			ProtoWriter.WriteInt32(46, b);
 			break;
-		case NetResult.CancelSortieAbilityByArena:
+		case NetResult.NR_InvalidNickNameLength:
 			ProtoWriter.WriteInt32(47, b);
 			break;
-		case NetResult.LackofItemSlot:
+		case NetResult.NR_DuplicatedNickName:
 			ProtoWriter.WriteInt32(48, b);
 			break;
-		case NetResult.NoTargetItem:
+		case NetResult.NR_InvalidCharacterType:
 			ProtoWriter.WriteInt32(49, b);
 			break;
-		case NetResult.NotPurchasable:
+		case NetResult.NR_DuplicatedCharaterType:
 			ProtoWriter.WriteInt32(50, b);
 			break;
-		case NetResult.NotSellable:
+		case NetResult.NR_InvalidUserDBID:
 			ProtoWriter.WriteInt32(51, b);
 			break;
-		case NetResult.LackofNeedJewel:
+		case NetResult.NR_InvalidActiveSkillID:
 			ProtoWriter.WriteInt32(52, b);
 			break;
-		case NetResult.NotRepairable:
+		case NetResult.NR_FullActiveSkillLevel:
 			ProtoWriter.WriteInt32(53, b);
 			break;
-		case NetResult.NoGuildMaster:
+		case NetResult.NR_NotEnoughCharacterLevel:
 			ProtoWriter.WriteInt32(54, b);
 			break;
-		case NetResult.LetterAttachmentFull:
+		case NetResult.NR_InvalidPassiveSkillID:
 			ProtoWriter.WriteInt32(55, b);
 			break;
-		case NetResult.GuildSymbolCoordinateError:
+		case NetResult.NR_FullPassiveSkillLevel:
 			ProtoWriter.WriteInt32(56, b);
 			break;
-		case NetResult.LackofTopGuildSymbolGenCount:
+		case NetResult.NR_ClientTimeOut:
 			ProtoWriter.WriteInt32(57, b);
 			break;
-		case NetResult.LackofFoodOrGuildSymbolRes:
+		case NetResult.NR_NickNameLengthTooShort:
 			ProtoWriter.WriteInt32(58, b);
 			break;
-		case NetResult.LackofGuildJoinLimit:
+		case NetResult.NR_NickNameLengthTooLong:
 			ProtoWriter.WriteInt32(59, b);
 			break;
-		case NetResult.LackofJoinGuildCondition:
+		case NetResult.NR_InvalidChatChannel:
 			ProtoWriter.WriteInt32(60, b);
 			break;
-		case NetResult.LackofReputePoint:
+		case NetResult.NR_InvalidChangeItemID:
 			ProtoWriter.WriteInt32(61, b);
 			break;
-		case NetResult.LackofRules:
+		case NetResult.NR_InvalidMailSerialID:
 			ProtoWriter.WriteInt32(62, b);
 			break;
-		case NetResult.AleadyUpdatedGuildSymbol:
+		case NetResult.NR_InvalidShopItemID:
 			ProtoWriter.WriteInt32(63, b);
 			break;
-		case NetResult.DifferGuildNotice:
+		case NetResult.NR_NotEnoughPriceValue:
 			ProtoWriter.WriteInt32(64, b);
 			break;
-		case NetResult.AbnormalGuildSymbol:
+		case NetResult.NR_InvalidVenderType:
 			ProtoWriter.WriteInt32(65, b);
 			break;
-		case NetResult.TooBigCarrotGarden:
+		case NetResult.NR_OverflowReqChallengeRankPageIdx:
 			ProtoWriter.WriteInt32(66, b);
 			break;
-		case NetResult.GuildLevelFix:
+		case NetResult.NR_InvalidChallengeType:
 			ProtoWriter.WriteInt32(67, b);
 			break;
-		case NetResult.BizTermTimeOut:
+		case NetResult.NR_NotFoundTargetInfo:
 			ProtoWriter.WriteInt32(68, b);
 			break;
-		case NetResult.NotExistShopInfo:
+		case NetResult.NR_NotFoundRankInfo:
 			ProtoWriter.WriteInt32(69, b);
 			break;
-		case NetResult.DialgNotAccess:
+		case NetResult.NR_NotFoundChallengeDuelInfo:
 			ProtoWriter.WriteInt32(70, b);
 			break;
-		case NetResult.DialgNotShow:
+		case NetResult.NR_NotFoundPlayerBattleInfo:
 			ProtoWriter.WriteInt32(71, b);
 			break;
-		case NetResult.DialgWrongInfo:
+		case NetResult.NR_AlreadyInChallengeStage:
 			ProtoWriter.WriteInt32(72, b);
 			break;
-		case NetResult.InformWrongQnum:
+		case NetResult.NR_InvalidEndChallengeStage:
 			ProtoWriter.WriteInt32(73, b);
 			break;
-		case NetResult.InformGuildLinkage:
+		case NetResult.NR_FailCertificateKeyCheck:
 			ProtoWriter.WriteInt32(74, b);
 			break;
-		case NetResult.InformSabotage:
+		case NetResult.NR_InvalidShopPriceType:
 			ProtoWriter.WriteInt32(75, b);
 			break;
-		case NetResult.InformLivelihood:
+		case NetResult.NR_InvalidShopScriptInfo:
 			ProtoWriter.WriteInt32(76, b);
 			break;
-		case NetResult.WrongPlayerName:
+		case NetResult.NR_FailCreateItem:
 			ProtoWriter.WriteInt32(77, b);
 			break;
-		case NetResult.CantBuySelf:
+		case NetResult.NR_InvalidMailStartIdx:
 			ProtoWriter.WriteInt32(78, b);
 			break;
-		case NetResult.TooMuchBuyCount:
+		case NetResult.NR_NotFoundDetailMailInfo:
 			ProtoWriter.WriteInt32(79, b);
 			break;
-		case NetResult.HomecoolVip:
+		case NetResult.NR_NotFoundStartBuffScript:
 			ProtoWriter.WriteInt32(80, b);
 			break;
-		case NetResult.WrongArg:
+		case NetResult.NR_InvalidGoodsType:
 			ProtoWriter.WriteInt32(81, b);
 			break;
-		case NetResult.NoNPC:
+		case NetResult.NR_NotFoundChallengeStage:
 			ProtoWriter.WriteInt32(82, b);
 			break;
-		case NetResult.ExceedsGaleLimit:
+		case NetResult.NR_NotFoundChallengeDuelScript:
 			ProtoWriter.WriteInt32(83, b);
 			break;
-		case NetResult.NothingSelectedGool:
+		case NetResult.NR_ChallengeDuelTimeOver:
 			ProtoWriter.WriteInt32(84, b);
 			break;
-		case NetResult.ExceedsCarpStockLimit:
+		case NetResult.NR_NotEnoughTicket:
 			ProtoWriter.WriteInt32(85, b);
 			break;
-		case NetResult.NotEnoughGale:
+		case NetResult.NR_NotEnoughLoginTimeRewardTime:
 			ProtoWriter.WriteInt32(86, b);
 			break;
-		case NetResult.ExceedsHeadSkillLimit:
+		case NetResult.NR_InvalidMetaForceID:
 			ProtoWriter.WriteInt32(87, b);
 			break;
-		case NetResult.ExceedsMagicSkillLimit:
+		case NetResult.NR_FullMetaForceLevel:
 			ProtoWriter.WriteInt32(88, b);
 			break;
-		case NetResult.ExceedsSwordSkillLimit:
+		case NetResult.NR_NotEnoughMetaForceExp:
 			ProtoWriter.WriteInt32(89, b);
 			break;
-		case NetResult.ExceedsKeyPointLimit:
+		case NetResult.NR_InvalidMetaForceLevelUpOrder:
 			ProtoWriter.WriteInt32(90, b);
 			break;
-		case NetResult.NotEnoughKeyPoint:
+		case NetResult.NR_NotEnoughModePoint:
 			ProtoWriter.WriteInt32(91, b);
 			break;
-		case NetResult.NotEnoughGoolItem:
+		case NetResult.NR_NotEnoughSweepTicket:
 			ProtoWriter.WriteInt32(92, b);
 			break;
-		case NetResult.NoStockyplant:
+		case NetResult.NR_NotClearStage:
 			ProtoWriter.WriteInt32(93, b);
 			break;
-		case NetResult.NoStockplantLink:
+		case NetResult.NR_FailNotCompleteMission:
 			ProtoWriter.WriteInt32(94, b);
 			break;
-		case NetResult.WaitAWhileAndTryAgain:
+		case NetResult.NR_NotFoundMissionScript:
 			ProtoWriter.WriteInt32(95, b);
 			break;
-		case NetResult.AddQuestValidate:
+		case NetResult.NR_InvalidMissionRewardType:
 			ProtoWriter.WriteInt32(96, b);
 			break;
-		case NetResult.DubbedAlreadyExist:
+		case NetResult.NR_NotFoundContestsShopInfo:
 			ProtoWriter.WriteInt32(97, b);
 			break;
-		case NetResult.UnknownDubbedAction:
+		case NetResult.NR_InvalidShopType:
 			ProtoWriter.WriteInt32(98, b);
 			break;
-		case NetResult.PartyInvilationDisAllow:
+		case NetResult.NR_NotUsableItem:
 			ProtoWriter.WriteInt32(99, b);
 			break;
-		case NetResult.LackofResource:
+		case NetResult.NR_GameScriptErr:
 			ProtoWriter.WriteInt32(100, b);
 			break;
-		case NetResult.LackofSkill:
+		case NetResult.NR_InvalidShopReqTeamLV:
 			ProtoWriter.WriteInt32(101, b);
 			break;
-		case NetResult.TradeError:
+		case NetResult.NR_NM_Session:
 			ProtoWriter.WriteInt32(102, b);
 			break;
-		case NetResult.ScriptError:
+		case NetResult.NR_NM_Protocol:
 			ProtoWriter.WriteInt32(103, b);
 			break;
-		case NetResult.NoChannel:
+		case NetResult.NR_NM_System:
 			ProtoWriter.WriteInt32(104, b);
 			break;
-		case NetResult.FullChannel:
+		case NetResult.NR_NM_InvalidDataFormat:
 			ProtoWriter.WriteInt32(105, b);
 			break;
-		case NetResult.LogoutTimerActive:
+		case NetResult.NR_NM_NotExistGameToken:
 			ProtoWriter.WriteInt32(106, b);
 			break;
-		case NetResult.TimerNotActive:
+		case NetResult.NR_NM_NotLatestGameToken:
 			ProtoWriter.WriteInt32(107, b);
 			break;
-		case NetResult.CharNotInBiz:
+		case NetResult.NR_InvalidTimeContainerID:
 			ProtoWriter.WriteInt32(108, b);
 			break;
-		case NetResult.DecreasedRepWhenStealBizItem:
+		case NetResult.NR_HaveNoItemToConsume:
 			ProtoWriter.WriteInt32(109, b);
 			break;
-		case NetResult.SoldOutByEndOfBiz:
+		case NetResult.NR_FailedToDefaultItemCreation:
 			ProtoWriter.WriteInt32(110, b);
 			break;
-		case NetResult.HaveChar:
+		case NetResult.NR_FailedToMetaforceDBCreation:
 			ProtoWriter.WriteInt32(111, b);
 			break;
-		case NetResult.OverCharNum:
+		case NetResult.NR_FailedToDefaultActiveSkill:
 			ProtoWriter.WriteInt32(112, b);
 			break;
-		case NetResult.Duplicatedname:
+		case NetResult.NR_FailedToDefaultBattery:
 			ProtoWriter.WriteInt32(113, b);
 			break;
-		case NetResult.UnknownCharFormat:
+		case NetResult.NR_CouldNotFoundDefaultHero:
 			ProtoWriter.WriteInt32(114, b);
 			break;
-		case NetResult.NoCharToDelete:
+		case NetResult.NR_AlreadyEnterChannel:
 			ProtoWriter.WriteInt32(115, b);
 			break;
-		case NetResult.DerivationLimit:
+		case NetResult.NR_InvalidChatUser:
 			ProtoWriter.WriteInt32(116, b);
 			break;
-		case NetResult.CompleteTutorial:
+		case NetResult.NR_InvalidChannelNumber:
 			ProtoWriter.WriteInt32(117, b);
 			break;
-		case NetResult.NoFlagCarry:
+		case NetResult.NR_InvalidGuild:
 			ProtoWriter.WriteInt32(118, b);
 			break;
-		case NetResult.TeamAlreadyExist:
+		case NetResult.NR_BlockPlayer:
 			ProtoWriter.WriteInt32(119, b);
 			break;
-		case NetResult.NotJoinTournament:
+		case NetResult.NR_NotEnoughItemExp:
 			ProtoWriter.WriteInt32(120, b);
 			break;
-		case NetResult.NoEnoughCash:
+		case NetResult.NR_InvalidAccount:
 			ProtoWriter.WriteInt32(121, b);
 			break;
-		case NetResult.NotBuyCashItem:
+		case NetResult.NR_DBSaveError:
 			ProtoWriter.WriteInt32(122, b);
 			break;
-		case NetResult.PrepareNewVersion:
+		case NetResult.NR_FenretoConnectionErr:
 			ProtoWriter.WriteInt32(123, b);
 			break;
-		case NetResult.BaakBegin:
+		case NetResult.NR_FenreToAuthError:
 			ProtoWriter.WriteInt32(124, b);
 			break;
-		case NetResult.BaakFinish:
+		case NetResult.NR_ERR_SESSION:
 			ProtoWriter.WriteInt32(125, b);
 			break;
-		case NetResult.TournamentBegin:
+		case NetResult.NR_ERR_PROTOCOL:
 			ProtoWriter.WriteInt32(126, b);
 			break;
-		case NetResult.TournamentEnd:
+		case NetResult.NR_ERR_SYSTEM:
 			ProtoWriter.WriteInt32(127, b);
 			break;
 		// This is the first code that needs two varint bytes, because 1 to 127 fit in one byte.
 		// For example, 184 encodes as 0xB8 0x01 after the 0x08 header.
-		case NetResult.LackofMany:
+		case NetResult.NR_ERR_INVALID_DATA_FORMAT:
 			ProtoWriter.WriteInt32(128, b);
 			break;
-		case NetResult.LackofLV:
+		case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 			ProtoWriter.WriteInt32(129, b);
 			break;
-		case NetResult.TeamArrange:
+		case NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 			ProtoWriter.WriteInt32(130, b);
 			break;
-		case NetResult.DuplicateData:
+		case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 			ProtoWriter.WriteInt32(131, b);
 			break;
-		case NetResult.ExpiredDate:
+		case NetResult.NR_ERR_NOT_SUPPORTED:
 			ProtoWriter.WriteInt32(132, b);
 			break;
-		case NetResult.ShutdownInvolvedTournament:
+		case NetResult.NR_ERR_INVALID_KEY_LENGTH:
 			ProtoWriter.WriteInt32(133, b);
 			break;
-		case NetResult.LackofEquipment:
+		case NetResult.NR_ERR_TIMEOUT:
 			ProtoWriter.WriteInt32(134, b);
 			break;
-		case NetResult.NoCurState:
+		case NetResult.NR_DuplicatedAccount:
 			ProtoWriter.WriteInt32(135, b);
 			break;
-		case NetResult.ItemsGotFromQuest:
+		case NetResult.NR_DuplicatedPlayerInfoDB:
 			ProtoWriter.WriteInt32(136, b);
 			break;
-		case NetResult.ItemsLostByQuest:
+		case NetResult.NR_DuplicatedPlayerStatusDB:
 			ProtoWriter.WriteInt32(137, b);
 			break;
-		case NetResult.LackofBusiness:
+		case NetResult.NR_InvalidResourceInfo:
 			ProtoWriter.WriteInt32(138, b);
 			break;
-		case NetResult.NoChannelandERR:
+		case NetResult.NR_NotEnoughOccupyRewardTime:
 			ProtoWriter.WriteInt32(139, b);
 			break;
-		case NetResult.InvalidTalk:
+		case NetResult.NR_OverflowRivivalCount:
 			ProtoWriter.WriteInt32(140, b);
 			break;
-		case NetResult.NotExistSkill:
+		case NetResult.NR_NotEnoughChallengeEnterCount:
 			ProtoWriter.WriteInt32(141, b);
 			break;
-		case NetResult.SecurityItemFull:
+		case NetResult.NR_NotEnoughMetaForceResource:
 			ProtoWriter.WriteInt32(142, b);
 			break;
-		case NetResult.NotEnoughMoney:
+		case NetResult.NR_FailStageTimeOver:
 			ProtoWriter.WriteInt32(143, b);
 			break;
-		case NetResult.ExceededCharacter:
+		case NetResult.NR_InvalidDungeonType:
 			ProtoWriter.WriteInt32(144, b);
 			break;
-		case NetResult.NotSameTeam:
+		case NetResult.NR_NotExistFriend:
 			ProtoWriter.WriteInt32(145, b);
 			break;
-		case NetResult.AlreadyTalkPC:
+		case NetResult.NR_OverflowFriendInviteCount:
 			ProtoWriter.WriteInt32(146, b);
 			break;
-		case NetResult.NotAllowedOther:
+		case NetResult.NR_OverflowFriendDeleteCount:
 			ProtoWriter.WriteInt32(147, b);
 			break;
-		case NetResult.OperateTooFast:
+		case NetResult.NR_NotEnoughTimeToSendFriendGift:
 			ProtoWriter.WriteInt32(148, b);
 			break;
-		case NetResult.MaxUserNum:
+		case NetResult.NR_OverflowFriendCount:
 			ProtoWriter.WriteInt32(149, b);
 			break;
-		case NetResult.CannotChat:
+		case NetResult.NR_OverflowTargetFriendCount:
 			ProtoWriter.WriteInt32(150, b);
 			break;
-		case NetResult.LessLevel:
+		case NetResult.NR_LoginError:
 			ProtoWriter.WriteInt32(151, b);
 			break;
-		case NetResult.Duplicateddata:
+		case NetResult.NR_InvisibleShopItem:
 			ProtoWriter.WriteInt32(152, b);
 			break;
-		case NetResult.Notuser:
+		case NetResult.NR_InvalidShopSequence:
 			ProtoWriter.WriteInt32(153, b);
 			break;
-		case NetResult.DBUpdateError:
+		case NetResult.NR_AlreadyLoadedShopData:
 			ProtoWriter.WriteInt32(154, b);
 			break;
-		case NetResult.WrongMsg:
+		case NetResult.NR_UnusableNickName:
 			ProtoWriter.WriteInt32(155, b);
 			break;
-		case NetResult.ValidateError:
+		case NetResult.NR_ContentsSwitchOff:
 			ProtoWriter.WriteInt32(156, b);
 			break;
-		case NetResult.CantBroadcast:
+		case NetResult.NR_OverFlowFriendGiftRecvCount:
 			ProtoWriter.WriteInt32(157, b);
 			break;
-		case NetResult.WrongCateory:
+		case NetResult.NR_NotFoundFriendInfoByName:
 			ProtoWriter.WriteInt32(158, b);
 			break;
-		case NetResult.DBDataRequestError:
+		case NetResult.NR_NotFoundFriendInfoInServer:
 			ProtoWriter.WriteInt32(159, b);
 			break;
-		case NetResult.NotSetAccountInfo:
+		case NetResult.NR_GameServerIsFull:
 			ProtoWriter.WriteInt32(160, b);
 			break;
-		case NetResult.NotExistResource:
+		case NetResult.NR_InvalidParam:
 			ProtoWriter.WriteInt32(161, b);
 			break;
-		case NetResult.CoolTimeError:
+		case NetResult.NR_InvalidSellType:
 			ProtoWriter.WriteInt32(162, b);
 			break;
-		case NetResult.NotFoundData:
+		case NetResult.NR_InventoryIsFull:
 			ProtoWriter.WriteInt32(163, b);
 			break;
-		case NetResult.UseFail:
+		case NetResult.NR_OverPackageLimitCount:
 			ProtoWriter.WriteInt32(164, b);
 			break;
-		case NetResult.OnlyUseFromMyserver:
+		case NetResult.NR_NoMorePurchase:
 			ProtoWriter.WriteInt32(165, b);
 			break;
-		case NetResult.ItemCreateFailed:
+		case NetResult.NR_NotFoundTutorialStepScript:
 			ProtoWriter.WriteInt32(166, b);
 			break;
-		case NetResult.NoAction:
+		case NetResult.NR_ReconnectInSameSession:
 			ProtoWriter.WriteInt32(167, b);
 			break;
-		case NetResult.NoBlock:
+		case NetResult.NR_InvalidPortraitID:
 			ProtoWriter.WriteInt32(168, b);
 			break;
-		case NetResult.SamePlace:
+		case NetResult.NR_InvalidAppVersion:
 			ProtoWriter.WriteInt32(169, b);
 			break;
-		case NetResult.NotMoveable:
+		case NetResult.NR_NotEnoughActUpResource:
 			ProtoWriter.WriteInt32(170, b);
 			break;
-		case NetResult.NotSameLvlRank:
+		case NetResult.NR_NotEnoughPlayerEnableAct:
 			ProtoWriter.WriteInt32(171, b);
 			break;
-		case NetResult.NotOccupyTeam:
+		case NetResult.NR_AlreadyBeginPlatformQuest:
 			ProtoWriter.WriteInt32(172, b);
 			break;
-		case NetResult.NoBuilding:
+		case NetResult.NR_AlreadyCompletePlatformQuest:
 			ProtoWriter.WriteInt32(173, b);
 			break;
-		case NetResult.NotOccupyMap:
+		case NetResult.NR_NotInProgressPlatformQuest:
 			ProtoWriter.WriteInt32(174, b);
 			break;
-		case NetResult.DifferVersion:
+		case NetResult.NR_InvalidPlatformQuestID:
 			ProtoWriter.WriteInt32(175, b);
 			break;
-		case NetResult.ContinetalBtlClosed:
+		case NetResult.NR_NotEnoughTeamLevel:
 			ProtoWriter.WriteInt32(176, b);
 			break;
-		case NetResult.ContinetalBtlStoped:
+		case NetResult.NR_NotClearedPrevStage:
 			ProtoWriter.WriteInt32(177, b);
 			break;
-		case NetResult.ContinetalBtlConfigNotFinished:
+		case NetResult.NR_ServerChecking:
 			ProtoWriter.WriteInt32(178, b);
 			break;
-		case NetResult.ContinetalBtlOccupyNotFinished:
+		case NetResult.NR_RedisConnectError:
 			ProtoWriter.WriteInt32(179, b);
 			break;
-		case NetResult.ContinetalBtlNotUseWorldShout:
+		case NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 			ProtoWriter.WriteInt32(180, b);
 			break;
-		case NetResult.ContinetalBtlIsPlaying:
+		case NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 			ProtoWriter.WriteInt32(181, b);
 			break;
-		case NetResult.NotAllowableMap:
+		case NetResult.NR_InvalidSpecialOfferRewardType:
 			ProtoWriter.WriteInt32(182, b);
 			break;
-		case NetResult.NotAllowableRegion:
+		case NetResult.NR_FullChatChannel:
 			ProtoWriter.WriteInt32(183, b);
 			break;
-		case NetResult.ItemLimited:
+		case NetResult.NR_DoReboot:
 			ProtoWriter.WriteInt32(184, b);
 			break;
 		// Any value without a case throws here, including an integer cast to NetResult that

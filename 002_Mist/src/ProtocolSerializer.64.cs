@@ -39,553 +39,553 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           switch (num2)
           {
             case 1:
-              tmp4 = Mist.Common.NetResult.Success;
+              tmp4 = Mist.Common.NetResult.NR_OK;
               break;
             case 2:
-              tmp4 = Mist.Common.NetResult.Fail;
+              tmp4 = Mist.Common.NetResult.NR_Error;
               break;
             case 3:
-              tmp4 = Mist.Common.NetResult.NetworkException;
+              tmp4 = Mist.Common.NetResult.NR_InvalidItem;
               break;
             case 4:
-              tmp4 = Mist.Common.NetResult.NotConnected;
+              tmp4 = Mist.Common.NetResult.NR_InvalidPlayerID;
               break;
             case 5:
-              tmp4 = Mist.Common.NetResult.SessionExpired;
+              tmp4 = Mist.Common.NetResult.NR_InvalidSecurityKey;
               break;
             case 6:
-              tmp4 = Mist.Common.NetResult.ServerMaintenance;
+              tmp4 = Mist.Common.NetResult.NR_InvalidCharacter;
               break;
             case 7:
-              tmp4 = Mist.Common.NetResult.Duplicated;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyFriend;
               break;
             case 9:
-              tmp4 = Mist.Common.NetResult.NotEnoughItem;
+              tmp4 = Mist.Common.NetResult.NR_OverPendingCount;
               break;
             case 10:
-              tmp4 = Mist.Common.NetResult.NotEnoughtPoint;
+              tmp4 = Mist.Common.NetResult.NR_InvalidFriendID;
               break;
             case 11:
-              tmp4 = Mist.Common.NetResult.NotEnoughGold;
+              tmp4 = Mist.Common.NetResult.NR_InvalidStageID;
               break;
             case 12:
-              tmp4 = Mist.Common.NetResult.NotEnoughLevel;
+              tmp4 = Mist.Common.NetResult.NR_OverStageClearCount;
               break;
             case 13:
-              tmp4 = Mist.Common.NetResult.InvalidGuild;
+              tmp4 = Mist.Common.NetResult.NR_NoMoreStage;
               break;
             case 14:
-              tmp4 = Mist.Common.NetResult.RejectedGift;
+              tmp4 = Mist.Common.NetResult.NR_InvalidNextStageID;
               break;
             case 15:
-              tmp4 = Mist.Common.NetResult.RejectedAdvertise;
+              tmp4 = Mist.Common.NetResult.NR_InvalidEndGameUser;
               break;
             case 16:
-              tmp4 = Mist.Common.NetResult.RejectedEmoticon;
+              tmp4 = Mist.Common.NetResult.NR_InvalidCertificateKey;
               break;
             case 17:
-              tmp4 = Mist.Common.NetResult.InvalidClientVersion;
+              tmp4 = Mist.Common.NetResult.NR_InvalidStageClearTime;
               break;
             case 18:
-              tmp4 = Mist.Common.NetResult.CharacterDoomsday;
+              tmp4 = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
               break;
             case 19:
-              tmp4 = Mist.Common.NetResult.NotAcceptedPresentMessage;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyGameStageIn;
               break;
             case 20:
-              tmp4 = Mist.Common.NetResult.TradeIgnore;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughBattery;
               break;
             case 21:
-              tmp4 = Mist.Common.NetResult.CantSeeTarget;
+              tmp4 = Mist.Common.NetResult.NR_ServerSystemErr;
               break;
             case 22:
-              tmp4 = Mist.Common.NetResult.NotInRightBattleTeam;
+              tmp4 = Mist.Common.NetResult.NR_ServerDropItemErr;
               break;
             case 23:
-              tmp4 = Mist.Common.NetResult.SameName;
+              tmp4 = Mist.Common.NetResult.NR_ServerFindDropErr;
               break;
             case 24:
-              tmp4 = Mist.Common.NetResult.OverMaxMember;
+              tmp4 = Mist.Common.NetResult.NR_InvalidRewardItemType;
               break;
             case 25:
-              tmp4 = Mist.Common.NetResult.AlreadyInGuild;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughGold;
               break;
             case 26:
-              tmp4 = Mist.Common.NetResult.NotJoinedGuild;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughGem;
               break;
             case 27:
-              tmp4 = Mist.Common.NetResult.DoseNotExistRight;
+              tmp4 = Mist.Common.NetResult.NR_RewardStateError;
               break;
             case 28:
-              tmp4 = Mist.Common.NetResult.DoesNotEnoughGuildPoint;
+              tmp4 = Mist.Common.NetResult.NR_InvalidSelectionIndex;
               break;
             case 29:
-              tmp4 = Mist.Common.NetResult.BadFileExt;
+              tmp4 = Mist.Common.NetResult.NR_InvalidStageMode;
               break;
             case 30:
-              tmp4 = Mist.Common.NetResult.NotMine;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
               break;
             case 31:
-              tmp4 = Mist.Common.NetResult.NotEnoughDiceCup;
+              tmp4 = Mist.Common.NetResult.NR_InvalidOccupyItemType;
               break;
             case 32:
-              tmp4 = Mist.Common.NetResult.DoesNotEnoughCount;
+              tmp4 = Mist.Common.NetResult.NR_InvalidEquipType;
               break;
             case 33:
-              tmp4 = Mist.Common.NetResult.BadDestCharacter;
+              tmp4 = Mist.Common.NetResult.NR_InvalidItemID;
               break;
             case 34:
-              tmp4 = Mist.Common.NetResult.OverPartyUserCount;
+              tmp4 = Mist.Common.NetResult.NR_InitDBError;
               break;
             case 35:
-              tmp4 = Mist.Common.NetResult.DoseNotExist;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyConnectedUser;
               break;
             case 36:
-              tmp4 = Mist.Common.NetResult.InvalidPoolingPeriod;
+              tmp4 = Mist.Common.NetResult.NR_InvalidStageState;
               break;
             case 37:
-              tmp4 = Mist.Common.NetResult.NotExistAdventureResult;
+              tmp4 = Mist.Common.NetResult.NR_OccpyPointFull;
               break;
             case 38:
-              tmp4 = Mist.Common.NetResult.AlreadyDegradeCharacter;
+              tmp4 = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
               break;
             case 39:
-              tmp4 = Mist.Common.NetResult.NotYetRegistered;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
               break;
             case 40:
-              tmp4 = Mist.Common.NetResult.NotEnoughSlotSpace;
+              tmp4 = Mist.Common.NetResult.NR_InvalidEnchantID;
               break;
             case 41:
-              tmp4 = Mist.Common.NetResult.RejectedTrade;
+              tmp4 = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
               break;
             case 42:
-              tmp4 = Mist.Common.NetResult.NotInTrading;
+              tmp4 = Mist.Common.NetResult.NR_InvalidUpgradeID;
               break;
             case 43:
-              tmp4 = Mist.Common.NetResult.AlreadyDoTrading;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
               break;
             case 44:
-              tmp4 = Mist.Common.NetResult.OnTrading;
+              tmp4 = Mist.Common.NetResult.NR_MissionFailed;
               break;
             case 45:
-              tmp4 = Mist.Common.NetResult.RejectedPresent;
+              tmp4 = Mist.Common.NetResult.NR_NoInServer;
               break;
             case 46:
-              tmp4 = Mist.Common.NetResult.AlreadyBuffed;
+              tmp4 = Mist.Common.NetResult.NR_RequireNickName;
               break;
             case 47:
-              tmp4 = Mist.Common.NetResult.OverPartyMember;
+              tmp4 = Mist.Common.NetResult.NR_InvalidNickNameLength;
               break;
             case 48:
-              tmp4 = Mist.Common.NetResult.VersionNotEquals;
+              tmp4 = Mist.Common.NetResult.NR_DuplicatedNickName;
               break;
             case 49:
-              tmp4 = Mist.Common.NetResult.ExceptionProtocol;
+              tmp4 = Mist.Common.NetResult.NR_InvalidCharacterType;
               break;
             case 50:
-              tmp4 = Mist.Common.NetResult.BadInvitation;
+              tmp4 = Mist.Common.NetResult.NR_DuplicatedCharaterType;
               break;
             case 51:
-              tmp4 = Mist.Common.NetResult.RejectedInviting;
+              tmp4 = Mist.Common.NetResult.NR_InvalidUserDBID;
               break;
             case 52:
-              tmp4 = Mist.Common.NetResult.AlreadyJoinPartyMember;
+              tmp4 = Mist.Common.NetResult.NR_InvalidActiveSkillID;
               break;
             case 53:
-              tmp4 = Mist.Common.NetResult.NotExistPartyMember;
+              tmp4 = Mist.Common.NetResult.NR_FullActiveSkillLevel;
               break;
             case 54:
-              tmp4 = Mist.Common.NetResult.NotOnline;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
               break;
             case 55:
-              tmp4 = Mist.Common.NetResult.AlreadyInvited;
+              tmp4 = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
               break;
             case 56:
-              tmp4 = Mist.Common.NetResult.NotdefinedDestCharacter;
+              tmp4 = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
               break;
             case 57:
-              tmp4 = Mist.Common.NetResult.ReleasedGuild;
+              tmp4 = Mist.Common.NetResult.NR_ClientTimeOut;
               break;
             case 58:
-              tmp4 = Mist.Common.NetResult.DoesNotEnoughGuildLevel;
+              tmp4 = Mist.Common.NetResult.NR_NickNameLengthTooShort;
               break;
             case 59:
-              tmp4 = Mist.Common.NetResult.RejectedCreteGuild;
+              tmp4 = Mist.Common.NetResult.NR_NickNameLengthTooLong;
               break;
             case 60:
-              tmp4 = Mist.Common.NetResult.NotExistPartyMessage;
+              tmp4 = Mist.Common.NetResult.NR_InvalidChatChannel;
               break;
             case 61:
-              tmp4 = Mist.Common.NetResult.OutOfStaminaPoint;
+              tmp4 = Mist.Common.NetResult.NR_InvalidChangeItemID;
               break;
             case 62:
-              tmp4 = Mist.Common.NetResult.NotRealServerIp;
+              tmp4 = Mist.Common.NetResult.NR_InvalidMailSerialID;
               break;
             case 63:
-              tmp4 = Mist.Common.NetResult.KnowNetworkError;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopItemID;
               break;
             case 64:
-              tmp4 = Mist.Common.NetResult.WrongUsageCard;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughPriceValue;
               break;
             case 65:
-              tmp4 = Mist.Common.NetResult.NotExistChatInfo;
+              tmp4 = Mist.Common.NetResult.NR_InvalidVenderType;
               break;
             case 66:
-              tmp4 = Mist.Common.NetResult.InvalidActiveSkill;
+              tmp4 = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
               break;
             case 67:
-              tmp4 = Mist.Common.NetResult.DoesNeedTrade;
+              tmp4 = Mist.Common.NetResult.NR_InvalidChallengeType;
               break;
             case 68:
-              tmp4 = Mist.Common.NetResult.OverLimitStorage;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundTargetInfo;
               break;
             case 69:
-              tmp4 = Mist.Common.NetResult.ImpossibleValue;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundRankInfo;
               break;
             case 70:
-              tmp4 = Mist.Common.NetResult.InvalidIndex;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
               break;
             case 71:
-              tmp4 = Mist.Common.NetResult.InvalidItemCode;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
               break;
             case 72:
-              tmp4 = Mist.Common.NetResult.InvalidCollectionGroupCode;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
               break;
             case 73:
-              tmp4 = Mist.Common.NetResult.InvalidCollectionCode;
+              tmp4 = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
               break;
             case 74:
-              tmp4 = Mist.Common.NetResult.InvalidMessageIndex;
+              tmp4 = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
               break;
             case 75:
-              tmp4 = Mist.Common.NetResult.InvalidMacroIndex;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopPriceType;
               break;
             case 76:
-              tmp4 = Mist.Common.NetResult.InvalidUserRight;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
               break;
             case 77:
-              tmp4 = Mist.Common.NetResult.NotEnoughMoney;
+              tmp4 = Mist.Common.NetResult.NR_FailCreateItem;
               break;
             case 78:
-              tmp4 = Mist.Common.NetResult.InvalidCharacterCode;
+              tmp4 = Mist.Common.NetResult.NR_InvalidMailStartIdx;
               break;
             case 79:
-              tmp4 = Mist.Common.NetResult.InvalidGroundItemCode;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
               break;
             case 80:
-              tmp4 = Mist.Common.NetResult.InvalidBoardItemCode;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
               break;
             case 81:
-              tmp4 = Mist.Common.NetResult.InvalidBoardIndex;
+              tmp4 = Mist.Common.NetResult.NR_InvalidGoodsType;
               break;
             case 82:
-              tmp4 = Mist.Common.NetResult.InvalidQuestCode;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundChallengeStage;
               break;
             case 83:
-              tmp4 = Mist.Common.NetResult.InvalidGuildHistory;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
               break;
             case 84:
-              tmp4 = Mist.Common.NetResult.InvalidSkillCode;
+              tmp4 = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
               break;
             case 85:
-              tmp4 = Mist.Common.NetResult.InvalidEmoticonCode;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughTicket;
               break;
             case 86:
-              tmp4 = Mist.Common.NetResult.OnCooldown;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
               break;
             case 87:
-              tmp4 = Mist.Common.NetResult.NotExistGuild;
+              tmp4 = Mist.Common.NetResult.NR_InvalidMetaForceID;
               break;
             case 88:
-              tmp4 = Mist.Common.NetResult.NotExistPresentSpot;
+              tmp4 = Mist.Common.NetResult.NR_FullMetaForceLevel;
               break;
             case 89:
-              tmp4 = Mist.Common.NetResult.InvalidGuildIndex;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
               break;
             case 90:
-              tmp4 = Mist.Common.NetResult.OverSkillPointLimit;
+              tmp4 = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
               break;
             case 91:
-              tmp4 = Mist.Common.NetResult.InvalidItemParam;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughModePoint;
               break;
             case 92:
-              tmp4 = Mist.Common.NetResult.FreezedServer;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
               break;
             case 93:
-              tmp4 = Mist.Common.NetResult.InvalidMemberCode;
+              tmp4 = Mist.Common.NetResult.NR_NotClearStage;
               break;
             case 94:
-              tmp4 = Mist.Common.NetResult.InvalidGuildInfo;
+              tmp4 = Mist.Common.NetResult.NR_FailNotCompleteMission;
               break;
             case 95:
-              tmp4 = Mist.Common.NetResult.InvalidAuction;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundMissionScript;
               break;
             case 96:
-              tmp4 = Mist.Common.NetResult.InvalidChatChannel;
+              tmp4 = Mist.Common.NetResult.NR_InvalidMissionRewardType;
               break;
             case 97:
-              tmp4 = Mist.Common.NetResult.NotEnoughtGuildPoint;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
               break;
             case 98:
-              tmp4 = Mist.Common.NetResult.NotEnoughtGuildGold;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopType;
               break;
             case 99:
-              tmp4 = Mist.Common.NetResult.TooSelect;
+              tmp4 = Mist.Common.NetResult.NR_NotUsableItem;
               break;
             case 100:
-              tmp4 = Mist.Common.NetResult.AlreadyRegisterAuction;
+              tmp4 = Mist.Common.NetResult.NR_GameScriptErr;
               break;
             case 101:
-              tmp4 = Mist.Common.NetResult.BadAccess;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
               break;
             case 102:
-              tmp4 = Mist.Common.NetResult.date;
+              tmp4 = Mist.Common.NetResult.NR_NM_Session;
               break;
             case 103:
-              tmp4 = Mist.Common.NetResult.NotDate;
+              tmp4 = Mist.Common.NetResult.NR_NM_Protocol;
               break;
             case 104:
-              tmp4 = Mist.Common.NetResult.MultiLogin;
+              tmp4 = Mist.Common.NetResult.NR_NM_System;
               break;
             case 105:
-              tmp4 = Mist.Common.NetResult.DoesNotGoodVersion;
+              tmp4 = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
               break;
             case 106:
-              tmp4 = Mist.Common.NetResult.NotExistForge;
+              tmp4 = Mist.Common.NetResult.NR_NM_NotExistGameToken;
               break;
             case 107:
-              tmp4 = Mist.Common.NetResult.OverLimitTreasure;
+              tmp4 = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
               break;
             case 108:
-              tmp4 = Mist.Common.NetResult.ExceptionEffectItem;
+              tmp4 = Mist.Common.NetResult.NR_InvalidTimeContainerID;
               break;
             case 109:
-              tmp4 = Mist.Common.NetResult.AlreadyLife;
+              tmp4 = Mist.Common.NetResult.NR_HaveNoItemToConsume;
               break;
             case 110:
-              tmp4 = Mist.Common.NetResult.EmptyCharacter;
+              tmp4 = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
               break;
             case 111:
-              tmp4 = Mist.Common.NetResult.NotEquipWeapon;
+              tmp4 = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
               break;
             case 112:
-              tmp4 = Mist.Common.NetResult.OverLimitSessionCount;
+              tmp4 = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
               break;
             case 113:
-              tmp4 = Mist.Common.NetResult.ExceptionAttack;
+              tmp4 = Mist.Common.NetResult.NR_FailedToDefaultBattery;
               break;
             case 114:
-              tmp4 = Mist.Common.NetResult.FullKnowledgeCount;
+              tmp4 = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
               break;
             case 115:
-              tmp4 = Mist.Common.NetResult.NotStatusAbleForBattle;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyEnterChannel;
               break;
             case 116:
-              tmp4 = Mist.Common.NetResult.OnSellCanceling;
+              tmp4 = Mist.Common.NetResult.NR_InvalidChatUser;
               break;
             case 117:
-              tmp4 = Mist.Common.NetResult.AlreadyProceedCanceling;
+              tmp4 = Mist.Common.NetResult.NR_InvalidChannelNumber;
               break;
             case 118:
-              tmp4 = Mist.Common.NetResult.ImpossibleStatus;
+              tmp4 = Mist.Common.NetResult.NR_InvalidGuild;
               break;
             case 119:
-              tmp4 = Mist.Common.NetResult.NotExistStatus;
+              tmp4 = Mist.Common.NetResult.NR_BlockPlayer;
               break;
             case 120:
-              tmp4 = Mist.Common.NetResult.RestrictedDuplicateItem;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughItemExp;
               break;
             case 121:
-              tmp4 = Mist.Common.NetResult.DoeseNotSuitableLevel;
+              tmp4 = Mist.Common.NetResult.NR_InvalidAccount;
               break;
             case 122:
-              tmp4 = Mist.Common.NetResult.NeedToBreakOwnedItem;
+              tmp4 = Mist.Common.NetResult.NR_DBSaveError;
               break;
             case 123:
-              tmp4 = Mist.Common.NetResult.ClosePartyStamina;
+              tmp4 = Mist.Common.NetResult.NR_FenretoConnectionErr;
               break;
             case 124:
-              tmp4 = Mist.Common.NetResult.NotEnoughVitality;
+              tmp4 = Mist.Common.NetResult.NR_FenreToAuthError;
               break;
             case 125:
-              tmp4 = Mist.Common.NetResult.RecoveryLimitStamina;
+              tmp4 = Mist.Common.NetResult.NR_ERR_SESSION;
               break;
             case 126:
-              tmp4 = Mist.Common.NetResult.NotExistJoinAlliance;
+              tmp4 = Mist.Common.NetResult.NR_ERR_PROTOCOL;
               break;
             case 127:
-              tmp4 = Mist.Common.NetResult.ImpossibleMoveStage;
+              tmp4 = Mist.Common.NetResult.NR_ERR_SYSTEM;
               break;
             case 128:
-              tmp4 = Mist.Common.NetResult.ExceptionCharacterDek;
+              tmp4 = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
               break;
             case 129:
-              tmp4 = Mist.Common.NetResult.NotJoinAlliance;
+              tmp4 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
               break;
             case 130:
-              tmp4 = Mist.Common.NetResult.InvalidalliancePosition;
+              tmp4 = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
               break;
             case 131:
-              tmp4 = Mist.Common.NetResult.DoseNotExistAllianceRight;
+              tmp4 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
               break;
             case 132:
-              tmp4 = Mist.Common.NetResult.AlreadyAllianceMaster;
+              tmp4 = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
               break;
             case 133:
-              tmp4 = Mist.Common.NetResult.InvalidAllianceInfo;
+              tmp4 = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
               break;
             case 134:
-              tmp4 = Mist.Common.NetResult.InvalidAllianceImo;
+              tmp4 = Mist.Common.NetResult.NR_ERR_TIMEOUT;
               break;
             case 135:
-              tmp4 = Mist.Common.NetResult.InvalidAllianceInfoParam;
+              tmp4 = Mist.Common.NetResult.NR_DuplicatedAccount;
               break;
             case 136:
-              tmp4 = Mist.Common.NetResult.DoseNotExistAllianceInfo;
+              tmp4 = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
               break;
             case 137:
-              tmp4 = Mist.Common.NetResult.AlreadyEnoughGuildSize;
+              tmp4 = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
               break;
             case 138:
-              tmp4 = Mist.Common.NetResult.AlreadyExistAllianceInfo;
+              tmp4 = Mist.Common.NetResult.NR_InvalidResourceInfo;
               break;
             case 139:
-              tmp4 = Mist.Common.NetResult.NotExistAllianceGuild;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
               break;
             case 140:
-              tmp4 = Mist.Common.NetResult.UpperAllianceClassLimit;
+              tmp4 = Mist.Common.NetResult.NR_OverflowRivivalCount;
               break;
             case 141:
-              tmp4 = Mist.Common.NetResult.NotOpendAllianceClass;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
               break;
             case 142:
-              tmp4 = Mist.Common.NetResult.DoseNotEnoughtAlliancePoint;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
               break;
             case 143:
-              tmp4 = Mist.Common.NetResult.NotUsing;
+              tmp4 = Mist.Common.NetResult.NR_FailStageTimeOver;
               break;
             case 144:
-              tmp4 = Mist.Common.NetResult.NotBought;
+              tmp4 = Mist.Common.NetResult.NR_InvalidDungeonType;
               break;
             case 145:
-              tmp4 = Mist.Common.NetResult.NotAllowedClient;
+              tmp4 = Mist.Common.NetResult.NR_NotExistFriend;
               break;
             case 146:
-              tmp4 = Mist.Common.NetResult.DoesNotJoinedAlliance;
+              tmp4 = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
               break;
             case 147:
-              tmp4 = Mist.Common.NetResult.DoesNotEnoughAlliancePoint;
+              tmp4 = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
               break;
             case 148:
-              tmp4 = Mist.Common.NetResult.NonExistentItem_HackSuspicion;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
               break;
             case 149:
-              tmp4 = Mist.Common.NetResult.ForcedLogout;
+              tmp4 = Mist.Common.NetResult.NR_OverflowFriendCount;
               break;
             case 150:
-              tmp4 = Mist.Common.NetResult.OnCooltime;
+              tmp4 = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
               break;
             case 151:
-              tmp4 = Mist.Common.NetResult.OverLimitAllianceFlag;
+              tmp4 = Mist.Common.NetResult.NR_LoginError;
               break;
             case 152:
-              tmp4 = Mist.Common.NetResult.AlreadyExistAllianceJoin;
+              tmp4 = Mist.Common.NetResult.NR_InvisibleShopItem;
               break;
             case 153:
-              tmp4 = Mist.Common.NetResult.ExceedBattleCount;
+              tmp4 = Mist.Common.NetResult.NR_InvalidShopSequence;
               break;
             case 154:
-              tmp4 = Mist.Common.NetResult.DoNotDefine;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
               break;
             case 155:
-              tmp4 = Mist.Common.NetResult.AlreadyExistGuildProvingHall;
+              tmp4 = Mist.Common.NetResult.NR_UnusableNickName;
               break;
             case 156:
-              tmp4 = Mist.Common.NetResult.UsedTryCount;
+              tmp4 = Mist.Common.NetResult.NR_ContentsSwitchOff;
               break;
             case 157:
-              tmp4 = Mist.Common.NetResult.NotExistItemInSlot;
+              tmp4 = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
               break;
             case 158:
-              tmp4 = Mist.Common.NetResult.NotEquipItem;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
               break;
             case 159:
-              tmp4 = Mist.Common.NetResult.is_batting;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
               break;
             case 160:
-              tmp4 = Mist.Common.NetResult.invalid_item_effect_value;
+              tmp4 = Mist.Common.NetResult.NR_GameServerIsFull;
               break;
             case 161:
-              tmp4 = Mist.Common.NetResult.does_not_affectable_size;
+              tmp4 = Mist.Common.NetResult.NR_InvalidParam;
               break;
             case 162:
-              tmp4 = Mist.Common.NetResult.already_upgrade_item;
+              tmp4 = Mist.Common.NetResult.NR_InvalidSellType;
               break;
             case 163:
-              tmp4 = Mist.Common.NetResult.can_not_glyph_item;
+              tmp4 = Mist.Common.NetResult.NR_InventoryIsFull;
               break;
             case 164:
-              tmp4 = Mist.Common.NetResult.bad_payment_token;
+              tmp4 = Mist.Common.NetResult.NR_OverPackageLimitCount;
               break;
             case 165:
-              tmp4 = Mist.Common.NetResult.already_insufficient_quantity;
+              tmp4 = Mist.Common.NetResult.NR_NoMorePurchase;
               break;
             case 166:
-              tmp4 = Mist.Common.NetResult.already_get_quest_reward;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
               break;
             case 167:
-              tmp4 = Mist.Common.NetResult.bad_adventure_state;
+              tmp4 = Mist.Common.NetResult.NR_ReconnectInSameSession;
               break;
             case 168:
-              tmp4 = Mist.Common.NetResult.bad_custom_items;
+              tmp4 = Mist.Common.NetResult.NR_InvalidPortraitID;
               break;
             case 169:
-              tmp4 = Mist.Common.NetResult.dose_not_enough_client_version;
+              tmp4 = Mist.Common.NetResult.NR_InvalidAppVersion;
               break;
             case 170:
-              tmp4 = Mist.Common.NetResult.not_enough_pcpoint;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughActUpResource;
               break;
             case 171:
-              tmp4 = Mist.Common.NetResult.not_exist_count_upgrade_item;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
               break;
             case 172:
-              tmp4 = Mist.Common.NetResult.invalid_state;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
               break;
             case 173:
-              tmp4 = Mist.Common.NetResult.do_not_stopped;
+              tmp4 = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
               break;
             case 174:
-              tmp4 = Mist.Common.NetResult.invalid_monster;
+              tmp4 = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
               break;
             case 175:
-              tmp4 = Mist.Common.NetResult.already_appeared_stage_boss;
+              tmp4 = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
               break;
             case 176:
-              tmp4 = Mist.Common.NetResult.not_enough_wanted_kill_count;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
               break;
             case 177:
-              tmp4 = Mist.Common.NetResult.not_enough_summoning_items;
+              tmp4 = Mist.Common.NetResult.NR_NotClearedPrevStage;
               break;
             case 178:
-              tmp4 = Mist.Common.NetResult.not_found;
+              tmp4 = Mist.Common.NetResult.NR_ServerChecking;
               break;
             case 179:
-              tmp4 = Mist.Common.NetResult.not_bought_because_not_the_item;
+              tmp4 = Mist.Common.NetResult.NR_RedisConnectError;
               break;
             case 180:
-              tmp4 = Mist.Common.NetResult.not_found_servers;
+              tmp4 = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
               break;
             case 181:
-              tmp4 = Mist.Common.NetResult.not_found_enough_qouta;
+              tmp4 = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
               break;
             case 182:
-              tmp4 = Mist.Common.NetResult.not_enough_battle_point;
+              tmp4 = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
               break;
             case 183:
-              tmp4 = Mist.Common.NetResult.not_enough_luck_score;
+              tmp4 = Mist.Common.NetResult.NR_FullChatChannel;
               break;
             case 184:
-              tmp4 = Mist.Common.NetResult.not_enough_cube;
+              tmp4 = Mist.Common.NetResult.NR_DoReboot;
               break;
             // Any number without a case throws through the library and abandons the whole message.
             // This includes 0, negatives and anything above 184, so a sender that adds a new code

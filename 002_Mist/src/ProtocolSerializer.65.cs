@@ -29,569 +29,569 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
             // No member maps to 0. The lowest wire value is UnknownError's 1, so every accepted
             // result writes a non-zero varint.
-            case global::Mist.Common.NetResult.UnknownError:
+            case global::Mist.Common.NetResult.NR_OK:
                 // WriteInt32 under a Variant header writes these numbers as plain varints. All of
                 // them are positive, so none takes the ten-byte form a negative Int32 would need.
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             // Success produces the bytes 08 02: the tag 0x08 followed by the one-byte varint 2.
-            case global::Mist.Common.NetResult.Success:
+            case global::Mist.Common.NetResult.NR_Error:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::Mist.Common.NetResult.InGameError:
+            case global::Mist.Common.NetResult.NR_InvalidItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::Mist.Common.NetResult.RemoteDbError:
+            case global::Mist.Common.NetResult.NR_InvalidPlayerID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::Mist.Common.NetResult.AddToDbFail:
+            case global::Mist.Common.NetResult.NR_InvalidSecurityKey:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::Mist.Common.NetResult.UncorrectPassWord:
+            case global::Mist.Common.NetResult.NR_InvalidCharacter:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case global::Mist.Common.NetResult.UserNotExist:
+            case global::Mist.Common.NetResult.NR_AlreadyFriend:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
             // The numbering jumps from 7 to 9 here, so this method never writes the value 8.
-            case global::Mist.Common.NetResult.UserOffLine:
+            case global::Mist.Common.NetResult.NR_OverPendingCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case global::Mist.Common.NetResult.NeedBeAdded:
+            case global::Mist.Common.NetResult.NR_InvalidFriendID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case global::Mist.Common.NetResult.HasUserSameName:
+            case global::Mist.Common.NetResult.NR_InvalidStageID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case global::Mist.Common.NetResult.RoomNotExist:
+            case global::Mist.Common.NetResult.NR_OverStageClearCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case global::Mist.Common.NetResult.IllegalUserName:
+            case global::Mist.Common.NetResult.NR_NoMoreStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case global::Mist.Common.NetResult.IllegalItemName:
+            case global::Mist.Common.NetResult.NR_InvalidNextStageID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case global::Mist.Common.NetResult.UserFull:
+            case global::Mist.Common.NetResult.NR_InvalidEndGameUser:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case global::Mist.Common.NetResult.NotSameTeam:
+            case global::Mist.Common.NetResult.NR_InvalidCertificateKey:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case global::Mist.Common.NetResult.StateError:
+            case global::Mist.Common.NetResult.NR_InvalidStageClearTime:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case global::Mist.Common.NetResult.NotConnectToServer:
+            case global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case global::Mist.Common.NetResult.TeamFull:
+            case global::Mist.Common.NetResult.NR_AlreadyGameStageIn:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case global::Mist.Common.NetResult.UserIsInTeam:
+            case global::Mist.Common.NetResult.NR_NotEnoughBattery:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case global::Mist.Common.NetResult.UserIsCaptain:
+            case global::Mist.Common.NetResult.NR_ServerSystemErr:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case global::Mist.Common.NetResult.TeamNotExist:
+            case global::Mist.Common.NetResult.NR_ServerDropItemErr:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case global::Mist.Common.NetResult.HaveTeam:
+            case global::Mist.Common.NetResult.NR_ServerFindDropErr:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case global::Mist.Common.NetResult.HasHaveExpection:
+            case global::Mist.Common.NetResult.NR_InvalidRewardItemType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case global::Mist.Common.NetResult.ErrorInputFormat:
+            case global::Mist.Common.NetResult.NR_NotEnoughGold:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case global::Mist.Common.NetResult.InGameErrorCode:
+            case global::Mist.Common.NetResult.NR_NotEnoughGem:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case global::Mist.Common.NetResult.RoomIsPlaying:
+            case global::Mist.Common.NetResult.NR_RewardStateError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case global::Mist.Common.NetResult.UserAlreadyReady:
+            case global::Mist.Common.NetResult.NR_InvalidSelectionIndex:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case global::Mist.Common.NetResult.YouAreNotHost:
+            case global::Mist.Common.NetResult.NR_InvalidStageMode:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case global::Mist.Common.NetResult.PlayerNumberNotEnough:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengePoint:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case global::Mist.Common.NetResult.YouAreReady:
+            case global::Mist.Common.NetResult.NR_InvalidOccupyItemType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case global::Mist.Common.NetResult.PlayerNotReady:
+            case global::Mist.Common.NetResult.NR_InvalidEquipType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyBegin:
+            case global::Mist.Common.NetResult.NR_InvalidItemID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEquipation:
+            case global::Mist.Common.NetResult.NR_InitDBError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case global::Mist.Common.NetResult.NotClient:
+            case global::Mist.Common.NetResult.NR_AlreadyConnectedUser:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case global::Mist.Common.NetResult.NotRoomer:
+            case global::Mist.Common.NetResult.NR_InvalidStageState:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case global::Mist.Common.NetResult.NotUser:
+            case global::Mist.Common.NetResult.NR_OccpyPointFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case global::Mist.Common.NetResult.ArgError:
+            case global::Mist.Common.NetResult.NR_ItemPowerUpExpFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case global::Mist.Common.NetResult.AuthFailure:
+            case global::Mist.Common.NetResult.NR_NotEnoughPowerupSton:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyLogin:
+            case global::Mist.Common.NetResult.NR_InvalidEnchantID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case global::Mist.Common.NetResult.TeamOrUserNotEnough:
+            case global::Mist.Common.NetResult.NR_ItemLevelUpExpFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case global::Mist.Common.NetResult.RelationNotExist:
+            case global::Mist.Common.NetResult.NR_InvalidUpgradeID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case global::Mist.Common.NetResult.AbleEnter:
+            case global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                 break;
             // StateError (17) and ErrorState (44) are separate members with separate wire values.
             // So are InGameError (3) and InGameErrorCode (26), and Success (2) and
             // ChatCategorySuccess (97). Choosing the wrong member of such a pair changes the
             // number sent, with no error raised.
-            case global::Mist.Common.NetResult.ErrorState:
+            case global::Mist.Common.NetResult.NR_MissionFailed:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case global::Mist.Common.NetResult.CheckNoPass:
+            case global::Mist.Common.NetResult.NR_NoInServer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case global::Mist.Common.NetResult.UserScopeNone:
+            case global::Mist.Common.NetResult.NR_RequireNickName:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case global::Mist.Common.NetResult.AckScopeNone:
+            case global::Mist.Common.NetResult.NR_InvalidNickNameLength:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case global::Mist.Common.NetResult.ApplyTeamError:
+            case global::Mist.Common.NetResult.NR_DuplicatedNickName:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case global::Mist.Common.NetResult.RefuseTeamError:
+            case global::Mist.Common.NetResult.NR_InvalidCharacterType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case global::Mist.Common.NetResult.ApplyRelationError:
+            case global::Mist.Common.NetResult.NR_DuplicatedCharaterType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case global::Mist.Common.NetResult.DisbandRelationError:
+            case global::Mist.Common.NetResult.NR_InvalidUserDBID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateTeamIdParam:
+            case global::Mist.Common.NetResult.NR_InvalidActiveSkillID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateTeamNameParam:
+            case global::Mist.Common.NetResult.NR_FullActiveSkillLevel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateRadiusParam:
+            case global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateSelfIdParam:
+            case global::Mist.Common.NetResult.NR_InvalidPassiveSkillID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateAimIdParam:
+            case global::Mist.Common.NetResult.NR_FullPassiveSkillLevel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case global::Mist.Common.NetResult.NotTeamOrRelationMember:
+            case global::Mist.Common.NetResult.NR_ClientTimeOut:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateChatCategoryParam:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateCharTypeParam:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateContentParam:
+            case global::Mist.Common.NetResult.NR_InvalidChatChannel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidatePasswordParam:
+            case global::Mist.Common.NetResult.NR_InvalidChangeItemID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case global::Mist.Common.NetResult.ValidateNameParam:
+            case global::Mist.Common.NetResult.NR_InvalidMailSerialID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case global::Mist.Common.NetResult.UserIdUsedBeRegister:
+            case global::Mist.Common.NetResult.NR_InvalidShopItemID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case global::Mist.Common.NetResult.ServerIdUsedBeRegister:
+            case global::Mist.Common.NetResult.NR_NotEnoughPriceValue:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case global::Mist.Common.NetResult.AimUserNotExist:
+            case global::Mist.Common.NetResult.NR_InvalidVenderType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case global::Mist.Common.NetResult.AimTeamNotExist:
+            case global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case global::Mist.Common.NetResult.NotRelationOrTeamValue:
+            case global::Mist.Common.NetResult.NR_InvalidChallengeType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case global::Mist.Common.NetResult.NotMemberOfRelation:
+            case global::Mist.Common.NetResult.NR_NotFoundTargetInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case global::Mist.Common.NetResult.CharCategoryInvalid:
+            case global::Mist.Common.NetResult.NR_NotFoundRankInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case global::Mist.Common.NetResult.NotAdmin:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case global::Mist.Common.NetResult.AssertError:
+            case global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case global::Mist.Common.NetResult.InEnemyMember:
+            case global::Mist.Common.NetResult.NR_AlreadyInChallengeStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyTreat:
+            case global::Mist.Common.NetResult.NR_InvalidEndChallengeStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case global::Mist.Common.NetResult.BanTalking:
+            case global::Mist.Common.NetResult.NR_FailCertificateKeyCheck:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case global::Mist.Common.NetResult.OrderNoExist:
+            case global::Mist.Common.NetResult.NR_InvalidShopPriceType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case global::Mist.Common.NetResult.GoodsUnsalable:
+            case global::Mist.Common.NetResult.NR_InvalidShopScriptInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughVGold:
+            case global::Mist.Common.NetResult.NR_FailCreateItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case global::Mist.Common.NetResult.OrderIdOverdue:
+            case global::Mist.Common.NetResult.NR_InvalidMailStartIdx:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughBag:
+            case global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case global::Mist.Common.NetResult.AddBagItemUnknown:
+            case global::Mist.Common.NetResult.NR_NotFoundStartBuffScript:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case global::Mist.Common.NetResult.NotHaveThis:
+            case global::Mist.Common.NetResult.NR_InvalidGoodsType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughJade:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case global::Mist.Common.NetResult.ItemForSaleNotExist:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case global::Mist.Common.NetResult.ExpCoin:
+            case global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleChange:
+            case global::Mist.Common.NetResult.NR_NotEnoughTicket:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case global::Mist.Common.NetResult.BreakRole:
+            case global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleExpLessZero:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleLevelLessZero:
+            case global::Mist.Common.NetResult.NR_FullMetaForceLevel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleLevelOverflow:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleTalentOverflow:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case global::Mist.Common.NetResult.RoleTalentLessZero:
+            case global::Mist.Common.NetResult.NR_NotEnoughModePoint:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case global::Mist.Common.NetResult.NotHaveRole:
+            case global::Mist.Common.NetResult.NR_NotEnoughSweepTicket:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughCoin:
+            case global::Mist.Common.NetResult.NR_NotClearStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughAchieveValue:
+            case global::Mist.Common.NetResult.NR_FailNotCompleteMission:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughVJade:
+            case global::Mist.Common.NetResult.NR_NotFoundMissionScript:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughCountMail:
+            case global::Mist.Common.NetResult.NR_InvalidMissionRewardType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
                 break;
             // ChatCategorySuccess goes out as 97, not as Success's 2. A reply built with this
             // member reaches the reader as a different code from plain Success.
-            case global::Mist.Common.NetResult.ChatCategorySuccess:
+            case global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case global::Mist.Common.NetResult.ListenerNotExists:
+            case global::Mist.Common.NetResult.NR_InvalidShopType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case global::Mist.Common.NetResult.ListenerAlreadyExists:
+            case global::Mist.Common.NetResult.NR_NotUsableItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughProtoCenter:
+            case global::Mist.Common.NetResult.NR_GameScriptErr:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case global::Mist.Common.NetResult.RewardAlreadyRecv:
+            case global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case global::Mist.Common.NetResult.RewardNotArrived:
+            case global::Mist.Common.NetResult.NR_NM_Session:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case global::Mist.Common.NetResult.RecvRewards:
+            case global::Mist.Common.NetResult.NR_NM_Protocol:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case global::Mist.Common.NetResult.AnyReward:
+            case global::Mist.Common.NetResult.NR_NM_System:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case global::Mist.Common.NetResult.InBagSpace:
+            case global::Mist.Common.NetResult.NR_NM_InvalidDataFormat:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case global::Mist.Common.NetResult.YouAreLeader:
+            case global::Mist.Common.NetResult.NR_NM_NotExistGameToken:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case global::Mist.Common.NetResult.RelationNameExists:
+            case global::Mist.Common.NetResult.NR_NM_NotLatestGameToken:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case global::Mist.Common.NetResult.TeamNameExists:
+            case global::Mist.Common.NetResult.NR_InvalidTimeContainerID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyBeenApplyGeneralAccouontOut:
+            case global::Mist.Common.NetResult.NR_HaveNoItemToConsume:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
                 break;
-            case global::Mist.Common.NetResult.RelationLeaderName:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case global::Mist.Common.NetResult.RelationGuidenName:
+            case global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case global::Mist.Common.NetResult.OperatorErr:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case global::Mist.Common.NetResult.PlayerPasswroldIsInconformity:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultBattery:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case global::Mist.Common.NetResult.RelationIsInSiege:
+            case global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case global::Mist.Common.NetResult.WillUpgrade:
+            case global::Mist.Common.NetResult.NR_AlreadyEnterChannel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case global::Mist.Common.NetResult.QuitError:
+            case global::Mist.Common.NetResult.NR_InvalidChatUser:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
                 break;
-            case global::Mist.Common.NetResult.SendExamError:
+            case global::Mist.Common.NetResult.NR_InvalidChannelNumber:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
                 break;
-            case global::Mist.Common.NetResult.ExamAnswerError:
+            case global::Mist.Common.NetResult.NR_InvalidGuild:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
                 break;
-            case global::Mist.Common.NetResult.ExamExpired:
+            case global::Mist.Common.NetResult.NR_BlockPlayer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
                 break;
-            case global::Mist.Common.NetResult.HaveBestowedMySchool:
+            case global::Mist.Common.NetResult.NR_NotEnoughItemExp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
                 break;
-            case global::Mist.Common.NetResult.HelpSendedError:
+            case global::Mist.Common.NetResult.NR_InvalidAccount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyHavePassiveSkill:
+            case global::Mist.Common.NetResult.NR_DBSaveError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreadyHaveActiveSkill:
+            case global::Mist.Common.NetResult.NR_FenretoConnectionErr:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
                 break;
-            case global::Mist.Common.NetResult.InBagSpace2:
+            case global::Mist.Common.NetResult.NR_FenreToAuthError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case global::Mist.Common.NetResult.PlayerRateError:
+            case global::Mist.Common.NetResult.NR_ERR_SESSION:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case global::Mist.Common.NetResult.CanUseJadeTimes:
+            case global::Mist.Common.NetResult.NR_ERR_PROTOCOL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
                 break;
             // 127 is the largest value that fits in a single varint byte, so SameMarriage is
             // written as 08 7F.
-            case global::Mist.Common.NetResult.SameMarriage:
+            case global::Mist.Common.NetResult.NR_ERR_SYSTEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
                 break;
             // From here on every value needs two varint bytes. 128 is written as 80 01: the low
             // seven bits come first with the continuation bit set, then the remaining high bits.
-            case global::Mist.Common.NetResult.IsMarried:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
                 break;
-            case global::Mist.Common.NetResult.PlayerIsChildren:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
                 break;
-            case global::Mist.Common.NetResult.ScoreNoEnough:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
                 break;
-            case global::Mist.Common.NetResult.AlreayInviatedJudge:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
                 break;
-            case global::Mist.Common.NetResult.DoJudgeUpgradeFailed:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughContrib:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
                 break;
-            case global::Mist.Common.NetResult.NotInGuild:
+            case global::Mist.Common.NetResult.NR_ERR_TIMEOUT:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
                 break;
-            case global::Mist.Common.NetResult.WarWeaponNotEnough:
+            case global::Mist.Common.NetResult.NR_DuplicatedAccount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
                 break;
-            case global::Mist.Common.NetResult.WarMaxAttackCount:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
                 break;
-            case global::Mist.Common.NetResult.WarWeaponLack:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
                 break;
-            case global::Mist.Common.NetResult.WarNotLegal:
+            case global::Mist.Common.NetResult.NR_InvalidResourceInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
                 break;
-            case global::Mist.Common.NetResult.WarPointLimit:
+            case global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
                 break;
-            case global::Mist.Common.NetResult.WarMyTopListIsEmpty:
+            case global::Mist.Common.NetResult.NR_OverflowRivivalCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
                 break;
-            case global::Mist.Common.NetResult.WarTargetTopListIsEpty:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
                 break;
-            case global::Mist.Common.NetResult.JusticeAppealListIsEmpty:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
                 break;
-            case global::Mist.Common.NetResult.JusticeArrayListError:
+            case global::Mist.Common.NetResult.NR_FailStageTimeOver:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
                 break;
-            case global::Mist.Common.NetResult.JusticePointLimit:
+            case global::Mist.Common.NetResult.NR_InvalidDungeonType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
                 break;
-            case global::Mist.Common.NetResult.JusticeAppealFailure:
+            case global::Mist.Common.NetResult.NR_NotExistFriend:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
                 break;
-            case global::Mist.Common.NetResult.WarTopListNotEnough:
+            case global::Mist.Common.NetResult.NR_OverflowFriendInviteCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
                 break;
-            case global::Mist.Common.NetResult.WarLastRoundLostFail:
+            case global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
                 break;
-            case global::Mist.Common.NetResult.AppealNumberLimit:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
                 break;
-            case global::Mist.Common.NetResult.SelfDefenseRoleCanNotWithdraw:
+            case global::Mist.Common.NetResult.NR_OverflowFriendCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
                 break;
-            case global::Mist.Common.NetResult.DoOperationCountNoEnough:
+            case global::Mist.Common.NetResult.NR_OverflowTargetFriendCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case global::Mist.Common.NetResult.NotCanInitiativeQiuLai:
+            case global::Mist.Common.NetResult.NR_LoginError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughOpportunity:
+            case global::Mist.Common.NetResult.NR_InvisibleShopItem:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case global::Mist.Common.NetResult.HealInCD:
+            case global::Mist.Common.NetResult.NR_InvalidShopSequence:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case global::Mist.Common.NetResult.AccusationNumberLimit:
+            case global::Mist.Common.NetResult.NR_AlreadyLoadedShopData:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case global::Mist.Common.NetResult.PointsOutOfTheLimit:
+            case global::Mist.Common.NetResult.NR_UnusableNickName:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case global::Mist.Common.NetResult.HuntingInCD:
+            case global::Mist.Common.NetResult.NR_ContentsSwitchOff:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughGearPoint:
+            case global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughScoreSwitch:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case global::Mist.Common.NetResult.NoEnough1KPZKTime:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case global::Mist.Common.NetResult.NoEnough1KPZKPoint:
+            case global::Mist.Common.NetResult.NR_GameServerIsFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case global::Mist.Common.NetResult.FumoHasExamed:
+            case global::Mist.Common.NetResult.NR_InvalidParam:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case global::Mist.Common.NetResult.NotFumo:
+            case global::Mist.Common.NetResult.NR_InvalidSellType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case global::Mist.Common.NetResult.FumoIsDoingTask:
+            case global::Mist.Common.NetResult.NR_InventoryIsFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case global::Mist.Common.NetResult.FumoIsWorking:
+            case global::Mist.Common.NetResult.NR_OverPackageLimitCount:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case global::Mist.Common.NetResult.AddMentorInCD:
+            case global::Mist.Common.NetResult.NR_NoMorePurchase:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case global::Mist.Common.NetResult.TheProgressAlreadyComplated:
+            case global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case global::Mist.Common.NetResult.InBagSpace3:
+            case global::Mist.Common.NetResult.NR_ReconnectInSameSession:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughScoreItem:
+            case global::Mist.Common.NetResult.NR_InvalidPortraitID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughScoreItemNum:
+            case global::Mist.Common.NetResult.NR_InvalidAppVersion:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case global::Mist.Common.NetResult.ExceedsTheExperienceLimit:
+            case global::Mist.Common.NetResult.NR_NotEnoughActUpResource:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case global::Mist.Common.NetResult.InNextPk1kPz:
+            case global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case global::Mist.Common.NetResult.EnsureCostNotEnough:
+            case global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case global::Mist.Common.NetResult.NoCanInjuerProtect:
+            case global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case global::Mist.Common.NetResult.NotTeacher:
+            case global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case global::Mist.Common.NetResult.NotGraduated:
+            case global::Mist.Common.NetResult.NR_InvalidPlatformQuestID:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case global::Mist.Common.NetResult.NotEnoughJingqi:
+            case global::Mist.Common.NetResult.NR_NotEnoughTeamLevel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case global::Mist.Common.NetResult.PartyUpgradeOk:
+            case global::Mist.Common.NetResult.NR_NotClearedPrevStage:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case global::Mist.Common.NetResult.EnsureOutOfInitLv:
+            case global::Mist.Common.NetResult.NR_ServerChecking:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case global::Mist.Common.NetResult.InMarket:
+            case global::Mist.Common.NetResult.NR_RedisConnectError:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case global::Mist.Common.NetResult.OtherInBath:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case global::Mist.Common.NetResult.EnsureFriendExist:
+            case global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case global::Mist.Common.NetResult.EnsureFriendNotExist:
+            case global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case global::Mist.Common.NetResult.OnlyTeacherAction:
+            case global::Mist.Common.NetResult.NR_FullChatChannel:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
                 break;
             // Blessed has the highest wire value, 184, written as B8 01. 184 is 56 + 128, so the
             // first byte is 0x38 with the continuation bit 0x80, and the second byte is 1.
-            case global::Mist.Common.NetResult.Blessed:
+            case global::Mist.Common.NetResult.NR_DoReboot:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
                 break;
             // Any value without a case ends in protobuf-net's enum exception. That covers a member

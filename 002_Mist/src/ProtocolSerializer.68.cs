@@ -78,7 +78,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 
 		int val_1 = obj.loginCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
 		// Preserved unknown fields follow field 1, so they round-trip.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

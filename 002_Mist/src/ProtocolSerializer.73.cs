@@ -28,556 +28,556 @@ public sealed partial class ProtocolSerializer : TypeModel
         // value rather than left out as a default.
         switch (value)
         {
-            case NetResult.Success:
+            case NetResult.NR_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case NetResult.InvalidItemStackCount:
+            case NetResult.NR_Error:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case NetResult.InvalidItemNotExist:
+            case NetResult.NR_InvalidItem:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case NetResult.InvalidItemWeaponWithoutSlot:
+            case NetResult.NR_InvalidPlayerID:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case NetResult.InvalidItemAlreadyInShop:
+            case NetResult.NR_InvalidSecurityKey:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case NetResult.InvalidFullNotPick:
+            case NetResult.NR_InvalidCharacter:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case NetResult.InvalidUnableStack:
+            case NetResult.NR_AlreadyFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             // No case writes 8: InvalidFullNotPick sends 7 and this case sends 9. A new result
             // code must not be given 8 or any other number already in use without matching it on
             // the receiving side.
-            case NetResult.InvalidFullMyPick:
+            case NetResult.NR_OverPendingCount:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case NetResult.InvalidBatchItemFail:
+            case NetResult.NR_InvalidFriendID:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case NetResult.InvalidGeneralItemPlural:
+            case NetResult.NR_InvalidStageID:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case NetResult.InvalidWorldBoxItemPlural:
+            case NetResult.NR_OverStageClearCount:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case NetResult.InvalidMyCharItemPlural:
+            case NetResult.NR_NoMoreStage:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case NetResult.InvalidCharInItemPlural:
+            case NetResult.NR_InvalidNextStageID:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case NetResult.InvalidRestItemPlural:
+            case NetResult.NR_InvalidEndGameUser:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case NetResult.InvalidSlotItemBox:
+            case NetResult.NR_InvalidCertificateKey:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case NetResult.InvalidSlotCharInItem:
+            case NetResult.NR_InvalidStageClearTime:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case NetResult.InvalidMyCharRest:
+            case NetResult.NR_UnusualPlayerEnterStage:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case NetResult.InvalidOtherCharRest:
+            case NetResult.NR_AlreadyGameStageIn:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case NetResult.InvalidEffectActiveMenu:
+            case NetResult.NR_NotEnoughBattery:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case NetResult.InvalidWeaponActiveMenu:
+            case NetResult.NR_ServerSystemErr:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case NetResult.InvalidGeneralItemActiveMenu:
+            case NetResult.NR_ServerDropItemErr:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case NetResult.InvalidCharRestActiveMenu:
+            case NetResult.NR_ServerFindDropErr:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case NetResult.InvalidWorldBox:
+            case NetResult.NR_InvalidRewardItemType:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case NetResult.InvalidCharItemSlotNotMatch:
+            case NetResult.NR_NotEnoughGold:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case NetResult.InvalidCharSlotAlreadyUnEquip:
+            case NetResult.NR_NotEnoughGem:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case NetResult.InvalidCharSlotAlreadyBuyNpc:
+            case NetResult.NR_RewardStateError:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case NetResult.InvalidAlreadyMaxCharSlotLevel:
+            case NetResult.NR_InvalidSelectionIndex:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case NetResult.InvalidAlreadyMaxCharRestLevel:
+            case NetResult.NR_InvalidStageMode:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case NetResult.InvalidRestItemIsLock:
+            case NetResult.NR_NotEnoughChallengePoint:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case NetResult.InvalidRestItemSlotOverCount:
+            case NetResult.NR_InvalidOccupyItemType:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case NetResult.InvalidSlotLevelAlreadyZero:
+            case NetResult.NR_InvalidEquipType:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case NetResult.InvalidNotHaveRestItem:
+            case NetResult.NR_InvalidItemID:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case NetResult.InvalidFullCharItemslot:
+            case NetResult.NR_InitDBError:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case NetResult.InvalidNotEnoughGold:
+            case NetResult.NR_AlreadyConnectedUser:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case NetResult.InvalidCharItemRestSlotCountZero:
+            case NetResult.NR_InvalidStageState:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case NetResult.InvalidEmptyPiece:
+            case NetResult.NR_OccpyPointFull:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case NetResult.InvalidAldreadyInvalidMenu:
+            case NetResult.NR_ItemPowerUpExpFull:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case NetResult.InvalidSocketItemKindCheckNothing:
+            case NetResult.NR_NotEnoughPowerupSton:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case NetResult.InvalidSocketItemKindCheckMismatch:
+            case NetResult.NR_InvalidEnchantID:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case NetResult.InvalidIntItemIDMismatch:
+            case NetResult.NR_ItemLevelUpExpFull:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case NetResult.InvalidAlreadyUsedItem:
+            case NetResult.NR_InvalidUpgradeID:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case NetResult.InvalidAlreadyUsedSelfItem:
+            case NetResult.NR_NotEnoughUpgradeSton:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case NetResult.InvalidAlreadyLostItem:
+            case NetResult.NR_MissionFailed:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case NetResult.InvalidOpenedBox:
+            case NetResult.NR_NoInServer:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case NetResult.InvalidItemBoxCountOver:
+            case NetResult.NR_RequireNickName:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case NetResult.InvalidItemNotImplement:
+            case NetResult.NR_InvalidNickNameLength:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case NetResult.InvalidItemTargetCharNotExist:
+            case NetResult.NR_DuplicatedNickName:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case NetResult.InvalidInputItemInvalidResultItem:
+            case NetResult.NR_InvalidCharacterType:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case NetResult.InvalidInputItemInvalidResultItemList:
+            case NetResult.NR_DuplicatedCharaterType:
                 ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case NetResult.InvalidResultItemGukbuIDMismatch:
+            case NetResult.NR_InvalidUserDBID:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case NetResult.InvalidResultItemGukbuLevelMismatch:
+            case NetResult.NR_InvalidActiveSkillID:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case NetResult.InvalidResultItemLevelRange:
+            case NetResult.NR_FullActiveSkillLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case NetResult.InvalidInpuItemNotWeapon:
+            case NetResult.NR_NotEnoughCharacterLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case NetResult.InvalidUseTurtleItem:
+            case NetResult.NR_InvalidPassiveSkillID:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case NetResult.InvalidScrollItemIdentical:
+            case NetResult.NR_FullPassiveSkillLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case NetResult.InvalidUseTargetItemIdentical:
+            case NetResult.NR_ClientTimeOut:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case NetResult.InvalidLinkDropItemDropTableID:
+            case NetResult.NR_NickNameLengthTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case NetResult.InvalidLinkCharRestItemIsCharRestItem:
+            case NetResult.NR_NickNameLengthTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case NetResult.InvalidLinkCharRestItemKindProperty:
+            case NetResult.NR_InvalidChatChannel:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case NetResult.InvalidLinkCharRestKindMismatchDropType:
+            case NetResult.NR_InvalidChangeItemID:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case NetResult.InvalidLinkCharRestMaxLevelCheck:
+            case NetResult.NR_InvalidMailSerialID:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case NetResult.InvalidPetSkillMiss:
+            case NetResult.NR_InvalidShopItemID:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case NetResult.InValidGukbuNotUse:
+            case NetResult.NR_NotEnoughPriceValue:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case NetResult.InValidGukbuMrleadyGukbu:
+            case NetResult.NR_InvalidVenderType:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case NetResult.InValidGukbuNotEqualKind:
+            case NetResult.NR_OverflowReqChallengeRankPageIdx:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case NetResult.InValidDisWeaponType:
+            case NetResult.NR_InvalidChallengeType:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case NetResult.InValidDisequipment:
+            case NetResult.NR_NotFoundTargetInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case NetResult.InValidEmptyGukbu:
+            case NetResult.NR_NotFoundRankInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case NetResult.InValidUse:
+            case NetResult.NR_NotFoundChallengeDuelInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case NetResult.InValidCannotRollback:
+            case NetResult.NR_NotFoundPlayerBattleInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case NetResult.InValidEmptyItem:
+            case NetResult.NR_AlreadyInChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case NetResult.InValidFunctionItem:
+            case NetResult.NR_InvalidEndChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case NetResult.InValidNotStackMySlotItem:
+            case NetResult.NR_FailCertificateKeyCheck:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case NetResult.InValidNotEqualGukbu:
+            case NetResult.NR_InvalidShopPriceType:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case NetResult.InValidStackableItem:
+            case NetResult.NR_InvalidShopScriptInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case NetResult.InValidUseItem:
+            case NetResult.NR_FailCreateItem:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case NetResult.InvalidDB:
+            case NetResult.NR_InvalidMailStartIdx:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case NetResult.InValidEmptySlot:
+            case NetResult.NR_NotFoundDetailMailInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case NetResult.InValidAlreadyComp:
+            case NetResult.NR_NotFoundStartBuffScript:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
-            case NetResult.InValidEmptySetItem:
+            case NetResult.NR_InvalidGoodsType:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
-            case NetResult.InValidEqualSetItem:
+            case NetResult.NR_NotFoundChallengeStage:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
-            case NetResult.InvalidDivItemCause:
+            case NetResult.NR_NotFoundChallengeDuelScript:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
-            case NetResult.InvalidEquipment:
+            case NetResult.NR_ChallengeDuelTimeOver:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
-            case NetResult.InValidFullCharItemSlot:
+            case NetResult.NR_NotEnoughTicket:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
-            case NetResult.InvalidNotExistTargetBuyItem:
+            case NetResult.NR_NotEnoughLoginTimeRewardTime:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
-            case NetResult.InvalidNotExistNpcBoard:
+            case NetResult.NR_InvalidMetaForceID:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
-            case NetResult.InValidFaildBuyNpcBoard:
+            case NetResult.NR_FullMetaForceLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
-            case NetResult.InvalidNotMatchWeaponType:
+            case NetResult.NR_NotEnoughMetaForceExp:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
-            case NetResult.InValidOverCnt:
+            case NetResult.NR_InvalidMetaForceLevelUpOrder:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
-            case NetResult.InValidRestOldSoilType:
+            case NetResult.NR_NotEnoughModePoint:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
-            case NetResult.InValidPieceType:
+            case NetResult.NR_NotEnoughSweepTicket:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
-            case NetResult.InValidPieceLevel:
+            case NetResult.NR_NotClearStage:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
-            case NetResult.InValidCantAttachMaterial:
+            case NetResult.NR_FailNotCompleteMission:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
-            case NetResult.InValidDifferentItem:
+            case NetResult.NR_NotFoundMissionScript:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
-            case NetResult.InValidNotEqualTable:
+            case NetResult.NR_InvalidMissionRewardType:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
-            case NetResult.InValidDifferentGukbu:
+            case NetResult.NR_NotFoundContestsShopInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
-            case NetResult.InValidEmptyComps:
+            case NetResult.NR_InvalidShopType:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
-            case NetResult.InValidEmptyGrowCard:
+            case NetResult.NR_NotUsableItem:
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
-            case NetResult.InValidEmptyPi:
+            case NetResult.NR_GameScriptErr:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case NetResult.InValidAlreadyMaxSlevel:
+            case NetResult.NR_InvalidShopReqTeamLV:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
-            case NetResult.InValidRollbackPiece:
+            case NetResult.NR_NM_Session:
                 ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
-            case NetResult.INValidCantExChange:
+            case NetResult.NR_NM_Protocol:
                 ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
-            case NetResult.InValidDifferenGrowCard:
+            case NetResult.NR_NM_System:
                 ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
-            case NetResult.InValidIsEnchantChain:
+            case NetResult.NR_NM_InvalidDataFormat:
                 ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
-            case NetResult.InValidEmptyItemBox:
+            case NetResult.NR_NM_NotExistGameToken:
                 ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
-            case NetResult.InValidIdenticalItemID:
+            case NetResult.NR_NM_NotLatestGameToken:
                 ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
-            case NetResult.InValidNotEqualItemID:
+            case NetResult.NR_InvalidTimeContainerID:
                 ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
-            case NetResult.InValidExceedCharItemSlot:
+            case NetResult.NR_HaveNoItemToConsume:
                 ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
-            case NetResult.InValidDifferentQuality:
+            case NetResult.NR_FailedToDefaultItemCreation:
                 ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
-            case NetResult.InValidDifferentLevel:
+            case NetResult.NR_FailedToMetaforceDBCreation:
                 ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
-            case NetResult.InValidDifferentIdenticalCampResultItem:
+            case NetResult.NR_FailedToDefaultActiveSkill:
                 ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
-            case NetResult.InValidFormMaxGuildCount:
+            case NetResult.NR_FailedToDefaultBattery:
                 ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                 break;
-            case NetResult.InValidDifferentWeaponType:
+            case NetResult.NR_CouldNotFoundDefaultHero:
                 ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                 break;
-            case NetResult.InValiSetItem:
+            case NetResult.NR_AlreadyEnterChannel:
                 ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                 break;
-            case NetResult.InValiAlreadyOpenItemBox:
+            case NetResult.NR_InvalidChatUser:
                 ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                 break;
-            case NetResult.InValidMaterialPair:
+            case NetResult.NR_InvalidChannelNumber:
                 ProtoBuf.ProtoWriter.WriteInt32(117, writer);
                 break;
-            case NetResult.InValidMaterialPointLack:
+            case NetResult.NR_InvalidGuild:
                 ProtoBuf.ProtoWriter.WriteInt32(118, writer);
                 break;
-            case NetResult.InValidItemTaming:
+            case NetResult.NR_BlockPlayer:
                 ProtoBuf.ProtoWriter.WriteInt32(119, writer);
                 break;
-            case NetResult.InValidNpcName:
+            case NetResult.NR_NotEnoughItemExp:
                 ProtoBuf.ProtoWriter.WriteInt32(120, writer);
                 break;
-            case NetResult.InValidMountCharItemSlot:
+            case NetResult.NR_InvalidAccount:
                 ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                 break;
-            case NetResult.InValidQuaterNotStartBuff:
+            case NetResult.NR_DBSaveError:
                 ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                 break;
-            case NetResult.InValidCantRepair:
+            case NetResult.NR_FenretoConnectionErr:
                 ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                 break;
-            case NetResult.InValidNeedNotRepair:
+            case NetResult.NR_FenreToAuthError:
                 ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                 break;
-            case NetResult.InValidAlreadyMail:
+            case NetResult.NR_ERR_SESSION:
                 ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                 break;
-            case NetResult.InValidRemainItemPoint:
+            case NetResult.NR_ERR_PROTOCOL:
                 ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                 break;
-            case NetResult.InValidIIFItemInitServerData:
+            case NetResult.NR_ERR_SYSTEM:
                 ProtoBuf.ProtoWriter.WriteInt32(127, writer);
                 break;
-            case NetResult.InValidIIFItemInitData:
+            case NetResult.NR_ERR_INVALID_DATA_FORMAT:
                 ProtoBuf.ProtoWriter.WriteInt32(128, writer);
                 break;
-            case NetResult.InValidIIFItemInitClientData:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32(129, writer);
                 break;
-            case NetResult.InValidDBIIFItemInitParam:
+            case NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32(130, writer);
                 break;
-            case NetResult.InValidDBIIFItemInitTargetSlot:
+            case NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(131, writer);
                 break;
-            case NetResult.InValidDBIIFItemInitMaterialSlot:
+            case NetResult.NR_ERR_NOT_SUPPORTED:
                 ProtoBuf.ProtoWriter.WriteInt32(132, writer);
                 break;
-            case NetResult.IIFItemInitAlreadyDoneItem:
+            case NetResult.NR_ERR_INVALID_KEY_LENGTH:
                 ProtoBuf.ProtoWriter.WriteInt32(133, writer);
                 break;
-            case NetResult.IIFItemInitMiss:
+            case NetResult.NR_ERR_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(134, writer);
                 break;
-            case NetResult.InValidGMNotAllow:
+            case NetResult.NR_DuplicatedAccount:
                 ProtoBuf.ProtoWriter.WriteInt32(135, writer);
                 break;
-            case NetResult.InValidNotUseCurrencyType:
+            case NetResult.NR_DuplicatedPlayerInfoDB:
                 ProtoBuf.ProtoWriter.WriteInt32(136, writer);
                 break;
-            case NetResult.InValidCharEquipKind:
+            case NetResult.NR_DuplicatedPlayerStatusDB:
                 ProtoBuf.ProtoWriter.WriteInt32(137, writer);
                 break;
-            case NetResult.InValidSameTRUIDData:
+            case NetResult.NR_InvalidResourceInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(138, writer);
                 break;
-            case NetResult.InValidLvMissMatch:
+            case NetResult.NR_NotEnoughOccupyRewardTime:
                 ProtoBuf.ProtoWriter.WriteInt32(139, writer);
                 break;
-            case NetResult.InValidMilestoneType:
+            case NetResult.NR_OverflowRivivalCount:
                 ProtoBuf.ProtoWriter.WriteInt32(140, writer);
                 break;
-            case NetResult.InValidAlreadyLearnMantle:
+            case NetResult.NR_NotEnoughChallengeEnterCount:
                 ProtoBuf.ProtoWriter.WriteInt32(141, writer);
                 break;
-            case NetResult.InValidNotCreateLDT:
+            case NetResult.NR_NotEnoughMetaForceResource:
                 ProtoBuf.ProtoWriter.WriteInt32(142, writer);
                 break;
-            case NetResult.InValidNotHaveReRoll:
+            case NetResult.NR_FailStageTimeOver:
                 ProtoBuf.ProtoWriter.WriteInt32(143, writer);
                 break;
-            case NetResult.InValidNotReRoll:
+            case NetResult.NR_InvalidDungeonType:
                 ProtoBuf.ProtoWriter.WriteInt32(144, writer);
                 break;
-            case NetResult.InvalidSetCrystal_Level_Low:
+            case NetResult.NR_NotExistFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(145, writer);
                 break;
-            case NetResult.InvalidSetCrystal_Level_Over:
+            case NetResult.NR_OverflowFriendInviteCount:
                 ProtoBuf.ProtoWriter.WriteInt32(146, writer);
                 break;
-            case NetResult.InvalidSetCrystal_Not_Used_Element:
+            case NetResult.NR_OverflowFriendDeleteCount:
                 ProtoBuf.ProtoWriter.WriteInt32(147, writer);
                 break;
-            case NetResult.InValidIIFItemInitTargetEqual:
+            case NetResult.NR_NotEnoughTimeToSendFriendGift:
                 ProtoBuf.ProtoWriter.WriteInt32(148, writer);
                 break;
-            case NetResult.InValidAlreadyExistIIF:
+            case NetResult.NR_OverflowFriendCount:
                 ProtoBuf.ProtoWriter.WriteInt32(149, writer);
                 break;
-            case NetResult.InValidChangePopStatFail:
+            case NetResult.NR_OverflowTargetFriendCount:
                 ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                 break;
-            case NetResult.InValidItemInitNotFitDBSlot:
+            case NetResult.NR_LoginError:
                 ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                 break;
-            case NetResult.InValidIIFItemInitMaterialUsed:
+            case NetResult.NR_InvisibleShopItem:
                 ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                 break;
-            case NetResult.InvalidBuySupplyItemCount:
+            case NetResult.NR_InvalidShopSequence:
                 ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                 break;
-            case NetResult.InValidCashPurchase:
+            case NetResult.NR_AlreadyLoadedShopData:
                 ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                 break;
-            case NetResult.InValidCashPurchaseItem:
+            case NetResult.NR_UnusableNickName:
                 ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                 break;
-            case NetResult.InValidPromotionBattleSetNotChanged:
+            case NetResult.NR_ContentsSwitchOff:
                 ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                 break;
-            case NetResult.InValidCannotCreateArcatype:
+            case NetResult.NR_OverFlowFriendGiftRecvCount:
                 ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                 break;
-            case NetResult.InvalidCannotCreateArcTypeLv:
+            case NetResult.NR_NotFoundFriendInfoByName:
                 ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                 break;
-            case NetResult.InvalidCannotCreateArcTypeNot:
+            case NetResult.NR_NotFoundFriendInfoInServer:
                 ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                 break;
-            case NetResult.InvalidCannotApplyArcType:
+            case NetResult.NR_GameServerIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                 break;
-            case NetResult.InvalidArcTypeInfoData:
+            case NetResult.NR_InvalidParam:
                 ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                 break;
-            case NetResult.InvalidArcanaInfoData:
+            case NetResult.NR_InvalidSellType:
                 ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                 break;
-            case NetResult.InvalidAleadyEquipped:
+            case NetResult.NR_InventoryIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                 break;
-            case NetResult.InvalidAllreadyFullEquipped:
+            case NetResult.NR_OverPackageLimitCount:
                 ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                 break;
-            case NetResult.InvalidSpecialDrugitemTerminateCount:
+            case NetResult.NR_NoMorePurchase:
                 ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                 break;
-            case NetResult.InvalidChargeEventTabNotActive:
+            case NetResult.NR_NotFoundTutorialStepScript:
                 ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                 break;
-            case NetResult.InvalidNotHaveTabubogicItem:
+            case NetResult.NR_ReconnectInSameSession:
                 ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                 break;
-            case NetResult.InvalidShopAvailableTime:
+            case NetResult.NR_InvalidPortraitID:
                 ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                 break;
-            case NetResult.InvalidUnknownType:
+            case NetResult.NR_InvalidAppVersion:
                 ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                 break;
-            case NetResult.InvalidSortingType:
+            case NetResult.NR_NotEnoughActUpResource:
                 ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                 break;
-            case NetResult.InvalidSocketSlotMaxCount:
+            case NetResult.NR_NotEnoughPlayerEnableAct:
                 ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                 break;
-            case NetResult.InvalidFullNotAlliancePick:
+            case NetResult.NR_AlreadyBeginPlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                 break;
-            case NetResult.InvalidAllianceComp:
+            case NetResult.NR_AlreadyCompletePlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                 break;
-            case NetResult.InvalidAllianceCompPlural:
+            case NetResult.NR_NotInProgressPlatformQuest:
                 ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                 break;
-            case NetResult.InvalidSetItemPointLack:
+            case NetResult.NR_InvalidPlatformQuestID:
                 ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                 break;
-            case NetResult.InvalidCoordinateExpedition:
+            case NetResult.NR_NotEnoughTeamLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                 break;
-            case NetResult.InvalidCoordinateExpeditionPlural:
+            case NetResult.NR_NotClearedPrevStage:
                 ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                 break;
-            case NetResult.InvalidPopularRank:
+            case NetResult.NR_ServerChecking:
                 ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                 break;
-            case NetResult.InvalidCardCollectionLevelUp:
+            case NetResult.NR_RedisConnectError:
                 ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                 break;
-            case NetResult.InvalidCardCollectionLevelUpDataCheck:
+            case NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
                 ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                 break;
-            case NetResult.InvalidCouponCode:
+            case NetResult.NR_NotFoundSpecialOfferGoodsInfo:
                 ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                 break;
-            case NetResult.InvalidCrystalAllocation:
+            case NetResult.NR_InvalidSpecialOfferRewardType:
                 ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                 break;
-            case NetResult.InvalidCrystalAllocationPlural:
+            case NetResult.NR_FullChatChannel:
                 ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                 break;
-            case NetResult.InvalidCashcharged:
+            case NetResult.NR_DoReboot:
                 ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                 break;
             // Any NetResult value without a case here throws instead of being written. This

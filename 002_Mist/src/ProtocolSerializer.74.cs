@@ -29,553 +29,553 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           switch (value)
           {
             case 1:
-              result = Mist.Common.NetResult.OK;
+              result = Mist.Common.NetResult.NR_OK;
               break;
             case 2:
-              result = Mist.Common.NetResult.INVALID_ARGUMENT;
+              result = Mist.Common.NetResult.NR_Error;
               break;
             case 3:
-              result = Mist.Common.NetResult.SERVER_MAINTENANCE;
+              result = Mist.Common.NetResult.NR_InvalidItem;
               break;
             case 4:
-              result = Mist.Common.NetResult.IDENTIFY_FAILED;
+              result = Mist.Common.NetResult.NR_InvalidPlayerID;
               break;
             case 5:
-              result = Mist.Common.NetResult.ACCOUNT_DID_NOT_ENTER_GAME;
+              result = Mist.Common.NetResult.NR_InvalidSecurityKey;
               break;
             case 6:
-              result = Mist.Common.NetResult.ATTACK_SERVER;
+              result = Mist.Common.NetResult.NR_InvalidCharacter;
               break;
             case 7:
-              result = Mist.Common.NetResult.ACCOUNT_BANNED;
+              result = Mist.Common.NetResult.NR_AlreadyFriend;
               break;
             case 9:
-              result = Mist.Common.NetResult.DUPLICATE_LOGIN;
+              result = Mist.Common.NetResult.NR_OverPendingCount;
               break;
             case 10:
-              result = Mist.Common.NetResult.WRONG_ACCOUNT_TYPE;
+              result = Mist.Common.NetResult.NR_InvalidFriendID;
               break;
             case 11:
-              result = Mist.Common.NetResult.OUTDATED_CLIENT;
+              result = Mist.Common.NetResult.NR_InvalidStageID;
               break;
             case 12:
-              result = Mist.Common.NetResult.RESTRICTED_ACCOUNT;
+              result = Mist.Common.NetResult.NR_OverStageClearCount;
               break;
             case 13:
-              result = Mist.Common.NetResult.ACCOUNT_BLOCKED;
+              result = Mist.Common.NetResult.NR_NoMoreStage;
               break;
             case 14:
-              result = Mist.Common.NetResult.ERROR_INTERNAL;
+              result = Mist.Common.NetResult.NR_InvalidNextStageID;
               break;
             case 15:
-              result = Mist.Common.NetResult.ERROR_REDIS;
+              result = Mist.Common.NetResult.NR_InvalidEndGameUser;
               break;
             case 16:
-              result = Mist.Common.NetResult.ERROR_DB;
+              result = Mist.Common.NetResult.NR_InvalidCertificateKey;
               break;
             case 17:
-              result = Mist.Common.NetResult.ERROR_GAMEMSG_INVALID;
+              result = Mist.Common.NetResult.NR_InvalidStageClearTime;
               break;
             case 18:
-              result = Mist.Common.NetResult.ERROR_ACCOUNT_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
               break;
             case 19:
-              result = Mist.Common.NetResult.ERROR_ACCOUNT_ID_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
               break;
             case 20:
-              result = Mist.Common.NetResult.ERROR_ACCOUNT_NOT_IN_LOADING_STATE;
+              result = Mist.Common.NetResult.NR_NotEnoughBattery;
               break;
             case 21:
-              result = Mist.Common.NetResult.ERROR_CONNECT_DBPROXY;
+              result = Mist.Common.NetResult.NR_ServerSystemErr;
               break;
             case 22:
-              result = Mist.Common.NetResult.ERROR_LOGINKEY_MISMATCH;
+              result = Mist.Common.NetResult.NR_ServerDropItemErr;
               break;
             case 23:
-              result = Mist.Common.NetResult.ERROR_LOGINKEY_EXPIRED;
+              result = Mist.Common.NetResult.NR_ServerFindDropErr;
               break;
             case 24:
-              result = Mist.Common.NetResult.ERROR_LOGINKEY_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_InvalidRewardItemType;
               break;
             case 25:
-              result = Mist.Common.NetResult.ERROR_OPENID;
+              result = Mist.Common.NetResult.NR_NotEnoughGold;
               break;
             case 26:
-              result = Mist.Common.NetResult.ERROR_CHARACTER_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_NotEnoughGem;
               break;
             case 27:
-              result = Mist.Common.NetResult.ERROR_USER_TRAFFIC_OVERFLOW;
+              result = Mist.Common.NetResult.NR_RewardStateError;
               break;
             case 28:
-              result = Mist.Common.NetResult.ERROR_OUT_OF_ROUTER_RANGE;
+              result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
               break;
             case 29:
-              result = Mist.Common.NetResult.ERROR_USER_ID_ORDER_ROUTE_NOT_HANDLED;
+              result = Mist.Common.NetResult.NR_InvalidStageMode;
               break;
             case 30:
-              result = Mist.Common.NetResult.ERROR_USER_ID_ORDER_DBPROXY_NOT_HANDLED;
+              result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
               break;
             case 31:
-              result = Mist.Common.NetResult.ERROR_USER_ID_ORDER_WORLD_NOT_HANDLED;
+              result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
               break;
             case 32:
-              result = Mist.Common.NetResult.ERROR_TOKEN_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_InvalidEquipType;
               break;
             case 33:
-              result = Mist.Common.NetResult.ERROR_TOKEN_INVALID;
+              result = Mist.Common.NetResult.NR_InvalidItemID;
               break;
             case 34:
-              result = Mist.Common.NetResult.ERROR_TOKEN_REFRESH_WHEN_NOT_ALLOWED;
+              result = Mist.Common.NetResult.NR_InitDBError;
               break;
             case 35:
-              result = Mist.Common.NetResult.ERROR_STEAM_INFO_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
               break;
             case 36:
-              result = Mist.Common.NetResult.ERROR_STEAM_INFO_INVALID;
+              result = Mist.Common.NetResult.NR_InvalidStageState;
               break;
             case 37:
-              result = Mist.Common.NetResult.ERROR_STEAM_INFO_ALLOW_SEND;
+              result = Mist.Common.NetResult.NR_OccpyPointFull;
               break;
             case 38:
-              result = Mist.Common.NetResult.ERROR_STEAM_INFO_NOT_TICKET;
+              result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
               break;
             case 39:
-              result = Mist.Common.NetResult.ERROR_OBLEREX_FCM_INVALID;
+              result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
               break;
             case 40:
-              result = Mist.Common.NetResult.ERROR_OBLEREX_FCM_ALLOW_SEND;
+              result = Mist.Common.NetResult.NR_InvalidEnchantID;
               break;
             case 41:
-              result = Mist.Common.NetResult.ERROR_OBLEREX_FCM_CHILD_ACC;
+              result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
               break;
             case 42:
-              result = Mist.Common.NetResult.ERROR_IDENTIFY_PARAM;
+              result = Mist.Common.NetResult.NR_InvalidUpgradeID;
               break;
             case 43:
-              result = Mist.Common.NetResult.ERROR_FORCE_UPDATE;
+              result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
               break;
             case 44:
-              result = Mist.Common.NetResult.INVALID_USERID;
+              result = Mist.Common.NetResult.NR_MissionFailed;
               break;
             case 45:
-              result = Mist.Common.NetResult.INVALID_USERID_MISMATCH;
+              result = Mist.Common.NetResult.NR_NoInServer;
               break;
             case 46:
-              result = Mist.Common.NetResult.INVALID_USERID_BEEN_DELETED;
+              result = Mist.Common.NetResult.NR_RequireNickName;
               break;
             case 47:
-              result = Mist.Common.NetResult.INVALID_USERNAME_CHANGE_TOO_FAST;
+              result = Mist.Common.NetResult.NR_InvalidNickNameLength;
               break;
             case 48:
-              result = Mist.Common.NetResult.INVALID_USERNAME_TOO_LONG;
+              result = Mist.Common.NetResult.NR_DuplicatedNickName;
               break;
             case 49:
-              result = Mist.Common.NetResult.INVALID_USERNAME_BAD_STRING;
+              result = Mist.Common.NetResult.NR_InvalidCharacterType;
               break;
             case 50:
-              result = Mist.Common.NetResult.INVALID_USERNAME_SENSITIVE;
+              result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
               break;
             case 51:
-              result = Mist.Common.NetResult.INVALID_USERNAME_DUPLICATE;
+              result = Mist.Common.NetResult.NR_InvalidUserDBID;
               break;
             case 52:
-              result = Mist.Common.NetResult.INVALID_PASSWORD_TOO_SHORT;
+              result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
               break;
             case 53:
-              result = Mist.Common.NetResult.INVALID_PASSWORD_TOO_LONG;
+              result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
               break;
             case 54:
-              result = Mist.Common.NetResult.INVALID_PASSWORD_BAD_STRING;
+              result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
               break;
             case 55:
-              result = Mist.Common.NetResult.INVALID_PASSWORD_DUPLICATE;
+              result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
               break;
             case 56:
-              result = Mist.Common.NetResult.INVALID_PASSWORD_INVALID_LENGTH;
+              result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
               break;
             case 57:
-              result = Mist.Common.NetResult.INVALID_ARGUMENT_WITH_BASE_CAUSE;
+              result = Mist.Common.NetResult.NR_ClientTimeOut;
               break;
             case 58:
-              result = Mist.Common.NetResult.ERROR_DELETING_CHAR_NOT_SELECTED;
+              result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
               break;
             case 59:
-              result = Mist.Common.NetResult.ERROR_DELETING_CHAR_NOT_DELETED;
+              result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
               break;
             case 60:
-              result = Mist.Common.NetResult.COMPANION_EDITING_INVALID_LENGTH;
+              result = Mist.Common.NetResult.NR_InvalidChatChannel;
               break;
             case 61:
-              result = Mist.Common.NetResult.COMPANION_EDITING_BAD_STRING;
+              result = Mist.Common.NetResult.NR_InvalidChangeItemID;
               break;
             case 62:
-              result = Mist.Common.NetResult.COMPANION_EDITING_WORD_FILTER;
+              result = Mist.Common.NetResult.NR_InvalidMailSerialID;
               break;
             case 63:
-              result = Mist.Common.NetResult.ERROR_GAMEUSER_ALREADY_IN_GAME;
+              result = Mist.Common.NetResult.NR_InvalidShopItemID;
               break;
             case 64:
-              result = Mist.Common.NetResult.ERROR_WORLD_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
               break;
             case 65:
-              result = Mist.Common.NetResult.ERROR_INVALID_GAME_USER_STATE;
+              result = Mist.Common.NetResult.NR_InvalidVenderType;
               break;
             case 66:
-              result = Mist.Common.NetResult.ERROR_ALREADY_IN_ROUTE_SERVER;
+              result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
               break;
             case 67:
-              result = Mist.Common.NetResult.ERROR_CANNOT_CHANGE_GAME_USER_STATE;
+              result = Mist.Common.NetResult.NR_InvalidChallengeType;
               break;
             case 68:
-              result = Mist.Common.NetResult.ERROR_CLIENT_NONSECURED_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
               break;
             case 69:
-              result = Mist.Common.NetResult.ERROR_CLIENT_SECURED_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundRankInfo;
               break;
             case 70:
-              result = Mist.Common.NetResult.ERROR_SECURITY_PROCESS_FAILED;
+              result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
               break;
             case 71:
-              result = Mist.Common.NetResult.ERROR_CLIENT_KEY_EXCHANGE_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
               break;
             case 72:
-              result = Mist.Common.NetResult.ERROR_SERVER_HUMAN_KEY_EXCHANGE_MSG;
+              result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
               break;
             case 73:
-              result = Mist.Common.NetResult.ERROR_SERVER_ECHO_KEY_EXCHANGE_MSG;
+              result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
               break;
             case 74:
-              result = Mist.Common.NetResult.ERROR_TOKEN_PROCESS_FAILED;
+              result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
               break;
             case 75:
-              result = Mist.Common.NetResult.ERROR_CLIENT_TOKEN_REQ_MSG;
+              result = Mist.Common.NetResult.NR_InvalidShopPriceType;
               break;
             case 76:
-              result = Mist.Common.NetResult.ERROR_CLIENT_TOKEN_REFRESH_MSG;
+              result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
               break;
             case 77:
-              result = Mist.Common.NetResult.ERROR_SERVER_TOKEN_REQ_MSG;
+              result = Mist.Common.NetResult.NR_FailCreateItem;
               break;
             case 78:
-              result = Mist.Common.NetResult.ERROR_SERVER_TOKEN_INVALIDE_MSG;
+              result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
               break;
             case 79:
-              result = Mist.Common.NetResult.ERROR_SERVER_TOKEN_REFRESH_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
               break;
             case 80:
-              result = Mist.Common.NetResult.ERROR_SERVER_TOKEN_UNUSED_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
               break;
             case 81:
-              result = Mist.Common.NetResult.ERROR_CLIENT_TOKEN_CONFIRM_MSG;
+              result = Mist.Common.NetResult.NR_InvalidGoodsType;
               break;
             case 82:
-              result = Mist.Common.NetResult.ERROR_SERVER_TOKEN_CONFIRM_MSG;
+              result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
               break;
             case 83:
-              result = Mist.Common.NetResult.ERROR_SERVER_CIPHER_KEY_SHARED;
+              result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
               break;
             case 84:
-              result = Mist.Common.NetResult.ERROR_CHAR_MSG_PROCESS_FAILED;
+              result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
               break;
             case 85:
-              result = Mist.Common.NetResult.ERROR_SERVER_TIMEOUT_USER_KICK;
+              result = Mist.Common.NetResult.NR_NotEnoughTicket;
               break;
             case 86:
-              result = Mist.Common.NetResult.ERROR_SERVER_CASH_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
               break;
             case 87:
-              result = Mist.Common.NetResult.ERROR_USER_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_InvalidMetaForceID;
               break;
             case 88:
-              result = Mist.Common.NetResult.ERROR_FAILED_EVENT;
+              result = Mist.Common.NetResult.NR_FullMetaForceLevel;
               break;
             case 89:
-              result = Mist.Common.NetResult.ERROR_CASH_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
               break;
             case 90:
-              result = Mist.Common.NetResult.ERROR_OBLEREX_FCM_DOWN;
+              result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
               break;
             case 91:
-              result = Mist.Common.NetResult.COMPANION_EDITING_NO_LEARNED_SKILL;
+              result = Mist.Common.NetResult.NR_NotEnoughModePoint;
               break;
             case 92:
-              result = Mist.Common.NetResult.CHAT_ROOM_NOT_FOUND;
+              result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
               break;
             case 93:
-              result = Mist.Common.NetResult.CHAT_CHANNEL_EMPTY;
+              result = Mist.Common.NetResult.NR_NotClearStage;
               break;
             case 94:
-              result = Mist.Common.NetResult.CHAT_CHANNEL_TOO_LONG;
+              result = Mist.Common.NetResult.NR_FailNotCompleteMission;
               break;
             case 95:
-              result = Mist.Common.NetResult.CHAT_NOTICE_TOO_LONG;
+              result = Mist.Common.NetResult.NR_NotFoundMissionScript;
               break;
             case 96:
-              result = Mist.Common.NetResult.CHAT_INVALID_TYPE;
+              result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
               break;
             case 97:
-              result = Mist.Common.NetResult.CHAT_ALLOWED_CHANNEL_MAX_COUNT;
+              result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
               break;
             case 98:
-              result = Mist.Common.NetResult.CHAT_DUPLICATE_CHANNEL;
+              result = Mist.Common.NetResult.NR_InvalidShopType;
               break;
             case 99:
-              result = Mist.Common.NetResult.CHAT_INVALID_ROOM;
+              result = Mist.Common.NetResult.NR_NotUsableItem;
               break;
             case 100:
-              result = Mist.Common.NetResult.CHAT_NOT_MANAGER;
+              result = Mist.Common.NetResult.NR_GameScriptErr;
               break;
             case 101:
-              result = Mist.Common.NetResult.CHAT_INVALID_MANAGER;
+              result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
               break;
             case 102:
-              result = Mist.Common.NetResult.CHAT_NOT_ENTERED_ROOM;
+              result = Mist.Common.NetResult.NR_NM_Session;
               break;
             case 103:
-              result = Mist.Common.NetResult.CHAT_NOT_FOUND_NOTICE;
+              result = Mist.Common.NetResult.NR_NM_Protocol;
               break;
             case 104:
-              result = Mist.Common.NetResult.CHAT_NOT_WHISPERD_NOTICE;
+              result = Mist.Common.NetResult.NR_NM_System;
               break;
             case 105:
-              result = Mist.Common.NetResult.CHAT_NOT_ALLOWED_CHANNEL;
+              result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
               break;
             case 106:
-              result = Mist.Common.NetResult.CHAT_ALREADY_ALLOWED;
+              result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
               break;
             case 107:
-              result = Mist.Common.NetResult.CHAT_NOTYET_ALLOWED;
+              result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
               break;
             case 108:
-              result = Mist.Common.NetResult.CHAT_CANNOT_FIND_CHARACTER;
+              result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
               break;
             case 109:
-              result = Mist.Common.NetResult.CHAT_INVALID_PERMISSION;
+              result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
               break;
             case 110:
-              result = Mist.Common.NetResult.CHAT_INTERNAL_ERROR;
+              result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
               break;
             case 111:
-              result = Mist.Common.NetResult.CHAT_CLOSED;
+              result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
               break;
             case 112:
-              result = Mist.Common.NetResult.NOT_ALLOWED_PVP_MAP;
+              result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
               break;
             case 113:
-              result = Mist.Common.NetResult.ERROR_PVPROOM_TELEPORT_TO_CHANGEDMAPINFO;
+              result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
               break;
             case 114:
-              result = Mist.Common.NetResult.ERROR_TOKEN_REFRESH_FAILED;
+              result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
               break;
             case 115:
-              result = Mist.Common.NetResult.ERROR_SELECT_CHARACTER_DB;
+              result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
               break;
             case 116:
-              result = Mist.Common.NetResult.ERROR_SELECT_CHARACTER_CASH;
+              result = Mist.Common.NetResult.NR_InvalidChatUser;
               break;
             case 117:
-              result = Mist.Common.NetResult.ERROR_STATISTIC_CHARACTER_DB;
+              result = Mist.Common.NetResult.NR_InvalidChannelNumber;
               break;
             case 118:
-              result = Mist.Common.NetResult.ERROR_STEAM_TRANS_SERVER_DOWN;
+              result = Mist.Common.NetResult.NR_InvalidGuild;
               break;
             case 119:
-              result = Mist.Common.NetResult.ERROR_STEAM_TRANS_INVALID;
+              result = Mist.Common.NetResult.NR_BlockPlayer;
               break;
             case 120:
-              result = Mist.Common.NetResult.ERROR_STEAM_TRANS_ALLOW_SEND;
+              result = Mist.Common.NetResult.NR_NotEnoughItemExp;
               break;
             case 121:
-              result = Mist.Common.NetResult.ERROR_GIFT;
+              result = Mist.Common.NetResult.NR_InvalidAccount;
               break;
             case 122:
-              result = Mist.Common.NetResult.ERROR_ITEM_INITEM;
+              result = Mist.Common.NetResult.NR_DBSaveError;
               break;
             case 123:
-              result = Mist.Common.NetResult.ERROR_CLOSED;
+              result = Mist.Common.NetResult.NR_FenretoConnectionErr;
               break;
             case 124:
-              result = Mist.Common.NetResult.ERROR_LOGINKEY_GENERATE;
+              result = Mist.Common.NetResult.NR_FenreToAuthError;
               break;
             case 125:
-              result = Mist.Common.NetResult.ERROR_CHARACTER_IS_BLOCKED;
+              result = Mist.Common.NetResult.NR_ERR_SESSION;
               break;
             case 126:
-              result = Mist.Common.NetResult.ERROR_CASH_ALREADY_UPDATE_DBJOB;
+              result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
               break;
             case 127:
-              result = Mist.Common.NetResult.ERROR_CASH_RELOAD_ON_MEMORY;
+              result = Mist.Common.NetResult.NR_ERR_SYSTEM;
               break;
             case 128:
-              result = Mist.Common.NetResult.CHARACTER_CHARACTER_INFO;
+              result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
               break;
             case 129:
-              result = Mist.Common.NetResult.CHARACTER_CHAR_STAT_POINT;
+              result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
               break;
             case 130:
-              result = Mist.Common.NetResult.CHARACTER_CHARACTER_INVENTORY;
+              result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
               break;
             case 131:
-              result = Mist.Common.NetResult.CHARACTER_CHARACTER_QUICK_SLOT;
+              result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
               break;
             case 132:
-              result = Mist.Common.NetResult.CHARACTER_CHARACTER_SKILL;
+              result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
               break;
             case 133:
-              result = Mist.Common.NetResult.CHARACTER_WAREHOUSE;
+              result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
               break;
             case 134:
-              result = Mist.Common.NetResult.CHARACTER_COMPANION_SUMMON_INFO;
+              result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
               break;
             case 135:
-              result = Mist.Common.NetResult.CHARACTER_SKILL_ARRAY;
+              result = Mist.Common.NetResult.NR_DuplicatedAccount;
               break;
             case 136:
-              result = Mist.Common.NetResult.CHARACTER_ITEM_ARRAY;
+              result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
               break;
             case 137:
-              result = Mist.Common.NetResult.CHARACTER_MORPH_ARRAY;
+              result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
               break;
             case 138:
-              result = Mist.Common.NetResult.CHARACTER_CHARACTER_EDITING_INFO;
+              result = Mist.Common.NetResult.NR_InvalidResourceInfo;
               break;
             case 139:
-              result = Mist.Common.NetResult.CHARACTER_VIPINFO;
+              result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
               break;
             case 140:
-              result = Mist.Common.NetResult.CHARACTER_ARRAY;
+              result = Mist.Common.NetResult.NR_OverflowRivivalCount;
               break;
             case 141:
-              result = Mist.Common.NetResult.LACK_OF_QUICK_SLOT_AREA;
+              result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
               break;
             case 142:
-              result = Mist.Common.NetResult.FAIL_INVENTORY_SORT;
+              result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
               break;
             case 143:
-              result = Mist.Common.NetResult.FAIL_INVENTORY_SORT_BY_CATEGORY;
+              result = Mist.Common.NetResult.NR_FailStageTimeOver;
               break;
             case 144:
-              result = Mist.Common.NetResult.FAIL_WAREHOUSE_SORT;
+              result = Mist.Common.NetResult.NR_InvalidDungeonType;
               break;
             case 145:
-              result = Mist.Common.NetResult.INVALID_QUICK_SLOT_POSITION;
+              result = Mist.Common.NetResult.NR_NotExistFriend;
               break;
             case 146:
-              result = Mist.Common.NetResult.ALREADY_USED_SAME_SKILL;
+              result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
               break;
             case 147:
-              result = Mist.Common.NetResult.NOT_ENOUGH_SP;
+              result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
               break;
             case 148:
-              result = Mist.Common.NetResult.NOT_FOUND_SKILL;
+              result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
               break;
             case 149:
-              result = Mist.Common.NetResult.SKILL_GAGE_NOT_ENOUGH;
+              result = Mist.Common.NetResult.NR_OverflowFriendCount;
               break;
             case 150:
-              result = Mist.Common.NetResult.REQUIRED_ITEM_FOR_COMPANION_SUMMON;
+              result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
               break;
             case 151:
-              result = Mist.Common.NetResult.REQUIRED_MILEAGE_FOR_COMPANION_SUMMON;
+              result = Mist.Common.NetResult.NR_LoginError;
               break;
             case 152:
-              result = Mist.Common.NetResult.FAIL_STAT_POINT_ALLOC;
+              result = Mist.Common.NetResult.NR_InvisibleShopItem;
               break;
             case 153:
-              result = Mist.Common.NetResult.ALREADY_SUMMONED_COMPANION;
+              result = Mist.Common.NetResult.NR_InvalidShopSequence;
               break;
             case 154:
-              result = Mist.Common.NetResult.INVALID_INVENTORY_TAB;
+              result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
               break;
             case 155:
-              result = Mist.Common.NetResult.INVALID_INVENTORY_SLOT;
+              result = Mist.Common.NetResult.NR_UnusableNickName;
               break;
             case 156:
-              result = Mist.Common.NetResult.INVALID_WAREHOUSE_TAB;
+              result = Mist.Common.NetResult.NR_ContentsSwitchOff;
               break;
             case 157:
-              result = Mist.Common.NetResult.INVALID_WAREHOUSE_SLOT;
+              result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
               break;
             case 158:
-              result = Mist.Common.NetResult.INVALID_SENDABLE_WAREHOUSE_SLOT;
+              result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
               break;
             case 159:
-              result = Mist.Common.NetResult.INVALID_SENDABLE_INVENTORY_SLOT;
+              result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
               break;
             case 160:
-              result = Mist.Common.NetResult.INVALID_REQ_ITEM_SLOT;
+              result = Mist.Common.NetResult.NR_GameServerIsFull;
               break;
             case 161:
-              result = Mist.Common.NetResult.INVALID_CONSUMABLE_ITEM;
+              result = Mist.Common.NetResult.NR_InvalidParam;
               break;
             case 162:
-              result = Mist.Common.NetResult.INVALID_CONSUMABLE_TARGET;
+              result = Mist.Common.NetResult.NR_InvalidSellType;
               break;
             case 163:
-              result = Mist.Common.NetResult.INVALID_EQUIP_ITEM;
+              result = Mist.Common.NetResult.NR_InventoryIsFull;
               break;
             case 164:
-              result = Mist.Common.NetResult.EMPTY_ITEM;
+              result = Mist.Common.NetResult.NR_OverPackageLimitCount;
               break;
             case 165:
-              result = Mist.Common.NetResult.INVALID_SKILL_ID;
+              result = Mist.Common.NetResult.NR_NoMorePurchase;
               break;
             case 166:
-              result = Mist.Common.NetResult.INVALID_RECIPE;
+              result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
               break;
             case 167:
-              result = Mist.Common.NetResult.INVALID_WAREHOUSE_TAB_FOR_WIDTH_EXTENSION;
+              result = Mist.Common.NetResult.NR_ReconnectInSameSession;
               break;
             case 168:
-              result = Mist.Common.NetResult.INVALID_WAREHOUSE_TAB_FOR_HEIGHT_EXTENSION;
+              result = Mist.Common.NetResult.NR_InvalidPortraitID;
               break;
             case 169:
-              result = Mist.Common.NetResult.INVALID_INVENTORY_TAB_FOR_WIDTH_EXTENSION;
+              result = Mist.Common.NetResult.NR_InvalidAppVersion;
               break;
             case 170:
-              result = Mist.Common.NetResult.INVALID_INVENTORY_TAB_FOR_HEIGHT_EXTENSION;
+              result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
               break;
             case 171:
-              result = Mist.Common.NetResult.NOT_FOUND_COMPANION_SUMMON;
+              result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
               break;
             case 172:
-              result = Mist.Common.NetResult.REQUIRED_ITEM_FOR_COMPANION_RELATIVE;
+              result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
               break;
             case 173:
-              result = Mist.Common.NetResult.AVAILABLE_COMPANION_RELATIVE_TARGET_UNMATCHED;
+              result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
               break;
             case 174:
-              result = Mist.Common.NetResult.HAVING_SAME_COMPANION_SUMMON;
+              result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
               break;
             case 175:
-              result = Mist.Common.NetResult.NOT_FOUND_QUICK_SLOT;
+              result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
               break;
             case 176:
-              result = Mist.Common.NetResult.INVALID_EDITING_COMPANION_NAME_LEN;
+              result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
               break;
             case 177:
-              result = Mist.Common.NetResult.INVALID_EDITING_COMPANION_NAME_BAD_STRING;
+              result = Mist.Common.NetResult.NR_NotClearedPrevStage;
               break;
             case 178:
-              result = Mist.Common.NetResult.INVALID_EDITING_COMPANION_NAME_WORD_FILTER;
+              result = Mist.Common.NetResult.NR_ServerChecking;
               break;
             case 179:
-              result = Mist.Common.NetResult.INVALID_RESTRICT_TABLE;
+              result = Mist.Common.NetResult.NR_RedisConnectError;
               break;
             case 180:
-              result = Mist.Common.NetResult.INVALID_REQ_ITEM_FOR_SKILL_PRACTICE;
+              result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
               break;
             case 181:
-              result = Mist.Common.NetResult.NOT_FOUND_CHARACTER;
+              result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
               break;
             case 182:
-              result = Mist.Common.NetResult.INVALID_COMPANION_ID;
+              result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
               break;
             case 183:
-              result = Mist.Common.NetResult.ALL_INVEN_ITEM_SEND_COMPLETE;
+              result = Mist.Common.NetResult.NR_FullChatChannel;
               break;
             case 184:
-              result = Mist.Common.NetResult.PARTIAL_INVEN_ITEM_SEND_COMPLETE;
+              result = Mist.Common.NetResult.NR_DoReboot;
               break;
             default:
               // Wire values 1 to 184 map one to one, except 8, which has no case. Value 8, 0,

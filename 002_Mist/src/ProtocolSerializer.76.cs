@@ -41,553 +41,553 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(global::Mist.Common.NetResult), tmpEnum);
 					continue;
 				case 1:
-					tmpRes = global::Mist.Common.NetResult.LACK_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_OK;
 					break;
 				case 2:
-					tmpRes = global::Mist.Common.NetResult.LACK_CASH;
+					tmpRes = global::Mist.Common.NetResult.NR_Error;
 					break;
 				case 3:
-					tmpRes = global::Mist.Common.NetResult.LACK_GOLD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidItem;
 					break;
 				case 4:
-					tmpRes = global::Mist.Common.NetResult.LACK_ENERGY;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidPlayerID;
 					break;
 				case 5:
-					tmpRes = global::Mist.Common.NetResult.INVALID_REQUEST;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
 					break;
 				case 6:
-					tmpRes = global::Mist.Common.NetResult.INVALID_USER;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidCharacter;
 					break;
 				case 7:
-					tmpRes = global::Mist.Common.NetResult.SERVER_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyFriend;
 					break;
 				case 9:
-					tmpRes = global::Mist.Common.NetResult.WRONG_PASSWORD;
+					tmpRes = global::Mist.Common.NetResult.NR_OverPendingCount;
 					break;
 				case 10:
-					tmpRes = global::Mist.Common.NetResult.NOT_LEADER;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidFriendID;
 					break;
 				case 11:
-					tmpRes = global::Mist.Common.NetResult.NO_HISTORY;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidStageID;
 					break;
 				case 12:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_FRIEND_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_OverStageClearCount;
 					break;
 				case 13:
-					tmpRes = global::Mist.Common.NetResult.INTERNAL_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NoMoreStage;
 					break;
 				case 14:
-					tmpRes = global::Mist.Common.NetResult.INVALID_GUILD_ID;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidNextStageID;
 					break;
 				case 15:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_JOIN_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
 					break;
 				case 16:
-					tmpRes = global::Mist.Common.NetResult.INVALID_APPLY_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
 					break;
 				case 17:
-					tmpRes = global::Mist.Common.NetResult.HAS_NO_RIGHT_ON_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
 					break;
 				case 18:
-					tmpRes = global::Mist.Common.NetResult.NOT_JOIN_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 					break;
 				case 19:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_APPLY_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
 					break;
 				case 20:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_EXIT_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughBattery;
 					break;
 				case 21:
-					tmpRes = global::Mist.Common.NetResult.GUILD_IN_BATTLE;
+					tmpRes = global::Mist.Common.NetResult.NR_ServerSystemErr;
 					break;
 				case 22:
-					tmpRes = global::Mist.Common.NetResult.NO_MATCH_GUILD_GRADE;
+					tmpRes = global::Mist.Common.NetResult.NR_ServerDropItemErr;
 					break;
 				case 23:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_DONATION_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_ServerFindDropErr;
 					break;
 				case 24:
-					tmpRes = global::Mist.Common.NetResult.REACHED_MAX_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
 					break;
 				case 25:
-					tmpRes = global::Mist.Common.NetResult.CANT_SET_LESSER_AUTOR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughGold;
 					break;
 				case 26:
-					tmpRes = global::Mist.Common.NetResult.NO_PLACE_TO_CREATE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughGem;
 					break;
 				case 27:
-					tmpRes = global::Mist.Common.NetResult.NO_TOUCHER_SERVER;
+					tmpRes = global::Mist.Common.NetResult.NR_RewardStateError;
 					break;
 				case 28:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_EXIST_GUILD_NAME;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
 					break;
 				case 29:
-					tmpRes = global::Mist.Common.NetResult.NOT_MATCH_GUILD_GRADE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidStageMode;
 					break;
 				case 30:
-					tmpRes = global::Mist.Common.NetResult.NOT_MODIFY_GUILD_SRATE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 					break;
 				case 31:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_GUILD_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
 					break;
 				case 32:
-					tmpRes = global::Mist.Common.NetResult.IS_NOT_EXIST_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidEquipType;
 					break;
 				case 33:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_EXIT_GUILD_TIME;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidItemID;
 					break;
 				case 34:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_DONATION_TODAY;
+					tmpRes = global::Mist.Common.NetResult.NR_InitDBError;
 					break;
 				case 35:
-					tmpRes = global::Mist.Common.NetResult.EXIST_JOIN_GUILD_USER;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
 					break;
 				case 36:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_CHANGE_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidStageState;
 					break;
 				case 37:
-					tmpRes = global::Mist.Common.NetResult.LEADER_CHANTE_INSUFFICIENT_FUNDS;
+					tmpRes = global::Mist.Common.NetResult.NR_OccpyPointFull;
 					break;
 				case 38:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_USE_ATTACK;
+					tmpRes = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 					break;
 				case 39:
-					tmpRes = global::Mist.Common.NetResult.CANCEL_FAIL_NO_PARTICIPANT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 					break;
 				case 40:
-					tmpRes = global::Mist.Common.NetResult.BATTLE_HAS_ALREADY_STARTED;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidEnchantID;
 					break;
 				case 41:
-					tmpRes = global::Mist.Common.NetResult.PARTICIPANTS_FULL;
+					tmpRes = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 					break;
 				case 42:
-					tmpRes = global::Mist.Common.NetResult.STAGE_NOT_FOUND;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
 					break;
 				case 43:
-					tmpRes = global::Mist.Common.NetResult.INVALID_STAGE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 					break;
 				case 44:
-					tmpRes = global::Mist.Common.NetResult.GUILDRAID_ALREADY_EXIST;
+					tmpRes = global::Mist.Common.NetResult.NR_MissionFailed;
 					break;
 				case 45:
-					tmpRes = global::Mist.Common.NetResult.NO_GUILDRAID_DATA;
+					tmpRes = global::Mist.Common.NetResult.NR_NoInServer;
 					break;
 				case 46:
-					tmpRes = global::Mist.Common.NetResult.GUILDRAID_BOSS_KILLED;
+					tmpRes = global::Mist.Common.NetResult.NR_RequireNickName;
 					break;
 				case 47:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_MEMBER_TO_CREATE_RAID;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
 					break;
 				case 48:
-					tmpRes = global::Mist.Common.NetResult.FAILED_JOIN_RAID_MEMBER_LIMIT;
+					tmpRes = global::Mist.Common.NetResult.NR_DuplicatedNickName;
 					break;
 				case 49:
-					tmpRes = global::Mist.Common.NetResult.RAID_BOSS_LIFE_REMAIN;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidCharacterType;
 					break;
 				case 50:
-					tmpRes = global::Mist.Common.NetResult.RAID_NOT_ENDED;
+					tmpRes = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
 					break;
 				case 51:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_RAID_ENDED_USER;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidUserDBID;
 					break;
 				case 52:
-					tmpRes = global::Mist.Common.NetResult.INVALID_RAID_DATA_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
 					break;
 				case 53:
-					tmpRes = global::Mist.Common.NetResult.INVALID_BOSS_DATA_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
 					break;
 				case 54:
-					tmpRes = global::Mist.Common.NetResult.INVALID_GUILD_RAID_SET_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 					break;
 				case 55:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_MEMBER_ON_GUILD;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 					break;
 				case 56:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_START_GUILD_RAID;
+					tmpRes = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 					break;
 				case 57:
-					tmpRes = global::Mist.Common.NetResult.CANT_CANCEL_END_GUILD_BATTLE;
+					tmpRes = global::Mist.Common.NetResult.NR_ClientTimeOut;
 					break;
 				case 58:
-					tmpRes = global::Mist.Common.NetResult.GUILD_NAME_WAS_CHANGED;
+					tmpRes = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
 					break;
 				case 59:
-					tmpRes = global::Mist.Common.NetResult.INVALID_SCENARIO;
+					tmpRes = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
 					break;
 				case 60:
-					tmpRes = global::Mist.Common.NetResult.INVALID_SCENARIO_USER_STATE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidChatChannel;
 					break;
 				case 61:
-					tmpRes = global::Mist.Common.NetResult.NO_CHAT;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
 					break;
 				case 62:
-					tmpRes = global::Mist.Common.NetResult.INVALID_SKILL_TYPE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
 					break;
 				case 63:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_FRIEND_TICKET;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopItemID;
 					break;
 				case 64:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_RECEIVED_TICKET;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
 					break;
 				case 65:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_INVENTORY_SPACE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidVenderType;
 					break;
 				case 66:
-					tmpRes = global::Mist.Common.NetResult.NOT_FOUND_BUYABLE_ITEM;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 					break;
 				case 67:
-					tmpRes = global::Mist.Common.NetResult.INVALID_TARGET;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidChallengeType;
 					break;
 				case 68:
-					tmpRes = global::Mist.Common.NetResult.ACCEPT_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
 					break;
 				case 69:
-					tmpRes = global::Mist.Common.NetResult.INVALID_STATUS;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
 					break;
 				case 70:
-					tmpRes = global::Mist.Common.NetResult.JOIN_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 					break;
 				case 71:
-					tmpRes = global::Mist.Common.NetResult.CHARACTER_ALREADY_RECEIVE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 					break;
 				case 72:
-					tmpRes = global::Mist.Common.NetResult.EQUIP_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 					break;
 				case 73:
-					tmpRes = global::Mist.Common.NetResult.MULTI_BUY_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 					break;
 				case 74:
-					tmpRes = global::Mist.Common.NetResult.SKILLFORGIVE_FAILED;
+					tmpRes = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 					break;
 				case 75:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_BUYABLE_ITEM;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
 					break;
 				case 76:
-					tmpRes = global::Mist.Common.NetResult.SELL_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 					break;
 				case 77:
-					tmpRes = global::Mist.Common.NetResult.REACHED_MAX_TODAY_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_FailCreateItem;
 					break;
 				case 78:
-					tmpRes = global::Mist.Common.NetResult.REPORT_COMPLETED_COUNT_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
 					break;
 				case 79:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_DROPTABLE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 					break;
 				case 80:
-					tmpRes = global::Mist.Common.NetResult.USE_COUPON_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 					break;
 				case 81:
-					tmpRes = global::Mist.Common.NetResult.TOWER_GO_FAIL;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidGoodsType;
 					break;
 				case 82:
-					tmpRes = global::Mist.Common.NetResult.CHAT_PARTY_NOT_FOUND;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
 					break;
 				case 83:
-					tmpRes = global::Mist.Common.NetResult.CHAT_PARTY_FULL_CAPACITY;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 					break;
 				case 84:
-					tmpRes = global::Mist.Common.NetResult.CHAT_PARTY_ALREADY_CHAT_MEMBER;
+					tmpRes = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 					break;
 				case 85:
-					tmpRes = global::Mist.Common.NetResult.CHAT_PARTY_TOMANY_CHANNELS;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughTicket;
 					break;
 				case 86:
-					tmpRes = global::Mist.Common.NetResult.CHAT_PARTY_INVALID_CHANNEL_INFO;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 					break;
 				case 87:
-					tmpRes = global::Mist.Common.NetResult.ITEMAPPEND_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
 					break;
 				case 88:
-					tmpRes = global::Mist.Common.NetResult.ITEMUPGRADE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
 					break;
 				case 89:
-					tmpRes = global::Mist.Common.NetResult.CHANGE_CHARACTER_NAME_INVALID;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 					break;
 				case 90:
-					tmpRes = global::Mist.Common.NetResult.CHANGE_CHARACTER_NAME_DUPLICATE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 					break;
 				case 91:
-					tmpRes = global::Mist.Common.NetResult.NOT_NOW_STATUS_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
 					break;
 				case 92:
-					tmpRes = global::Mist.Common.NetResult.LACK_FROST_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 					break;
 				case 93:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_TOUCHED_FROST_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotClearStage;
 					break;
 				case 94:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_PLAYED_MOVIE_ID;
+					tmpRes = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
 					break;
 				case 95:
-					tmpRes = global::Mist.Common.NetResult.CLEANUP_SCENARIO_FAIL;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
 					break;
 				case 96:
-					tmpRes = global::Mist.Common.NetResult.CURSE_ITEM_CANNOT_SELL;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
 					break;
 				case 97:
-					tmpRes = global::Mist.Common.NetResult.CMD_DATA_MAKE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 					break;
 				case 98:
-					tmpRes = global::Mist.Common.NetResult.ECHO_NOT_FOUND;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopType;
 					break;
 				case 99:
-					tmpRes = global::Mist.Common.NetResult.LOAD_BALANCING_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotUsableItem;
 					break;
 				case 100:
-					tmpRes = global::Mist.Common.NetResult.MAX_STAMINA_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_GameScriptErr;
 					break;
 				case 101:
-					tmpRes = global::Mist.Common.NetResult.MAX_MAX_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 					break;
 				case 102:
-					tmpRes = global::Mist.Common.NetResult.NO_GIFT_LEFT_RESOURCE;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_Session;
 					break;
 				case 103:
-					tmpRes = global::Mist.Common.NetResult.NO_EFFECT;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_Protocol;
 					break;
 				case 104:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_PRESENT;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_System;
 					break;
 				case 105:
-					tmpRes = global::Mist.Common.NetResult.BATTLE_STATE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 					break;
 				case 106:
-					tmpRes = global::Mist.Common.NetResult.MOVIE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
 					break;
 				case 107:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_SERVICE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 					break;
 				case 108:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_DATA_INSERT_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
 					break;
 				case 109:
-					tmpRes = global::Mist.Common.NetResult.INVALID_COMMAND_DATA;
+					tmpRes = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
 					break;
 				case 110:
-					tmpRes = global::Mist.Common.NetResult.BUG_FIXING_MESSAGE;
+					tmpRes = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 					break;
 				case 111:
-					tmpRes = global::Mist.Common.NetResult.EFFECT_DATA_NOT_FOUND;
+					tmpRes = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 					break;
 				case 112:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_PLAYED_MISSION_POPUP;
+					tmpRes = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 					break;
 				case 113:
-					tmpRes = global::Mist.Common.NetResult.INVALID_COMPOSITION_ITEM_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
 					break;
 				case 114:
-					tmpRes = global::Mist.Common.NetResult.REWARD_DELIVER_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 					break;
 				case 115:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_BOUGHT_ITEM;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
 					break;
 				case 116:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_EXCHANGED;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidChatUser;
 					break;
 				case 117:
-					tmpRes = global::Mist.Common.NetResult.NO_SALE_COSTUME;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
 					break;
 				case 118:
-					tmpRes = global::Mist.Common.NetResult.NO_SALE_SNIPE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidGuild;
 					break;
 				case 119:
-					tmpRes = global::Mist.Common.NetResult.NO_SALE_ITEM;
+					tmpRes = global::Mist.Common.NetResult.NR_BlockPlayer;
 					break;
 				case 120:
-					tmpRes = global::Mist.Common.NetResult.CANT_SALE_ITEM;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
 					break;
 				case 121:
-					tmpRes = global::Mist.Common.NetResult.CANT_EQUIP_PRESENT_COMPOSITION;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidAccount;
 					break;
 				case 122:
-					tmpRes = global::Mist.Common.NetResult.CANT_AWAKEN_COST_ELEMENT;
+					tmpRes = global::Mist.Common.NetResult.NR_DBSaveError;
 					break;
 				case 123:
-					tmpRes = global::Mist.Common.NetResult.DELETE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
 					break;
 				case 124:
-					tmpRes = global::Mist.Common.NetResult.INVALID_TYPE;
+					tmpRes = global::Mist.Common.NetResult.NR_FenreToAuthError;
 					break;
 				case 125:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_GUILD_FUND;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_SESSION;
 					break;
 				case 126:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_SCORE_UPDATE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
 					break;
 				case 127:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_DATA_LOAD_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
 					break;
 				case 128:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_NOT_STARTED;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 					break;
 				case 129:
-					tmpRes = global::Mist.Common.NetResult.MIRROR_NOT_FINISHED;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 					break;
 				case 130:
-					tmpRes = global::Mist.Common.NetResult.CLEANUP_CONTENTS_FAIL;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 					break;
 				case 131:
-					tmpRes = global::Mist.Common.NetResult.FAIL_REGISTER;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 					break;
 				case 132:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_MULTIBUY_GIFT;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 					break;
 				case 133:
-					tmpRes = global::Mist.Common.NetResult.NO_FIRST_BUY_INFO;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 					break;
 				case 134:
-					tmpRes = global::Mist.Common.NetResult.REACHED_BUYABLE_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
 					break;
 				case 135:
-					tmpRes = global::Mist.Common.NetResult.NOT_FREESPIN_USABLE_TIME;
+					tmpRes = global::Mist.Common.NetResult.NR_DuplicatedAccount;
 					break;
 				case 136:
-					tmpRes = global::Mist.Common.NetResult.DATE_FREESPIN_USABLE_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 					break;
 				case 137:
-					tmpRes = global::Mist.Common.NetResult.CAPSULE_LINEUP_EXPIRED;
+					tmpRes = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 					break;
 				case 138:
-					tmpRes = global::Mist.Common.NetResult.INVALID_FREE_GACHA_INDEX;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
 					break;
 				case 139:
-					tmpRes = global::Mist.Common.NetResult.FREE_GACHA_USED;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 					break;
 				case 140:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_RECEIVED_TOURNAMENT_REWARD;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
 					break;
 				case 141:
-					tmpRes = global::Mist.Common.NetResult.RESOURCE_DOWNLOAD_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 					break;
 				case 142:
-					tmpRes = global::Mist.Common.NetResult.RESOURCE_LOAD_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 					break;
 				case 143:
-					tmpRes = global::Mist.Common.NetResult.UPDATE_PLAY_DATA_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_FailStageTimeOver;
 					break;
 				case 144:
-					tmpRes = global::Mist.Common.NetResult.NOT_FORMED_REICE_LIST;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidDungeonType;
 					break;
 				case 145:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_FRIEND_RECRUIT_TICKET;
+					tmpRes = global::Mist.Common.NetResult.NR_NotExistFriend;
 					break;
 				case 146:
-					tmpRes = global::Mist.Common.NetResult.PASSIVE_ALREADY_HAS_SLOT;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 					break;
 				case 147:
-					tmpRes = global::Mist.Common.NetResult.ENCHANT_MAX_LEVEL;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 					break;
 				case 148:
-					tmpRes = global::Mist.Common.NetResult.GACHA_RESET_BASE_DATA_VERSION_CHANGED;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 					break;
 				case 149:
-					tmpRes = global::Mist.Common.NetResult.TARGET_USER_ALDREADY_ARRANGED_EVENT;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowFriendCount;
 					break;
 				case 150:
-					tmpRes = global::Mist.Common.NetResult.ARENA_HAS_NO_TRIPLE_CRISIS_TIME;
+					tmpRes = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 					break;
 				case 151:
-					tmpRes = global::Mist.Common.NetResult.NEW_SECRET_EXPIRED;
+					tmpRes = global::Mist.Common.NetResult.NR_LoginError;
 					break;
 				case 152:
-					tmpRes = global::Mist.Common.NetResult.INVALID_SCHEDULE;
+					tmpRes = global::Mist.Common.NetResult.NR_InvisibleShopItem;
 					break;
 				case 153:
-					tmpRes = global::Mist.Common.NetResult.USER_SCHEDULE_MISMATCHED;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidShopSequence;
 					break;
 				case 154:
-					tmpRes = global::Mist.Common.NetResult.NOT_RECORD_MOVIE_SCHEDULE;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 					break;
 				case 155:
-					tmpRes = global::Mist.Common.NetResult.NOT_SEEN_MOVIE_SCHEDULE;
+					tmpRes = global::Mist.Common.NetResult.NR_UnusableNickName;
 					break;
 				case 156:
-					tmpRes = global::Mist.Common.NetResult.REWARDED_MOVIE_SCHEDULE;
+					tmpRes = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
 					break;
 				case 157:
-					tmpRes = global::Mist.Common.NetResult.SCHEDULE_REWARD_COMPLETE_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 					break;
 				case 158:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_SEND_TOURNAMENT_AIP_RESULT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 					break;
 				case 159:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_STARTED_QUEST_DURING_31DATE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 					break;
 				case 160:
-					tmpRes = global::Mist.Common.NetResult.FORBIDDEN_CONTENTS_RISK;
+					tmpRes = global::Mist.Common.NetResult.NR_GameServerIsFull;
 					break;
 				case 161:
-					tmpRes = global::Mist.Common.NetResult.NO_HAS_TRIPLE_CRISIS_OPEN_STATUS;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidParam;
 					break;
 				case 162:
-					tmpRes = global::Mist.Common.NetResult.CAN_NOT_TIMEBOSS_EVENT_GIVE_UP;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidSellType;
 					break;
 				case 163:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_JWEL_REWARD_COMPLETE;
+					tmpRes = global::Mist.Common.NetResult.NR_InventoryIsFull;
 					break;
 				case 164:
-					tmpRes = global::Mist.Common.NetResult.NOT_FOUND_RESOURCE_VERSION_VALUE;
+					tmpRes = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
 					break;
 				case 165:
-					tmpRes = global::Mist.Common.NetResult.MONTHLY_PASS_IS_ALREADY_COMPLETED;
+					tmpRes = global::Mist.Common.NetResult.NR_NoMorePurchase;
 					break;
 				case 166:
-					tmpRes = global::Mist.Common.NetResult.THERE_IS_NO_REWARD_TO_RECEIVE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 					break;
 				case 167:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_RECEIVED_REWARD;
+					tmpRes = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
 					break;
 				case 168:
-					tmpRes = global::Mist.Common.NetResult.LOGPATCH_RESOURCE_INFO_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidPortraitID;
 					break;
 				case 169:
-					tmpRes = global::Mist.Common.NetResult.ACTION_POINT_NOT_FOUND_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidAppVersion;
 					break;
 				case 170:
-					tmpRes = global::Mist.Common.NetResult.ACTION_POINT_DATA_ERROR;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
 					break;
 				case 171:
-					tmpRes = global::Mist.Common.NetResult.NOT_ACTIVATED_NEW_SECT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 					break;
 				case 172:
-					tmpRes = global::Mist.Common.NetResult.NOT_ACTIVATED_ACTION_POINT_EVENT;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 					break;
 				case 173:
-					tmpRes = global::Mist.Common.NetResult.NOT_REACH_ACTION_POINT;
+					tmpRes = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 					break;
 				case 174:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_EXIST_CHARACTER_IN_STOCK;
+					tmpRes = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 					break;
 				case 175:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_CHARGED;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 					break;
 				case 176:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_BUY;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 					break;
 				case 177:
-					tmpRes = global::Mist.Common.NetResult.ALREADY_ACCEPTED;
+					tmpRes = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
 					break;
 				case 178:
-					tmpRes = global::Mist.Common.NetResult.INVALID_CATEGORY;
+					tmpRes = global::Mist.Common.NetResult.NR_ServerChecking;
 					break;
 				case 179:
-					tmpRes = global::Mist.Common.NetResult.NOT_ENOUGH_FRIEND_INVITATION_TICKET;
+					tmpRes = global::Mist.Common.NetResult.NR_RedisConnectError;
 					break;
 				case 180:
-					tmpRes = global::Mist.Common.NetResult.INVALID_ATTRIBUTE;
+					tmpRes = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 					break;
 				case 181:
-					tmpRes = global::Mist.Common.NetResult.REACHED_PLANED_LIMIT_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 					break;
 				case 182:
-					tmpRes = global::Mist.Common.NetResult.REACHED_PLAN_DAY_LIMIT_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 					break;
 				case 183:
-					tmpRes = global::Mist.Common.NetResult.REACHED_PLAN_STD_LIMIT_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_FullChatChannel;
 					break;
 				case 184:
-					tmpRes = global::Mist.Common.NetResult.REACHED_PLAN_CLASS_LIMIT_COUNT;
+					tmpRes = global::Mist.Common.NetResult.NR_DoReboot;
 					break;
 				}
 				// If field 1 appears more than once, each occurrence overwrites res and the last

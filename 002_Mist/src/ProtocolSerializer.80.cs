@@ -71,85 +71,85 @@ public sealed partial class ProtocolSerializer : TypeModel
 			switch (rawResult)
 			{
 			case 1:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Success;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
 				break;
 			case 2:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Failed;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
 				break;
 			case 3:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DB_FAILED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
 				break;
 			case 4:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_ACTIVATED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
 				break;
 			case 5:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_TIME;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
 				break;
 			case 6:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_OPENED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
 				break;
 			case 8:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CAMP_NOT_IN_THE_ACTIVITY;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
 				break;
 			case 9:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_ACTIVITY_MEMBER_LIST;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
 				break;
 			case 10:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_PARAMETER;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
 				break;
 			case 11:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_CAMP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
 				break;
 			case 12:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_CAMPID;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
 				break;
 			case 13:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_ROUNDID;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
 				break;
 			case 14:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_ALREADY_ENTERED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
 				break;
 			case 15:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_HAS_EXITED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
 				break;
 			case 16:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_EXITING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
 				break;
 			case 17:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_DISCOVERYSHIP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
 				break;
 			case 18:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_CABIN_OCCUPATION_RIGHT;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
 				break;
 			case 19:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_OCCUPIED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
 				break;
 			case 20:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BIG_BOSS;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
 				break;
 			case 21:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BOSS;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
 				break;
 			case 22:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADING_CAMP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
 				break;
 			case 23:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_APPRAISING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
 				break;
 			case 24:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DUPLICATE_REQUEST;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
 				break;
 			case 25:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_DRIFT_STATE;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
 				break;
 			case 26:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_ALREADY_OPENED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
 				break;
 			case 27:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_NOT_AUTO_OPEN;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
 				break;
 			case 28:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_PROCESSING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
 				break;
 			default:
 				// An unknown number throws instead of being stored as a raw enum value. Execution
@@ -260,85 +260,85 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Success writes 1, and DISCOVERYSHIP_PROCESSING writes 28.
 		switch (res)
 		{
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Success:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Failed:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DB_FAILED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_ACTIVATED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_TIME:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_OPENED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CAMP_NOT_IN_THE_ACTIVITY:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_ACTIVITY_MEMBER_LIST:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_PARAMETER:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_CAMP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_CAMPID:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_ROUNDID:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_ALREADY_ENTERED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_HAS_EXITED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_EXITING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_DISCOVERYSHIP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_CABIN_OCCUPATION_RIGHT:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_OCCUPIED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BIG_BOSS:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BOSS:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
 			ProtoWriter.WriteInt32(21, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADING_CAMP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
 			ProtoWriter.WriteInt32(22, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_APPRAISING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
 			ProtoWriter.WriteInt32(23, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DUPLICATE_REQUEST:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
 			ProtoWriter.WriteInt32(24, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_DRIFT_STATE:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
 			ProtoWriter.WriteInt32(25, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_ALREADY_OPENED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
 			ProtoWriter.WriteInt32(26, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_NOT_AUTO_OPEN:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_PROCESSING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
 			ProtoWriter.WriteInt32(28, writer);
 			break;
 		default:
@@ -410,85 +410,85 @@ public sealed partial class ProtocolSerializer : TypeModel
 			switch (rawResult)
 			{
 			case 1:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Success;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
 				break;
 			case 2:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Failed;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
 				break;
 			case 3:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DB_FAILED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
 				break;
 			case 4:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_ACTIVATED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
 				break;
 			case 5:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_TIME;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
 				break;
 			case 6:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_OPENED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
 				break;
 			case 8:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CAMP_NOT_IN_THE_ACTIVITY;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
 				break;
 			case 9:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_ACTIVITY_MEMBER_LIST;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
 				break;
 			case 10:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_PARAMETER;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
 				break;
 			case 11:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_CAMP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
 				break;
 			case 12:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_CAMPID;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
 				break;
 			case 13:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_ROUNDID;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
 				break;
 			case 14:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_ALREADY_ENTERED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
 				break;
 			case 15:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_HAS_EXITED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
 				break;
 			case 16:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_EXITING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
 				break;
 			case 17:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_DISCOVERYSHIP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
 				break;
 			case 18:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_CABIN_OCCUPATION_RIGHT;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
 				break;
 			case 19:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_OCCUPIED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
 				break;
 			case 20:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BIG_BOSS;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
 				break;
 			case 21:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BOSS;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
 				break;
 			case 22:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADING_CAMP;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
 				break;
 			case 23:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_APPRAISING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
 				break;
 			case 24:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DUPLICATE_REQUEST;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
 				break;
 			case 25:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_DRIFT_STATE;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
 				break;
 			case 26:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_ALREADY_OPENED;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
 				break;
 			case 27:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_NOT_AUTO_OPEN;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
 				break;
 			case 28:
-				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_PROCESSING;
+				result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(Mist.TreasureDiscoveryShipData.DiscoveryShipResult), rawResult);
@@ -571,85 +571,85 @@ public sealed partial class ProtocolSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (res)
 		{
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Success:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.Failed:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DB_FAILED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_ACTIVATED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_TIME:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_OPENED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CAMP_NOT_IN_THE_ACTIVITY:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_ACTIVITY_MEMBER_LIST:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_PARAMETER:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_CAMP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_CAMPID:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_ROUNDID:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_ALREADY_ENTERED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_HAS_EXITED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_EXITING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_DISCOVERYSHIP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_CABIN_OCCUPATION_RIGHT:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_OCCUPIED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BIG_BOSS:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_BOSS:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
 			ProtoWriter.WriteInt32(21, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADING_CAMP:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
 			ProtoWriter.WriteInt32(22, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_APPRAISING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
 			ProtoWriter.WriteInt32(23, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DUPLICATE_REQUEST:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
 			ProtoWriter.WriteInt32(24, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_DRIFT_STATE:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
 			ProtoWriter.WriteInt32(25, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_ALREADY_OPENED:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
 			ProtoWriter.WriteInt32(26, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CABIN_IS_NOT_AUTO_OPEN:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
-		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DISCOVERYSHIP_PROCESSING:
+		case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
 			ProtoWriter.WriteInt32(28, writer);
 			break;
 		default:

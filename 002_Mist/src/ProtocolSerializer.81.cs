@@ -46,35 +46,35 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         default:
                             source.ThrowEnumException(typeof(Mist.TreasureDiscoveryShipData.DiscoveryShipResult), num2); break;
-                        case 1: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_ERROR; break;
-                        case 2: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_NOT_FOUND; break;
-                        case 3: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UNLOCK_NOT_ENOUGH; break;
-                        case 4: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_NOT_COMPLETE_SHIP; break;
-                        case 5: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_COMMIT_SHIP_BEFORE; break;
-                        case 6: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_ID_ERROR; break;
+                        case 1: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK; break;
+                        case 2: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err; break;
+                        case 3: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus; break;
+                        case 4: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus; break;
+                        case 5: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus; break;
+                        case 6: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount; break;
                         // The numbering skips 7, so NO_SHIP_CAN_COMPLETE is 8 on the wire and
                         // every later member keeps its own number, not its position.
-                        case 8: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_SHIP_CAN_COMPLETE; break;
-                        case 9: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.READ_ID_TOKEN_ERROR; break;
-                        case 10: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_PARTNER; break;
-                        case 11: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_IN_BIDDING; break;
-                        case 12: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST; break;
-                        case 13: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_BLACKLIST; break;
-                        case 14: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BLACKLIST_RESET; break;
-                        case 15: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLUNDER_STAGE_NOT_OPEN; break;
-                        case 16: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHARD_NO_MATCH; break;
-                        case 17: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ORE_NOT_ENOUGH; break;
-                        case 18: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TOO_MANY_SHIP_IN_COMPLETING; break;
-                        case 19: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANNOT_BLACKLIST; break;
-                        case 20: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_PLUNDER; break;
-                        case 21: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.STATUS_IS_NOT_COMMITED; break;
-                        case 22: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_RESET_CD; break;
-                        case 23: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.YESTERDAY_NOT_PLUNDER; break;
-                        case 24: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TARGET_NOT_FOUND; break;
-                        case 25: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_SAME_GUILD; break;
-                        case 26: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_JUST_CREATING; break;
-                        case 27: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_NOT_STARTED; break;
-                        case 28: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NEED_MORE_VP; break;
+                        case 8: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated; break;
+                        case 9: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished; break;
+                        case 10: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer; break;
+                        case 11: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError; break;
+                        case 12: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder; break;
+                        case 13: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer; break;
+                        case 14: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID; break;
+                        case 15: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI; break;
+                        case 16: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer; break;
+                        case 17: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey; break;
+                        case 18: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket; break;
+                        case 19: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant; break;
+                        case 20: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer; break;
+                        case 21: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime; break;
+                        case 22: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime; break;
+                        case 23: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus; break;
+                        case 24: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger; break;
+                        case 25: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus; break;
+                        case 26: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy; break;
+                        case 27: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult; break;
+                        case 28: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel; break;
                     }
                     instance.res = obj0;
                     continue;
@@ -146,86 +146,86 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 // The header for field 1 has already been written when this throws, so the partly
                 // written output cannot be used.
                 ProtoWriter.ThrowEnumException(dest, val1); break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_NOT_FOUND:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UNLOCK_NOT_ENOUGH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_NOT_COMPLETE_SHIP:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_COMMIT_SHIP_BEFORE:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_ID_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_SHIP_CAN_COMPLETE:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
                 // Wire value 7 is never produced. NO_SHIP_CAN_COMPLETE goes out as 8.
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.READ_ID_TOKEN_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_PARTNER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_IN_BIDDING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_BLACKLIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BLACKLIST_RESET:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLUNDER_STAGE_NOT_OPEN:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHARD_NO_MATCH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ORE_NOT_ENOUGH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TOO_MANY_SHIP_IN_COMPLETING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANNOT_BLACKLIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_PLUNDER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.STATUS_IS_NOT_COMMITED:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_RESET_CD:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.YESTERDAY_NOT_PLUNDER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TARGET_NOT_FOUND:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_SAME_GUILD:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_JUST_CREATING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_NOT_STARTED:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NEED_MORE_VP:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
         }
@@ -272,33 +272,33 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         default:
                             source.ThrowEnumException(typeof(Mist.TreasureDiscoveryShipData.DiscoveryShipResult), num2); break;
-                        case 1: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_ERROR; break;
-                        case 2: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_NOT_FOUND; break;
-                        case 3: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UNLOCK_NOT_ENOUGH; break;
-                        case 4: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_NOT_COMPLETE_SHIP; break;
-                        case 5: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_COMMIT_SHIP_BEFORE; break;
-                        case 6: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_ID_ERROR; break;
-                        case 8: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_SHIP_CAN_COMPLETE; break;
-                        case 9: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.READ_ID_TOKEN_ERROR; break;
-                        case 10: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_PARTNER; break;
-                        case 11: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_IN_BIDDING; break;
-                        case 12: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST; break;
-                        case 13: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_BLACKLIST; break;
-                        case 14: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BLACKLIST_RESET; break;
-                        case 15: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLUNDER_STAGE_NOT_OPEN; break;
-                        case 16: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHARD_NO_MATCH; break;
-                        case 17: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ORE_NOT_ENOUGH; break;
-                        case 18: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TOO_MANY_SHIP_IN_COMPLETING; break;
-                        case 19: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANNOT_BLACKLIST; break;
-                        case 20: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_PLUNDER; break;
-                        case 21: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.STATUS_IS_NOT_COMMITED; break;
-                        case 22: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_RESET_CD; break;
-                        case 23: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.YESTERDAY_NOT_PLUNDER; break;
-                        case 24: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TARGET_NOT_FOUND; break;
-                        case 25: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_SAME_GUILD; break;
-                        case 26: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_JUST_CREATING; break;
-                        case 27: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_NOT_STARTED; break;
-                        case 28: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NEED_MORE_VP; break;
+                        case 1: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK; break;
+                        case 2: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err; break;
+                        case 3: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus; break;
+                        case 4: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus; break;
+                        case 5: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus; break;
+                        case 6: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount; break;
+                        case 8: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated; break;
+                        case 9: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished; break;
+                        case 10: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer; break;
+                        case 11: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError; break;
+                        case 12: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder; break;
+                        case 13: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer; break;
+                        case 14: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID; break;
+                        case 15: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI; break;
+                        case 16: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer; break;
+                        case 17: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey; break;
+                        case 18: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket; break;
+                        case 19: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant; break;
+                        case 20: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer; break;
+                        case 21: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime; break;
+                        case 22: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime; break;
+                        case 23: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus; break;
+                        case 24: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger; break;
+                        case 25: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus; break;
+                        case 26: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy; break;
+                        case 27: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult; break;
+                        case 28: obj0 = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel; break;
                     }
                     instance.res = obj0;
                     continue;
@@ -444,85 +444,85 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         {
             default:
                 ProtoWriter.ThrowEnumException(dest, val1); break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_NOT_FOUND:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UNLOCK_NOT_ENOUGH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_NOT_COMPLETE_SHIP:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVE_COMMIT_SHIP_BEFORE:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_ID_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_SHIP_CAN_COMPLETE:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.READ_ID_TOKEN_ERROR:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NO_PARTNER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_IN_BIDDING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_BLACKLIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BLACKLIST_RESET:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLUNDER_STAGE_NOT_OPEN:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHARD_NO_MATCH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ORE_NOT_ENOUGH:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TOO_MANY_SHIP_IN_COMPLETING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANNOT_BLACKLIST:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ALREADY_IN_PLUNDER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.STATUS_IS_NOT_COMMITED:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_RESET_CD:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.YESTERDAY_NOT_PLUNDER:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TARGET_NOT_FOUND:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_SAME_GUILD:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_JUST_CREATING:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.GUILD_NOT_STARTED:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NEED_MORE_VP:
+            case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
         }

@@ -21,88 +21,88 @@ public sealed partial class ProtocolSerializer : TypeModel
     		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     		switch(val)
     		{
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOK:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
     				ProtoWriter.WriteInt32(1, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
     				ProtoWriter.WriteInt32(2, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNonDefalultType:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
     				ProtoWriter.WriteInt32(3, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eInWRGrid:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
     				ProtoWriter.WriteInt32(4, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCannotFindPath:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
     				ProtoWriter.WriteInt32(5, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNotEnoughWeaponSlots:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
     				ProtoWriter.WriteInt32(6, writer);
     				break;
     			// Wire number 7 is skipped and eCICantDel is 8. This table, the read table below
     			// and the two abandon-duel tables must all keep the same numbers, or a code
     			// written by one side reads back as another or raises an error.
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCICantDel:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
     				ProtoWriter.WriteInt32(8, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineCouldntBeOccupy:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
     				ProtoWriter.WriteInt32(9, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eShipNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
     				ProtoWriter.WriteInt32(10, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCabinNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
     				ProtoWriter.WriteInt32(11, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eRepairNeeded:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
     				ProtoWriter.WriteInt32(12, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eExpFull:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
     				ProtoWriter.WriteInt32(13, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPLackForTransform:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
     				ProtoWriter.WriteInt32(14, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTransformFactoryNotOpen:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
     				ProtoWriter.WriteInt32(15, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOnlyTransformRevise:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
     				ProtoWriter.WriteInt32(16, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSP:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
     				ProtoWriter.WriteInt32(17, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSPOrHP:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
     				ProtoWriter.WriteInt32(18, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eDurationIsNotComplete:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
     				ProtoWriter.WriteInt32(19, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLackSWRGrid:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
     				ProtoWriter.WriteInt32(20, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHangary:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
     				ProtoWriter.WriteInt32(21, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsFull:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
     				ProtoWriter.WriteInt32(22, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsEmpty:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
     				ProtoWriter.WriteInt32(23, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLockShiped:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
     				ProtoWriter.WriteInt32(24, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eBagIsNotEnough:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
     				ProtoWriter.WriteInt32(25, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCantCombineRequest:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
     				ProtoWriter.WriteInt32(26, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNoEnoughCabinSupply:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
     				ProtoWriter.WriteInt32(27, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineNeedRevise:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
     				ProtoWriter.WriteInt32(28, writer);
     				break;
     			// Any enum value without a wire number raises an error here. The field header has
@@ -146,87 +146,87 @@ public sealed partial class ProtocolSerializer : TypeModel
     				switch(value)
     				{
     					case 1:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOK;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
     						break;
     					case 2:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
     						break;
     					case 3:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNonDefalultType;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
     						break;
     					case 4:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eInWRGrid;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
     						break;
     					case 5:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCannotFindPath;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
     						break;
     					case 6:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNotEnoughWeaponSlots;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
     						break;
     					// 8 maps to eCICantDel, while 7 falls through to the error below, the same
     					// as any other unlisted number.
     					case 8:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCICantDel;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
     						break;
     					case 9:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineCouldntBeOccupy;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
     						break;
     					case 10:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eShipNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
     						break;
     					case 11:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCabinNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
     						break;
     					case 12:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eRepairNeeded;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
     						break;
     					case 13:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eExpFull;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
     						break;
     					case 14:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPLackForTransform;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
     						break;
     					case 15:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTransformFactoryNotOpen;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
     						break;
     					case 16:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOnlyTransformRevise;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
     						break;
     					case 17:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSP;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
     						break;
     					case 18:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSPOrHP;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
     						break;
     					case 19:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eDurationIsNotComplete;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
     						break;
     					case 20:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLackSWRGrid;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
     						break;
     					case 21:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHangary;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
     						break;
     					case 22:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsFull;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
     						break;
     					case 23:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsEmpty;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
     						break;
     					case 24:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLockShiped;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
     						break;
     					case 25:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eBagIsNotEnough;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
     						break;
     					case 26:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCantCombineRequest;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
     						break;
     					case 27:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNoEnoughCabinSupply;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
     						break;
     					case 28:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineNeedRevise;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
     						break;
     					// An unknown code aborts the whole read instead of leaving res at its
     					// default.
@@ -322,85 +322,85 @@ public sealed partial class ProtocolSerializer : TypeModel
     		// Must match the table in the end-duel writer, including the gap at 7.
     		switch(val)
     		{
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOK:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
     				ProtoWriter.WriteInt32(1, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
     				ProtoWriter.WriteInt32(2, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNonDefalultType:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
     				ProtoWriter.WriteInt32(3, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eInWRGrid:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
     				ProtoWriter.WriteInt32(4, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCannotFindPath:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
     				ProtoWriter.WriteInt32(5, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNotEnoughWeaponSlots:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
     				ProtoWriter.WriteInt32(6, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCICantDel:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
     				ProtoWriter.WriteInt32(8, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineCouldntBeOccupy:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
     				ProtoWriter.WriteInt32(9, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eShipNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
     				ProtoWriter.WriteInt32(10, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCabinNotExist:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
     				ProtoWriter.WriteInt32(11, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eRepairNeeded:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
     				ProtoWriter.WriteInt32(12, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eExpFull:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
     				ProtoWriter.WriteInt32(13, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPLackForTransform:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
     				ProtoWriter.WriteInt32(14, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTransformFactoryNotOpen:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
     				ProtoWriter.WriteInt32(15, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOnlyTransformRevise:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
     				ProtoWriter.WriteInt32(16, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSP:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
     				ProtoWriter.WriteInt32(17, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSPOrHP:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
     				ProtoWriter.WriteInt32(18, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eDurationIsNotComplete:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
     				ProtoWriter.WriteInt32(19, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLackSWRGrid:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
     				ProtoWriter.WriteInt32(20, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHangary:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
     				ProtoWriter.WriteInt32(21, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsFull:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
     				ProtoWriter.WriteInt32(22, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsEmpty:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
     				ProtoWriter.WriteInt32(23, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLockShiped:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
     				ProtoWriter.WriteInt32(24, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eBagIsNotEnough:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
     				ProtoWriter.WriteInt32(25, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCantCombineRequest:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
     				ProtoWriter.WriteInt32(26, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNoEnoughCabinSupply:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
     				ProtoWriter.WriteInt32(27, writer);
     				break;
-    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineNeedRevise:
+    			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
     				ProtoWriter.WriteInt32(28, writer);
     				break;
     			default:
@@ -435,85 +435,85 @@ public sealed partial class ProtocolSerializer : TypeModel
     				switch(value)
     				{
     					case 1:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOK;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
     						break;
     					case 2:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
     						break;
     					case 3:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTreasureNonDefalultType;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
     						break;
     					case 4:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eInWRGrid;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
     						break;
     					case 5:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCannotFindPath;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
     						break;
     					case 6:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNotEnoughWeaponSlots;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
     						break;
     					case 8:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCICantDel;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
     						break;
     					case 9:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineCouldntBeOccupy;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
     						break;
     					case 10:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eShipNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
     						break;
     					case 11:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCabinNotExist;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
     						break;
     					case 12:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eRepairNeeded;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
     						break;
     					case 13:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eExpFull;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
     						break;
     					case 14:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPLackForTransform;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
     						break;
     					case 15:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eTransformFactoryNotOpen;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
     						break;
     					case 16:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eOnlyTransformRevise;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
     						break;
     					case 17:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSP;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
     						break;
     					case 18:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNeedMoreSPOrHP;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
     						break;
     					case 19:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eDurationIsNotComplete;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
     						break;
     					case 20:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLackSWRGrid;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
     						break;
     					case 21:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHangary;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
     						break;
     					case 22:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsFull;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
     						break;
     					case 23:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eHPIsEmpty;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
     						break;
     					case 24:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eLockShiped;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
     						break;
     					case 25:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eBagIsNotEnough;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
     						break;
     					case 26:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eCantCombineRequest;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
     						break;
     					case 27:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eNoEnoughCabinSupply;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
     						break;
     					case 28:
-    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.eEngineNeedRevise;
+    						res = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
     						break;
     					default:
     						reader.ThrowEnumException(typeof(Mist.TreasureDiscoveryShipData.DiscoveryShipResult), value);

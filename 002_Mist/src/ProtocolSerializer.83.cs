@@ -1,6 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Mist; 
+using TreasureDiscoveryShipData = Mist.TreasureDiscoveryShipData;
 using Mist.Common;
 
 #pragma warning disable CS1591, CS0612, NF003 
@@ -25,59 +26,59 @@ public sealed partial class ProtocolSerializer : TypeModel
             // stay identical to the one in Read and to both tables for S2C_PlunderShipCabin. A
             // member added to the enum but not listed here raises an enum error instead of being
             // sent.
-            if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Success)
+            if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK)
               ProtoWriter.WriteInt32(1, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ServerBusy)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err)
               ProtoWriter.WriteInt32(2, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ParamInvalid)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus)
               ProtoWriter.WriteInt32(3, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.TimeToSmash)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus)
               ProtoWriter.WriteInt32(4, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ServerClosed)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus)
               ProtoWriter.WriteInt32(5, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotFindCharactor)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount)
               ProtoWriter.WriteInt32(6, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.UnionDead)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated)
               ProtoWriter.WriteInt32(8, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.AlreadyOccupy)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished)
               ProtoWriter.WriteInt32(9, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Level)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer)
               ProtoWriter.WriteInt32(10, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Gold)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError)
               ProtoWriter.WriteInt32(11, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Crystal)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder)
               ProtoWriter.WriteInt32(12, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoScout)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer)
               ProtoWriter.WriteInt32(13, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ScoutTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID)
               ProtoWriter.WriteInt32(14, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoGuarder)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI)
               ProtoWriter.WriteInt32(15, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.GuarderTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer)
               ProtoWriter.WriteInt32(16, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoMiner)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey)
               ProtoWriter.WriteInt32(17, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.MinerTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket)
               ProtoWriter.WriteInt32(18, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyGuard)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant)
               ProtoWriter.WriteInt32(19, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyMine)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer)
               ProtoWriter.WriteInt32(20, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyGuard)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime)
               ProtoWriter.WriteInt32(21, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyMine)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime)
               ProtoWriter.WriteInt32(22, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.LessGuardHp)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus)
               ProtoWriter.WriteInt32(23, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Protected)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger)
               ProtoWriter.WriteInt32(24, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.PkTarget)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus)
               ProtoWriter.WriteInt32(25, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ColdForbit)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy)
               ProtoWriter.WriteInt32(26, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.PkColdForbit)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult)
               ProtoWriter.WriteInt32(27, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.OutOfRange)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel)
               ProtoWriter.WriteInt32(28, protoWriter);
             else
               ProtoWriter.ThrowEnumException(protoWriter, (object) discoveryShipResult1);
@@ -113,59 +114,59 @@ public sealed partial class ProtocolSerializer : TypeModel
               // such as 0, 7 or 29, raise an enum error instead of being stored.
               int discoveryShipResult1 = protoReader.ReadInt32();
               if (discoveryShipResult1 == 1)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Success;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
               else if (discoveryShipResult1 == 2)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ServerBusy;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
               else if (discoveryShipResult1 == 3)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ParamInvalid;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
               else if (discoveryShipResult1 == 4)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.TimeToSmash;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
               else if (discoveryShipResult1 == 5)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ServerClosed;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
               else if (discoveryShipResult1 == 6)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotFindCharactor;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
               else if (discoveryShipResult1 == 8)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.UnionDead;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
               else if (discoveryShipResult1 == 9)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.AlreadyOccupy;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
               else if (discoveryShipResult1 == 10)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Level;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
               else if (discoveryShipResult1 == 11)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Gold;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
               else if (discoveryShipResult1 == 12)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Crystal;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
               else if (discoveryShipResult1 == 13)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoScout;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
               else if (discoveryShipResult1 == 14)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ScoutTired;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
               else if (discoveryShipResult1 == 15)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoGuarder;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
               else if (discoveryShipResult1 == 16)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.GuarderTired;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
               else if (discoveryShipResult1 == 17)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoMiner;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
               else if (discoveryShipResult1 == 18)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.MinerTired;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
               else if (discoveryShipResult1 == 19)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyGuard;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
               else if (discoveryShipResult1 == 20)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyMine;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
               else if (discoveryShipResult1 == 21)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyGuard;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
               else if (discoveryShipResult1 == 22)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyMine;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
               else if (discoveryShipResult1 == 23)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.LessGuardHp;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
               else if (discoveryShipResult1 == 24)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Protected;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
               else if (discoveryShipResult1 == 25)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.PkTarget;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
               else if (discoveryShipResult1 == 26)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ColdForbit;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
               else if (discoveryShipResult1 == 27)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.PkColdForbit;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
               else if (discoveryShipResult1 == 28)
-                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.OutOfRange;
+                discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
               else
                 protoReader.ThrowEnumException(typeof (TreasureDiscoveryShipData.DiscoveryShipResult), discoveryShipResult1);
               // Reached only when the code matched one of the listed values.
@@ -299,59 +300,59 @@ public sealed partial class ProtocolSerializer : TypeModel
             TreasureDiscoveryShipData.DiscoveryShipResult discoveryShipResult1= discoveryShipResult;
             // As above, 7 is skipped. Any enum value not listed raises an error on write rather
             // than sending an undefined code.
-            if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Success)
+            if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK)
               ProtoWriter.WriteInt32(1, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ServerBusy)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err)
               ProtoWriter.WriteInt32(2, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ParamInvalid)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus)
               ProtoWriter.WriteInt32(3, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.TimeToSmash)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus)
               ProtoWriter.WriteInt32(4, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ServerClosed)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus)
               ProtoWriter.WriteInt32(5, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotFindCharactor)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount)
               ProtoWriter.WriteInt32(6, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.UnionDead)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated)
               ProtoWriter.WriteInt32(8, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.AlreadyOccupy)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished)
               ProtoWriter.WriteInt32(9, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Level)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer)
               ProtoWriter.WriteInt32(10, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Gold)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError)
               ProtoWriter.WriteInt32(11, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Crystal)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder)
               ProtoWriter.WriteInt32(12, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoScout)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer)
               ProtoWriter.WriteInt32(13, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ScoutTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID)
               ProtoWriter.WriteInt32(14, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoGuarder)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI)
               ProtoWriter.WriteInt32(15, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.GuarderTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer)
               ProtoWriter.WriteInt32(16, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoMiner)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey)
               ProtoWriter.WriteInt32(17, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.MinerTired)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket)
               ProtoWriter.WriteInt32(18, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyGuard)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant)
               ProtoWriter.WriteInt32(19, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyMine)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer)
               ProtoWriter.WriteInt32(20, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyGuard)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime)
               ProtoWriter.WriteInt32(21, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyMine)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime)
               ProtoWriter.WriteInt32(22, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.LessGuardHp)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus)
               ProtoWriter.WriteInt32(23, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.Protected)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger)
               ProtoWriter.WriteInt32(24, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.PkTarget)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus)
               ProtoWriter.WriteInt32(25, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.ColdForbit)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy)
               ProtoWriter.WriteInt32(26, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.PkColdForbit)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult)
               ProtoWriter.WriteInt32(27, protoWriter);
-            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.OutOfRange)
+            else if (discoveryShipResult1 == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel)
               ProtoWriter.WriteInt32(28, protoWriter);
             else
               ProtoWriter.ThrowEnumException(protoWriter, (object) discoveryShipResult1);
@@ -379,59 +380,59 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // not touched.
                 int discoveryShipResult1 = protoReader.ReadInt32();
                 if (discoveryShipResult1 == 1)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Success;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
                 else if (discoveryShipResult1 == 2)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ServerBusy;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
                 else if (discoveryShipResult1 == 3)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ParamInvalid;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
                 else if (discoveryShipResult1 == 4)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.TimeToSmash;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
                 else if (discoveryShipResult1 == 5)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ServerClosed;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
                 else if (discoveryShipResult1 == 6)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotFindCharactor;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
                 else if (discoveryShipResult1 == 8)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.UnionDead;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
                 else if (discoveryShipResult1 == 9)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.AlreadyOccupy;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
                 else if (discoveryShipResult1 == 10)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Level;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
                 else if (discoveryShipResult1 == 11)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Gold;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
                 else if (discoveryShipResult1 == 12)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Crystal;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
                 else if (discoveryShipResult1 == 13)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoScout;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
                 else if (discoveryShipResult1 == 14)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ScoutTired;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
                 else if (discoveryShipResult1 == 15)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoGuarder;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
                 else if (discoveryShipResult1 == 16)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.GuarderTired;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
                 else if (discoveryShipResult1 == 17)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoMiner;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
                 else if (discoveryShipResult1 == 18)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.MinerTired;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
                 else if (discoveryShipResult1 == 19)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyGuard;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
                 else if (discoveryShipResult1 == 20)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.CannotOccupyMine;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
                 else if (discoveryShipResult1 == 21)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyGuard;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
                 else if (discoveryShipResult1 == 22)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.NoNeedOccupyMine;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
                 else if (discoveryShipResult1 == 23)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.LessGuardHp;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
                 else if (discoveryShipResult1 == 24)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.Protected;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
                 else if (discoveryShipResult1 == 25)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.PkTarget;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
                 else if (discoveryShipResult1 == 26)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.ColdForbit;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
                 else if (discoveryShipResult1 == 27)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.PkColdForbit;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
                 else if (discoveryShipResult1 == 28)
-                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.OutOfRange;
+                  discoveryShipResult = TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
                 else
                   protoReader.ThrowEnumException(typeof (TreasureDiscoveryShipData.DiscoveryShipResult), discoveryShipResult1);
                 x.res = discoveryShipResult;

@@ -18,90 +18,90 @@ public sealed partial class ProtocolSerializer : TypeModel
 		Mist.TreasureDiscoveryShipData.DiscoveryShipResult result = message.res;
 		// The header is written before the value is checked, so an unknown outcome throws with the
 		// header already written.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVENT_ENOUGH_TIMES:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.OCCUPIED:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_ERROR:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_EXIST:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			// Wire code 7 is skipped here and in Read. Both tables must keep the same pairs, or a
 			// reply would decode as a different outcome.
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_CREATE_TEAM:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_CD_TIME:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_BATTLE:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BAG_FULL:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.EXCEED_MAX_COUNT:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.EVIL:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_MY_SHIP:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_SCENE:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TEAM_NOT_EXIST:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANT_REBATTLE:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADER:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TEAMMATE_NOT_ENOUGH:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HP_STATE_WRONG:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.COST_FAIL:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.WIN_COUNT_EXCEED:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ACTIVITY_ACTIVE_IN_PROCESS:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ACTIVITY_ACTIVE_NOT_START:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger:
 				global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DAY_PATH_COUNT_EXCEED:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus:
 				global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_SWITCH:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy:
 				global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UPGRADE_OVERDUE:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult:
 				global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SERVANT_PLAY:
+			case Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel:
 				global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
 			// An outcome with no wire code throws instead of writing a guessed number.
@@ -138,85 +138,85 @@ public sealed partial class ProtocolSerializer : TypeModel
 					switch (value)
 					{
 						case 1:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK;
 							break;
 						case 2:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HAVENT_ENOUGH_TIMES;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_Err;
 							break;
 						case 3:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.PLAYER_NOT_EXIST;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ProtectectionStatus;
 							break;
 						case 4:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.OCCUPIED;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelStatus;
 							break;
 						case 5:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CONFIG_ERROR;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidStatus;
 							break;
 						case 6:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SHIP_NOT_EXIST;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverPlunderCount;
 							break;
 						case 8:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_CREATE_TEAM;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_AlreadyDominated;
 							break;
 						case 9:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_CD_TIME;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DiscoveryFinished;
 							break;
 						case 10:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_BATTLE;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_UnavailableServer;
 							break;
 						case 11:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.BAG_FULL;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DBAccessError;
 							break;
 						case 12:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.EXCEED_MAX_COUNT;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidPlunder;
 							break;
 						case 13:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.EVIL;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NoResponseFromServer;
 							break;
 						case 14:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.IN_MY_SHIP;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidShipID;
 							break;
 						case 15:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_IN_SCENE;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI;
 							break;
 						case 16:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TEAM_NOT_EXIST;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer;
 							break;
 						case 17:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.CANT_REBATTLE;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidCertKey;
 							break;
 						case 18:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.NOT_LEADER;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughTicket;
 							break;
 						case 19:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.TEAMMATE_NOT_ENOUGH;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant;
 							break;
 						case 20:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.HP_STATE_WRONG;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FailedToInitServer;
 							break;
 						case 21:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.COST_FAIL;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OverDuelTime;
 							break;
 						case 22:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.WIN_COUNT_EXCEED;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotEnoughDuelTime;
 							break;
 						case 23:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ACTIVITY_ACTIVE_IN_PROCESS;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotDuelStatus;
 							break;
 						case 24:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.ACTIVITY_ACTIVE_NOT_START;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidChallenger;
 							break;
 						case 25:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DAY_PATH_COUNT_EXCEED;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_NotSelectionStatus;
 							break;
 						case 26:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.INVALID_SWITCH;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_ServerIsBusy;
 							break;
 						case 27:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.UPGRADE_OVERDUE;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_WaitForRequestDuelResult;
 							break;
 						case 28:
-							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.SERVANT_PLAY;
+							result = Mist.TreasureDiscoveryShipData.DiscoveryShipResult.DSR_FinishWaitForRequestDuel;
 							break;
 						// Codes 7, values below 1 and values above 28 are rejected, which includes
 						// codes from newer outcomes.

@@ -34,634 +34,634 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
          switch (val)
          {
             // Unknown is written as 1, not 0, so no mapped result puts a zero value in field 1.
-            case global::Mist.Common.NetResult.Unknown:
+            case global::Mist.Common.NetResult.NR_OK:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                break;
             }
-            case global::Mist.Common.NetResult.Success:
+            case global::Mist.Common.NetResult.NR_Error:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidMapInstanceId:
+            case global::Mist.Common.NetResult.NR_InvalidItem:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotTestAccount:
+            case global::Mist.Common.NetResult.NR_InvalidPlayerID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NoTeleportItem:
+            case global::Mist.Common.NetResult.NR_InvalidSecurityKey:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadyExistItem:
+            case global::Mist.Common.NetResult.NR_InvalidCharacter:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidPasswd:
+            case global::Mist.Common.NetResult.NR_AlreadyFriend:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                break;
             }
             // Numbering jumps from 7 to 9 here, so this method never writes 8. A reader of this
             // message should not expect that value from it.
-            case global::Mist.Common.NetResult.DblparcelLock:
+            case global::Mist.Common.NetResult.NR_OverPendingCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DblparcelUnlock:
+            case global::Mist.Common.NetResult.NR_InvalidFriendID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                break;
             }
-            case global::Mist.Common.NetResult.RefuseAccept:
+            case global::Mist.Common.NetResult.NR_InvalidStageID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NoExistVacancy:
+            case global::Mist.Common.NetResult.NR_OverStageClearCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotSupplyJob:
+            case global::Mist.Common.NetResult.NR_NoMoreStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                break;
             }
-            case global::Mist.Common.NetResult.GetChapterEvent:
+            case global::Mist.Common.NetResult.NR_InvalidNextStageID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotRelationPeople:
+            case global::Mist.Common.NetResult.NR_InvalidEndGameUser:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadyRelationCharge:
+            case global::Mist.Common.NetResult.NR_InvalidCertificateKey:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotDoingJob:
+            case global::Mist.Common.NetResult.NR_InvalidStageClearTime:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotLogin:
+            case global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnought:
+            case global::Mist.Common.NetResult.NR_AlreadyGameStageIn:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidNpc:
+            case global::Mist.Common.NetResult.NR_NotEnoughBattery:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidTrader:
+            case global::Mist.Common.NetResult.NR_ServerSystemErr:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidPcInstanceId:
+            case global::Mist.Common.NetResult.NR_ServerDropItemErr:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidPcId:
+            case global::Mist.Common.NetResult.NR_ServerFindDropErr:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PcOffline:
+            case global::Mist.Common.NetResult.NR_InvalidRewardItemType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidSiegeData:
+            case global::Mist.Common.NetResult.NR_NotEnoughGold:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvaildSummonStat:
+            case global::Mist.Common.NetResult.NR_NotEnoughGem:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidTicket:
+            case global::Mist.Common.NetResult.NR_RewardStateError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NullResult:
+            case global::Mist.Common.NetResult.NR_InvalidSelectionIndex:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DiffParcel:
+            case global::Mist.Common.NetResult.NR_InvalidStageMode:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DiffGuild:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengePoint:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DiffParty:
+            case global::Mist.Common.NetResult.NR_InvalidOccupyItemType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DiffGroup:
+            case global::Mist.Common.NetResult.NR_InvalidEquipType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuplicateCharacterName:
+            case global::Mist.Common.NetResult.NR_InvalidItemID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotLoad:
+            case global::Mist.Common.NetResult.NR_InitDBError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                break;
             }
-            case global::Mist.Common.NetResult.QueryFail:
+            case global::Mist.Common.NetResult.NR_AlreadyConnectedUser:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidCashItem:
+            case global::Mist.Common.NetResult.NR_InvalidStageState:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidSubmitUnit:
+            case global::Mist.Common.NetResult.NR_OccpyPointFull:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotKingOnThrone:
+            case global::Mist.Common.NetResult.NR_ItemPowerUpExpFull:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotServerDomain:
+            case global::Mist.Common.NetResult.NR_NotEnoughPowerupSton:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                break;
             }
-            case global::Mist.Common.NetResult.RefuseFromTarget:
+            case global::Mist.Common.NetResult.NR_InvalidEnchantID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadyRequest:
+            case global::Mist.Common.NetResult.NR_ItemLevelUpExpFull:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidEvent:
+            case global::Mist.Common.NetResult.NR_InvalidUpgradeID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DistanceRemote:
+            case global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotMatchCondition:
+            case global::Mist.Common.NetResult.NR_MissionFailed:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadyReceivedReward:
+            case global::Mist.Common.NetResult.NR_NoInServer:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundPath:
+            case global::Mist.Common.NetResult.NR_RequireNickName:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotSupportServer:
+            case global::Mist.Common.NetResult.NR_InvalidNickNameLength:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotServerWar:
+            case global::Mist.Common.NetResult.NR_DuplicatedNickName:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NoExistShip:
+            case global::Mist.Common.NetResult.NR_InvalidCharacterType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotTopSession:
+            case global::Mist.Common.NetResult.NR_DuplicatedCharaterType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DifferParty:
+            case global::Mist.Common.NetResult.NR_InvalidUserDBID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                break;
             }
-            case global::Mist.Common.NetResult.QueryEmpty:
+            case global::Mist.Common.NetResult.NR_InvalidActiveSkillID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuplicateResult:
+            case global::Mist.Common.NetResult.NR_FullActiveSkillLevel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DifferGuild:
+            case global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotJoinParty:
+            case global::Mist.Common.NetResult.NR_InvalidPassiveSkillID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                break;
             }
-            case global::Mist.Common.NetResult.RefuseJoin:
+            case global::Mist.Common.NetResult.NR_FullPassiveSkillLevel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                break;
             }
-            case global::Mist.Common.NetResult.FullParty:
+            case global::Mist.Common.NetResult.NR_ClientTimeOut:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                break;
             }
-            case global::Mist.Common.NetResult.LevelRestrict:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooShort:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotJoinGuild:
+            case global::Mist.Common.NetResult.NR_NickNameLengthTooLong:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                break;
             }
-            case global::Mist.Common.NetResult.FullGuild:
+            case global::Mist.Common.NetResult.NR_InvalidChatChannel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidLogin:
+            case global::Mist.Common.NetResult.NR_InvalidChangeItemID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PcOut:
+            case global::Mist.Common.NetResult.NR_InvalidMailSerialID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotPrepaymemtStatus:
+            case global::Mist.Common.NetResult.NR_InvalidShopItemID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                break;
             }
-            case global::Mist.Common.NetResult.LowAccumulateAmount:
+            case global::Mist.Common.NetResult.NR_NotEnoughPriceValue:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                break;
             }
-            case global::Mist.Common.NetResult.OverFinacePerWeek:
+            case global::Mist.Common.NetResult.NR_InvalidVenderType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundItemKey:
+            case global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InhibitUseSlave:
+            case global::Mist.Common.NetResult.NR_InvalidChallengeType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                break;
             }
-            case global::Mist.Common.NetResult.LowNecessaryUsage:
+            case global::Mist.Common.NetResult.NR_NotFoundTargetInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadySummonMaster:
+            case global::Mist.Common.NetResult.NR_NotFoundRankInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotMatchLevel:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidUse:
+            case global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotClimbing:
+            case global::Mist.Common.NetResult.NR_AlreadyInChallengeStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidArenaCard:
+            case global::Mist.Common.NetResult.NR_InvalidEndChallengeStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidArenaSpace:
+            case global::Mist.Common.NetResult.NR_FailCertificateKeyCheck:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidAccount:
+            case global::Mist.Common.NetResult.NR_InvalidShopPriceType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidApexRank:
+            case global::Mist.Common.NetResult.NR_InvalidShopScriptInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                break;
             }
-            case global::Mist.Common.NetResult.SendMessage:
+            case global::Mist.Common.NetResult.NR_FailCreateItem:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ClosingUpdate:
+            case global::Mist.Common.NetResult.NR_InvalidMailStartIdx:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidItem:
+            case global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotAvatar:
+            case global::Mist.Common.NetResult.NR_NotFoundStartBuffScript:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotAvailableServerDomain:
+            case global::Mist.Common.NetResult.NR_InvalidGoodsType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidUpdatePatch:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidAwakeSpirit:
+            case global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidCommunity:
+            case global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                break;
             }
-            case global::Mist.Common.NetResult.LowLevel:
+            case global::Mist.Common.NetResult.NR_NotEnoughTicket:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotMatchItemType:
+            case global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundItem:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotMatchEquipItemType:
+            case global::Mist.Common.NetResult.NR_FullMetaForceLevel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundDistributorId:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ExpiredPassport:
+            case global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundMapgroup:
+            case global::Mist.Common.NetResult.NR_NotEnoughModePoint:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ExpiredCard:
+            case global::Mist.Common.NetResult.NR_NotEnoughSweepTicket:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvaildCardExpireTime:
+            case global::Mist.Common.NetResult.NR_NotClearStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidKenaz:
+            case global::Mist.Common.NetResult.NR_FailNotCompleteMission:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidItemCount:
+            case global::Mist.Common.NetResult.NR_NotFoundMissionScript:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CastNotPlatform:
+            case global::Mist.Common.NetResult.NR_InvalidMissionRewardType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                break;
             }
-            case global::Mist.Common.NetResult.RefuseAutoAttack:
+            case global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnoughAP:
+            case global::Mist.Common.NetResult.NR_InvalidShopType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidState:
+            case global::Mist.Common.NetResult.NR_NotUsableItem:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidRate:
+            case global::Mist.Common.NetResult.NR_GameScriptErr:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                break;
             }
-            case global::Mist.Common.NetResult.IngnoreByChangeMap:
+            case global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotSupportedClass:
+            case global::Mist.Common.NetResult.NR_NM_Session:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotMatchGender:
+            case global::Mist.Common.NetResult.NR_NM_Protocol:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidItemOption:
+            case global::Mist.Common.NetResult.NR_NM_System:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundHitEntity:
+            case global::Mist.Common.NetResult.NR_NM_InvalidDataFormat:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InactiveDestinyTree:
+            case global::Mist.Common.NetResult.NR_NM_NotExistGameToken:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InternalServerError:
+            case global::Mist.Common.NetResult.NR_NM_NotLatestGameToken:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidFarmObject:
+            case global::Mist.Common.NetResult.NR_InvalidTimeContainerID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                break;
             }
-            case global::Mist.Common.NetResult.IsNotLand:
+            case global::Mist.Common.NetResult.NR_HaveNoItemToConsume:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AllReadyInitializedFarm:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnoughFarmSpace:
+            case global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AlreadyPlantSeed:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotHarvestPeriod:
+            case global::Mist.Common.NetResult.NR_FailedToDefaultBattery:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundFish:
+            case global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                break;
             }
-            case global::Mist.Common.NetResult.AllReadyFullGrow:
+            case global::Mist.Common.NetResult.NR_AlreadyEnterChannel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnoughWater:
+            case global::Mist.Common.NetResult.NR_InvalidChatUser:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidWaterSpace:
+            case global::Mist.Common.NetResult.NR_InvalidChannelNumber:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidFarmDropItem:
+            case global::Mist.Common.NetResult.NR_InvalidGuild:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CantUseFarm:
+            case global::Mist.Common.NetResult.NR_BlockPlayer:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                break;
             }
-            case global::Mist.Common.NetResult.IsOpenedWater:
+            case global::Mist.Common.NetResult.NR_NotEnoughItemExp:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidWateringCan:
+            case global::Mist.Common.NetResult.NR_InvalidAccount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotOpendWaterState:
+            case global::Mist.Common.NetResult.NR_DBSaveError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                break;
             }
-            case global::Mist.Common.NetResult.RingNotFound:
+            case global::Mist.Common.NetResult.NR_FenretoConnectionErr:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidItemInstanceId:
+            case global::Mist.Common.NetResult.NR_FenreToAuthError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PartyInvite:
+            case global::Mist.Common.NetResult.NR_ERR_SESSION:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidExpRate:
+            case global::Mist.Common.NetResult.NR_ERR_PROTOCOL:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotAllowedCommunity:
+            case global::Mist.Common.NetResult.NR_ERR_SYSTEM:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                break;
@@ -670,57 +670,57 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // InvalidRange (128) is written as 80 01, and InvalidMap (184) at the end as B8 01.
             // Field 1 is therefore 2 bytes with its key for results up to 127 and 3 bytes from 128
             // up.
-            case global::Mist.Common.NetResult.InvalidRange:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                break;
             }
-            case global::Mist.Common.NetResult.MessageBlock:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotCharacter:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotPet:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CantUseHide:
+            case global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PcActive:
+            case global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundParcel:
+            case global::Mist.Common.NetResult.NR_ERR_TIMEOUT:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotJoinGroup:
+            case global::Mist.Common.NetResult.NR_DuplicatedAccount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                break;
             }
-            case global::Mist.Common.NetResult.WorkPlayerCharacter:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuplicateName:
+            case global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvaildDestinyPoint:
+            case global::Mist.Common.NetResult.NR_InvalidResourceInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                break;
@@ -729,233 +729,233 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // The same holds for DuplicateName (137) and DuplicateCharacterName (33), DifferGuild
             // (54) and DiffGuild (30), and DifferParty (51) and DiffParty (31). Merging or
             // swapping any such pair changes what the reader sees.
-            case global::Mist.Common.NetResult.InvaildState:
+            case global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidLogKey:
+            case global::Mist.Common.NetResult.NR_OverflowRivivalCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidConnectLog:
+            case global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                break;
             }
-            case global::Mist.Common.NetResult.MacIpParse:
+            case global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NoDblparcelMap:
+            case global::Mist.Common.NetResult.NR_FailStageTimeOver:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NoTownMap:
+            case global::Mist.Common.NetResult.NR_InvalidDungeonType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InavlidDuelState:
+            case global::Mist.Common.NetResult.NR_NotExistFriend:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestLockMap:
+            case global::Mist.Common.NetResult.NR_OverflowFriendInviteCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestLevelLimit:
+            case global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestAlreadyWaiting:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestAlreadyPlaying:
+            case global::Mist.Common.NetResult.NR_OverflowFriendCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestAlreadySealedItem:
+            case global::Mist.Common.NetResult.NR_OverflowTargetFriendCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelRequestNotExistUser:
+            case global::Mist.Common.NetResult.NR_LoginError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PartyRestriction:
+            case global::Mist.Common.NetResult.NR_InvisibleShopItem:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                break;
             }
-            case global::Mist.Common.NetResult.IsMyFriend:
+            case global::Mist.Common.NetResult.NR_InvalidShopSequence:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                break;
             }
-            case global::Mist.Common.NetResult.MaxFriendCnt:
+            case global::Mist.Common.NetResult.NR_AlreadyLoadedShopData:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotFoundFriend:
+            case global::Mist.Common.NetResult.NR_UnusableNickName:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                break;
             }
-            case global::Mist.Common.NetResult.PartyRestricted:
+            case global::Mist.Common.NetResult.NR_ContentsSwitchOff:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                break;
             }
-            case global::Mist.Common.NetResult.GuildRestriction:
+            case global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                break;
             }
-            case global::Mist.Common.NetResult.GuildRestricted:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CharacterRestriction:
+            case global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CharacterRestricted:
+            case global::Mist.Common.NetResult.NR_GameServerIsFull:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                break;
             }
-            case global::Mist.Common.NetResult.TooFarFromTargetDistance:
+            case global::Mist.Common.NetResult.NR_InvalidParam:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnoughMana:
+            case global::Mist.Common.NetResult.NR_InvalidSellType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidDB:
+            case global::Mist.Common.NetResult.NR_InventoryIsFull:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(163, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ExpiredTime:
+            case global::Mist.Common.NetResult.NR_OverPackageLimitCount:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(164, dest);
                break;
             }
-            case global::Mist.Common.NetResult.WorldBoss_Allready_Dead:
+            case global::Mist.Common.NetResult.NR_NoMorePurchase:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(165, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ServerMoveTicket_NotExistCharacterList:
+            case global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(166, dest);
                break;
             }
-            case global::Mist.Common.NetResult.TakeItemCountOver:
+            case global::Mist.Common.NetResult.NR_ReconnectInSameSession:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(167, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotSupportMigration:
+            case global::Mist.Common.NetResult.NR_InvalidPortraitID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(168, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidGatherObject:
+            case global::Mist.Common.NetResult.NR_InvalidAppVersion:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(169, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidHit:
+            case global::Mist.Common.NetResult.NR_NotEnoughActUpResource:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(170, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DuelPenaltyTime:
+            case global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(171, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NextMailTime:
+            case global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(172, dest);
                break;
             }
-            case global::Mist.Common.NetResult.ProcessWar:
+            case global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(173, dest);
                break;
             }
-            case global::Mist.Common.NetResult.Already_Ride_On_Mount:
+            case global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(174, dest);
                break;
             }
-            case global::Mist.Common.NetResult.Already_Gathering:
+            case global::Mist.Common.NetResult.NR_InvalidPlatformQuestID:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(175, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnough_Mercenary_Point:
+            case global::Mist.Common.NetResult.NR_NotEnoughTeamLevel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(176, dest);
                break;
             }
-            case global::Mist.Common.NetResult.Exist_Mercenary_Telepoprt:
+            case global::Mist.Common.NetResult.NR_NotClearedPrevStage:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(177, dest);
                break;
             }
-            case global::Mist.Common.NetResult.Exist_Mercenary_Return:
+            case global::Mist.Common.NetResult.NR_ServerChecking:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(178, dest);
                break;
             }
-            case global::Mist.Common.NetResult.DontSupportServer:
+            case global::Mist.Common.NetResult.NR_RedisConnectError:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(179, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidDuelArenaDodge:
+            case global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(180, dest);
                break;
             }
-            case global::Mist.Common.NetResult.InvalidAccess:
+            case global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(181, dest);
                break;
             }
-            case global::Mist.Common.NetResult.CantCheckBeforeChangeMap:
+            case global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                break;
             }
-            case global::Mist.Common.NetResult.NotEnough_Contribution_Point:
+            case global::Mist.Common.NetResult.NR_FullChatChannel:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                break;
             }
             // This is the last mapped member, so the highest number this method writes is 184.
-            case global::Mist.Common.NetResult.InvalidMap:
+            case global::Mist.Common.NetResult.NR_DoReboot:
             {
                global::ProtoBuf.ProtoWriter.WriteInt32(184, dest);
                break;

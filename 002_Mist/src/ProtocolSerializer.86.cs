@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Type-specific protobuf-net readers and writers. Each Read creates its target lazily and
 /// tolerates unknown fields. Each Write checks the exact type before emitting anything.
 /// </summary>
-public sealed class ProtocolSerializer : TypeModel
+public sealed partial class ProtocolSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads S2C_ResetShipTicket, whose only known field is res (1). The instance is either null or
@@ -48,553 +48,553 @@ public sealed class ProtocolSerializer : TypeModel
 			// values of the C# members need not match the wire. A new member stays unreadable
 			// until it gets a case here.
 			case 1:
-				value2 = Mist.Common.NetResult.PARAM_INVALID;
+				value2 = Mist.Common.NetResult.NR_OK;
 				break;
 			case 2:
-				value2 = Mist.Common.NetResult.DENIED;
+				value2 = Mist.Common.NetResult.NR_Error;
 				break;
 			case 3:
-				value2 = Mist.Common.NetResult.GOLD_INSUFFICIENT;
+				value2 = Mist.Common.NetResult.NR_InvalidItem;
 				break;
 			case 4:
-				value2 = Mist.Common.NetResult.UNREMOVABLE;
+				value2 = Mist.Common.NetResult.NR_InvalidPlayerID;
 				break;
 			case 5:
-				value2 = Mist.Common.NetResult.ALREADY_EXIST;
+				value2 = Mist.Common.NetResult.NR_InvalidSecurityKey;
 				break;
 			case 6:
-				value2 = Mist.Common.NetResult.NOT_FOUND;
+				value2 = Mist.Common.NetResult.NR_InvalidCharacter;
 				break;
 			case 7:
-				value2 = Mist.Common.NetResult.SAME_NAME_EXIST;
+				value2 = Mist.Common.NetResult.NR_AlreadyFriend;
 				break;
 			case 9:
-				value2 = Mist.Common.NetResult.SERVER_ERROR;
+				value2 = Mist.Common.NetResult.NR_OverPendingCount;
 				break;
 			case 10:
-				value2 = Mist.Common.NetResult.UNRELIABLE;
+				value2 = Mist.Common.NetResult.NR_InvalidFriendID;
 				break;
 			case 11:
-				value2 = Mist.Common.NetResult.POINT_INSUFFICIENT;
+				value2 = Mist.Common.NetResult.NR_InvalidStageID;
 				break;
 			case 12:
-				value2 = Mist.Common.NetResult.NOT_ENOUGH_GOLD;
+				value2 = Mist.Common.NetResult.NR_OverStageClearCount;
 				break;
 			case 13:
-				value2 = Mist.Common.NetResult.NOT_ENOUGH_CASH;
+				value2 = Mist.Common.NetResult.NR_NoMoreStage;
 				break;
 			case 14:
-				value2 = Mist.Common.NetResult.COOLTIME_YET;
+				value2 = Mist.Common.NetResult.NR_InvalidNextStageID;
 				break;
 			case 15:
-				value2 = Mist.Common.NetResult.SANCTION_REJECT;
+				value2 = Mist.Common.NetResult.NR_InvalidEndGameUser;
 				break;
 			case 16:
-				value2 = Mist.Common.NetResult.RACING_END;
+				value2 = Mist.Common.NetResult.NR_InvalidCertificateKey;
 				break;
 			case 17:
-				value2 = Mist.Common.NetResult.NICKNAME_OK;
+				value2 = Mist.Common.NetResult.NR_InvalidStageClearTime;
 				break;
 			case 18:
-				value2 = Mist.Common.NetResult.NICKNAME_DUPLICATED;
+				value2 = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 				break;
 			case 19:
-				value2 = Mist.Common.NetResult.NICKNAME_CLOSED;
+				value2 = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 				break;
 			case 20:
-				value2 = Mist.Common.NetResult.NICKNAME_BANNED;
+				value2 = Mist.Common.NetResult.NR_NotEnoughBattery;
 				break;
 			case 21:
-				value2 = Mist.Common.NetResult.NICKNAME_RESERVED;
+				value2 = Mist.Common.NetResult.NR_ServerSystemErr;
 				break;
 			case 22:
-				value2 = Mist.Common.NetResult.NICKNAME_NONALPHABET;
+				value2 = Mist.Common.NetResult.NR_ServerDropItemErr;
 				break;
 			case 23:
-				value2 = Mist.Common.NetResult.NICKNAME_NOSUITABLE;
+				value2 = Mist.Common.NetResult.NR_ServerFindDropErr;
 				break;
 			case 24:
-				value2 = Mist.Common.NetResult.NICKNAME_MAX_CHAR;
+				value2 = Mist.Common.NetResult.NR_InvalidRewardItemType;
 				break;
 			case 25:
-				value2 = Mist.Common.NetResult.HORSE_LISTMAX;
+				value2 = Mist.Common.NetResult.NR_NotEnoughGold;
 				break;
 			case 26:
-				value2 = Mist.Common.NetResult.HORSE_PLACE_NOT_READY;
+				value2 = Mist.Common.NetResult.NR_NotEnoughGem;
 				break;
 			case 27:
-				value2 = Mist.Common.NetResult.HORSE_NOT_READY;
+				value2 = Mist.Common.NetResult.NR_RewardStateError;
 				break;
 			case 28:
-				value2 = Mist.Common.NetResult.HORSE_MAX_LEVEL;
+				value2 = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 				break;
 			case 29:
-				value2 = Mist.Common.NetResult.HORSE_LEVELUP_TIME;
+				value2 = Mist.Common.NetResult.NR_InvalidStageMode;
 				break;
 			case 30:
-				value2 = Mist.Common.NetResult.RIDING_HORSE;
+				value2 = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 				break;
 			case 31:
-				value2 = Mist.Common.NetResult.REGIST_HORSE;
+				value2 = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 				break;
 			case 32:
-				value2 = Mist.Common.NetResult.CANT_LEVELUP_NOW;
+				value2 = Mist.Common.NetResult.NR_InvalidEquipType;
 				break;
 			case 33:
-				value2 = Mist.Common.NetResult.PROP_ITEM_POSSESSION_COUNT_MAX_OVER;
+				value2 = Mist.Common.NetResult.NR_InvalidItemID;
 				break;
 			case 34:
-				value2 = Mist.Common.NetResult.CASH_ITEM_POSSESSION_COUNT_MAX_OVER;
+				value2 = Mist.Common.NetResult.NR_InitDBError;
 				break;
 			case 35:
-				value2 = Mist.Common.NetResult.HORSE_EQUIP_ITEM_POSSESSION_COUNT_MAX_OVER;
+				value2 = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 				break;
 			case 36:
-				value2 = Mist.Common.NetResult.LOBBY_CAPACITY;
+				value2 = Mist.Common.NetResult.NR_InvalidStageState;
 				break;
 			case 37:
-				value2 = Mist.Common.NetResult.DATA_ERROR;
+				value2 = Mist.Common.NetResult.NR_OccpyPointFull;
 				break;
 			case 38:
-				value2 = Mist.Common.NetResult.REQUIREMENT_LEVEL;
+				value2 = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 				break;
 			case 39:
-				value2 = Mist.Common.NetResult.REQUIREMENT_RANK;
+				value2 = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 				break;
 			case 40:
-				value2 = Mist.Common.NetResult.NOT_FOUND_IN_MARKET;
+				value2 = Mist.Common.NetResult.NR_InvalidEnchantID;
 				break;
 			case 41:
-				value2 = Mist.Common.NetResult.DUPLICATED_BUY_OWNER_SELLER;
+				value2 = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 				break;
 			case 42:
-				value2 = Mist.Common.NetResult.DOES_NOT_AVAILABLE_DURING_RACE;
+				value2 = Mist.Common.NetResult.NR_InvalidUpgradeID;
 				break;
 			case 43:
-				value2 = Mist.Common.NetResult.DOES_NOT_AVAILABLE_BEFORE_RANKING_RACE;
+				value2 = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 				break;
 			case 44:
-				value2 = Mist.Common.NetResult.CLOSED_BY_GM;
+				value2 = Mist.Common.NetResult.NR_MissionFailed;
 				break;
 			case 45:
-				value2 = Mist.Common.NetResult.GM_BUYING_INTERRUPT;
+				value2 = Mist.Common.NetResult.NR_NoInServer;
 				break;
 			case 46:
-				value2 = Mist.Common.NetResult.DUPLICATED_ORDER_TYPE;
+				value2 = Mist.Common.NetResult.NR_RequireNickName;
 				break;
 			case 47:
-				value2 = Mist.Common.NetResult.ALREADY_EXTENDED;
+				value2 = Mist.Common.NetResult.NR_InvalidNickNameLength;
 				break;
 			case 48:
-				value2 = Mist.Common.NetResult.INACTIVE_ACCOUNT;
+				value2 = Mist.Common.NetResult.NR_DuplicatedNickName;
 				break;
 			case 49:
-				value2 = Mist.Common.NetResult.INSUFFICIENT_POS_COUNT;
+				value2 = Mist.Common.NetResult.NR_InvalidCharacterType;
 				break;
 			case 50:
-				value2 = Mist.Common.NetResult.SLOT_NEEDED;
+				value2 = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 				break;
 			case 51:
-				value2 = Mist.Common.NetResult.ALREADY_EXIST_RACE;
+				value2 = Mist.Common.NetResult.NR_InvalidUserDBID;
 				break;
 			case 52:
-				value2 = Mist.Common.NetResult.REQUIREMENT_GSN_LEVEL;
+				value2 = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 				break;
 			case 53:
-				value2 = Mist.Common.NetResult.NEED_MORE_GSN_POINT;
+				value2 = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 				break;
 			case 54:
-				value2 = Mist.Common.NetResult.PASS_WORD_MISMATCH;
+				value2 = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 				break;
 			case 55:
-				value2 = Mist.Common.NetResult.LOGIN_OUT;
+				value2 = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 				break;
 			case 56:
-				value2 = Mist.Common.NetResult.LOGIN_OUT_RACE_IS_RUNNING;
+				value2 = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 				break;
 			case 57:
-				value2 = Mist.Common.NetResult.LIMIT_RACE_9600;
+				value2 = Mist.Common.NetResult.NR_ClientTimeOut;
 				break;
 			case 58:
-				value2 = Mist.Common.NetResult.LIMIT_GSN_RACE_400;
+				value2 = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 				break;
 			case 59:
-				value2 = Mist.Common.NetResult.MOVE_TO_GSN_IS_RUNNING;
+				value2 = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 				break;
 			case 60:
-				value2 = Mist.Common.NetResult.LIMIT_UNIQUE_RACE_800;
+				value2 = Mist.Common.NetResult.NR_InvalidChatChannel;
 				break;
 			case 61:
-				value2 = Mist.Common.NetResult.BAD_RULE_BUSINESS_SERVER;
+				value2 = Mist.Common.NetResult.NR_InvalidChangeItemID;
 				break;
 			case 62:
-				value2 = Mist.Common.NetResult.NEED_RESET_DEVICE_ID;
+				value2 = Mist.Common.NetResult.NR_InvalidMailSerialID;
 				break;
 			case 63:
-				value2 = Mist.Common.NetResult.NOT_YOUR_TURN;
+				value2 = Mist.Common.NetResult.NR_InvalidShopItemID;
 				break;
 			case 64:
-				value2 = Mist.Common.NetResult.USE_SHOP;
+				value2 = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 				break;
 			case 65:
-				value2 = Mist.Common.NetResult.INSUFFICIENT_COUNT;
+				value2 = Mist.Common.NetResult.NR_InvalidVenderType;
 				break;
 			case 66:
-				value2 = Mist.Common.NetResult.PVP_CANNOT_REFUND_POINT;
+				value2 = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 				break;
 			case 67:
-				value2 = Mist.Common.NetResult.ALREADY_DONE;
+				value2 = Mist.Common.NetResult.NR_InvalidChallengeType;
 				break;
 			case 68:
-				value2 = Mist.Common.NetResult.INVALID_JACK_THE_RIPPER;
+				value2 = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 				break;
 			case 69:
-				value2 = Mist.Common.NetResult.CODE_CONFIRM_ALREADY;
+				value2 = Mist.Common.NetResult.NR_NotFoundRankInfo;
 				break;
 			case 70:
-				value2 = Mist.Common.NetResult.CODE_SEND_ERROR;
+				value2 = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 				break;
 			case 71:
-				value2 = Mist.Common.NetResult.CODE_NOT_FOUND;
+				value2 = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 				break;
 			case 72:
-				value2 = Mist.Common.NetResult.CODE_AUTH;
+				value2 = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 				break;
 			case 73:
-				value2 = Mist.Common.NetResult.CODE_AUTH_LIMIT_ACCOUNT;
+				value2 = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 				break;
 			case 74:
-				value2 = Mist.Common.NetResult.CODE_AUTH_LIMIT_DEVCIE;
+				value2 = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 				break;
 			case 75:
-				value2 = Mist.Common.NetResult.CODE_AUTH_LIMIT_DEVCIE_TYPE;
+				value2 = Mist.Common.NetResult.NR_InvalidShopPriceType;
 				break;
 			case 76:
-				value2 = Mist.Common.NetResult.CODE_AUTH_LIMIT_ETC;
+				value2 = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 				break;
 			case 77:
-				value2 = Mist.Common.NetResult.CODE_REGIST_CODE;
+				value2 = Mist.Common.NetResult.NR_FailCreateItem;
 				break;
 			case 78:
-				value2 = Mist.Common.NetResult.ALREADY_RECEIVED_SID_DATA;
+				value2 = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 				break;
 			case 79:
-				value2 = Mist.Common.NetResult.CONFIRM_ACCOUNT_FAIL;
+				value2 = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 				break;
 			case 80:
-				value2 = Mist.Common.NetResult.ALREADY_HAVE_GCM_TOKEN_REGIST;
+				value2 = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 				break;
 			case 81:
-				value2 = Mist.Common.NetResult.ALREADY_HAVE_GCM_TOKEN_NOTIFICATION;
+				value2 = Mist.Common.NetResult.NR_InvalidGoodsType;
 				break;
 			case 82:
-				value2 = Mist.Common.NetResult.INVALID_ACCOUNT;
+				value2 = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 				break;
 			case 83:
-				value2 = Mist.Common.NetResult.POINT_OVER;
+				value2 = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 				break;
 			case 84:
-				value2 = Mist.Common.NetResult.CONTEXT_NOT_FOUND;
+				value2 = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 				break;
 			case 85:
-				value2 = Mist.Common.NetResult.ACCESS_FREQUENTLY;
+				value2 = Mist.Common.NetResult.NR_NotEnoughTicket;
 				break;
 			case 86:
-				value2 = Mist.Common.NetResult.ALREADY_CONNECT_ONE_HOUR;
+				value2 = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 				break;
 			case 87:
-				value2 = Mist.Common.NetResult.ALREADY_RECEIVED_DATA;
+				value2 = Mist.Common.NetResult.NR_InvalidMetaForceID;
 				break;
 			case 88:
-				value2 = Mist.Common.NetResult.FRIEND_REQUEST_ACCEPTED;
+				value2 = Mist.Common.NetResult.NR_FullMetaForceLevel;
 				break;
 			case 89:
-				value2 = Mist.Common.NetResult.FRIEND_REQUEST_REJECTED;
+				value2 = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 				break;
 			case 90:
-				value2 = Mist.Common.NetResult.FTUE_COMPLETED;
+				value2 = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 				break;
 			case 91:
-				value2 = Mist.Common.NetResult.ACHIEVE_COMPLETED;
+				value2 = Mist.Common.NetResult.NR_NotEnoughModePoint;
 				break;
 			case 92:
-				value2 = Mist.Common.NetResult.CASH_ITEM_CONSUME_MAX_OVER;
+				value2 = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 				break;
 			case 93:
-				value2 = Mist.Common.NetResult.BLOCK_SHIP_MODULE_SAME_BLOCK;
+				value2 = Mist.Common.NetResult.NR_NotClearStage;
 				break;
 			case 94:
-				value2 = Mist.Common.NetResult.BLOCK_SHIP_MODULE_COLOR_ERROR;
+				value2 = Mist.Common.NetResult.NR_FailNotCompleteMission;
 				break;
 			case 95:
-				value2 = Mist.Common.NetResult.BLOCK_SHIP_MODULE_COLOR_COUNT;
+				value2 = Mist.Common.NetResult.NR_NotFoundMissionScript;
 				break;
 			case 96:
-				value2 = Mist.Common.NetResult.NOT_FIND_BLOCK;
+				value2 = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 				break;
 			case 97:
-				value2 = Mist.Common.NetResult.CABIN_INFO_NOT_FOUND;
+				value2 = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 				break;
 			case 98:
-				value2 = Mist.Common.NetResult.CAN_NOT_USE_DURING_STINKS;
+				value2 = Mist.Common.NetResult.NR_InvalidShopType;
 				break;
 			case 99:
-				value2 = Mist.Common.NetResult.REACH_BUY_LIMIT_IN_TIME;
+				value2 = Mist.Common.NetResult.NR_NotUsableItem;
 				break;
 			case 100:
-				value2 = Mist.Common.NetResult.REACH_BUY_LIMIT_IN_ROUND;
+				value2 = Mist.Common.NetResult.NR_GameScriptErr;
 				break;
 			case 101:
-				value2 = Mist.Common.NetResult.NOT_AVAILABLE_IN_QUEST_OPTION;
+				value2 = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 				break;
 			case 102:
-				value2 = Mist.Common.NetResult.NOT_AVAILABLE_IN_THIS_DUNGEON;
+				value2 = Mist.Common.NetResult.NR_NM_Session;
 				break;
 			case 103:
-				value2 = Mist.Common.NetResult.DOES_NOT_HAVE_CABIN;
+				value2 = Mist.Common.NetResult.NR_NM_Protocol;
 				break;
 			case 104:
-				value2 = Mist.Common.NetResult.COMPLETED_TRIO_TASK;
+				value2 = Mist.Common.NetResult.NR_NM_System;
 				break;
 			case 105:
-				value2 = Mist.Common.NetResult.DUPLICATED_PET_END_TIME;
+				value2 = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 				break;
 			case 106:
-				value2 = Mist.Common.NetResult.SHOP_PRODUCT_SOLD_OUT;
+				value2 = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 				break;
 			case 107:
-				value2 = Mist.Common.NetResult.STAKE_TYPE_FORBIDDEN;
+				value2 = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 				break;
 			case 108:
-				value2 = Mist.Common.NetResult.SPECIAL_EQUIPMENT_PARAM_MISMATCH;
+				value2 = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 				break;
 			case 109:
-				value2 = Mist.Common.NetResult.SPECIAL_EQUIPMENT_NOT_POSSIBLE;
+				value2 = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 				break;
 			case 110:
-				value2 = Mist.Common.NetResult.SPECIAL_EQUIPMENT_COUNT_NOT_ENOUGH;
+				value2 = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 				break;
 			case 111:
-				value2 = Mist.Common.NetResult.ALL_WHEELS_AT_EVERY_SPEED_IN_THIS_GRADE;
+				value2 = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 				break;
 			case 112:
-				value2 = Mist.Common.NetResult.MODULE_NOT_AVAILABLE_IN_THIS_DUNGEON;
+				value2 = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 				break;
 			case 113:
-				value2 = Mist.Common.NetResult.ACCOUNT_LINK_EXIST;
+				value2 = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 				break;
 			case 114:
-				value2 = Mist.Common.NetResult.ACCOUNT_LINK_WEIRD;
+				value2 = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 				break;
 			case 115:
-				value2 = Mist.Common.NetResult.ACCOUNT_LINK_NO_ACCOUNT;
+				value2 = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 				break;
 			case 116:
-				value2 = Mist.Common.NetResult.ACCOUNT_NOT_SAME_CI;
+				value2 = Mist.Common.NetResult.NR_InvalidChatUser;
 				break;
 			case 117:
-				value2 = Mist.Common.NetResult.ACCOUNT_CANT_LINK;
+				value2 = Mist.Common.NetResult.NR_InvalidChannelNumber;
 				break;
 			case 118:
-				value2 = Mist.Common.NetResult.LOGIN_DEACTIVATE;
+				value2 = Mist.Common.NetResult.NR_InvalidGuild;
 				break;
 			case 119:
-				value2 = Mist.Common.NetResult.MODULE_ALREADY_HAS;
+				value2 = Mist.Common.NetResult.NR_BlockPlayer;
 				break;
 			case 120:
-				value2 = Mist.Common.NetResult.CONSUMABLE_ALREADY_DONE;
+				value2 = Mist.Common.NetResult.NR_NotEnoughItemExp;
 				break;
 			case 121:
-				value2 = Mist.Common.NetResult.HORSE_NOT_AVAILABLE_ALL_PLAY;
+				value2 = Mist.Common.NetResult.NR_InvalidAccount;
 				break;
 			case 122:
-				value2 = Mist.Common.NetResult.TOO_MUCH_HORSE;
+				value2 = Mist.Common.NetResult.NR_DBSaveError;
 				break;
 			case 123:
-				value2 = Mist.Common.NetResult.PASS_BEFORE_2TRACK_ROULETTE;
+				value2 = Mist.Common.NetResult.NR_FenretoConnectionErr;
 				break;
 			case 124:
-				value2 = Mist.Common.NetResult.PASS_BEFORE_BDAY_ROULETTE;
+				value2 = Mist.Common.NetResult.NR_FenreToAuthError;
 				break;
 			case 125:
-				value2 = Mist.Common.NetResult.NOT_AVAILABLE_IN_THIS_TRACK;
+				value2 = Mist.Common.NetResult.NR_ERR_SESSION;
 				break;
 			case 126:
-				value2 = Mist.Common.NetResult.NOT_READY_HORSE_IN_THIS_TRACK;
+				value2 = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 				break;
 			case 127:
-				value2 = Mist.Common.NetResult.NOT_SUPPORT_ABILITY;
+				value2 = Mist.Common.NetResult.NR_ERR_SYSTEM;
 				break;
 			case 128:
-				value2 = Mist.Common.NetResult.ALREADY_INSTALLED_BIT;
+				value2 = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 				break;
 			case 129:
-				value2 = Mist.Common.NetResult.BOX_REWARD_ALREADY_DONE;
+				value2 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 				break;
 			case 130:
-				value2 = Mist.Common.NetResult.FEVER_MODE_PLAYABLE;
+				value2 = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 				break;
 			case 131:
-				value2 = Mist.Common.NetResult.NEED_PASS_BEFORE_GRADE_UP;
+				value2 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 				break;
 			case 132:
-				value2 = Mist.Common.NetResult.SPECIAL_EQUIPMENT_MODULE_ALREADY_HAS;
+				value2 = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 				break;
 			case 133:
-				value2 = Mist.Common.NetResult.DISCOVERED_ALL_BETTER_THAN_EDITED;
+				value2 = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 				break;
 			case 134:
-				value2 = Mist.Common.NetResult.RETIRE_CHANGE_WRONG_DATA;
+				value2 = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 				break;
 			case 135:
-				value2 = Mist.Common.NetResult.NO_SOON_RETIRE_DUNGEON;
+				value2 = Mist.Common.NetResult.NR_DuplicatedAccount;
 				break;
 			case 136:
-				value2 = Mist.Common.NetResult.CURRENT_PVE_EVENT_MODE;
+				value2 = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 				break;
 			case 137:
-				value2 = Mist.Common.NetResult.BOX_ALREADY_EXIST_IN_FRIEND_LIST;
+				value2 = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 				break;
 			case 138:
-				value2 = Mist.Common.NetResult.BOX_EXCEED_CAPACITY;
+				value2 = Mist.Common.NetResult.NR_InvalidResourceInfo;
 				break;
 			case 139:
-				value2 = Mist.Common.NetResult.INVALID_BOX;
+				value2 = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 				break;
 			case 140:
-				value2 = Mist.Common.NetResult.NOT_FOUND_BOX;
+				value2 = Mist.Common.NetResult.NR_OverflowRivivalCount;
 				break;
 			case 141:
-				value2 = Mist.Common.NetResult.SEND_GIFT_BOX_DUPLICATED;
+				value2 = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 				break;
 			case 142:
-				value2 = Mist.Common.NetResult.ALREADY_SENT_GIFT_BOX;
+				value2 = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 				break;
 			case 143:
-				value2 = Mist.Common.NetResult.BOX_ALREADY_EXCEED_FRIEND_CAPACITY;
+				value2 = Mist.Common.NetResult.NR_FailStageTimeOver;
 				break;
 			case 144:
-				value2 = Mist.Common.NetResult.NOT_DIG_POSITION_IN_BOARD;
+				value2 = Mist.Common.NetResult.NR_InvalidDungeonType;
 				break;
 			case 145:
-				value2 = Mist.Common.NetResult.NOT_LAST_EVENT_LINE_POSITION;
+				value2 = Mist.Common.NetResult.NR_NotExistFriend;
 				break;
 			case 146:
-				value2 = Mist.Common.NetResult.ALREADY_USED_DIGGING_DEVICE;
+				value2 = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 				break;
 			case 147:
-				value2 = Mist.Common.NetResult.ALREADY_USED_DOUBLE_CHANCE;
+				value2 = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 				break;
 			case 148:
-				value2 = Mist.Common.NetResult.SAME_RANK_KILLER_SELECTED;
+				value2 = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 				break;
 			case 149:
-				value2 = Mist.Common.NetResult.POINT_IS_NOT_ENOUGH;
+				value2 = Mist.Common.NetResult.NR_OverflowFriendCount;
 				break;
 			case 150:
-				value2 = Mist.Common.NetResult.PASS_MAX_COUNT;
+				value2 = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 				break;
 			case 151:
-				value2 = Mist.Common.NetResult.PASS_REFUND_CHANCE_END;
+				value2 = Mist.Common.NetResult.NR_LoginError;
 				break;
 			case 152:
-				value2 = Mist.Common.NetResult.PASS_REFUND_MIN_RANK;
+				value2 = Mist.Common.NetResult.NR_InvisibleShopItem;
 				break;
 			case 153:
-				value2 = Mist.Common.NetResult.BOX_EXCEPTION_END;
+				value2 = Mist.Common.NetResult.NR_InvalidShopSequence;
 				break;
 			case 154:
-				value2 = Mist.Common.NetResult.NOT_OPENED_YET;
+				value2 = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 				break;
 			case 155:
-				value2 = Mist.Common.NetResult.END_OF_PROVIDE_ITEM;
+				value2 = Mist.Common.NetResult.NR_UnusableNickName;
 				break;
 			case 156:
-				value2 = Mist.Common.NetResult.LCC_GUIDE_RESET_FAIL;
+				value2 = Mist.Common.NetResult.NR_ContentsSwitchOff;
 				break;
 			case 157:
-				value2 = Mist.Common.NetResult.YOUR_GRADE_DOES_NOT_AVAILABLE;
+				value2 = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 				break;
 			case 158:
-				value2 = Mist.Common.NetResult.HORSE_NOT_AVAILABLE_IN_THIS_GRADE;
+				value2 = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 				break;
 			case 159:
-				value2 = Mist.Common.NetResult.PASS_REFUND_MONTH_ERROR;
+				value2 = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 				break;
 			case 160:
-				value2 = Mist.Common.NetResult.DUPLICATED_PASS_ID;
+				value2 = Mist.Common.NetResult.NR_GameServerIsFull;
 				break;
 			case 161:
-				value2 = Mist.Common.NetResult.DUPLICATED_PRG_ID;
+				value2 = Mist.Common.NetResult.NR_InvalidParam;
 				break;
 			case 162:
-				value2 = Mist.Common.NetResult.PB_ALREADY_ENTERED;
+				value2 = Mist.Common.NetResult.NR_InvalidSellType;
 				break;
 			case 163:
-				value2 = Mist.Common.NetResult.PB_ENTRY_DEADLINE;
+				value2 = Mist.Common.NetResult.NR_InventoryIsFull;
 				break;
 			case 164:
-				value2 = Mist.Common.NetResult.PB_NOT_ENTERED;
+				value2 = Mist.Common.NetResult.NR_OverPackageLimitCount;
 				break;
 			case 165:
-				value2 = Mist.Common.NetResult.PB_NICKNAME_TYPED_IS_NOT_MATCHED;
+				value2 = Mist.Common.NetResult.NR_NoMorePurchase;
 				break;
 			case 166:
-				value2 = Mist.Common.NetResult.PB_NOT_READY;
+				value2 = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 				break;
 			case 167:
-				value2 = Mist.Common.NetResult.PB_NOT_FOUND_RANK;
+				value2 = Mist.Common.NetResult.NR_ReconnectInSameSession;
 				break;
 			case 168:
-				value2 = Mist.Common.NetResult.PRODUCT_SALE_TERM_ERROR;
+				value2 = Mist.Common.NetResult.NR_InvalidPortraitID;
 				break;
 			case 169:
-				value2 = Mist.Common.NetResult.EXCEPTION_UPDATEDATA;
+				value2 = Mist.Common.NetResult.NR_InvalidAppVersion;
 				break;
 			case 170:
-				value2 = Mist.Common.NetResult.NOT_FOUND_DB;
+				value2 = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 				break;
 			case 171:
-				value2 = Mist.Common.NetResult.FAIL_OVERALL_RESULT;
+				value2 = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 				break;
 			case 172:
-				value2 = Mist.Common.NetResult.FAIL_RESULT_BY_INDIVIDUAL;
+				value2 = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 				break;
 			case 173:
-				value2 = Mist.Common.NetResult.ALREADY_DONE_ACTIVATION;
+				value2 = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 				break;
 			case 174:
-				value2 = Mist.Common.NetResult.PB_ALREADY_RETIRED;
+				value2 = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 				break;
 			case 175:
-				value2 = Mist.Common.NetResult.UNREMOVABLE_COUPON;
+				value2 = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 				break;
 			case 176:
-				value2 = Mist.Common.NetResult.DUPLICATE_COUPON;
+				value2 = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 				break;
 			case 177:
-				value2 = Mist.Common.NetResult.COUPON_NOT_FOUND;
+				value2 = Mist.Common.NetResult.NR_NotClearedPrevStage;
 				break;
 			case 178:
-				value2 = Mist.Common.NetResult.ALREADY_EXTEND_LICENSE_TIME;
+				value2 = Mist.Common.NetResult.NR_ServerChecking;
 				break;
 			case 179:
-				value2 = Mist.Common.NetResult.ALREADY_CANCELED_LICENSE_EXTENSION;
+				value2 = Mist.Common.NetResult.NR_RedisConnectError;
 				break;
 			case 180:
-				value2 = Mist.Common.NetResult.NOT_CANCELABLE_EXTENSION;
+				value2 = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 				break;
 			case 181:
-				value2 = Mist.Common.NetResult.ALREADY_PROMOTED_LICENSE;
+				value2 = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 				break;
 			case 182:
-				value2 = Mist.Common.NetResult.INVALID_LICENSE;
+				value2 = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 				break;
 			case 183:
-				value2 = Mist.Common.NetResult.NOT_PROMOTABLE_STATE;
+				value2 = Mist.Common.NetResult.NR_FullChatChannel;
 				break;
 			case 184:
-				value2 = Mist.Common.NetResult.NOT_PROMOTABLE;
+				value2 = Mist.Common.NetResult.NR_DoReboot;
 				break;
 			default:
 				// Any wire value without a case here throws, so 0, numbers past 184 and gaps in
@@ -637,19 +637,19 @@ public sealed class ProtocolSerializer : TypeModel
 		// ShipCabinStatus in C# leaves the encoding unchanged. A member without a case throws.
 		switch (status)
 		{
-		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.READY:
+		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Protection:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SEARCH:
+		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Duel:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.FAIL:
+		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Occupation:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SUCCESS:
+		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SUCCESS_EX:
+		case Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Selection:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -706,19 +706,19 @@ public sealed class ProtocolSerializer : TypeModel
 				switch (field)
 				{
 				case 1:
-					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.READY;
+					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Protection;
 					break;
 				case 2:
-					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SEARCH;
+					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Duel;
 					break;
 				case 3:
-					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.FAIL;
+					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Occupation;
 					break;
 				case 4:
-					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SUCCESS;
+					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void;
 					break;
 				case 5:
-					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SUCCESS_EX;
+					value2 = Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Selection;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Mist.TreasureDiscoveryShipData.ShipCabinStatus), field);

@@ -67,7 +67,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         int shop_sequence = instance.shop_sequence;
         // Field 1 is always written, even when it is zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(shop_sequence, dest);
         List<int> serial_id_list = instance.serial_id_list;
         if (serial_id_list != null)
@@ -76,7 +76,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             // 2 at all.
             foreach (int item in serial_id_list)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -128,7 +128,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // Read varints until the packed block's declared length is used up. An empty block
                 // adds nothing.
                 SubItemToken val = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt32());
                 }

@@ -38,316 +38,316 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					// anything above 184 reach the default branch and throw.
 					switch (value) {
 					case 1:
-						res = NetResult.Success;
+						res = NetResult.NR_OK;
 						break;
 					case 2:
-						res = NetResult.Fail_NotFoundShopItem;
+						res = NetResult.NR_Error;
 						break;
 					case 3:
-						res = NetResult.Fail_NotEnoughAsset;
+						res = NetResult.NR_InvalidItem;
 						break;
 					case 4:
-						res = NetResult.Fail_InvalidChannel;
+						res = NetResult.NR_InvalidPlayerID;
 						break;
 					case 5:
-						res = NetResult.FailEquipItemNull;
+						res = NetResult.NR_InvalidSecurityKey;
 						break;
 					case 6:
-						res = NetResult.FailInvalidItemCount;
+						res = NetResult.NR_InvalidCharacter;
 						break;
 					case 7:
-						res = NetResult.Fail_AlreadyRentItem;
+						res = NetResult.NR_AlreadyFriend;
 						break;
 					case 9:
-						res = NetResult.Fail_InvalidShopItemCategory;
+						res = NetResult.NR_OverPendingCount;
 						break;
 					case 10:
-						res = NetResult.Fail_PurchaseFailToday;
+						res = NetResult.NR_InvalidFriendID;
 						break;
 					case 11:
-						res = NetResult.Fail_NotMatchShopPrice;
+						res = NetResult.NR_InvalidStageID;
 						break;
 					case 12:
-						res = NetResult.Fail_InvalidMaxStock;
+						res = NetResult.NR_OverStageClearCount;
 						break;
 					case 13:
-						res = NetResult.Fail_OutOfStock;
+						res = NetResult.NR_NoMoreStage;
 						break;
 					case 14:
-						res = NetResult.Fail_InvalidAsset;
+						res = NetResult.NR_InvalidNextStageID;
 						break;
 					case 15:
-						res = NetResult.Fail_NotEnoughAssetForEquip;
+						res = NetResult.NR_InvalidEndGameUser;
 						break;
 					case 16:
-						res = NetResult.Fail_AlreadyExistsFightItemForEquip;
+						res = NetResult.NR_InvalidCertificateKey;
 						break;
 					case 17:
-						res = NetResult.Fail_InvalidEquipSlot;
+						res = NetResult.NR_InvalidStageClearTime;
 						break;
 					case 18:
-						res = NetResult.Fail_AlreadyTimeOverForEquip;
+						res = NetResult.NR_UnusualPlayerEnterStage;
 						break;
 					case 19:
-						res = NetResult.Fail_HasItemForTimelessAssetType;
+						res = NetResult.NR_AlreadyGameStageIn;
 						break;
 					case 20:
-						res = NetResult.Fail_AlreadyBasicUpgradeShopItem;
+						res = NetResult.NR_NotEnoughBattery;
 						break;
 					case 21:
-						res = NetResult.Fail_InvalidUpgradeLevel;
+						res = NetResult.NR_ServerSystemErr;
 						break;
 					case 22:
-						res = NetResult.FailNotExistUpgradeItemList;
+						res = NetResult.NR_ServerDropItemErr;
 						break;
 					case 23:
-						res = NetResult.Fail_InvalidCannotUpgradeItem;
+						res = NetResult.NR_ServerFindDropErr;
 						break;
 					case 24:
-						res = NetResult.Fail_InvalidUpgradeShopItem;
+						res = NetResult.NR_InvalidRewardItemType;
 						break;
 					case 25:
-						res = NetResult.Fail_InvalidUpgradeAssetType;
+						res = NetResult.NR_NotEnoughGold;
 						break;
 					case 26:
-						res = NetResult.Fail_NotItemFunctionType;
+						res = NetResult.NR_NotEnoughGem;
 						break;
 					case 27:
-						res = NetResult.Fail_NotCashShopOpen;
+						res = NetResult.NR_RewardStateError;
 						break;
 					case 28:
-						res = NetResult.Fail_InvalidChannelPurchase;
+						res = NetResult.NR_InvalidSelectionIndex;
 						break;
 					case 29:
-						res = NetResult.Fail_InvalidPlatformPurchase;
+						res = NetResult.NR_InvalidStageMode;
 						break;
 					case 30:
-						res = NetResult.Fail_InvalidLocalePurcahse;
+						res = NetResult.NR_NotEnoughChallengePoint;
 						break;
 					case 31:
-						res = NetResult.Fail_InvalidShopItemPeriodType;
+						res = NetResult.NR_InvalidOccupyItemType;
 						break;
 					case 32:
-						res = NetResult.Fail_NotTimeForShopItemPeriodType;
+						res = NetResult.NR_InvalidEquipType;
 						break;
 					case 33:
-						res = NetResult.Fail_NotEnoughAssetForUpgrade;
+						res = NetResult.NR_InvalidItemID;
 						break;
 					case 34:
-						res = NetResult.Fail_NotEnoughAssetForUpgradeMax;
+						res = NetResult.NR_InitDBError;
 						break;
 					case 35:
-						res = NetResult.Fail_CannotUpgradeAsset;
+						res = NetResult.NR_AlreadyConnectedUser;
 						break;
 					case 36:
-						res = NetResult.Fail_LackLimitLevelAdvPowerItem;
+						res = NetResult.NR_InvalidStageState;
 						break;
 					case 37:
-						res = NetResult.Fail_QuadPackageLimitSaleCount;
+						res = NetResult.NR_OccpyPointFull;
 						break;
 					case 38:
-						res = NetResult.Fail_AlreadyHaveItem;
+						res = NetResult.NR_ItemPowerUpExpFull;
 						break;
 					case 39:
-						res = NetResult.Fail_DoNotHaveUpgradeItem;
+						res = NetResult.NR_NotEnoughPowerupSton;
 						break;
 					case 40:
-						res = NetResult.Fail_NotAloneItem;
+						res = NetResult.NR_InvalidEnchantID;
 						break;
 					case 41:
-						res = NetResult.Fail_InvalidPackageItem;
+						res = NetResult.NR_ItemLevelUpExpFull;
 						break;
 					case 42:
-						res = NetResult.Fail_AlreadyRentHatching;
+						res = NetResult.NR_InvalidUpgradeID;
 						break;
 					case 43:
-						res = NetResult.Fail_CouldNotPurchaseItemUpgradeRoot;
+						res = NetResult.NR_NotEnoughUpgradeSton;
 						break;
 					case 44:
-						res = NetResult.FailCouldNotFindPublishMileagePointToAdd;
+						res = NetResult.NR_MissionFailed;
 						break;
 					case 45:
-						res = NetResult.FailInvalidShopItemArgumentField;
+						res = NetResult.NR_NoInServer;
 						break;
 					case 46:
-						res = NetResult.Fail_InvalidShopItemUsePlatform;
+						res = NetResult.NR_RequireNickName;
 						break;
 					case 47:
-						res = NetResult.FailCouldNotEquipDecidedOnlyOne;
+						res = NetResult.NR_InvalidNickNameLength;
 						break;
 					case 48:
-						res = NetResult.Fail_OutOfStockGroupPurchase;
+						res = NetResult.NR_DuplicatedNickName;
 						break;
 					case 49:
-						res = NetResult.Fail_PurchaseFailTodayGroupPurchase;
+						res = NetResult.NR_InvalidCharacterType;
 						break;
 					case 50:
-						res = NetResult.Fail_AlreadyEquippedSameGroupItem;
+						res = NetResult.NR_DuplicatedCharaterType;
 						break;
 					case 51:
-						res = NetResult.Fail_EquipmentAlreadySetToSelectedItem;
+						res = NetResult.NR_InvalidUserDBID;
 						break;
 					case 52:
-						res = NetResult.Fail_InvalidGroupPurchase;
+						res = NetResult.NR_InvalidActiveSkillID;
 						break;
 					case 53:
-						res = NetResult.Fail_NotRefresh;
+						res = NetResult.NR_FullActiveSkillLevel;
 						break;
 					case 54:
-						res = NetResult.Fail_EquipmentItemNotRefresh;
+						res = NetResult.NR_NotEnoughCharacterLevel;
 						break;
 					case 55:
-						res = NetResult.Fail_ToPurchaseItemNotFoundOwningItem;
+						res = NetResult.NR_InvalidPassiveSkillID;
 						break;
 					case 56:
-						res = NetResult.Fail_CannotRentItemExtensionForSameUpgradeItem;
+						res = NetResult.NR_FullPassiveSkillLevel;
 						break;
 					case 57:
-						res = NetResult.Fail_InvalidAssetCategory;
+						res = NetResult.NR_ClientTimeOut;
 						break;
 					case 58:
-						res = NetResult.Fail_NotFoundCurrentMittenEquipment;
+						res = NetResult.NR_NickNameLengthTooShort;
 						break;
 					case 59:
-						res = NetResult.Fail_NotUseConsumablePrice;
+						res = NetResult.NR_NickNameLengthTooLong;
 						break;
 					case 60:
-						res = NetResult.FailCouldNotPurchaseCollectionLimit;
+						res = NetResult.NR_InvalidChatChannel;
 						break;
 					case 61:
-						res = NetResult.Fail_TimeLimitedSale;
+						res = NetResult.NR_InvalidChangeItemID;
 						break;
 					case 62:
-						res = NetResult.Fail_PackageItemActive;
+						res = NetResult.NR_InvalidMailSerialID;
 						break;
 					case 63:
-						res = NetResult.Fail_CouldNotUpgradeMaterialItem;
+						res = NetResult.NR_InvalidShopItemID;
 						break;
 					case 64:
-						res = NetResult.Fail_NotFoundUpgradeAsset;
+						res = NetResult.NR_NotEnoughPriceValue;
 						break;
 					case 65:
-						res = NetResult.Fail_NotFoundAsset;
+						res = NetResult.NR_InvalidVenderType;
 						break;
 					case 66:
-						res = NetResult.Fail_InvalidLootingStockItemCount;
+						res = NetResult.NR_OverflowReqChallengeRankPageIdx;
 						break;
 					case 67:
-						res = NetResult.Fail_NotRefreshLootingStock;
+						res = NetResult.NR_InvalidChallengeType;
 						break;
 					case 68:
-						res = NetResult.FailNotLobbyActionItem;
+						res = NetResult.NR_NotFoundTargetInfo;
 						break;
 					case 69:
-						res = NetResult.Fail_AlreadySetLootingStock;
+						res = NetResult.NR_NotFoundRankInfo;
 						break;
 					case 70:
-						res = NetResult.Fail_NotFoundFirstPurchaseMessage;
+						res = NetResult.NR_NotFoundChallengeDuelInfo;
 						break;
 					case 71:
-						res = NetResult.Fail_AlreadyActionFirstPurchaseMessage;
+						res = NetResult.NR_NotFoundPlayerBattleInfo;
 						break;
 					case 72:
-						res = NetResult.Fail_InvalidChaosStepID;
+						res = NetResult.NR_AlreadyInChallengeStage;
 						break;
 					case 73:
-						res = NetResult.FailCouldNotFindRandomLimiteSaleItem;
+						res = NetResult.NR_InvalidEndChallengeStage;
 						break;
 					case 74:
-						res = NetResult.FailInvalidTimeForLimiteSaleItem;
+						res = NetResult.NR_FailCertificateKeyCheck;
 						break;
 					case 75:
-						res = NetResult.FailCouldNotAddLimiteSaleItem;
+						res = NetResult.NR_InvalidShopPriceType;
 						break;
 					case 76:
-						res = NetResult.FailFindLimiteSaleItem;
+						res = NetResult.NR_InvalidShopScriptInfo;
 						break;
 					case 77:
-						res = NetResult.Fail_Unknown;
+						res = NetResult.NR_FailCreateItem;
 						break;
 					case 78:
-						res = NetResult.Fail_RanAccount;
+						res = NetResult.NR_InvalidMailStartIdx;
 						break;
 					case 79:
-						res = NetResult.Fail_RanInvite;
+						res = NetResult.NR_NotFoundDetailMailInfo;
 						break;
 					case 80:
-						res = NetResult.Fail_RanFind;
+						res = NetResult.NR_NotFoundStartBuffScript;
 						break;
 					case 81:
-						res = NetResult.Fail_InvalidRequest;
+						res = NetResult.NR_InvalidGoodsType;
 						break;
 					case 82:
-						res = NetResult.Fail_InvalidState;
+						res = NetResult.NR_NotFoundChallengeStage;
 						break;
 					case 83:
-						res = NetResult.Fail_DisableFunctionState;
+						res = NetResult.NR_NotFoundChallengeDuelScript;
 						break;
 					case 84:
-						res = NetResult.Fail_NotExistPackageGift;
+						res = NetResult.NR_ChallengeDuelTimeOver;
 						break;
 					case 85:
-						res = NetResult.Fail_DailyQuestCount;
+						res = NetResult.NR_NotEnoughTicket;
 						break;
 					case 86:
-						res = NetResult.Fail_WeeklyQuestCount;
+						res = NetResult.NR_NotEnoughLoginTimeRewardTime;
 						break;
 					case 87:
-						res = NetResult.Fail_AlreadyAmountReceive;
+						res = NetResult.NR_InvalidMetaForceID;
 						break;
 					case 88:
-						res = NetResult.Fail_NotEgg;
+						res = NetResult.NR_FullMetaForceLevel;
 						break;
 					case 89:
-						res = NetResult.Fail_AlreadyActiveEgg;
+						res = NetResult.NR_NotEnoughMetaForceExp;
 						break;
 					case 90:
-						res = NetResult.Fail_NotFoundCafeSlot;
+						res = NetResult.NR_InvalidMetaForceLevelUpOrder;
 						break;
 					case 91:
-						res = NetResult.Fail_NotEnoughVisitor;
+						res = NetResult.NR_NotEnoughModePoint;
 						break;
 					case 92:
-						res = NetResult.Fail_NotFoundTherapy;
+						res = NetResult.NR_NotEnoughSweepTicket;
 						break;
 					case 93:
-						res = NetResult.Fail_NotCompleteTherapy;
+						res = NetResult.NR_NotClearStage;
 						break;
 					case 94:
-						res = NetResult.Fail_AlreadyActiveTherapy;
+						res = NetResult.NR_FailNotCompleteMission;
 						break;
 					case 95:
-						res = NetResult.Fail_NotActiveNamedMercenary;
+						res = NetResult.NR_NotFoundMissionScript;
 						break;
 					case 96:
-						res = NetResult.Fail_NotFoundMercenaryCandidate;
+						res = NetResult.NR_InvalidMissionRewardType;
 						break;
 					case 97:
-						res = NetResult.Fail_AlreadyContractCandidatesMercenary;
+						res = NetResult.NR_NotFoundContestsShopInfo;
 						break;
 					case 98:
-						res = NetResult.Fail_NotFoundActiveMercenary;
+						res = NetResult.NR_InvalidShopType;
 						break;
 					case 99:
-						res = NetResult.Fail_AlreadyExistsVisitQuest;
+						res = NetResult.NR_NotUsableItem;
 						break;
 					case 100:
-						res = NetResult.Fail_NotOpenTheSlot;
+						res = NetResult.NR_GameScriptErr;
 						break;
 					case 101:
-						res = NetResult.Fail_AlreadyActiveOverPlaySlot;
+						res = NetResult.NR_InvalidShopReqTeamLV;
 						break;
 					case 102:
-						res = NetResult.Fail_NoMatchingAction;
+						res = NetResult.NR_NM_Session;
 						break;
 					case 103:
-						res = NetResult.Fail_DisableEvent;
+						res = NetResult.NR_NM_Protocol;
 						break;
 					case 104:
-						res = NetResult.Fail_NotItemShopPriceType;
+						res = NetResult.NR_NM_System;
 						break;
 					case 105:
-						res = NetResult.Fail_NotFoundShopProductGroup;
+						res = NetResult.NR_NM_InvalidDataFormat;
 						break;
 					// Values 106 to 123 are cast straight to NetResult, so the wire number is used
 					// as the enum's own numeric value. For example, 110 becomes (NetResult)110.
@@ -372,145 +372,145 @@ public sealed partial class ProtocolSerializer : TypeModel {
 						res = (NetResult)value;
 						break;
 					case 124:
-						res = NetResult.Fail_InvalidInventoryItemCount;
+						res = NetResult.NR_FenreToAuthError;
 						break;
 					case 125:
-						res = NetResult.Fail_EquipItemNull;
+						res = NetResult.NR_ERR_SESSION;
 						break;
 					case 126:
-						res = NetResult.Fail_DisableWarpType;
+						res = NetResult.NR_ERR_PROTOCOL;
 						break;
 					case 127:
-						res = NetResult.Fail_NotMatchItemType;
+						res = NetResult.NR_ERR_SYSTEM;
 						break;
 					case 128:
-						res = NetResult.Fail_NotPossibleLimitLevel;
+						res = NetResult.NR_ERR_INVALID_DATA_FORMAT;
 						break;
 					case 129:
-						res = NetResult.Fail_NotEnoughHavingAssetType;
+						res = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 						break;
 					case 130:
-						res = NetResult.Fail_FirstAbilityInPowerSlot;
+						res = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 						break;
 					case 131:
-						res = NetResult.Fail_NotActiveOnceAbility;
+						res = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 						break;
 					case 132:
-						res = NetResult.Fail_ReachMaxAbilityLevel;
+						res = NetResult.NR_ERR_NOT_SUPPORTED;
 						break;
 					case 133:
-						res = NetResult.Fail_InvalidPackageMileageType;
+						res = NetResult.NR_ERR_INVALID_KEY_LENGTH;
 						break;
 					case 134:
-						res = NetResult.Fail_AlreadyExistsLimitCostPurchase;
+						res = NetResult.NR_ERR_TIMEOUT;
 						break;
 					case 135:
-						res = NetResult.Fail_Fail_NotEnoughMainAsset;
+						res = NetResult.NR_DuplicatedAccount;
 						break;
 					case 136:
-						res = NetResult.Fail_AlreadyBingoComplete;
+						res = NetResult.NR_DuplicatedPlayerInfoDB;
 						break;
 					case 137:
-						res = NetResult.Fail_NotCompleteBingo;
+						res = NetResult.NR_DuplicatedPlayerStatusDB;
 						break;
 					case 138:
-						res = NetResult.Fail_NotEmptyBingoSlot;
+						res = NetResult.NR_InvalidResourceInfo;
 						break;
 					case 139:
-						res = NetResult.Fail_NotFoundTimedmessage;
+						res = NetResult.NR_NotEnoughOccupyRewardTime;
 						break;
 					case 140:
-						res = NetResult.Fail_AlreadyReceivedTimedmessage;
+						res = NetResult.NR_OverflowRivivalCount;
 						break;
 					case 141:
-						res = NetResult.Fail_NotFoundConsecutiveLoginQuest;
+						res = NetResult.NR_NotEnoughChallengeEnterCount;
 						break;
 					case 142:
-						res = NetResult.Fail_ReceivedConsecutiveLoginQuest;
+						res = NetResult.NR_NotEnoughMetaForceResource;
 						break;
 					case 143:
-						res = NetResult.Fail_NotConsecutiveLoginQuestTime;
+						res = NetResult.NR_FailStageTimeOver;
 						break;
 					case 144:
-						res = NetResult.Fail_AlreadyReceiveConsecutiveLoginQuest;
+						res = NetResult.NR_InvalidDungeonType;
 						break;
 					case 145:
-						res = NetResult.Fail_NotFoundMercenaryUpgradeCandidate;
+						res = NetResult.NR_NotExistFriend;
 						break;
 					case 146:
-						res = NetResult.Fail_AlreadyUpgradeActiveMercenary;
+						res = NetResult.NR_OverflowFriendInviteCount;
 						break;
 					case 147:
-						res = NetResult.Fail_InvalidUpgradeMercenary;
+						res = NetResult.NR_OverflowFriendDeleteCount;
 						break;
 					case 148:
-						res = NetResult.Fail_NotExistPreCustomSkin;
+						res = NetResult.NR_NotEnoughTimeToSendFriendGift;
 						break;
 					case 149:
-						res = NetResult.Fail_NotEmptyClassPreset;
+						res = NetResult.NR_OverflowFriendCount;
 						break;
 					case 150:
-						res = NetResult.Fail_NotMatchCharacterPreset;
+						res = NetResult.NR_OverflowTargetFriendCount;
 						break;
 					case 151:
-						res = NetResult.Fail_NotFindCharacterPreset;
+						res = NetResult.NR_LoginError;
 						break;
 					case 152:
-						res = NetResult.Fail_NotEquipCommonSlot;
+						res = NetResult.NR_InvisibleShopItem;
 						break;
 					case 153:
-						res = NetResult.Fail_ShortageResource;
+						res = NetResult.NR_InvalidShopSequence;
 						break;
 					case 154:
-						res = NetResult.Fail_LimitSlotRandomBingoQuest;
+						res = NetResult.NR_AlreadyLoadedShopData;
 						break;
 					case 155:
-						res = NetResult.Fail_NotExistRankUpdateMercenary;
+						res = NetResult.NR_UnusableNickName;
 						break;
 					case 156:
-						res = NetResult.Fail_AlreadyPurchaseRankUpdateMercenary;
+						res = NetResult.NR_ContentsSwitchOff;
 						break;
 					case 157:
-						res = NetResult.Fail_NotEnoughResource;
+						res = NetResult.NR_OverFlowFriendGiftRecvCount;
 						break;
 					case 158:
-						res = NetResult.Fail_NotMatchToDaycount;
+						res = NetResult.NR_NotFoundFriendInfoByName;
 						break;
 					case 159:
-						res = NetResult.Fail_NotMatchAdminType;
+						res = NetResult.NR_NotFoundFriendInfoInServer;
 						break;
 					case 160:
-						res = NetResult.Fail_NotFoundTreasureMap;
+						res = NetResult.NR_GameServerIsFull;
 						break;
 					case 161:
-						res = NetResult.Fail_InvalidTreasureType;
+						res = NetResult.NR_InvalidParam;
 						break;
 					case 162:
-						res = NetResult.Fail_ReachMaxCount;
+						res = NetResult.NR_InvalidSellType;
 						break;
 					case 163:
-						res = NetResult.Fail_UnknownExploreLocation;
+						res = NetResult.NR_InventoryIsFull;
 						break;
 					case 164:
-						res = NetResult.Fail_InvalidPickStrategyType;
+						res = NetResult.NR_OverPackageLimitCount;
 						break;
 					case 165:
-						res = NetResult.Fail_LackHaveQuestCount;
+						res = NetResult.NR_NoMorePurchase;
 						break;
 					case 166:
-						res = NetResult.Fail_CouldNotRankUpMonsterWithLimitedLevel;
+						res = NetResult.NR_NotFoundTutorialStepScript;
 						break;
 					case 167:
-						res = NetResult.Fail_NotEnoughMileagePoint;
+						res = NetResult.NR_ReconnectInSameSession;
 						break;
 					case 168:
-						res = NetResult.Fail_InvalidPackageConcurrentRecevie;
+						res = NetResult.NR_InvalidPortraitID;
 						break;
 					case 169:
-						res = NetResult.Fail_InvalidPackageDuplicatePurchase;
+						res = NetResult.NR_InvalidAppVersion;
 						break;
 					case 170:
-						res = NetResult.Fail_InvalidPackageType;
+						res = NetResult.NR_NotEnoughActUpResource;
 						break;
 					// Same direct cast for 171 to 184. Any value in these ranges passes even
 					// without a named member.

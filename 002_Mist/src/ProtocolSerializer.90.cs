@@ -26,555 +26,555 @@ public sealed partial class ProtocolSerializer : TypeModel {
         // the bytes unchanged. A member without a case falls to the default and throws.
         switch (val)
 		{
-			case Mist.Common.NetResult.SUCCESS:
+			case Mist.Common.NetResult.NR_OK:
 				ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case Mist.Common.NetResult.DB_ERROR:
+			case Mist.Common.NetResult.NR_Error:
 				ProtoWriter.WriteInt32((int)2, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SECTOR_INDEX:
+			case Mist.Common.NetResult.NR_InvalidItem:
 				ProtoWriter.WriteInt32((int)3, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYER_PRESET_INDEX:
+			case Mist.Common.NetResult.NR_InvalidPlayerID:
 				ProtoWriter.WriteInt32((int)4, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_USED_PLAYER_PRESET_ASSET:
+			case Mist.Common.NetResult.NR_InvalidSecurityKey:
 				ProtoWriter.WriteInt32((int)5, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_DATA:
+			case Mist.Common.NetResult.NR_InvalidCharacter:
 				ProtoWriter.WriteInt32((int)6, writer);
 				break;
-			case Mist.Common.NetResult.S2C_SERVER_ERROR:
+			case Mist.Common.NetResult.NR_AlreadyFriend:
 				ProtoWriter.WriteInt32((int)7, writer);
 				break;
-			case Mist.Common.NetResult.CS_MARKET_SERVER_ERROR:
+			case Mist.Common.NetResult.NR_OverPendingCount:
 				// No member maps to 8: the number after S2C_SERVER_ERROR's 7 is 9. Every other
 				// case follows the previous one in steps of one, from 1 up to 184.
 				ProtoWriter.WriteInt32((int)9, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_KEY:
+			case Mist.Common.NetResult.NR_InvalidFriendID:
 				ProtoWriter.WriteInt32((int)10, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_NAME:
+			case Mist.Common.NetResult.NR_InvalidStageID:
 				ProtoWriter.WriteInt32((int)11, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_TYPE:
+			case Mist.Common.NetResult.NR_OverStageClearCount:
 				ProtoWriter.WriteInt32((int)12, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_SALE_DATE:
+			case Mist.Common.NetResult.NR_NoMoreStage:
 				ProtoWriter.WriteInt32((int)13, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYER_UID:
+			case Mist.Common.NetResult.NR_InvalidNextStageID:
 				ProtoWriter.WriteInt32((int)14, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PASSIVE_UID:
+			case Mist.Common.NetResult.NR_InvalidEndGameUser:
 				ProtoWriter.WriteInt32((int)15, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_TRIM_UID:
+			case Mist.Common.NetResult.NR_InvalidCertificateKey:
 				ProtoWriter.WriteInt32((int)16, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_DECAL_UID:
+			case Mist.Common.NetResult.NR_InvalidStageClearTime:
 				ProtoWriter.WriteInt32((int)17, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CAST_UID:
+			case Mist.Common.NetResult.NR_UnusualPlayerEnterStage:
 				ProtoWriter.WriteInt32((int)18, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CONSUMABLE_UID:
+			case Mist.Common.NetResult.NR_AlreadyGameStageIn:
 				ProtoWriter.WriteInt32((int)19, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ENERGY:
+			case Mist.Common.NetResult.NR_NotEnoughBattery:
 				ProtoWriter.WriteInt32((int)20, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_MONTHLY_CARD:
+			case Mist.Common.NetResult.NR_ServerSystemErr:
 				ProtoWriter.WriteInt32((int)21, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_ASSET_VALUE:
+			case Mist.Common.NetResult.NR_ServerDropItemErr:
 				ProtoWriter.WriteInt32((int)22, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_ASSET_TYPE:
+			case Mist.Common.NetResult.NR_ServerFindDropErr:
 				ProtoWriter.WriteInt32((int)23, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_MARKET_INVENTORY:
+			case Mist.Common.NetResult.NR_InvalidRewardItemType:
 				ProtoWriter.WriteInt32((int)24, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_INVENTORY_EXPIRATION_DATE:
+			case Mist.Common.NetResult.NR_NotEnoughGold:
 				ProtoWriter.WriteInt32((int)25, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_BOUGHT_PRODUCT:
+			case Mist.Common.NetResult.NR_NotEnoughGem:
 				ProtoWriter.WriteInt32((int)26, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PRODUCT_LIMIT:
+			case Mist.Common.NetResult.NR_RewardStateError:
 				ProtoWriter.WriteInt32((int)27, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ALREADY_OWNED_LIMIT:
+			case Mist.Common.NetResult.NR_InvalidSelectionIndex:
 				ProtoWriter.WriteInt32((int)28, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_PRODUCT_PRICE:
+			case Mist.Common.NetResult.NR_InvalidStageMode:
 				ProtoWriter.WriteInt32((int)29, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYER_POST_DATA:
+			case Mist.Common.NetResult.NR_NotEnoughChallengePoint:
 				ProtoWriter.WriteInt32((int)30, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_POST_EXPIRATION_DATE:
+			case Mist.Common.NetResult.NR_InvalidOccupyItemType:
 				ProtoWriter.WriteInt32((int)31, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYER_POST:
+			case Mist.Common.NetResult.NR_InvalidEquipType:
 				ProtoWriter.WriteInt32((int)32, writer);
 				break;
-			case Mist.Common.NetResult.POST_EXPIRED:
+			case Mist.Common.NetResult.NR_InvalidItemID:
 				ProtoWriter.WriteInt32((int)33, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_POST_ITEM_INDEX:
+			case Mist.Common.NetResult.NR_InitDBError:
 				ProtoWriter.WriteInt32((int)34, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_AAT_GAIN_TIME:
+			case Mist.Common.NetResult.NR_AlreadyConnectedUser:
 				ProtoWriter.WriteInt32((int)35, writer);
 				break;
-			case Mist.Common.NetResult.INCORRECT_COLLECT_AAT:
+			case Mist.Common.NetResult.NR_InvalidStageState:
 				ProtoWriter.WriteInt32((int)36, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_MAIL_INDEX:
+			case Mist.Common.NetResult.NR_OccpyPointFull:
 				ProtoWriter.WriteInt32((int)37, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_COLLECTED_POST:
+			case Mist.Common.NetResult.NR_ItemPowerUpExpFull:
 				ProtoWriter.WriteInt32((int)38, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PASSIVE_SKILL_SLOT:
+			case Mist.Common.NetResult.NR_NotEnoughPowerupSton:
 				ProtoWriter.WriteInt32((int)39, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_EQUIP_PASSIVE_SKILL:
+			case Mist.Common.NetResult.NR_InvalidEnchantID:
 				ProtoWriter.WriteInt32((int)40, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_UNEQUIP_PASSIVE_SKILL:
+			case Mist.Common.NetResult.NR_ItemLevelUpExpFull:
 				ProtoWriter.WriteInt32((int)41, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_LOBBY_PORTRAIT_INDEX:
+			case Mist.Common.NetResult.NR_InvalidUpgradeID:
 				ProtoWriter.WriteInt32((int)42, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYABLE_CASTS:
+			case Mist.Common.NetResult.NR_NotEnoughUpgradeSton:
 				ProtoWriter.WriteInt32((int)43, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYABLE_MASTERY:
+			case Mist.Common.NetResult.NR_MissionFailed:
 				ProtoWriter.WriteInt32((int)44, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ASSIST_CAST_SLOT:
+			case Mist.Common.NetResult.NR_NoInServer:
 				ProtoWriter.WriteInt32((int)45, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_EQUIP_ASSIST_CAST:
+			case Mist.Common.NetResult.NR_RequireNickName:
 				ProtoWriter.WriteInt32((int)46, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_UNEQUIP_ASSIST_CAST:
+			case Mist.Common.NetResult.NR_InvalidNickNameLength:
 				ProtoWriter.WriteInt32((int)47, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ASSIST_CAST_ENCHANT:
+			case Mist.Common.NetResult.NR_DuplicatedNickName:
 				ProtoWriter.WriteInt32((int)48, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_FIND_CASE_RELATED_INFO:
+			case Mist.Common.NetResult.NR_InvalidCharacterType:
 				ProtoWriter.WriteInt32((int)49, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_OPEN_EMPTY_CASE:
+			case Mist.Common.NetResult.NR_DuplicatedCharaterType:
 				ProtoWriter.WriteInt32((int)50, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_OPEN_CASE_WITH_INVALID_TICKET_COUNT:
+			case Mist.Common.NetResult.NR_InvalidUserDBID:
 				ProtoWriter.WriteInt32((int)51, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CRAFT_STUFF_AMOUNT:
+			case Mist.Common.NetResult.NR_InvalidActiveSkillID:
 				ProtoWriter.WriteInt32((int)52, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_BATTERY:
+			case Mist.Common.NetResult.NR_FullActiveSkillLevel:
 				ProtoWriter.WriteInt32((int)53, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_GEM:
+			case Mist.Common.NetResult.NR_NotEnoughCharacterLevel:
 				ProtoWriter.WriteInt32((int)54, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_RESIDUE:
+			case Mist.Common.NetResult.NR_InvalidPassiveSkillID:
 				ProtoWriter.WriteInt32((int)55, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_WISH_CANDLE:
+			case Mist.Common.NetResult.NR_FullPassiveSkillLevel:
 				ProtoWriter.WriteInt32((int)56, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CAST_ENCHANT_TYPE:
+			case Mist.Common.NetResult.NR_ClientTimeOut:
 				ProtoWriter.WriteInt32((int)57, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_ENCHANT_SCROLL:
+			case Mist.Common.NetResult.NR_NickNameLengthTooShort:
 				ProtoWriter.WriteInt32((int)58, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CAST_ENCHANT_LEVEL:
+			case Mist.Common.NetResult.NR_NickNameLengthTooLong:
 				ProtoWriter.WriteInt32((int)59, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYABLE_SKILLS:
+			case Mist.Common.NetResult.NR_InvalidChatChannel:
 				ProtoWriter.WriteInt32((int)60, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SKILL_ENCHANT_TYPE:
+			case Mist.Common.NetResult.NR_InvalidChangeItemID:
 				ProtoWriter.WriteInt32((int)61, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SKILL_ENCHANT_LEVEL:
+			case Mist.Common.NetResult.NR_InvalidMailSerialID:
 				ProtoWriter.WriteInt32((int)62, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CRAFT_SCROLL_TYPE:
+			case Mist.Common.NetResult.NR_InvalidShopItemID:
 				ProtoWriter.WriteInt32((int)63, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLAYER_SIGIL:
+			case Mist.Common.NetResult.NR_NotEnoughPriceValue:
 				ProtoWriter.WriteInt32((int)64, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_FRIEND_PLAYER:
+			case Mist.Common.NetResult.NR_InvalidVenderType:
 				ProtoWriter.WriteInt32((int)65, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_FRAME_ACTION_INFO_DATA:
+			case Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx:
 				ProtoWriter.WriteInt32((int)66, writer);
 				break;
-			case Mist.Common.NetResult.SAME_HONOR:
+			case Mist.Common.NetResult.NR_InvalidChallengeType:
 				ProtoWriter.WriteInt32((int)67, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_HONOR_STATE_ON:
+			case Mist.Common.NetResult.NR_NotFoundTargetInfo:
 				ProtoWriter.WriteInt32((int)68, writer);
 				break;
-			case Mist.Common.NetResult.NO_HONOR_TARGET:
+			case Mist.Common.NetResult.NR_NotFoundRankInfo:
 				ProtoWriter.WriteInt32((int)69, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_OWNED_SLOT:
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo:
 				ProtoWriter.WriteInt32((int)70, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_COMMON_EMOTICON:
+			case Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo:
 				ProtoWriter.WriteInt32((int)71, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_CUSTOM_EMOTICON:
+			case Mist.Common.NetResult.NR_AlreadyInChallengeStage:
 				ProtoWriter.WriteInt32((int)72, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_EQUIP_INDEX:
+			case Mist.Common.NetResult.NR_InvalidEndChallengeStage:
 				ProtoWriter.WriteInt32((int)73, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_TOTEM:
+			case Mist.Common.NetResult.NR_FailCertificateKeyCheck:
 				ProtoWriter.WriteInt32((int)74, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_TOTEM_SLOT_TYPE:
+			case Mist.Common.NetResult.NR_InvalidShopPriceType:
 				ProtoWriter.WriteInt32((int)75, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_AAT_TIME:
+			case Mist.Common.NetResult.NR_InvalidShopScriptInfo:
 				ProtoWriter.WriteInt32((int)76, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_TOTEM_COMBINATION_COUNT:
+			case Mist.Common.NetResult.NR_FailCreateItem:
 				ProtoWriter.WriteInt32((int)77, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SUB_DECAL_UID:
+			case Mist.Common.NetResult.NR_InvalidMailStartIdx:
 				ProtoWriter.WriteInt32((int)78, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_INV_SHOP_TYPE:
+			case Mist.Common.NetResult.NR_NotFoundDetailMailInfo:
 				ProtoWriter.WriteInt32((int)79, writer);
 				break;
-			case Mist.Common.NetResult.S2C_YOU_ARE_NOT_TARGET_OWNER:
+			case Mist.Common.NetResult.NR_NotFoundStartBuffScript:
 				ProtoWriter.WriteInt32((int)80, writer);
 				break;
-			case Mist.Common.NetResult.S2C_YOUR_HONOR_POINTS_ARE_FULL:
+			case Mist.Common.NetResult.NR_InvalidGoodsType:
 				ProtoWriter.WriteInt32((int)81, writer);
 				break;
-			case Mist.Common.NetResult.S2C_YOUR_HONOR_POINTS_ARE_BELOW_ZERO:
+			case Mist.Common.NetResult.NR_NotFoundChallengeStage:
 				ProtoWriter.WriteInt32((int)82, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXIST_CONTENTS_SHOP_ITEM:
+			case Mist.Common.NetResult.NR_NotFoundChallengeDuelScript:
 				ProtoWriter.WriteInt32((int)83, writer);
 				break;
-			case Mist.Common.NetResult.SERVER_NOT_ACCESSED_GLOBAL_DATA:
+			case Mist.Common.NetResult.NR_ChallengeDuelTimeOver:
 				ProtoWriter.WriteInt32((int)84, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXIST_LIMITED_CONTENTS_SHOP:
+			case Mist.Common.NetResult.NR_NotEnoughTicket:
 				ProtoWriter.WriteInt32((int)85, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENABLED_CONTENTS_SHOP_ITEM:
+			case Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime:
 				ProtoWriter.WriteInt32((int)86, writer);
 				break;
-			case Mist.Common.NetResult.NOT_LOADED_CONTENTS_SHOP:
+			case Mist.Common.NetResult.NR_InvalidMetaForceID:
 				ProtoWriter.WriteInt32((int)87, writer);
 				break;
-			case Mist.Common.NetResult.NOT_LOADED_BONUS_SHOP:
+			case Mist.Common.NetResult.NR_FullMetaForceLevel:
 				ProtoWriter.WriteInt32((int)88, writer);
 				break;
-			case Mist.Common.NetResult.NOT_LOADED_LIMITED_CONTENTS_SHOP:
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceExp:
 				ProtoWriter.WriteInt32((int)89, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_ANY_SHOP_ITEM_BUY:
+			case Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder:
 				ProtoWriter.WriteInt32((int)90, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_ENOUGH_PACKAGE_COUNT:
+			case Mist.Common.NetResult.NR_NotEnoughModePoint:
 				ProtoWriter.WriteInt32((int)91, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ALREADY_HAVE_MONTHLY_CARD:
+			case Mist.Common.NetResult.NR_NotEnoughSweepTicket:
 				ProtoWriter.WriteInt32((int)92, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_HAVE_MONTHLY_CARD:
+			case Mist.Common.NetResult.NR_NotClearStage:
 				ProtoWriter.WriteInt32((int)93, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXIST_ACTIVE_SHOP:
+			case Mist.Common.NetResult.NR_FailNotCompleteMission:
 				ProtoWriter.WriteInt32((int)94, writer);
 				break;
-			case Mist.Common.NetResult.MISSED_FOR_FOLDER_STAMP:
+			case Mist.Common.NetResult.NR_NotFoundMissionScript:
 				ProtoWriter.WriteInt32((int)95, writer);
 				break;
-			case Mist.Common.NetResult.MISSED_FOR_ACHIEVEMENT_TAG:
+			case Mist.Common.NetResult.NR_InvalidMissionRewardType:
 				ProtoWriter.WriteInt32((int)96, writer);
 				break;
-			case Mist.Common.NetResult.MISSED_FOR_ACHIEVEMENT_PAGE:
+			case Mist.Common.NetResult.NR_NotFoundContestsShopInfo:
 				ProtoWriter.WriteInt32((int)97, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_OPEN_FOLDER:
+			case Mist.Common.NetResult.NR_InvalidShopType:
 				ProtoWriter.WriteInt32((int)98, writer);
 				break;
-			case Mist.Common.NetResult.NOT_YET_OPEN_FOLDER:
+			case Mist.Common.NetResult.NR_NotUsableItem:
 				ProtoWriter.WriteInt32((int)99, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_FOLDER_CLOSING_TIME:
+			case Mist.Common.NetResult.NR_GameScriptErr:
 				ProtoWriter.WriteInt32((int)100, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_EXISTED_FOLDER:
+			case Mist.Common.NetResult.NR_InvalidShopReqTeamLV:
 				ProtoWriter.WriteInt32((int)101, writer);
 				break;
-			case Mist.Common.NetResult.S2C_ERROR_INVALID_FOLDER_STAMP_MODE:
+			case Mist.Common.NetResult.NR_NM_Session:
 				ProtoWriter.WriteInt32((int)102, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ZERO_DISCOUNT_VALUE:
+			case Mist.Common.NetResult.NR_NM_Protocol:
 				ProtoWriter.WriteInt32((int)103, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_OVER_IN_MAX_LEVEL:
+			case Mist.Common.NetResult.NR_NM_System:
 				ProtoWriter.WriteInt32((int)104, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PARAM_MYSHOP_TYPE:
+			case Mist.Common.NetResult.NR_NM_InvalidDataFormat:
 				ProtoWriter.WriteInt32((int)105, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ZERO_INVENTORY_MYSHOP:
+			case Mist.Common.NetResult.NR_NM_NotExistGameToken:
 				ProtoWriter.WriteInt32((int)106, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_DISCOUNT_MAX_PRICE:
+			case Mist.Common.NetResult.NR_NM_NotLatestGameToken:
 				ProtoWriter.WriteInt32((int)107, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_CURRENCY:
+			case Mist.Common.NetResult.NR_InvalidTimeContainerID:
 				ProtoWriter.WriteInt32((int)108, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_ALL_SAME_MYSHOP:
+			case Mist.Common.NetResult.NR_HaveNoItemToConsume:
 				ProtoWriter.WriteInt32((int)109, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_UNKNOWN_MYSHOP_TYPE:
+			case Mist.Common.NetResult.NR_FailedToDefaultItemCreation:
 				ProtoWriter.WriteInt32((int)110, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_EMPTY_MYSHOP_LIST:
+			case Mist.Common.NetResult.NR_FailedToMetaforceDBCreation:
 				ProtoWriter.WriteInt32((int)111, writer);
 				break;
-			case Mist.Common.NetResult.PLAYER_STATE_INVALID:
+			case Mist.Common.NetResult.NR_FailedToDefaultActiveSkill:
 				ProtoWriter.WriteInt32((int)112, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_BLOCKED_PET_FRIEND:
+			case Mist.Common.NetResult.NR_FailedToDefaultBattery:
 				ProtoWriter.WriteInt32((int)113, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_TARGET_HONOR_STATE_OFF:
+			case Mist.Common.NetResult.NR_CouldNotFoundDefaultHero:
 				ProtoWriter.WriteInt32((int)114, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_COLLECTED_TARGET_POST:
+			case Mist.Common.NetResult.NR_AlreadyEnterChannel:
 				ProtoWriter.WriteInt32((int)115, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SELECTED_COUNT:
+			case Mist.Common.NetResult.NR_InvalidChatUser:
 				ProtoWriter.WriteInt32((int)116, writer);
 				break;
-			case Mist.Common.NetResult.CAST_IN_FOLDER_OPEND_CAN_NOT_EXTRACT:
+			case Mist.Common.NetResult.NR_InvalidChannelNumber:
 				ProtoWriter.WriteInt32((int)117, writer);
 				break;
-			case Mist.Common.NetResult.CAST_IN_CHARACTER_CAN_NOT_EXTRACT:
+			case Mist.Common.NetResult.NR_InvalidGuild:
 				ProtoWriter.WriteInt32((int)118, writer);
 				break;
-			case Mist.Common.NetResult.CAST_IN_CONDITION_CAN_NOT_EXTRACT:
+			case Mist.Common.NetResult.NR_BlockPlayer:
 				ProtoWriter.WriteInt32((int)119, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENCHANT_OF_ALL_CHECKED_ALL_CAST:
+			case Mist.Common.NetResult.NR_NotEnoughItemExp:
 				ProtoWriter.WriteInt32((int)120, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXIST_SKILLINFO:
+			case Mist.Common.NetResult.NR_InvalidAccount:
 				ProtoWriter.WriteInt32((int)121, writer);
 				break;
-			case Mist.Common.NetResult.THIS_CASE_IS_EMPTY:
+			case Mist.Common.NetResult.NR_DBSaveError:
 				ProtoWriter.WriteInt32((int)122, writer);
 				break;
-			case Mist.Common.NetResult.PLAYER_NOT_FOUND:
+			case Mist.Common.NetResult.NR_FenretoConnectionErr:
 				ProtoWriter.WriteInt32((int)123, writer);
 				break;
-			case Mist.Common.NetResult.S2C_ALREADY_EXIST_CLAN_NAME:
+			case Mist.Common.NetResult.NR_FenreToAuthError:
 				ProtoWriter.WriteInt32((int)124, writer);
 				break;
-			case Mist.Common.NetResult.S2C_HAS_CLAN_ALREADY:
+			case Mist.Common.NetResult.NR_ERR_SESSION:
 				ProtoWriter.WriteInt32((int)125, writer);
 				break;
-			case Mist.Common.NetResult.GONE_CLAN_MEMBER:
+			case Mist.Common.NetResult.NR_ERR_PROTOCOL:
 				ProtoWriter.WriteInt32((int)126, writer);
 				break;
-			case Mist.Common.NetResult.NOT_REQUEST_JOIN_CLAN:
+			case Mist.Common.NetResult.NR_ERR_SYSTEM:
 				ProtoWriter.WriteInt32((int)127, writer);
 				break;
-			case Mist.Common.NetResult.S2C_FULL_MEMBER_CLAN:
+			case Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT:
 				ProtoWriter.WriteInt32((int)128, writer);
 				break;
-			case Mist.Common.NetResult.ALREADY_JOIN_CLAN:
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN:
 				ProtoWriter.WriteInt32((int)129, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXIST_CLAN:
+			case Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN:
 				ProtoWriter.WriteInt32((int)130, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_PLAYER_LIMIT_LEVEL:
+			case Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO:
 				ProtoWriter.WriteInt32((int)131, writer);
 				break;
-			case Mist.Common.NetResult.HAS_NO_FREE_RECALL_COUNT:
+			case Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED:
 				ProtoWriter.WriteInt32((int)132, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_EXP_NOT_ENOUGH:
+			case Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH:
 				ProtoWriter.WriteInt32((int)133, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_GOLD_NOT_ENOUGH:
+			case Mist.Common.NetResult.NR_ERR_TIMEOUT:
 				ProtoWriter.WriteInt32((int)134, writer);
 				break;
-			case Mist.Common.NetResult.USEABLE_CLAN_GRADE_ONLY_HIGH:
+			case Mist.Common.NetResult.NR_DuplicatedAccount:
 				ProtoWriter.WriteInt32((int)135, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_AUTHORITY_LEADER_ONLY:
+			case Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB:
 				ProtoWriter.WriteInt32((int)136, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_AUTHORITY_SUBMASTER_ONLY:
+			case Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB:
 				ProtoWriter.WriteInt32((int)137, writer);
 				break;
-			case Mist.Common.NetResult.GENIUS_EMBLEM_NOT_ENOUGH:
+			case Mist.Common.NetResult.NR_InvalidResourceInfo:
 				ProtoWriter.WriteInt32((int)138, writer);
 				break;
-			case Mist.Common.NetResult.CANNOT_FIND_MAIL:
+			case Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime:
 				ProtoWriter.WriteInt32((int)139, writer);
 				break;
-			case Mist.Common.NetResult.MARKET_GONE_PLAYER_STATE:
+			case Mist.Common.NetResult.NR_OverflowRivivalCount:
 				ProtoWriter.WriteInt32((int)140, writer);
 				break;
-			case Mist.Common.NetResult.MARKET_LIMIT_CHARACTER_LEVEL:
+			case Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount:
 				ProtoWriter.WriteInt32((int)141, writer);
 				break;
-			case Mist.Common.NetResult.MARKET_NOT_FOUND_CHARACTER_INFO:
+			case Mist.Common.NetResult.NR_NotEnoughMetaForceResource:
 				ProtoWriter.WriteInt32((int)142, writer);
 				break;
-			case Mist.Common.NetResult.WRONG_ACCESS_CHARACTER:
+			case Mist.Common.NetResult.NR_FailStageTimeOver:
 				ProtoWriter.WriteInt32((int)143, writer);
 				break;
-			case Mist.Common.NetResult.GONE_SUPER_PACK_NEED_SHOP_KEY:
+			case Mist.Common.NetResult.NR_InvalidDungeonType:
 				ProtoWriter.WriteInt32((int)144, writer);
 				break;
-			case Mist.Common.NetResult.NOT_EXISTED_ITEM_IN_SALE_SET:
+			case Mist.Common.NetResult.NR_NotExistFriend:
 				ProtoWriter.WriteInt32((int)145, writer);
 				break;
-			case Mist.Common.NetResult.DONT_MATCH_ITEM_SET_INFO:
+			case Mist.Common.NetResult.NR_OverflowFriendInviteCount:
 				ProtoWriter.WriteInt32((int)146, writer);
 				break;
-			case Mist.Common.NetResult.PLAYER_SETTING_INVALID:
+			case Mist.Common.NetResult.NR_OverflowFriendDeleteCount:
 				ProtoWriter.WriteInt32((int)147, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_DEVICE_ID_SIZE:
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift:
 				ProtoWriter.WriteInt32((int)148, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_PLATFORM_NAME_SIZE:
+			case Mist.Common.NetResult.NR_OverflowFriendCount:
 				ProtoWriter.WriteInt32((int)149, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_DEVICE_TYPE_SIZE:
+			case Mist.Common.NetResult.NR_OverflowTargetFriendCount:
 				ProtoWriter.WriteInt32((int)150, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_BOOL_TYPE:
+			case Mist.Common.NetResult.NR_LoginError:
 				ProtoWriter.WriteInt32((int)151, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_BUNDLE_FILE_TYPE:
+			case Mist.Common.NetResult.NR_InvisibleShopItem:
 				ProtoWriter.WriteInt32((int)152, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_SELECTED_AVATAR_TYPE:
+			case Mist.Common.NetResult.NR_InvalidShopSequence:
 				ProtoWriter.WriteInt32((int)153, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_GPS_DISTANCE:
+			case Mist.Common.NetResult.NR_AlreadyLoadedShopData:
 				ProtoWriter.WriteInt32((int)154, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_MESSAGE_FORMAT:
+			case Mist.Common.NetResult.NR_UnusableNickName:
 				ProtoWriter.WriteInt32((int)155, writer);
 				break;
-			case Mist.Common.NetResult.NO_BLOCK_ANTI_HACK:
+			case Mist.Common.NetResult.NR_ContentsSwitchOff:
 				ProtoWriter.WriteInt32((int)156, writer);
 				break;
-			case Mist.Common.NetResult.CLOSED_BOARD:
+			case Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount:
 				ProtoWriter.WriteInt32((int)157, writer);
 				break;
-			case Mist.Common.NetResult.NOT_ENOUGH_ENGRAVED:
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoByName:
 				ProtoWriter.WriteInt32((int)158, writer);
 				break;
-			case Mist.Common.NetResult.ANOTHER_JOB_WAS_DONE_ALREADY:
+			case Mist.Common.NetResult.NR_NotFoundFriendInfoInServer:
 				ProtoWriter.WriteInt32((int)159, writer);
 				break;
-			case Mist.Common.NetResult.ANTI_HACK_COLLISION:
+			case Mist.Common.NetResult.NR_GameServerIsFull:
 				ProtoWriter.WriteInt32((int)160, writer);
 				break;
-			case Mist.Common.NetResult.INVALID_RANDOM_ASSET_TYPE:
+			case Mist.Common.NetResult.NR_InvalidParam:
 				ProtoWriter.WriteInt32((int)161, writer);
 				break;
-			case Mist.Common.NetResult.GONE_PLAYER_PRESET_INDEX:
+			case Mist.Common.NetResult.NR_InvalidSellType:
 				ProtoWriter.WriteInt32((int)162, writer);
 				break;
-			case Mist.Common.NetResult.GONE_PRESET_PLAYABLE_INFO:
+			case Mist.Common.NetResult.NR_InventoryIsFull:
 				ProtoWriter.WriteInt32((int)163, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_AUTHORITY_ONLY:
+			case Mist.Common.NetResult.NR_OverPackageLimitCount:
 				ProtoWriter.WriteInt32((int)164, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_ASSET_NOT_ENOUGH:
+			case Mist.Common.NetResult.NR_NoMorePurchase:
 				ProtoWriter.WriteInt32((int)165, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_PERSONNEL:
+			case Mist.Common.NetResult.NR_NotFoundTutorialStepScript:
 				ProtoWriter.WriteInt32((int)166, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_LIMIT_BOARD_SIZE:
+			case Mist.Common.NetResult.NR_ReconnectInSameSession:
 				ProtoWriter.WriteInt32((int)167, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_ASSET_EASY_MANAGEABLE:
+			case Mist.Common.NetResult.NR_InvalidPortraitID:
 				ProtoWriter.WriteInt32((int)168, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_CLIENT_DATA_INCORRECT:
+			case Mist.Common.NetResult.NR_InvalidAppVersion:
 				ProtoWriter.WriteInt32((int)169, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_MEMBER_EXPIRATION_DATE:
+			case Mist.Common.NetResult.NR_NotEnoughActUpResource:
 				ProtoWriter.WriteInt32((int)170, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_NOT_ENOUGH_SLOT:
+			case Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct:
 				ProtoWriter.WriteInt32((int)171, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_BLESS_COUNT:
+			case Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest:
 				ProtoWriter.WriteInt32((int)172, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_BLESS_EFFECT:
+			case Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest:
 				ProtoWriter.WriteInt32((int)173, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_LEVEL_COUNT:
+			case Mist.Common.NetResult.NR_NotInProgressPlatformQuest:
 				ProtoWriter.WriteInt32((int)174, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_CASH_COUNT:
+			case Mist.Common.NetResult.NR_InvalidPlatformQuestID:
 				ProtoWriter.WriteInt32((int)175, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_CASH_COST:
+			case Mist.Common.NetResult.NR_NotEnoughTeamLevel:
 				ProtoWriter.WriteInt32((int)176, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_CASH_AMOUNT:
+			case Mist.Common.NetResult.NR_NotClearedPrevStage:
 				ProtoWriter.WriteInt32((int)177, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_HASH_LEVEL:
+			case Mist.Common.NetResult.NR_ServerChecking:
 				ProtoWriter.WriteInt32((int)178, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_PATTERN_CASH:
+			case Mist.Common.NetResult.NR_RedisConnectError:
 				ProtoWriter.WriteInt32((int)179, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_OPEN_LEVEL:
+			case Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy:
 				ProtoWriter.WriteInt32((int)180, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_OPEN_GRADE:
+			case Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo:
 				ProtoWriter.WriteInt32((int)181, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_SLOT_LEVEL:
+			case Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType:
 				ProtoWriter.WriteInt32((int)182, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_INVALID_CHEEP_LEVEL:
+			case Mist.Common.NetResult.NR_FullChatChannel:
 				ProtoWriter.WriteInt32((int)183, writer);
 				break;
-			case Mist.Common.NetResult.CLAN_CANT_CHANGE_DONE:
+			case Mist.Common.NetResult.NR_DoReboot:
 				ProtoWriter.WriteInt32((int)184, writer);
 				break;
 			default:

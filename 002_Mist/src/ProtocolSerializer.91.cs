@@ -42,553 +42,553 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // 184 maps to ACCOUNT_DELETE_FAIL. It is tested inside the default branch
                     // rather than as its own case, with the same effect as a case label.
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_DELETE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_DoReboot;
                     break;
                 case 1:
-                    value2 = global::Mist.Common.NetResult.SUCCESS;
+                    value2 = global::Mist.Common.NetResult.NR_OK;
                     break;
                 case 2:
-                    value2 = global::Mist.Common.NetResult.CANNOT_BUY;
+                    value2 = global::Mist.Common.NetResult.NR_Error;
                     break;
                 case 3:
-                    value2 = global::Mist.Common.NetResult.ALREADY_BOUGHT;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidItem;
                     break;
                 case 4:
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_NOT_EXIST;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidPlayerID;
                     break;
                 case 5:
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_NOT_EMPTY;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
                     break;
                 case 6:
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_STATE_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidCharacter;
                     break;
                 case 7:
-                    value2 = global::Mist.Common.NetResult.NOT_ENOUGH_CURRENCY;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyFriend;
                     break;
                 case 9:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_EXIST;
+                    value2 = global::Mist.Common.NetResult.NR_OverPendingCount;
                     break;
                 case 10:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_SPACE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidFriendID;
                     break;
                 case 11:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_LENGTH_OVER;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidStageID;
                     break;
                 case 12:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_LENGTH_LESS;
+                    value2 = global::Mist.Common.NetResult.NR_OverStageClearCount;
                     break;
                 case 13:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_CHAR_ALLOW;
+                    value2 = global::Mist.Common.NetResult.NR_NoMoreStage;
                     break;
                 case 14:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_FOUL_WORD;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidNextStageID;
                     break;
                 case 15:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_INVALID_FORM;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
                     break;
                 case 16:
-                    value2 = global::Mist.Common.NetResult.INSERT_NEW_ACCOUNT_CONFLICT;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
                     break;
                 case 17:
-                    value2 = global::Mist.Common.NetResult.ERASE_ACCOUNT_FAILED;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
                     break;
                 case 18:
-                    value2 = global::Mist.Common.NetResult.CREATE_BASE_AVATOR_FAILED;
+                    value2 = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                     break;
                 case 19:
-                    value2 = global::Mist.Common.NetResult.INSERT_ACCOUNT_MORE_THAN_MAX;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
                     break;
                 case 20:
-                    value2 = global::Mist.Common.NetResult.INSERT_ACCOUNT_UNDEFINE;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughBattery;
                     break;
                 case 21:
-                    value2 = global::Mist.Common.NetResult.INSERT_ASSET_CONFLICT;
+                    value2 = global::Mist.Common.NetResult.NR_ServerSystemErr;
                     break;
                 case 22:
-                    value2 = global::Mist.Common.NetResult.INSERT_ASSET_UNDEFINE;
+                    value2 = global::Mist.Common.NetResult.NR_ServerDropItemErr;
                     break;
                 case 23:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_MAX_UPDATE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_ServerFindDropErr;
                     break;
                 case 24:
-                    value2 = global::Mist.Common.NetResult.CHANGE_NICKNAME_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
                     break;
                 case 25:
-                    value2 = global::Mist.Common.NetResult.STORE_DB_PROCEDURE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughGold;
                     break;
                 case 26:
-                    value2 = global::Mist.Common.NetResult.STORE_AUTH_HTTP_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughGem;
                     break;
                 case 27:
-                    value2 = global::Mist.Common.NetResult.STORE_DB_INVALID_RESULT;
+                    value2 = global::Mist.Common.NetResult.NR_RewardStateError;
                     break;
                 case 28:
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
                     break;
                 case 29:
-                    value2 = global::Mist.Common.NetResult.AVATOR_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidStageMode;
                     break;
                 case 30:
-                    value2 = global::Mist.Common.NetResult.ASSET_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                     break;
                 case 31:
-                    value2 = global::Mist.Common.NetResult.ITEM_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
                     break;
                 case 32:
-                    value2 = global::Mist.Common.NetResult.CHALLENGE_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidEquipType;
                     break;
                 case 33:
-                    value2 = global::Mist.Common.NetResult.QUEST_ERASE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidItemID;
                     break;
                 case 34:
-                    value2 = global::Mist.Common.NetResult.CHALLENGE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InitDBError;
                     break;
                 case 35:
-                    value2 = global::Mist.Common.NetResult.QUEST_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
                     break;
                 case 36:
-                    value2 = global::Mist.Common.NetResult.RAID_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidStageState;
                     break;
                 case 37:
-                    value2 = global::Mist.Common.NetResult.VICTIM_MOVED;
+                    value2 = global::Mist.Common.NetResult.NR_OccpyPointFull;
                     break;
                 case 38:
-                    value2 = global::Mist.Common.NetResult.CHALLENGE_EXPIRED;
+                    value2 = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                     break;
                 case 39:
-                    value2 = global::Mist.Common.NetResult.GOODS_CAN_NOT_BUY;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                     break;
                 case 40:
-                    value2 = global::Mist.Common.NetResult.GOODS_ALREADY_BOUGHT;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidEnchantID;
                     break;
                 case 41:
-                    value2 = global::Mist.Common.NetResult.GOODS_NOT_ENOUGH_CURRENCY;
+                    value2 = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                     break;
                 case 42:
-                    value2 = global::Mist.Common.NetResult.JEWEL_CAN_NOT_BUY;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
                     break;
                 case 43:
-                    value2 = global::Mist.Common.NetResult.NOT_ENOUGH_JEWEL;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                     break;
                 case 44:
-                    value2 = global::Mist.Common.NetResult.UNION_MAX_MEMBER_INVITE;
+                    value2 = global::Mist.Common.NetResult.NR_MissionFailed;
                     break;
                 case 45:
-                    value2 = global::Mist.Common.NetResult.WORDS_ARE_NULL;
+                    value2 = global::Mist.Common.NetResult.NR_NoInServer;
                     break;
                 case 46:
-                    value2 = global::Mist.Common.NetResult.WORDS_ARE_NOT_SAME;
+                    value2 = global::Mist.Common.NetResult.NR_RequireNickName;
                     break;
                 case 47:
-                    value2 = global::Mist.Common.NetResult.NOT_CONTAIN_ENGLISH;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
                     break;
                 case 48:
-                    value2 = global::Mist.Common.NetResult.NOT_CONTAIN_DIGIT;
+                    value2 = global::Mist.Common.NetResult.NR_DuplicatedNickName;
                     break;
                 case 49:
-                    value2 = global::Mist.Common.NetResult.NOT_CONTAIN_DIGIT_AND_ENGLISH;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidCharacterType;
                     break;
                 case 50:
-                    value2 = global::Mist.Common.NetResult.SPACE_ARE_PASSWORD_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
                     break;
                 case 51:
-                    value2 = global::Mist.Common.NetResult.PASSWORD_ARE_NULL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidUserDBID;
                     break;
                 case 52:
-                    value2 = global::Mist.Common.NetResult.PASSWORD_TOO_LONG;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
                     break;
                 case 53:
-                    value2 = global::Mist.Common.NetResult.PASSWORD_TOO_SHORT;
+                    value2 = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
                     break;
                 case 54:
-                    value2 = global::Mist.Common.NetResult.INVALID_EMAIL_ADDR;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                     break;
                 case 55:
-                    value2 = global::Mist.Common.NetResult.EXIST_EMAIL_ADDR;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                     break;
                 case 56:
-                    value2 = global::Mist.Common.NetResult.INVALID_EMAIL_PASSWORD_LEN;
+                    value2 = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                     break;
                 case 57:
-                    value2 = global::Mist.Common.NetResult.EMAIL_PASSWORD_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_ClientTimeOut;
                     break;
                 case 58:
-                    value2 = global::Mist.Common.NetResult.EMAIL_EXIST_ACCOUNT;
+                    value2 = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
                     break;
                 case 59:
-                    value2 = global::Mist.Common.NetResult.INVAILD_STORE_TYPE;
+                    value2 = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
                     break;
                 case 60:
-                    value2 = global::Mist.Common.NetResult.INVALID_PACKAGE_NAME;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidChatChannel;
                     break;
                 case 61:
-                    value2 = global::Mist.Common.NetResult.STORE_SERVICE_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
                     break;
                 case 62:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_LOGIN_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
                     break;
                 case 63:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_GAME_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopItemID;
                     break;
                 case 64:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_FRIEND_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
                     break;
                 case 65:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_RAID_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidVenderType;
                     break;
                 case 66:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_CHALLENGE_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                     break;
                 case 67:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_AUTH_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidChallengeType;
                     break;
                 case 68:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_SETTING_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
                     break;
                 case 69:
-                    value2 = global::Mist.Common.NetResult.SEND_PROTOCOL_FAIL_STORE_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
                     break;
                 case 70:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_LOGIN_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                     break;
                 case 71:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_GAME_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                     break;
                 case 72:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_FRIEND_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                     break;
                 case 73:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_RAID_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                     break;
                 case 74:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_CHALLENGE_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                     break;
                 case 75:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_AUTH_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
                     break;
                 case 76:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_SETTING_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                     break;
                 case 77:
-                    value2 = global::Mist.Common.NetResult.NOT_CONNECTED_STORE_SOCKET;
+                    value2 = global::Mist.Common.NetResult.NR_FailCreateItem;
                     break;
                 case 78:
-                    value2 = global::Mist.Common.NetResult.INVALID_UUID;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
                     break;
                 case 79:
-                    value2 = global::Mist.Common.NetResult.VERSION_MISMATCH;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                     break;
                 case 80:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_CHO_SUNG_NOT_ALLOW;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                     break;
                 case 81:
-                    value2 = global::Mist.Common.NetResult.DATA_BASE_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidGoodsType;
                     break;
                 case 82:
-                    value2 = global::Mist.Common.NetResult.INVALID_TOKEN;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
                     break;
                 case 83:
-                    value2 = global::Mist.Common.NetResult.CONNECT_STATE_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                     break;
                 case 84:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_MATCH_LEADER_LIMIT_DIFF;
+                    value2 = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                     break;
                 case 85:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_MATCH_RAND_LIMIT_DIFF;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughTicket;
                     break;
                 case 86:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_MATCH_MEMBER_LIMIT_DIFF;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                     break;
                 case 87:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_MATCH_LOW_LEVEL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
                     break;
                 case 88:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_MATCH_WAIT_TIME;
+                    value2 = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
                     break;
                 case 89:
-                    value2 = global::Mist.Common.NetResult.RESERVED_89;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                     break;
                 case 90:
-                    value2 = global::Mist.Common.NetResult.RESERVED_90;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                     break;
                 case 91:
-                    value2 = global::Mist.Common.NetResult.RESERVED_91;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
                     break;
                 case 92:
-                    value2 = global::Mist.Common.NetResult.RESERVED_92;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                     break;
                 case 93:
-                    value2 = global::Mist.Common.NetResult.RESERVED_93;
+                    value2 = global::Mist.Common.NetResult.NR_NotClearStage;
                     break;
                 case 94:
-                    value2 = global::Mist.Common.NetResult.RESERVED_94;
+                    value2 = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
                     break;
                 case 95:
-                    value2 = global::Mist.Common.NetResult.RESERVED_95;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
                     break;
                 case 96:
-                    value2 = global::Mist.Common.NetResult.RESERVED_96;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
                     break;
                 case 97:
-                    value2 = global::Mist.Common.NetResult.USER_GM_MAIL_SEND_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                     break;
                 case 98:
-                    value2 = global::Mist.Common.NetResult.ADD_RAID_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopType;
                     break;
                 case 99:
-                    value2 = global::Mist.Common.NetResult.ADD_RAID_SQUAD_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_NotUsableItem;
                     break;
                 case 100:
-                    value2 = global::Mist.Common.NetResult.ADD_CHALLENGE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_GameScriptErr;
                     break;
                 case 101:
-                    value2 = global::Mist.Common.NetResult.ADD_CHALLENGE_REWARD_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                     break;
                 case 102:
-                    value2 = global::Mist.Common.NetResult.ADD_CHALLENGE_MONSTER_SQUAD_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_NM_Session;
                     break;
                 case 103:
-                    value2 = global::Mist.Common.NetResult.ALEADY_EXIST_FRIEND_BLOCK;
+                    value2 = global::Mist.Common.NetResult.NR_NM_Protocol;
                     break;
                 case 104:
-                    value2 = global::Mist.Common.NetResult.ALREADY_EXIST_FRIEND_CANCEL;
+                    value2 = global::Mist.Common.NetResult.NR_NM_System;
                     break;
                 case 105:
-                    value2 = global::Mist.Common.NetResult.MAX_FRIEND_REQUEST_NOW;
+                    value2 = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                     break;
                 case 106:
-                    value2 = global::Mist.Common.NetResult.ALREADY_EXIST_FRIEND;
+                    value2 = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
                     break;
                 case 107:
-                    value2 = global::Mist.Common.NetResult.ALREADY_EXIST_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                     break;
                 case 108:
-                    value2 = global::Mist.Common.NetResult.NOT_EXIST_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
                     break;
                 case 109:
-                    value2 = global::Mist.Common.NetResult.DELETE_FRIEND_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
                     break;
                 case 110:
-                    value2 = global::Mist.Common.NetResult.ALREADY_NONE_FRIEND;
+                    value2 = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                     break;
                 case 111:
-                    value2 = global::Mist.Common.NetResult.FRIEND_REQUEST_SELF;
+                    value2 = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                     break;
                 case 112:
-                    value2 = global::Mist.Common.NetResult.CROSS_SERVER_FRIEND_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                     break;
                 case 113:
-                    value2 = global::Mist.Common.NetResult.MAX_FRIEND_NOW;
+                    value2 = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
                     break;
                 case 114:
-                    value2 = global::Mist.Common.NetResult.OPPONENT_MAX_FRIEND_NOW;
+                    value2 = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                     break;
                 case 115:
-                    value2 = global::Mist.Common.NetResult.MAX_FRIEND_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
                     break;
                 case 116:
-                    value2 = global::Mist.Common.NetResult.OPPONENT_MAX_FREIND_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidChatUser;
                     break;
                 case 117:
-                    value2 = global::Mist.Common.NetResult.ALREADY_MAX_FREIND_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
                     break;
                 case 118:
-                    value2 = global::Mist.Common.NetResult.GET_RECEIVED_FREIND_POINT_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidGuild;
                     break;
                 case 119:
-                    value2 = global::Mist.Common.NetResult.ALREADY_GET_RECEIVED_FREIND_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_BlockPlayer;
                     break;
                 case 120:
-                    value2 = global::Mist.Common.NetResult.INVITE_POINT_NOT_ENOUGH;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
                     break;
                 case 121:
-                    value2 = global::Mist.Common.NetResult.OPPONENT_INVITE_POINT_NOT_ENOUGH;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidAccount;
                     break;
                 case 122:
-                    value2 = global::Mist.Common.NetResult.GIVE_ALREADY_MAX_FREIND_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_DBSaveError;
                     break;
                 case 123:
-                    value2 = global::Mist.Common.NetResult.OPPONENT_GET_ALREADY_MAX_FREIND_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
                     break;
                 case 124:
-                    value2 = global::Mist.Common.NetResult.NOT_EXIST_FIREND_REQUEST;
+                    value2 = global::Mist.Common.NetResult.NR_FenreToAuthError;
                     break;
                 case 125:
-                    value2 = global::Mist.Common.NetResult.ALREADY_FIRST_PVE_TODAY;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_SESSION;
                     break;
                 case 126:
-                    value2 = global::Mist.Common.NetResult.ALREADY_FIRST_QUEST_TODAY;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
                     break;
                 case 127:
-                    value2 = global::Mist.Common.NetResult.ALREADY_FIRST_RAID_TODAY;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
                     break;
                 case 128:
-                    value2 = global::Mist.Common.NetResult.ALREADY_FIRST_CHALLENGE_TODAY;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                     break;
                 case 129:
-                    value2 = global::Mist.Common.NetResult.ALREADY_FIRST_FRIEDN_REQUEST_TODAY;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                     break;
                 case 130:
-                    value2 = global::Mist.Common.NetResult.TIME_YIELD_CALCULATION_MIN;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                     break;
                 case 131:
-                    value2 = global::Mist.Common.NetResult.GACHA_NONE_TABLE;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                     break;
                 case 132:
-                    value2 = global::Mist.Common.NetResult.GACHA_PROB_SUM_ERROR;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                     break;
                 case 133:
-                    value2 = global::Mist.Common.NetResult.GACHA_NONE_CONDITION_TABLE;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                     break;
                 case 134:
-                    value2 = global::Mist.Common.NetResult.GACHA_DUPLICATE;
+                    value2 = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
                     break;
                 case 135:
-                    value2 = global::Mist.Common.NetResult.GACHA_NONE_LIST;
+                    value2 = global::Mist.Common.NetResult.NR_DuplicatedAccount;
                     break;
                 case 136:
-                    value2 = global::Mist.Common.NetResult.GACHA_NONE_ROULETTE;
+                    value2 = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                     break;
                 case 137:
-                    value2 = global::Mist.Common.NetResult.EMAIL_ALREADY_USE;
+                    value2 = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                     break;
                 case 138:
-                    value2 = global::Mist.Common.NetResult.KAKAO_ALREADY_USE;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
                     break;
                 case 139:
-                    value2 = global::Mist.Common.NetResult.FACEBOOK_ALREADY_USE;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                     break;
                 case 140:
-                    value2 = global::Mist.Common.NetResult.TWITTER_ALREADY_USE;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
                     break;
                 case 141:
-                    value2 = global::Mist.Common.NetResult.MISSION_NOT_ENOUGH_CATALYST;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                     break;
                 case 142:
-                    value2 = global::Mist.Common.NetResult.MAX_MISSION_PROGRESSING;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                     break;
                 case 143:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_VIP_COMPLETE;
+                    value2 = global::Mist.Common.NetResult.NR_FailStageTimeOver;
                     break;
                 case 144:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_ACCEPT;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidDungeonType;
                     break;
                 case 145:
-                    value2 = global::Mist.Common.NetResult.CAN_NOT_ACCOMPLISHMENT;
+                    value2 = global::Mist.Common.NetResult.NR_NotExistFriend;
                     break;
                 case 146:
-                    value2 = global::Mist.Common.NetResult.MAX_ACCEPTABLE_MISSION;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                     break;
                 case 147:
-                    value2 = global::Mist.Common.NetResult.MAX_ACCEPTABLE_DIRECTION_COUNT;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                     break;
                 case 148:
-                    value2 = global::Mist.Common.NetResult.PURCHASED_AND_NOT_BILLING_PRODUCT;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                     break;
                 case 149:
-                    value2 = global::Mist.Common.NetResult.INVALID_BUNDLE;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowFriendCount;
                     break;
                 case 150:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_PUNCTUATION_NOT_ALLOW;
+                    value2 = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                     break;
                 case 151:
-                    value2 = global::Mist.Common.NetResult.NICKNAME_NOT_API_RESULT;
+                    value2 = global::Mist.Common.NetResult.NR_LoginError;
                     break;
                 case 152:
-                    value2 = global::Mist.Common.NetResult.STORE_INAPP_SUCCESS_RESTORE;
+                    value2 = global::Mist.Common.NetResult.NR_InvisibleShopItem;
                     break;
                 case 153:
-                    value2 = global::Mist.Common.NetResult.STORE_INAPP_SERVER_VALIDATION_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidShopSequence;
                     break;
                 case 154:
-                    value2 = global::Mist.Common.NetResult.STORE_INAPP_DB_PROCEDURE_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                     break;
                 case 155:
-                    value2 = global::Mist.Common.NetResult.STORE_INAPP_REQUEST_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_UnusableNickName;
                     break;
                 case 156:
-                    value2 = global::Mist.Common.NetResult.STORE_INAPP_RESTORE_SUCCESS_NOT_ENOUGH_MIN;
+                    value2 = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
                     break;
                 case 157:
-                    value2 = global::Mist.Common.NetResult.VERSION_MISMATCH_AND_NOT_AOS_STORE;
+                    value2 = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                     break;
                 case 158:
-                    value2 = global::Mist.Common.NetResult.SOCIAL_ACCOUNT_AND_DB_ACCOUNT_NOT_MATCH;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                     break;
                 case 159:
-                    value2 = global::Mist.Common.NetResult.RESERVED_159;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                     break;
                 case 160:
-                    value2 = global::Mist.Common.NetResult.RESERVED_160;
+                    value2 = global::Mist.Common.NetResult.NR_GameServerIsFull;
                     break;
                 case 161:
-                    value2 = global::Mist.Common.NetResult.RESERVED_161;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidParam;
                     break;
                 case 162:
-                    value2 = global::Mist.Common.NetResult.RESERVED_162;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidSellType;
                     break;
                 case 163:
-                    value2 = global::Mist.Common.NetResult.RESERVED_163;
+                    value2 = global::Mist.Common.NetResult.NR_InventoryIsFull;
                     break;
                 case 164:
-                    value2 = global::Mist.Common.NetResult.RESERVED_164;
+                    value2 = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
                     break;
                 case 165:
-                    value2 = global::Mist.Common.NetResult.RESERVED_165;
+                    value2 = global::Mist.Common.NetResult.NR_NoMorePurchase;
                     break;
                 case 166:
-                    value2 = global::Mist.Common.NetResult.RESERVED_166;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                     break;
                 case 167:
-                    value2 = global::Mist.Common.NetResult.RESERVED_167;
+                    value2 = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
                     break;
                 case 168:
-                    value2 = global::Mist.Common.NetResult.RESERVED_168;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidPortraitID;
                     break;
                 case 169:
-                    value2 = global::Mist.Common.NetResult.RESERVED_169;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidAppVersion;
                     break;
                 case 170:
-                    value2 = global::Mist.Common.NetResult.MAX_INVITE_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
                     break;
                 case 171:
-                    value2 = global::Mist.Common.NetResult.NOT_ENOUGH_ACTION_POINT;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                     break;
                 case 172:
-                    value2 = global::Mist.Common.NetResult.NOT_ENOUGH_CONTENTS_KEY;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                     break;
                 case 173:
-                    value2 = global::Mist.Common.NetResult.NOT_ENOUGH_FP;
+                    value2 = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                     break;
                 case 174:
-                    value2 = global::Mist.Common.NetResult.WORDS_PUNCTUATION_NOT_ALLOW;
+                    value2 = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                     break;
                 case 175:
-                    value2 = global::Mist.Common.NetResult.INVALID_NICKNAME;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                     break;
                 case 176:
-                    value2 = global::Mist.Common.NetResult.INAPP_NOT_PROCESSING;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                     break;
                 case 177:
-                    value2 = global::Mist.Common.NetResult.ALREADY_RECEIVED_AND_REWARD;
+                    value2 = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
                     break;
                 case 178:
-                    value2 = global::Mist.Common.NetResult.NOT_EXIST_AND_NOT_RECEIVE;
+                    value2 = global::Mist.Common.NetResult.NR_ServerChecking;
                     break;
                 case 179:
-                    value2 = global::Mist.Common.NetResult.GO_VICTORY_FAIL;
+                    value2 = global::Mist.Common.NetResult.NR_RedisConnectError;
                     break;
                 case 180:
-                    value2 = global::Mist.Common.NetResult.MISSION_ALREADY_COMPLETED;
+                    value2 = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                     break;
                 case 181:
-                    value2 = global::Mist.Common.NetResult.MISSION_ALREADY_REWARDED;
+                    value2 = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                     break;
                 case 182:
-                    value2 = global::Mist.Common.NetResult.MISSION_TIMEOUT_FAILED;
+                    value2 = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                     break;
                 case 183:
-                    value2 = global::Mist.Common.NetResult.ACCOUNT_DELETE;
+                    value2 = global::Mist.Common.NetResult.NR_FullChatChannel;
                     break;
                 }
                 // res changes only when field 1 is present. Otherwise it keeps the value the
@@ -761,15 +761,15 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         long target_id = instance.target_id;
         // The header byte is (1 << 3) | 0 = 0x08. A negative id is sign-extended to 64 bits and
         // takes the full ten varint bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(target_id, dest);
         uint target_shard_id = instance.target_shard_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(target_shard_id, dest);
         uint target_rank = instance.target_rank;
         // A rank of 300 encodes as 0x18, 0xAC, 0x02. The first byte is the header, and the next
         // two are 300 split into seven-bit groups, low group first with the continuation bit set.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(target_rank, dest);
         string target_name = instance.target_name;
         // A null name is left out entirely, and the reader then keeps whatever target_name already
@@ -898,10 +898,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         int challenge_mode_type = instance.challenge_mode_type;
         // WriteInt32 sign-extends negative values, so a negative mode type or list index takes ten
         // varint bytes instead of one or two.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(challenge_mode_type, dest);
         int list_idx = instance.list_idx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(list_idx, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

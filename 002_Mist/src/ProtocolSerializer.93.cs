@@ -53,7 +53,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 							List<Challenge_Load_Rank_Info> list2 = list;
 							SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 							// Passing null makes each entry a fresh object.
-							Challenge_Load_Rank_Info challenge_Load_Rank_Info = Read(null, source);
+							Challenge_Load_Rank_Info challenge_Load_Rank_Info = Read((Challenge_Load_Rank_Info)null, source);
 							ProtoReader.EndSubItem(subItemToken, source);
 							list2.Add(challenge_Load_Rank_Info);
 						}
@@ -122,9 +122,9 @@ public sealed partial class ProtocolSerializer : TypeModel
 		EnumTargetInfoContentsType enumTargetInfoContentsType = contents_type;
 		// The wire mapping is SNAPSHOT to 1 and RAIDHERO to 2, and it must stay in step with the
 		// switch in the matching Read; any other enum value throws.
-		if (enumTargetInfoContentsType != EnumTargetInfoContentsType.TICT_SNAPSHOT)
+		if (enumTargetInfoContentsType != EnumTargetInfoContentsType.Challenge)
 		{
-			if (enumTargetInfoContentsType != EnumTargetInfoContentsType.TICT_RAIDHERO)
+			if (enumTargetInfoContentsType != EnumTargetInfoContentsType.Friend)
 			{
 				ProtoWriter.ThrowEnumException(dest, enumTargetInfoContentsType);
 			}
@@ -180,10 +180,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 						switch (num4 = source.ReadInt32())
 						{
 						case 1:
-							contents_type = EnumTargetInfoContentsType.TICT_SNAPSHOT;
+							contents_type = EnumTargetInfoContentsType.Challenge;
 							break;
 						case 2:
-							contents_type = EnumTargetInfoContentsType.TICT_RAIDHERO;
+							contents_type = EnumTargetInfoContentsType.Friend;
 							break;
 						default:
 							source.ThrowEnumException(typeof(EnumTargetInfoContentsType), num4);

@@ -36,553 +36,553 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (resultValue)
 					{
 					case 1:
-						result = Mist.Common.NetResult.PROTOCOL_VERSION_MISS_MATCH;
+						result = Mist.Common.NetResult.NR_OK;
 						break;
 					case 2:
-						result = Mist.Common.NetResult.RESOURCE_VERSION_MISS_MATCH;
+						result = Mist.Common.NetResult.NR_Error;
 						break;
 					case 3:
-						result = Mist.Common.NetResult.UNKNOWN_ERROR;
+						result = Mist.Common.NetResult.NR_InvalidItem;
 						break;
 					case 4:
-						result = Mist.Common.NetResult.WRONG_AUTH_KEY;
+						result = Mist.Common.NetResult.NR_InvalidPlayerID;
 						break;
 					case 5:
-						result = Mist.Common.NetResult.WRONG_CERT_KEY;
+						result = Mist.Common.NetResult.NR_InvalidSecurityKey;
 						break;
 					case 6:
-						result = Mist.Common.NetResult.INVALID_NAME_LENGTH;
+						result = Mist.Common.NetResult.NR_InvalidCharacter;
 						break;
 					case 7:
-						result = Mist.Common.NetResult.INVAILD_NAME_CHAR;
+						result = Mist.Common.NetResult.NR_AlreadyFriend;
 						break;
 					case 9:
-						result = Mist.Common.NetResult.NAME_IS_ALREADY_USING;
+						result = Mist.Common.NetResult.NR_OverPendingCount;
 						break;
 					case 10:
-						result = Mist.Common.NetResult.IS_NOT_ENOUGH_WINGS;
+						result = Mist.Common.NetResult.NR_InvalidFriendID;
 						break;
 					case 11:
-						result = Mist.Common.NetResult.IS_NOT_ENOUGH_MAX_UNIT_COUNT;
+						result = Mist.Common.NetResult.NR_InvalidStageID;
 						break;
 					case 12:
-						result = Mist.Common.NetResult.MONTHLY_CARD_NOT_EXIST_ANYMORE;
+						result = Mist.Common.NetResult.NR_OverStageClearCount;
 						break;
 					case 13:
-						result = Mist.Common.NetResult.QUEST_WAS_NOT_COMPLETED;
+						result = Mist.Common.NetResult.NR_NoMoreStage;
 						break;
 					case 14:
-						result = Mist.Common.NetResult.QUEST_REWARD_WAS_ALREADY_TAKEN;
+						result = Mist.Common.NetResult.NR_InvalidNextStageID;
 						break;
 					case 15:
-						result = Mist.Common.NetResult.TUTORIAL_WAS_NOT_COMPLETED;
+						result = Mist.Common.NetResult.NR_InvalidEndGameUser;
 						break;
 					case 16:
-						result = Mist.Common.NetResult.STORY_WAS_NOT_COMPLETED_YET;
+						result = Mist.Common.NetResult.NR_InvalidCertificateKey;
 						break;
 					case 17:
-						result = Mist.Common.NetResult.STORY_AUTO_MODE_IS_RESTRICTED;
+						result = Mist.Common.NetResult.NR_InvalidStageClearTime;
 						break;
 					case 18:
-						result = Mist.Common.NetResult.SUCCESS;
+						result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
 						break;
 					case 19:
-						result = Mist.Common.NetResult.FAIL;
+						result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
 						break;
 					case 20:
-						result = Mist.Common.NetResult.CONNECT_ERROR;
+						result = Mist.Common.NetResult.NR_NotEnoughBattery;
 						break;
 					case 21:
-						result = Mist.Common.NetResult.INVALID_PARAM;
+						result = Mist.Common.NetResult.NR_ServerSystemErr;
 						break;
 					case 22:
-						result = Mist.Common.NetResult.INVALID_MESSAGE_ID;
+						result = Mist.Common.NetResult.NR_ServerDropItemErr;
 						break;
 					case 23:
-						result = Mist.Common.NetResult.UNEXPECTED_ERROR;
+						result = Mist.Common.NetResult.NR_ServerFindDropErr;
 						break;
 					case 24:
-						result = Mist.Common.NetResult.INVALID_PROTO_MESSAGE;
+						result = Mist.Common.NetResult.NR_InvalidRewardItemType;
 						break;
 					case 25:
-						result = Mist.Common.NetResult.NEED_TO_CREATE_CHARACTER;
+						result = Mist.Common.NetResult.NR_NotEnoughGold;
 						break;
 					case 26:
-						result = Mist.Common.NetResult.DUPLICATED_USER_ID;
+						result = Mist.Common.NetResult.NR_NotEnoughGem;
 						break;
 					case 27:
-						result = Mist.Common.NetResult.NO_SUCH_USER;
+						result = Mist.Common.NetResult.NR_RewardStateError;
 						break;
 					case 28:
-						result = Mist.Common.NetResult.INVALID_AUTH_KEY;
+						result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
 						break;
 					case 29:
-						result = Mist.Common.NetResult.INVALID_LOGIN_TOKEN;
+						result = Mist.Common.NetResult.NR_InvalidStageMode;
 						break;
 					case 30:
-						result = Mist.Common.NetResult.INVALID_FRIEND_CODE;
+						result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
 						break;
 					case 31:
-						result = Mist.Common.NetResult.NO_SUCH_USER_NAME;
+						result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
 						break;
 					case 32:
-						result = Mist.Common.NetResult.ALREADY_FRIEND;
+						result = Mist.Common.NetResult.NR_InvalidEquipType;
 						break;
 					case 33:
-						result = Mist.Common.NetResult.NOT_FRIEND;
+						result = Mist.Common.NetResult.NR_InvalidItemID;
 						break;
 					case 34:
-						result = Mist.Common.NetResult.ALREADY_FRIEND_REQUEST;
+						result = Mist.Common.NetResult.NR_InitDBError;
 						break;
 					case 35:
-						result = Mist.Common.NetResult.FRIEND_LIST_LIMIT_OVER;
+						result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
 						break;
 					case 36:
-						result = Mist.Common.NetResult.FRIEND_REQUEST_TO_SELF;
+						result = Mist.Common.NetResult.NR_InvalidStageState;
 						break;
 					case 37:
-						result = Mist.Common.NetResult.FRIEND_REQUEST_LIST_LIMIT_OVER;
+						result = Mist.Common.NetResult.NR_OccpyPointFull;
 						break;
 					case 38:
-						result = Mist.Common.NetResult.PARTY_MEMBER_HAS_ALREADY_EXIST;
+						result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
 						break;
 					case 39:
-						result = Mist.Common.NetResult.PARTY_MEMBER_HAS_NOT_EXIST;
+						result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
 						break;
 					case 40:
-						result = Mist.Common.NetResult.PARTY_MEMBER_COUNT_HAS_LIMIT;
+						result = Mist.Common.NetResult.NR_InvalidEnchantID;
 						break;
 					case 41:
-						result = Mist.Common.NetResult.PLAYER_POST_COUNT_MAX_OVER;
+						result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
 						break;
 					case 42:
-						result = Mist.Common.NetResult.GLOBAL_POST_COUNT_MAX_OVER;
+						result = Mist.Common.NetResult.NR_InvalidUpgradeID;
 						break;
 					case 43:
-						result = Mist.Common.NetResult.POST_EXPIRE;
+						result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
 						break;
 					case 44:
-						result = Mist.Common.NetResult.POST_ITEM;
+						result = Mist.Common.NetResult.NR_MissionFailed;
 						break;
 					case 45:
-						result = Mist.Common.NetResult.POST_NO_SUCH_ID;
+						result = Mist.Common.NetResult.NR_NoInServer;
 						break;
 					case 46:
-						result = Mist.Common.NetResult.PARTY_ALREADY_JOIN;
+						result = Mist.Common.NetResult.NR_RequireNickName;
 						break;
 					case 47:
-						result = Mist.Common.NetResult.PARTY_REQUEST_COUNT_MAX_OVER;
+						result = Mist.Common.NetResult.NR_InvalidNickNameLength;
 						break;
 					case 48:
-						result = Mist.Common.NetResult.BLOCKED_BY_THE_USER;
+						result = Mist.Common.NetResult.NR_DuplicatedNickName;
 						break;
 					case 49:
-						result = Mist.Common.NetResult.DATABASE_ERROR;
+						result = Mist.Common.NetResult.NR_InvalidCharacterType;
 						break;
 					case 50:
-						result = Mist.Common.NetResult.LIMIT_ERROR;
+						result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
 						break;
 					case 51:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_WING;
+						result = Mist.Common.NetResult.NR_InvalidUserDBID;
 						break;
 					case 52:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_GOLD;
+						result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
 						break;
 					case 53:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_ELPIS;
+						result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
 						break;
 					case 54:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_ENERGY;
+						result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
 						break;
 					case 55:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_ARENA_TOKEN;
+						result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
 						break;
 					case 56:
-						result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_MEDAL;
+						result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
 						break;
 					case 57:
-						result = Mist.Common.NetResult.SAME_INVENTORY_ITEM_ALREADY_BUILD_UP;
+						result = Mist.Common.NetResult.NR_ClientTimeOut;
 						break;
 					case 58:
-						result = Mist.Common.NetResult.INVENTORY_IS_FULL;
+						result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
 						break;
 					case 59:
-						result = Mist.Common.NetResult.INVENTORY_IS_FULL_FROM_EVENT;
+						result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
 						break;
 					case 60:
-						result = Mist.Common.NetResult.INCORRECT_PARAMETER_FOR_SALE_ITEM;
+						result = Mist.Common.NetResult.NR_InvalidChatChannel;
 						break;
 					case 61:
-						result = Mist.Common.NetResult.NOT_ENOUGH_WING;
+						result = Mist.Common.NetResult.NR_InvalidChangeItemID;
 						break;
 					case 62:
-						result = Mist.Common.NetResult.NOT_ENOUGH_GOLD;
+						result = Mist.Common.NetResult.NR_InvalidMailSerialID;
 						break;
 					case 63:
-						result = Mist.Common.NetResult.NOT_ENOUGH_ELPIS;
+						result = Mist.Common.NetResult.NR_InvalidShopItemID;
 						break;
 					case 64:
-						result = Mist.Common.NetResult.NOT_ENOUGH_ENERGY;
+						result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
 						break;
 					case 65:
-						result = Mist.Common.NetResult.NOT_ENOUGH_ARENA_TOKEN;
+						result = Mist.Common.NetResult.NR_InvalidVenderType;
 						break;
 					case 66:
-						result = Mist.Common.NetResult.NOT_ENOUGH_LEADER_SKILL_QUANTITY;
+						result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
 						break;
 					case 67:
-						result = Mist.Common.NetResult.NOT_ENOUGH_PLAY_LIMITED_CONTENTS_AMOUNT;
+						result = Mist.Common.NetResult.NR_InvalidChallengeType;
 						break;
 					case 68:
-						result = Mist.Common.NetResult.INVITATION_INCORRECT_CODE;
+						result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
 						break;
 					case 69:
-						result = Mist.Common.NetResult.INVITATION_SELF;
+						result = Mist.Common.NetResult.NR_NotFoundRankInfo;
 						break;
 					case 70:
-						result = Mist.Common.NetResult.INVITATION_COUNT_LIMIT_OVER;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
 						break;
 					case 71:
-						result = Mist.Common.NetResult.INVITATION_ALREADY_REQUEST;
+						result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
 						break;
 					case 72:
-						result = Mist.Common.NetResult.INVITATION_REQUEST_OVER;
+						result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
 						break;
 					case 73:
-						result = Mist.Common.NetResult.INVITATION_ALREADY_LEVEL_UP;
+						result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
 						break;
 					case 74:
-						result = Mist.Common.NetResult.INVITATION_NOT_ALREADY;
+						result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
 						break;
 					case 75:
-						result = Mist.Common.NetResult.INVITATION_INAPPROPRIATE_TO_REWARD;
+						result = Mist.Common.NetResult.NR_InvalidShopPriceType;
 						break;
 					case 76:
-						result = Mist.Common.NetResult.PVP_NOT_ENOUGH_TICKET;
+						result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
 						break;
 					case 77:
-						result = Mist.Common.NetResult.GUILD_NOT_ENOUGH_GUILD_ELPIS;
+						result = Mist.Common.NetResult.NR_FailCreateItem;
 						break;
 					case 78:
-						result = Mist.Common.NetResult.GUILD_LIMITED_TIME_HAS_NOT_ARRIVED;
+						result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
 						break;
 					case 79:
-						result = Mist.Common.NetResult.GUILD_NAME_IS_ALREADY_USING;
+						result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
 						break;
 					case 80:
-						result = Mist.Common.NetResult.GUILD_JOIN_TYPE_ONLY_INVITATION;
+						result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
 						break;
 					case 81:
-						result = Mist.Common.NetResult.GUILD_TYPE_LIMIT_OVER;
+						result = Mist.Common.NetResult.NR_InvalidGoodsType;
 						break;
 					case 82:
-						result = Mist.Common.NetResult.GUILD_ALREADY_REQUEST;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
 						break;
 					case 83:
-						result = Mist.Common.NetResult.GUILD_LEVEL_UP_IS_ALREADY_MAX;
+						result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
 						break;
 					case 84:
-						result = Mist.Common.NetResult.GUILD_IS_NOT_YOURS;
+						result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
 						break;
 					case 85:
-						result = Mist.Common.NetResult.GUILD_NOT_PERMISSION;
+						result = Mist.Common.NetResult.NR_NotEnoughTicket;
 						break;
 					case 86:
-						result = Mist.Common.NetResult.GUILD_BREAK_UP_TIME_OVER;
+						result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
 						break;
 					case 87:
-						result = Mist.Common.NetResult.GUILD_BREAK_UP_STATE_NOT_YET;
+						result = Mist.Common.NetResult.NR_InvalidMetaForceID;
 						break;
 					case 88:
-						result = Mist.Common.NetResult.GUILD_BREAK_UP_TIME_NOT_ARRIVED;
+						result = Mist.Common.NetResult.NR_FullMetaForceLevel;
 						break;
 					case 89:
-						result = Mist.Common.NetResult.GUILD_MEMBER_WITH_PERMISSION_REMAIN;
+						result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
 						break;
 					case 90:
-						result = Mist.Common.NetResult.GUILD_IS_ALREADY_RETURNED;
+						result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
 						break;
 					case 91:
-						result = Mist.Common.NetResult.GUILD_NOT_HAS_ENOUGH_ELPIS;
+						result = Mist.Common.NetResult.NR_NotEnoughModePoint;
 						break;
 					case 92:
-						result = Mist.Common.NetResult.GUILD_BATTLE_SCORE_MAX_REACHED;
+						result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
 						break;
 					case 93:
-						result = Mist.Common.NetResult.GUILD_GUILD_REWARD_TAKEN;
+						result = Mist.Common.NetResult.NR_NotClearStage;
 						break;
 					case 94:
-						result = Mist.Common.NetResult.GUILD_HAS_NOT_GRANTED_EFFECT;
+						result = Mist.Common.NetResult.NR_FailNotCompleteMission;
 						break;
 					case 95:
-						result = Mist.Common.NetResult.GUILD_SKILL_NOT_LEARNED;
+						result = Mist.Common.NetResult.NR_NotFoundMissionScript;
 						break;
 					case 96:
-						result = Mist.Common.NetResult.GUILD_SKILL_LEVEL_UP_IS_LIMIT;
+						result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
 						break;
 					case 97:
-						result = Mist.Common.NetResult.GUILD_NEED_ATTENDANCE_CHECK_TODAY;
+						result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
 						break;
 					case 98:
-						result = Mist.Common.NetResult.PRESENT_IS_NOT_USERS;
+						result = Mist.Common.NetResult.NR_InvalidShopType;
 						break;
 					case 99:
-						result = Mist.Common.NetResult.PRESENT_NO_REWARD;
+						result = Mist.Common.NetResult.NR_NotUsableItem;
 						break;
 					case 100:
-						result = Mist.Common.NetResult.INVALID_APP_STORE_TYPE;
+						result = Mist.Common.NetResult.NR_GameScriptErr;
 						break;
 					case 101:
-						result = Mist.Common.NetResult.INVALID_APP_STORE_WHITELIST;
+						result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
 						break;
 					case 102:
-						result = Mist.Common.NetResult.INVALID_PRODUCT_ID;
+						result = Mist.Common.NetResult.NR_NM_Session;
 						break;
 					case 103:
-						result = Mist.Common.NetResult.INVALID_PRODUCT_ID_MULTI_RECEIPT;
+						result = Mist.Common.NetResult.NR_NM_Protocol;
 						break;
 					case 104:
-						result = Mist.Common.NetResult.INVALID_RECEIPT;
+						result = Mist.Common.NetResult.NR_NM_System;
 						break;
 					case 105:
-						result = Mist.Common.NetResult.INVALID_SPECIAL_ITEM_TYPE;
+						result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
 						break;
 					case 106:
-						result = Mist.Common.NetResult.INVALID_ITEM_UID;
+						result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
 						break;
 					case 107:
-						result = Mist.Common.NetResult.INVALID_PRODUCT_CONFIG;
+						result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
 						break;
 					case 108:
-						result = Mist.Common.NetResult.GACHA_NON_EXISTENT_WINGMAN_LIST;
+						result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
 						break;
 					case 109:
-						result = Mist.Common.NetResult.TIME_EVENT_NON_EXISTENT_WINGMEN;
+						result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
 						break;
 					case 110:
-						result = Mist.Common.NetResult.NEED_TO_CHECK_NEW_SHOP_GOODS_INFO_FIRST;
+						result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
 						break;
 					case 111:
-						result = Mist.Common.NetResult.BUY_COUNT_LIMIT_OVER;
+						result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
 						break;
 					case 112:
-						result = Mist.Common.NetResult.EXCEED_FREE_SHOP_EXPIRE_TIME;
+						result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
 						break;
 					case 113:
-						result = Mist.Common.NetResult.CATHOLIGION_NOT_ENOUGH_CONSECUTIVE_LOGIN_COUNT;
+						result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
 						break;
 					case 114:
-						result = Mist.Common.NetResult.COUPON_ALREADY_REGISTED;
+						result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
 						break;
 					case 115:
-						result = Mist.Common.NetResult.NO_SUCH_COUPON;
+						result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
 						break;
 					case 116:
-						result = Mist.Common.NetResult.EXPIRED_COUPON;
+						result = Mist.Common.NetResult.NR_InvalidChatUser;
 						break;
 					case 117:
-						result = Mist.Common.NetResult.COUPON_TYPE_MISS_MATCH;
+						result = Mist.Common.NetResult.NR_InvalidChannelNumber;
 						break;
 					case 118:
-						result = Mist.Common.NetResult.COUPON_SEARCH_FAIL;
+						result = Mist.Common.NetResult.NR_InvalidGuild;
 						break;
 					case 119:
-						result = Mist.Common.NetResult.COUPON_ALREADY_USED;
+						result = Mist.Common.NetResult.NR_BlockPlayer;
 						break;
 					case 120:
-						result = Mist.Common.NetResult.COUPON_GLOBAL_SEARCH_FAIL;
+						result = Mist.Common.NetResult.NR_NotEnoughItemExp;
 						break;
 					case 121:
-						result = Mist.Common.NetResult.UGC_QUEST_LIST_MAX_OVER;
+						result = Mist.Common.NetResult.NR_InvalidAccount;
 						break;
 					case 122:
-						result = Mist.Common.NetResult.NO_SUCH_REWARD_MONTH;
+						result = Mist.Common.NetResult.NR_DBSaveError;
 						break;
 					case 123:
-						result = Mist.Common.NetResult.ARENA_INVALID_RANK;
+						result = Mist.Common.NetResult.NR_FenretoConnectionErr;
 						break;
 					case 124:
-						result = Mist.Common.NetResult.ARENA_SEALED;
+						result = Mist.Common.NetResult.NR_FenreToAuthError;
 						break;
 					case 125:
-						result = Mist.Common.NetResult.ARENA_NOT_ENOUGH_TICKET_COUNT;
+						result = Mist.Common.NetResult.NR_ERR_SESSION;
 						break;
 					case 126:
-						result = Mist.Common.NetResult.ARENA_INVALID_VERSUS_PLAYER;
+						result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
 						break;
 					case 127:
-						result = Mist.Common.NetResult.PVP_NOT_ENOUGH_MEDAL;
+						result = Mist.Common.NetResult.NR_ERR_SYSTEM;
 						break;
 					case 128:
-						result = Mist.Common.NetResult.PVP_SKIP_REWARD_EXHAUST;
+						result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
 						break;
 					case 129:
-						result = Mist.Common.NetResult.NOT_SATISFIED_PVP_TICKET_FOR_START;
+						result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
 						break;
 					case 130:
-						result = Mist.Common.NetResult.NOT_SATISFIED_CATHOLIGION_CHECK_COUNT;
+						result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
 						break;
 					case 131:
-						result = Mist.Common.NetResult.PVP_SKIP_REWARD_COUNT_EXHAUST;
+						result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
 						break;
 					case 132:
-						result = Mist.Common.NetResult.PASS_TIME_NOT_ENOUGH_NEED_SEASON_TIME_COUNT;
+						result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
 						break;
 					case 133:
-						result = Mist.Common.NetResult.PASS_TIME_NOT_ENOUGH_NEED_SEASON_TIME_STEP_COUNT;
+						result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
 						break;
 					case 134:
-						result = Mist.Common.NetResult.PASS_TIME_CUSTOM_COMPLETED;
+						result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
 						break;
 					case 135:
-						result = Mist.Common.NetResult.INVITABLE_USER_NAME_MIN;
+						result = Mist.Common.NetResult.NR_DuplicatedAccount;
 						break;
 					case 136:
-						result = Mist.Common.NetResult.INVITABLE_USER_NAME_MAX;
+						result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
 						break;
 					case 137:
-						result = Mist.Common.NetResult.GUILD_SPECIAL_WALLET_INFO_HAS_NOT_INITIALIZED;
+						result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
 						break;
 					case 138:
-						result = Mist.Common.NetResult.GUILD_NAME_IS_INAPPROPRIATE;
+						result = Mist.Common.NetResult.NR_InvalidResourceInfo;
 						break;
 					case 139:
-						result = Mist.Common.NetResult.ARENA_NOT_ENOUGH_ALLOWED_BATTLE_COUNT;
+						result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
 						break;
 					case 140:
-						result = Mist.Common.NetResult.NOT_ENOUGH_KIT;
+						result = Mist.Common.NetResult.NR_OverflowRivivalCount;
 						break;
 					case 141:
-						result = Mist.Common.NetResult.NOT_ENOUGH_KIT_MARK;
+						result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
 						break;
 					case 142:
-						result = Mist.Common.NetResult.NOT_ENOUGH_SPECIAL_WALLET;
+						result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
 						break;
 					case 143:
-						result = Mist.Common.NetResult.SPECIAL_SHOP_ITEM_TYPE_NOT_FOUND;
+						result = Mist.Common.NetResult.NR_FailStageTimeOver;
 						break;
 					case 144:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_KIT;
+						result = Mist.Common.NetResult.NR_InvalidDungeonType;
 						break;
 					case 145:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_KIT_MARK;
+						result = Mist.Common.NetResult.NR_NotExistFriend;
 						break;
 					case 146:
-						result = Mist.Common.NetResult.LIMIT_ERROR_ADD_SPECIAL_CURRENCY;
+						result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
 						break;
 					case 147:
-						result = Mist.Common.NetResult.INVALID_SPECIAL_ITEM_QUANTITY;
+						result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
 						break;
 					case 148:
-						result = Mist.Common.NetResult.UGC_QUEST_TOTAL_COUNT_MAX_OVER;
+						result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
 						break;
 					case 149:
-						result = Mist.Common.NetResult.UGC_QUEST_IS_NOT_YOURS;
+						result = Mist.Common.NetResult.NR_OverflowFriendCount;
 						break;
 					case 150:
-						result = Mist.Common.NetResult.AIP_TYPE_IS_CONFLICT;
+						result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
 						break;
 					case 151:
-						result = Mist.Common.NetResult.AIP_GROUP_ALREADY;
+						result = Mist.Common.NetResult.NR_LoginError;
 						break;
 					case 152:
-						result = Mist.Common.NetResult.AIP_COMMAND_INVAILD_PLAYER;
+						result = Mist.Common.NetResult.NR_InvisibleShopItem;
 						break;
 					case 153:
-						result = Mist.Common.NetResult.AIP_COMMAND_INVAILD_UNIT;
+						result = Mist.Common.NetResult.NR_InvalidShopSequence;
 						break;
 					case 154:
-						result = Mist.Common.NetResult.AIP_COMMAND_INVAILD_GRID_POSITION;
+						result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
 						break;
 					case 155:
-						result = Mist.Common.NetResult.AIP_COMMAND_INVAILD_SKILL;
+						result = Mist.Common.NetResult.NR_UnusableNickName;
 						break;
 					case 156:
-						result = Mist.Common.NetResult.AIP_COMMAND_INVAILD_CONDITION_PARAM;
+						result = Mist.Common.NetResult.NR_ContentsSwitchOff;
 						break;
 					case 157:
-						result = Mist.Common.NetResult.POST_NOT_FOUND;
+						result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
 						break;
 					case 158:
-						result = Mist.Common.NetResult.POST_APPLY_FAIL;
+						result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
 						break;
 					case 159:
-						result = Mist.Common.NetResult.POST_REMOVE_FAIL;
+						result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
 						break;
 					case 160:
-						result = Mist.Common.NetResult.POST_READ_FAIL;
+						result = Mist.Common.NetResult.NR_GameServerIsFull;
 						break;
 					case 161:
-						result = Mist.Common.NetResult.INVALID_DATA;
+						result = Mist.Common.NetResult.NR_InvalidParam;
 						break;
 					case 162:
-						result = Mist.Common.NetResult.INVALID_READ_POST;
+						result = Mist.Common.NetResult.NR_InvalidSellType;
 						break;
 					case 163:
-						result = Mist.Common.NetResult.INVENTORY_ITEM_NOT_FOUND;
+						result = Mist.Common.NetResult.NR_InventoryIsFull;
 						break;
 					case 164:
-						result = Mist.Common.NetResult.PVP_HISTORY_BUFF_SELECT_NUMBER_ZERO;
+						result = Mist.Common.NetResult.NR_OverPackageLimitCount;
 						break;
 					case 165:
-						result = Mist.Common.NetResult.PVP_HISTORY_BUFF_SELECT_VALUE_ZERO;
+						result = Mist.Common.NetResult.NR_NoMorePurchase;
 						break;
 					case 166:
-						result = Mist.Common.NetResult.PVP_HISTORY_BUFF_SELECT_FIRST_VALUE_NOT_NEGATIVE;
+						result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
 						break;
 					case 167:
-						result = Mist.Common.NetResult.PVP_HISTORY_BUFF_PARAMETER_INVALID;
+						result = Mist.Common.NetResult.NR_ReconnectInSameSession;
 						break;
 					case 168:
-						result = Mist.Common.NetResult.NODATA_FOR_SELECTED_REWARD;
+						result = Mist.Common.NetResult.NR_InvalidPortraitID;
 						break;
 					case 169:
-						result = Mist.Common.NetResult.CANT_REROLL_MORE_THAN_SELECTABLE;
+						result = Mist.Common.NetResult.NR_InvalidAppVersion;
 						break;
 					case 170:
-						result = Mist.Common.NetResult.DONOT_HAVE_AVAILABLE_TICKET;
+						result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
 						break;
 					case 171:
-						result = Mist.Common.NetResult.WORLD_BOSS_NO_SUCH_COMMON_EVENT;
+						result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
 						break;
 					case 172:
-						result = Mist.Common.NetResult.GUILD_FINISHED_BATTLE_SCORE_RANKING;
+						result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
 						break;
 					case 173:
-						result = Mist.Common.NetResult.MAX_PASSIVE_TEAM_UNIT;
+						result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
 						break;
 					case 174:
-						result = Mist.Common.NetResult.NEED_MORE_PVP_TICKET;
+						result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
 						break;
 					case 175:
-						result = Mist.Common.NetResult.NEED_SPECIFY_EVENT_UNIT;
+						result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
 						break;
 					case 176:
-						result = Mist.Common.NetResult.SPECIAL_SHOP_PURCHASABLE_LIMIT;
+						result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
 						break;
 					case 177:
-						result = Mist.Common.NetResult.NGUI_PTP_COUNT_LIMIT_ERROR;
+						result = Mist.Common.NetResult.NR_NotClearedPrevStage;
 						break;
 					case 178:
-						result = Mist.Common.NetResult.ACCESS_DENIED;
+						result = Mist.Common.NetResult.NR_ServerChecking;
 						break;
 					case 179:
-						result = Mist.Common.NetResult.INAPPROPRIATE_NAME;
+						result = Mist.Common.NetResult.NR_RedisConnectError;
 						break;
 					case 180:
-						result = Mist.Common.NetResult.BUILD_UP_PRIORITY_ERROR;
+						result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
 						break;
 					case 181:
-						result = Mist.Common.NetResult.UNABLE_INVADE_OTHER_USER_CHALLENGE_STAGE;
+						result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
 						break;
 					case 182:
-						result = Mist.Common.NetResult.CHALLENGE_TARGET_DIE;
+						result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
 						break;
 					case 183:
-						result = Mist.Common.NetResult.ALREADY_RECV_TODAY_CHALLENGE_HEAL_ITEM;
+						result = Mist.Common.NetResult.NR_FullChatChannel;
 						break;
 					case 184:
-						result = Mist.Common.NetResult.WRONG_AUTH_TOKEN;
+						result = Mist.Common.NetResult.NR_DoReboot;
 						break;
 					// Any wire number not listed, such as 0, 8 or anything above 184, ends up
 					// here. ThrowEnumException raises a protobuf exception, so res is never set to
@@ -634,10 +634,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (contentsTypeValue)
 				{
 				case 1:
-					contents_type = Mist.Common.EnumTargetInfoContentsType.BATTLE_INFO;
+					contents_type = Mist.Common.EnumTargetInfoContentsType.Challenge;
 					break;
 				case 2:
-					contents_type = Mist.Common.EnumTargetInfoContentsType.PREVIEW_INFO;
+					contents_type = Mist.Common.EnumTargetInfoContentsType.Friend;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Mist.Common.EnumTargetInfoContentsType), contentsTypeValue);
@@ -681,7 +681,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		int cert_key = value.cert_key;
 		// Field 1 is always written as a varint, even when cert_key is 0. There is no
 		// default-value skipping here. Negative values are written as a signed varint.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(cert_key, dest);
 		// Unknown fields captured when this object was read are written back after the known ones,
 		// so they survive a read-then-write.

@@ -45,550 +45,550 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         result = Mist.Common.NetResult.NR_OK;
                         break;
                     case 2:
-                        result = Mist.Common.NetResult.NR_BAD_FUNCTION;
+                        result = Mist.Common.NetResult.NR_Error;
                         break;
                     case 3:
-                        result = Mist.Common.NetResult.NR_BAD_MSG;
+                        result = Mist.Common.NetResult.NR_InvalidItem;
                         break;
                     case 4:
-                        result = Mist.Common.NetResult.NR_NAME_REGISTERED;
+                        result = Mist.Common.NetResult.NR_InvalidPlayerID;
                         break;
                     case 5:
-                        result = Mist.Common.NetResult.NR_GET_INFO_ERROR;
+                        result = Mist.Common.NetResult.NR_InvalidSecurityKey;
                         break;
                     case 6:
-                        result = Mist.Common.NetResult.NR_SERVER_ERROR;
+                        result = Mist.Common.NetResult.NR_InvalidCharacter;
                         break;
                     case 7:
-                        result = Mist.Common.NetResult.NR_CREAT_ROLE_NAME_FORBID;
+                        result = Mist.Common.NetResult.NR_AlreadyFriend;
                         break;
                     case 9:
-                        result = Mist.Common.NetResult.NR_IN_GAME;
+                        result = Mist.Common.NetResult.NR_OverPendingCount;
                         break;
                     case 10:
-                        result = Mist.Common.NetResult.NR_NOT_IN_GAME;
+                        result = Mist.Common.NetResult.NR_InvalidFriendID;
                         break;
                     case 11:
-                        result = Mist.Common.NetResult.NR_NOT_IN_CHALLENGE;
+                        result = Mist.Common.NetResult.NR_InvalidStageID;
                         break;
                     case 12:
-                        result = Mist.Common.NetResult.NR_IN_CHALLENGE;
+                        result = Mist.Common.NetResult.NR_OverStageClearCount;
                         break;
                     case 13:
-                        result = Mist.Common.NetResult.NR_NEED_MONEY;
+                        result = Mist.Common.NetResult.NR_NoMoreStage;
                         break;
                     case 14:
-                        result = Mist.Common.NetResult.NR_NEED_GOLD;
+                        result = Mist.Common.NetResult.NR_InvalidNextStageID;
                         break;
                     case 15:
-                        result = Mist.Common.NetResult.NR_IN_CHALLENGE_FIGHT;
+                        result = Mist.Common.NetResult.NR_InvalidEndGameUser;
                         break;
                     case 16:
-                        result = Mist.Common.NetResult.NR_SKILL_MAX_LEVEL;
+                        result = Mist.Common.NetResult.NR_InvalidCertificateKey;
                         break;
                     case 17:
-                        result = Mist.Common.NetResult.NR_MERCEANRY_FULL;
+                        result = Mist.Common.NetResult.NR_InvalidStageClearTime;
                         break;
                     case 18:
-                        result = Mist.Common.NetResult.NR_NEED_PRE_SKILL;
+                        result = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                         break;
                     case 19:
-                        result = Mist.Common.NetResult.NR_CANNT_CAP_MONEY;
+                        result = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                         break;
                     case 20:
-                        result = Mist.Common.NetResult.NR_CANNT_CAP_GOLD;
+                        result = Mist.Common.NetResult.NR_NotEnoughBattery;
                         break;
                     case 21:
-                        result = Mist.Common.NetResult.NR_PROP_ENOUGH;
+                        result = Mist.Common.NetResult.NR_ServerSystemErr;
                         break;
                     case 22:
-                        result = Mist.Common.NetResult.NR_REGISTER_TOO_MORE_PER_MAC;
+                        result = Mist.Common.NetResult.NR_ServerDropItemErr;
                         break;
                     case 23:
-                        result = Mist.Common.NetResult.NR_ROLE_NAME_INVALID;
+                        result = Mist.Common.NetResult.NR_ServerFindDropErr;
                         break;
                     case 24:
-                        result = Mist.Common.NetResult.NR_ARENA_OTHERS_GIVEUP;
+                        result = Mist.Common.NetResult.NR_InvalidRewardItemType;
                         break;
                     case 25:
-                        result = Mist.Common.NetResult.NR_ARENA_BATTLEING;
+                        result = Mist.Common.NetResult.NR_NotEnoughGold;
                         break;
                     case 26:
-                        result = Mist.Common.NetResult.NR_ARENA_NOTIN_BATTLE;
+                        result = Mist.Common.NetResult.NR_NotEnoughGem;
                         break;
                     case 27:
-                        result = Mist.Common.NetResult.NR_ARENA_DO_BATTLE_FIRST;
+                        result = Mist.Common.NetResult.NR_RewardStateError;
                         break;
                     case 28:
-                        result = Mist.Common.NetResult.NR_ARENA_REFUSE;
+                        result = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                         break;
                     case 29:
-                        result = Mist.Common.NetResult.NR_RANK_NOT_COMPLETE;
+                        result = Mist.Common.NetResult.NR_InvalidStageMode;
                         break;
                     case 30:
-                        result = Mist.Common.NetResult.NR_GM_FORBID_USER;
+                        result = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                         break;
                     case 31:
-                        result = Mist.Common.NetResult.NR_HAS_LOGIN_OTHER_PLACE;
+                        result = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                         break;
                     case 32:
-                        result = Mist.Common.NetResult.NR_GIVEUP_MOVE_OPERATION;
+                        result = Mist.Common.NetResult.NR_InvalidEquipType;
                         break;
                     case 33:
-                        result = Mist.Common.NetResult.NR_ACCOUNT_ALREADY_USED;
+                        result = Mist.Common.NetResult.NR_InvalidItemID;
                         break;
                     case 34:
-                        result = Mist.Common.NetResult.NR_ACCOUNT_NAME_ILLEGAL;
+                        result = Mist.Common.NetResult.NR_InitDBError;
                         break;
                     case 35:
-                        result = Mist.Common.NetResult.NR_ACCOUNT_PASSWORD_ILLEGAL;
+                        result = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                         break;
                     case 36:
-                        result = Mist.Common.NetResult.NR_PASSWORD_ERROR;
+                        result = Mist.Common.NetResult.NR_InvalidStageState;
                         break;
                     case 37:
-                        result = Mist.Common.NetResult.NR_FITST_PWD_EMPTY;
+                        result = Mist.Common.NetResult.NR_OccpyPointFull;
                         break;
                     case 38:
-                        result = Mist.Common.NetResult.NR_FIRST_PWD_ERROR;
+                        result = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                         break;
                     case 39:
-                        result = Mist.Common.NetResult.NR_SECOND_PWD_ERROR;
+                        result = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                         break;
                     case 40:
-                        result = Mist.Common.NetResult.NR_ENTER_PWD_EMPTY;
+                        result = Mist.Common.NetResult.NR_InvalidEnchantID;
                         break;
                     case 41:
-                        result = Mist.Common.NetResult.NR_OLD_UPGRADE_COUPON_INVALID;
+                        result = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                         break;
                     case 42:
-                        result = Mist.Common.NetResult.NR_PAY_COUPON_INVALID;
+                        result = Mist.Common.NetResult.NR_InvalidUpgradeID;
                         break;
                     case 43:
-                        result = Mist.Common.NetResult.NR_CHARACTER_COUPON_INVALID;
+                        result = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                         break;
                     case 44:
-                        result = Mist.Common.NetResult.NR_PACKET_FLOOD;
+                        result = Mist.Common.NetResult.NR_MissionFailed;
                         break;
                     case 45:
-                        result = Mist.Common.NetResult.NR_SKILLTREEPOINT_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_NoInServer;
                         break;
                     case 46:
-                        result = Mist.Common.NetResult.NR_NEED_SP_POINT;
+                        result = Mist.Common.NetResult.NR_RequireNickName;
                         break;
                     case 47:
-                        result = Mist.Common.NetResult.NR_INVALID_POWER_UP;
+                        result = Mist.Common.NetResult.NR_InvalidNickNameLength;
                         break;
                     case 48:
-                        result = Mist.Common.NetResult.NR_NEED_PRESKILLTREE_LEVEL;
+                        result = Mist.Common.NetResult.NR_DuplicatedNickName;
                         break;
                     case 49:
-                        result = Mist.Common.NetResult.NR_NEED_PRESKILL_LEVEL;
+                        result = Mist.Common.NetResult.NR_InvalidCharacterType;
                         break;
                     case 50:
-                        result = Mist.Common.NetResult.NR_NEED_CONVERTPOINT;
+                        result = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                         break;
                     case 51:
-                        result = Mist.Common.NetResult.NR_LEVEL_LIMIT;
+                        result = Mist.Common.NetResult.NR_InvalidUserDBID;
                         break;
                     case 52:
-                        result = Mist.Common.NetResult.NR_ACTION_POINT_LIMIT;
+                        result = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                         break;
                     case 53:
-                        result = Mist.Common.NetResult.NR_RESET_GOLD_LIMIT;
+                        result = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                         break;
                     case 54:
-                        result = Mist.Common.NetResult.NR_EXP_HIGH;
+                        result = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                         break;
                     case 55:
-                        result = Mist.Common.NetResult.NR_EXP_ENOUGH;
+                        result = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                         break;
                     case 56:
-                        result = Mist.Common.NetResult.NR_UPGRADE_BY_ITEM;
+                        result = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                         break;
                     case 57:
-                        result = Mist.Common.NetResult.NR_EPTT_NOT_GRAY_LENGTH;
+                        result = Mist.Common.NetResult.NR_ClientTimeOut;
                         break;
                     case 58:
-                        result = Mist.Common.NetResult.NR_EPTT_CANNT_PROP;
+                        result = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                         break;
                     case 59:
-                        result = Mist.Common.NetResult.NR_EPTT_MINUS_MUST_GRAY;
+                        result = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                         break;
                     case 60:
-                        result = Mist.Common.NetResult.NR_EPTT_PROP_ENOUGH;
+                        result = Mist.Common.NetResult.NR_InvalidChatChannel;
                         break;
                     case 61:
-                        result = Mist.Common.NetResult.NR_EPTT_PROP_KEY_CONFLICT;
+                        result = Mist.Common.NetResult.NR_InvalidChangeItemID;
                         break;
                     case 62:
-                        result = Mist.Common.NetResult.NR_EPTT_SKILL_KEY_CONFLICT;
+                        result = Mist.Common.NetResult.NR_InvalidMailSerialID;
                         break;
                     case 63:
-                        result = Mist.Common.NetResult.NR_EPTT_BAD_ROLE;
+                        result = Mist.Common.NetResult.NR_InvalidShopItemID;
                         break;
                     case 64:
-                        result = Mist.Common.NetResult.NR_ALREADY_JOINED_SCENE;
+                        result = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                         break;
                     case 65:
-                        result = Mist.Common.NetResult.NR_PET_LIMIT;
+                        result = Mist.Common.NetResult.NR_InvalidVenderType;
                         break;
                     case 66:
-                        result = Mist.Common.NetResult.NR_NEED_PET_PASSIVE_SKILL;
+                        result = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                         break;
                     case 67:
-                        result = Mist.Common.NetResult.NR_CANNT_UPGRADE_EPTT;
+                        result = Mist.Common.NetResult.NR_InvalidChallengeType;
                         break;
                     case 68:
-                        result = Mist.Common.NetResult.NR_SCENE_NOT_FOUND;
+                        result = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                         break;
                     case 69:
-                        result = Mist.Common.NetResult.NR_HAS_GOT_OTHER_LAND_DEUPLICATE;
+                        result = Mist.Common.NetResult.NR_NotFoundRankInfo;
                         break;
                     case 70:
-                        result = Mist.Common.NetResult.NR_EPTT_INVALID_COMPLETE;
+                        result = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                         break;
                     case 71:
-                        result = Mist.Common.NetResult.NR_FRIEND_DEGREE_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                         break;
                     case 72:
-                        result = Mist.Common.NetResult.NR_PHYATT_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                         break;
                     case 73:
-                        result = Mist.Common.NetResult.NR_MAGATT_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                         break;
                     case 74:
-                        result = Mist.Common.NetResult.NR_PHYMAGDEF_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                         break;
                     case 75:
-                        result = Mist.Common.NetResult.NR_HPPOINT_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_InvalidShopPriceType;
                         break;
                     case 76:
-                        result = Mist.Common.NetResult.NR_MAPARRY_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                         break;
                     case 77:
-                        result = Mist.Common.NetResult.NR_PYARRY_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_FailCreateItem;
                         break;
                     case 78:
-                        result = Mist.Common.NetResult.NR_ILLEGAL_CHARACTER;
+                        result = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                         break;
                     case 79:
-                        result = Mist.Common.NetResult.NR_UNDER_PROTECT;
+                        result = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                         break;
                     case 80:
-                        result = Mist.Common.NetResult.NR_EQPT_WILL_REBOUND;
+                        result = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                         break;
                     case 81:
-                        result = Mist.Common.NetResult.NR_PET_NOT_IN_STATE;
+                        result = Mist.Common.NetResult.NR_InvalidGoodsType;
                         break;
                     case 82:
-                        result = Mist.Common.NetResult.NR_PET_NOT_ALIVE;
+                        result = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                         break;
                     case 83:
-                        result = Mist.Common.NetResult.NR_EPTT_NOT_BLUE_LENGTH;
+                        result = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                         break;
                     case 84:
-                        result = Mist.Common.NetResult.NR_BLUE_WRONG_ITEM;
+                        result = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                         break;
                     case 85:
-                        result = Mist.Common.NetResult.NR_ITEM_NOT_ENOUGH;
+                        result = Mist.Common.NetResult.NR_NotEnoughTicket;
                         break;
                     case 86:
-                        result = Mist.Common.NetResult.NR_AUCTION_NEED_INFO;
+                        result = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                         break;
                     case 87:
-                        result = Mist.Common.NetResult.NR_AUCTION_NEED_TIP;
+                        result = Mist.Common.NetResult.NR_InvalidMetaForceID;
                         break;
                     case 88:
-                        result = Mist.Common.NetResult.NR_AUCTION_WRONG_PRICE;
+                        result = Mist.Common.NetResult.NR_FullMetaForceLevel;
                         break;
                     case 89:
-                        result = Mist.Common.NetResult.NR_AUCTION_SOLD_OUT;
+                        result = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                         break;
                     case 90:
-                        result = Mist.Common.NetResult.NR_AUCTION_NEED_USER;
+                        result = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                         break;
                     case 91:
-                        result = Mist.Common.NetResult.NR_AUCTION_PUT_OFF;
+                        result = Mist.Common.NetResult.NR_NotEnoughModePoint;
                         break;
                     case 92:
-                        result = Mist.Common.NetResult.NR_AUCTION_ITEM_LACK;
+                        result = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                         break;
                     case 93:
-                        result = Mist.Common.NetResult.NR_PET_HAS_BORN;
+                        result = Mist.Common.NetResult.NR_NotClearStage;
                         break;
                     case 94:
-                        result = Mist.Common.NetResult.NR_NEED_CHECK_CODE;
+                        result = Mist.Common.NetResult.NR_FailNotCompleteMission;
                         break;
                     case 95:
-                        result = Mist.Common.NetResult.NR_LAND_MASTER_LIMIT;
+                        result = Mist.Common.NetResult.NR_NotFoundMissionScript;
                         break;
                     case 96:
-                        result = Mist.Common.NetResult.NR_RECEIVED;
+                        result = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                         break;
                     case 97:
-                        result = Mist.Common.NetResult.NR_OPEN_DATA_NOT_READY;
+                        result = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                         break;
                     case 98:
-                        result = Mist.Common.NetResult.NR_CANNOT_BE_TRACED;
+                        result = Mist.Common.NetResult.NR_InvalidShopType;
                         break;
                     case 99:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TEAM_OVER;
+                        result = Mist.Common.NetResult.NR_NotUsableItem;
                         break;
                     case 100:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TEAM_FORBID;
+                        result = Mist.Common.NetResult.NR_GameScriptErr;
                         break;
                     case 101:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TEAM_THE_SAME;
+                        result = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                         break;
                     case 102:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TEAM_NOOP;
+                        result = Mist.Common.NetResult.NR_NM_Session;
                         break;
                     case 103:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TEAM_CLOSE;
+                        result = Mist.Common.NetResult.NR_NM_Protocol;
                         break;
                     case 104:
-                        result = Mist.Common.NetResult.NR_PUBLIC_RELATION_TARGET_TEAM_CLOSE;
+                        result = Mist.Common.NetResult.NR_NM_System;
                         break;
                     case 105:
-                        result = Mist.Common.NetResult.NR_PUBLIC_TEAM_RELATION_MAX;
+                        result = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                         break;
                     case 106:
-                        result = Mist.Common.NetResult.NR_OVER_BATTLE_FORMATION_STEPS;
+                        result = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                         break;
                     case 107:
-                        result = Mist.Common.NetResult.NR_USING_BATTLE_FORMATION;
+                        result = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                         break;
                     case 108:
-                        result = Mist.Common.NetResult.NR_UNLOCK_BATTLE_FORMATION;
+                        result = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                         break;
                     case 109:
-                        result = Mist.Common.NetResult.NR_ALREADY_BATTLE_FORMATION;
+                        result = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                         break;
                     case 110:
-                        result = Mist.Common.NetResult.NR_BATTLE_FORMATION_MAX_STEP;
+                        result = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                         break;
                     case 111:
-                        result = Mist.Common.NetResult.NR_LUOSHU_OVER_LEVEL;
+                        result = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                         break;
                     case 112:
-                        result = Mist.Common.NetResult.NR_BATTLEFORMATION_LIMIT;
+                        result = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                         break;
                     case 113:
-                        result = Mist.Common.NetResult.NR_MAX_BATTLE_FORMATION_COUNT;
+                        result = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                         break;
                     case 114:
-                        result = Mist.Common.NetResult.NR_PVPBATTLE_FAIL_EXCEED_MAXTIMES;
+                        result = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                         break;
                     case 115:
-                        result = Mist.Common.NetResult.NR_PVPBATTLE_LOW_REPUTATION;
+                        result = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                         break;
                     case 116:
-                        result = Mist.Common.NetResult.NR_HAS_REPUTATION_LIMIT;
+                        result = Mist.Common.NetResult.NR_InvalidChatUser;
                         break;
                     case 117:
-                        result = Mist.Common.NetResult.NR_INVITE_TOO_WIDE;
+                        result = Mist.Common.NetResult.NR_InvalidChannelNumber;
                         break;
                     case 118:
-                        result = Mist.Common.NetResult.NR_INVITE_WRONG_MODEL;
+                        result = Mist.Common.NetResult.NR_InvalidGuild;
                         break;
                     case 119:
-                        result = Mist.Common.NetResult.NR_INVITE_INVALID;
+                        result = Mist.Common.NetResult.NR_BlockPlayer;
                         break;
                     case 120:
-                        result = Mist.Common.NetResult.NR_INVITE_MEMBER_LIMIT;
+                        result = Mist.Common.NetResult.NR_NotEnoughItemExp;
                         break;
                     case 121:
-                        result = Mist.Common.NetResult.NR_ALREADY_BLACK_LIST;
+                        result = Mist.Common.NetResult.NR_InvalidAccount;
                         break;
                     case 122:
-                        result = Mist.Common.NetResult.NR_OVER_MAX_BLACK_LIST;
+                        result = Mist.Common.NetResult.NR_DBSaveError;
                         break;
                     case 123:
-                        result = Mist.Common.NetResult.NR_INVITE_FOLLOW_DISABLE;
+                        result = Mist.Common.NetResult.NR_FenretoConnectionErr;
                         break;
                     case 124:
-                        result = Mist.Common.NetResult.NR_WIN_POINT_OVER_PENALTY_LOOT_PLAYER;
+                        result = Mist.Common.NetResult.NR_FenreToAuthError;
                         break;
                     case 125:
-                        result = Mist.Common.NetResult.NR_WIN_POINT_OVER_PENALTY_BEATEN_PLAYER;
+                        result = Mist.Common.NetResult.NR_ERR_SESSION;
                         break;
                     case 126:
-                        result = Mist.Common.NetResult.NR_OVER_DAILY_BEATEN_PLAYER;
+                        result = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                         break;
                     case 127:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_RATIO_OVERNUM;
+                        result = Mist.Common.NetResult.NR_ERR_SYSTEM;
                         break;
                     case 128:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_RATIO_COOLING;
+                        result = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                         break;
                     case 129:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SENDMAIL_NONE;
+                        result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                         break;
                     case 130:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SENDMAIL_FAIL;
+                        result = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                         break;
                     case 131:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SENDMAIL_DENY;
+                        result = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                         break;
                     case 132:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_ADD_FRIEND_OK;
+                        result = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                         break;
                     case 133:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_INVITE_OK;
+                        result = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                         break;
                     case 134:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_KICK_OK;
+                        result = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                         break;
                     case 135:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_LEAVE_OK;
+                        result = Mist.Common.NetResult.NR_DuplicatedAccount;
                         break;
                     case 136:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_DENY_INVITE;
+                        result = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                         break;
                     case 137:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_CREATE_OK;
+                        result = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                         break;
                     case 138:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SKILL_ON;
+                        result = Mist.Common.NetResult.NR_InvalidResourceInfo;
                         break;
                     case 139:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SKILL_OFF;
+                        result = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                         break;
                     case 140:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_BEHOST;
+                        result = Mist.Common.NetResult.NR_OverflowRivivalCount;
                         break;
                     case 141:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_ALREADY_FRIEND;
+                        result = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                         break;
                     case 142:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_INVITING;
+                        result = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                         break;
                     case 143:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_TEAMDROP_ON;
+                        result = Mist.Common.NetResult.NR_FailStageTimeOver;
                         break;
                     case 144:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_TEAMDROP_OFF;
+                        result = Mist.Common.NetResult.NR_InvalidDungeonType;
                         break;
                     case 145:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_BLACKED_OTHER_INVITING;
+                        result = Mist.Common.NetResult.NR_NotExistFriend;
                         break;
                     case 146:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_BLACKED_INVITEING;
+                        result = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                         break;
                     case 147:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_INVITED_FULL;
+                        result = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                         break;
                     case 148:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_BLACK;
+                        result = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                         break;
                     case 149:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SKILLUP_SUCC;
+                        result = Mist.Common.NetResult.NR_OverflowFriendCount;
                         break;
                     case 150:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FRIENDLY_FULL;
+                        result = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                         break;
                     case 151:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_DEMISSION_NORMAL_MENBER;
+                        result = Mist.Common.NetResult.NR_LoginError;
                         break;
                     case 152:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_INTIMACY_0;
+                        result = Mist.Common.NetResult.NR_InvisibleShopItem;
                         break;
                     case 153:
-                        result = Mist.Common.NetResult.NR_CHALLENGE_NOT_CROSS_VERSION;
+                        result = Mist.Common.NetResult.NR_InvalidShopSequence;
                         break;
                     case 154:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NOT_MEMBER;
+                        result = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                         break;
                     case 155:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_QUIT_CREATETIME;
+                        result = Mist.Common.NetResult.NR_UnusableNickName;
                         break;
                     case 156:
-                        result = Mist.Common.NetResult.NR_QUESTION_SPARE;
+                        result = Mist.Common.NetResult.NR_ContentsSwitchOff;
                         break;
                     case 157:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FLAG_SETTING;
+                        result = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                         break;
                     case 158:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FRIEND_UP_DEMISSION;
+                        result = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                         break;
                     case 159:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_LEVEL_UP;
+                        result = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                         break;
                     case 160:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_ALREADY_TUTOR;
+                        result = Mist.Common.NetResult.NR_GameServerIsFull;
                         break;
                     case 161:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_DISABLE_ADD_FRIEND;
+                        result = Mist.Common.NetResult.NR_InvalidParam;
                         break;
                     case 162:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_KICK_ONE_DAY;
+                        result = Mist.Common.NetResult.NR_InvalidSellType;
                         break;
                     case 163:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_APPLY;
+                        result = Mist.Common.NetResult.NR_InventoryIsFull;
                         break;
                     case 164:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_DENY_APPLY;
+                        result = Mist.Common.NetResult.NR_OverPackageLimitCount;
                         break;
                     case 165:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_OPPOSITE_MAX;
+                        result = Mist.Common.NetResult.NR_NoMorePurchase;
                         break;
                     case 166:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NOT_OPPOSITE;
+                        result = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                         break;
                     case 167:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NOT_FLOWER;
+                        result = Mist.Common.NetResult.NR_ReconnectInSameSession;
                         break;
                     case 168:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_HAS_OPPOSITE;
+                        result = Mist.Common.NetResult.NR_InvalidPortraitID;
                         break;
                     case 169:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_MAX_LEVEL;
+                        result = Mist.Common.NetResult.NR_InvalidAppVersion;
                         break;
                     case 170:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FLOWER_MAX_LIMIT;
+                        result = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                         break;
                     case 171:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FLOWER_MAX_LIMIT_RIDE;
+                        result = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                         break;
                     case 172:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_CHAT_CNT;
+                        result = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                         break;
                     case 173:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_BEBUSY;
+                        result = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                         break;
                     case 174:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_INVITE_FRIENDLY_OK;
+                        result = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                         break;
                     case 175:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NEED_INVITE_REQUEST_FIRST;
+                        result = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                         break;
                     case 176:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_SET_BEST_NUM_LIMIT;
+                        result = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                         break;
                     case 177:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_MASTER_DISMISS;
+                        result = Mist.Common.NetResult.NR_NotClearedPrevStage;
                         break;
                     case 178:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NOT_INVITED_AND_REQ;
+                        result = Mist.Common.NetResult.NR_ServerChecking;
                         break;
                     case 179:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_MASTER_CAN_NOT_LEAVE;
+                        result = Mist.Common.NetResult.NR_RedisConnectError;
                         break;
                     case 180:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_APPLY_OK;
+                        result = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                         break;
                     case 181:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_REQUEST_FRIENDLY_OK;
+                        result = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                         break;
                     case 182:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_FRIENDS_TOP;
+                        result = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                         break;
                     case 183:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_REQUESTED_AND_INVITE;
+                        result = Mist.Common.NetResult.NR_FullChatChannel;
                         break;
                     case 184:
-                        result = Mist.Common.NetResult.NR_COMMUNITY_NOT_COMMUNITY;
+                        result = Mist.Common.NetResult.NR_DoReboot;
                         break;
                     default:
                         // Wire values with no case land here and raise an error rather than being
@@ -727,7 +727,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.stage_key_id;
         // The header for field 1 with wire type varint encodes as (1 << 3) | 0 = 8. A stage_key_id
         // of 5 therefore goes out as the two bytes 8, 5, and 300 goes out as 8, 172, 2.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative stage_key_id is sign-extended and takes 10 bytes after the header. Zero takes
         // a single byte.
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);

@@ -12,7 +12,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         global::Mist.Common.NetResult local = (global::Mist.Common.NetResult)obj.res;
         // The header precedes the check, so a rejected code throws with field 1's header already
         // in dest.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Result codes 1 to 184, except 8, are written as they are.
         int value = (int)local;
         if (value >= 1 && value <= 184 && value != 8)

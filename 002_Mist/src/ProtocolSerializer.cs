@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtocolSerializer : TypeModel
 {
-	private static readonly Dictionary<Type, int> knownTypes;
 	/// <summary>
 	/// Writes the request: field 1 holds the PID as a length-prefixed string, and then any unknown
 	/// fields kept from an earlier read follow.

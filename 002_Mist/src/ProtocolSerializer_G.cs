@@ -176,10 +176,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_RequestDuel), obj.GetType());
         }
         var value = (int)obj.shipType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         value = (int)obj.cabinID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         // Extension data captured on read is written after the known fields, so unknown fields are
         // echoed back unchanged.
@@ -242,7 +242,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         var enumVal = (Mist.TreasureDiscoveryShipData.DiscoveryShipResult)obj.res;
         // The header is emitted before the value is checked. An unknown res therefore throws after
         // the field 1 header has already gone to dest, leaving a partial message there.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Accepts exactly the codes the readers accept, 1 to 6 and 8 to 28, so whatever this
         // writes can be read back.
         switch (enumVal)
@@ -333,7 +333,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         int value = (int)obj.cabinID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         string cert;
         if ((cert = obj.certKey) != null)
@@ -345,7 +345,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         if ((value = (int)obj.stageID) != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         var __pbn__occupant = obj.occupant;
@@ -532,27 +532,27 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_EndDuel), obj.GetType());
         }
         var value = (int)obj.shipType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         value = (int)obj.cabinID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         // certCRC goes out as a signed Int32 varint. A negative value such as -1 is sign-extended
         // to 64 bits and costs ten bytes on the wire.
         value = (int)obj.certCRC;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         // The bool is encoded as a varint 0 or 1.
         bool fVal2 = (bool)obj.isAI;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(fVal2, dest);
         // winner_id is the only 64-bit field here. Writer and reader must both stay on the Int64
         // calls to carry values beyond the Int32 range.
         long value2 = (long)obj.winner_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value2, dest);
         value = (int)obj.duel_time;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

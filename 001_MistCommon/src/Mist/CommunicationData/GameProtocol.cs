@@ -26,7 +26,7 @@ namespace Mist.CommunicationData
         /// sender and chatmsg are length-prefixed UTF-8 strings with no size limit in this
         /// contract.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"sender", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"sender", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string sender
         {
             get { return _sender; }
@@ -34,7 +34,7 @@ namespace Mist.CommunicationData
         }
         private string _chatmsg;
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"chatmsg", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"chatmsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string chatmsg
         {
             get { return _chatmsg; }
@@ -85,7 +85,7 @@ namespace Mist.CommunicationData
         }
         private string _security;
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"security", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"security", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string security
         {
             get { return _security; }
@@ -93,7 +93,7 @@ namespace Mist.CommunicationData
         }
         private string _fromServer;
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"fromServer", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"fromServer", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string fromServer
         {
             get { return _fromServer; }
@@ -113,7 +113,7 @@ namespace Mist.CommunicationData
         /// </summary>
         private byte[] _playerinfo;
 
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"playerinfo", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"playerinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] playerinfo
         {
             get { return _playerinfo; }
@@ -139,7 +139,7 @@ namespace Mist.CommunicationData
         }
         private string _security;
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"security", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"security", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string security
         {
             get { return _security; }
@@ -150,7 +150,7 @@ namespace Mist.CommunicationData
         /// <summary>
         /// Required, so iscut is sent as 0 or 1 even when false.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"iscut", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"iscut", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool iscut
         {
             get { return _iscut; }
@@ -162,7 +162,7 @@ namespace Mist.CommunicationData
         /// </summary>
         private PlayerInfoClip _playerinfoclip;
 
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"playerinfoclip", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"playerinfoclip", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public PlayerInfoClip playerinfoclip
         {
             get { return _playerinfoclip; }
@@ -185,7 +185,7 @@ namespace Mist.CommunicationData
         }
         private string _fromServer;
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"fromServer", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"fromServer", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string fromServer
         {
             get { return _fromServer; }
@@ -210,7 +210,7 @@ namespace Mist.CommunicationData
         /// A repeated field has no IsRequired. Each item is written as its own tag-1 entry, so an
         /// empty list writes nothing and reads back empty.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, Name = @"kick_player_info", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, Name = @"kick_player_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<KickPlayerInfo> kick_player_info
         {
             get { return _kick_player_info; }
@@ -287,7 +287,7 @@ namespace Mist.CommunicationData
         }
         private readonly global::System.Collections.Generic.List<NoticeInfo> _notice_info = new global::System.Collections.Generic.List<NoticeInfo>();
 
-        [global::ProtoBuf.ProtoMember(2, Name = @"notice_info", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"notice_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<NoticeInfo> notice_info
         {
             get { return _notice_info; }
@@ -326,7 +326,7 @@ namespace Mist.CommunicationData
             /// Each LanguageString is a separate tag-10 entry. The list does not reject two entries
             /// with the same language_code.
             /// </summary>
-            [global::ProtoBuf.ProtoMember(10, Name = @"contents", DataFormat = global::ProtoBuf.DataFormat.None)]
+            [global::ProtoBuf.ProtoMember(10, Name = @"contents", DataFormat = global::ProtoBuf.DataFormat.Default)]
             public global::System.Collections.Generic.List<LanguageString> contents
             {
                 get { return _contents; }
@@ -377,7 +377,7 @@ namespace Mist.CommunicationData
             /// </summary>
             private bool _is_cycle;
 
-            [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"is_cycle", DataFormat = global::ProtoBuf.DataFormat.None)]
+            [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"is_cycle", DataFormat = global::ProtoBuf.DataFormat.Default)]
             public bool is_cycle
             {
                 get { return _is_cycle; }
@@ -385,7 +385,7 @@ namespace Mist.CommunicationData
             }
             private bool _is_reserve;
 
-            [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"is_reserve", DataFormat = global::ProtoBuf.DataFormat.None)]
+            [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"is_reserve", DataFormat = global::ProtoBuf.DataFormat.Default)]
             public bool is_reserve
             {
                 get { return _is_reserve; }
@@ -393,7 +393,7 @@ namespace Mist.CommunicationData
             }
             private bool _is_emergency;
 
-            [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"is_emergency", DataFormat = global::ProtoBuf.DataFormat.None)]
+            [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"is_emergency", DataFormat = global::ProtoBuf.DataFormat.Default)]
             public bool is_emergency
             {
                 get { return _is_emergency; }
@@ -417,7 +417,7 @@ namespace Mist.CommunicationData
         /// </summary>
         private string _language_code;
 
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"language_code", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"language_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string language_code
         {
             get { return _language_code; }
@@ -429,7 +429,7 @@ namespace Mist.CommunicationData
         /// data has no length limit in this contract. The whole string is written, whatever its
         /// size.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.None)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string data
         {
             get { return _data; }

@@ -1,6 +1,8 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::Mist.Common.S2C_EndPlatformQuest a, global::ProtoBuf.ProtoWriter b)
@@ -69,6 +71,5 @@ namespace Mist.Common
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,8 +1,11 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-namespace Mist.Common {
     public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads one S2C_ContinueGame: field 1 is the result code, field 2 the StageID, and field 3
@@ -34,553 +37,553 @@ namespace Mist.Common {
                         number = reader.ReadInt32();
                         switch (number) {
                             case 1: { // NET_RESULT_SUCCESS
-                                result = global::Mist.Common.NetResult.NET_RESULT_SUCCESS; break;
+                                result = global::Mist.Common.NetResult.NR_OK; break;
                             }
                             case 2: { // NET_RESULT_INVALID_USER
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_USER; break;
+                                result = global::Mist.Common.NetResult.NR_Error; break;
                             }
                             case 3: { // NET_RESULT_INVALID_SESSION
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_SESSION; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidItem; break;
                             }
                             case 4: { // NET_RESULT_INVALID_EP
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_EP; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidPlayerID; break;
                             }
                             case 5: { // NET_RESULT_INVALID_STPHASE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_STPHASE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidSecurityKey; break;
                             }
                             case 6: { // NET_RESULT_INVALID_BPHASE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_BPHASE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidCharacter; break;
                             }
                             case 7: { // NET_RESULT_INVALID_APHASE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_APHASE; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyFriend; break;
                             }
                             case 9: { // NET_RESULT_SERVER_ERROR_NO_ASSET
-                                result = global::Mist.Common.NetResult.NET_RESULT_SERVER_ERROR_NO_ASSET; break;
+                                result = global::Mist.Common.NetResult.NR_OverPendingCount; break;
                             }
                             case 10: { // NET_RESULT_SERVER_ERROR_NO_ENEMY
-                                result = global::Mist.Common.NetResult.NET_RESULT_SERVER_ERROR_NO_ENEMY; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidFriendID; break;
                             }
                             case 11: { // NET_RESULT_FAIL_NOT_ACTIVE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ACTIVE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidStageID; break;
                             }
                             case 12: { // NET_RESULT_FAIL_OUT_OF_USERNUM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_USERNUM; break;
+                                result = global::Mist.Common.NetResult.NR_OverStageClearCount; break;
                             }
                             case 13: { // NET_RESULT_FAIL_MATCHING
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_MATCHING; break;
+                                result = global::Mist.Common.NetResult.NR_NoMoreStage; break;
                             }
                             case 14: { // NET_RESULT_FAIL_OUT_OF_STAMINA
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_STAMINA; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidNextStageID; break;
                             }
                             case 15: { // NET_RESULT_FAIL_NO_ENEMY_IN_AVE1
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_ENEMY_IN_AVE1; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidEndGameUser; break;
                             }
                             case 16: { // NET_RESULT_FAIL_NO_ENEMY_IN_AVE2
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_ENEMY_IN_AVE2; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidCertificateKey; break;
                             }
                             case 17: { // NET_RESULT_FAIL_INVALID_NET_APHASE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_NET_APHASE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidStageClearTime; break;
                             }
                             case 18: { // NET_RESULT_FAIL_NO_ENEMY_IN_AVE3
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_ENEMY_IN_AVE3; break;
+                                result = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage; break;
                             }
                             case 19: { // NET_RESULT_FAIL_ITEM_EMPTY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ITEM_EMPTY; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyGameStageIn; break;
                             }
                             case 20: { // NET_RESULT_FAIL_ENEMY_NUMBER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ENEMY_NUMBER; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughBattery; break;
                             }
                             case 21: { // NET_RESULT_FAIL_NOT_EXISTS
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_EXISTS; break;
+                                result = global::Mist.Common.NetResult.NR_ServerSystemErr; break;
                             }
                             case 22: { // NET_RESULT_FAIL_PLAY_ALREADY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_PLAY_ALREADY; break;
+                                result = global::Mist.Common.NetResult.NR_ServerDropItemErr; break;
                             }
                             case 23: { // NET_RESULT_FAIL_NOT_MATCH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_MATCH; break;
+                                result = global::Mist.Common.NetResult.NR_ServerFindDropErr; break;
                             }
                             case 24: { // NET_RESULT_FAIL_NO_MATCH_USER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_MATCH_USER; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidRewardItemType; break;
                             }
                             case 25: { // NET_RESULT_FAIL_INVALID_STAGE_HISTORY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STAGE_HISTORY; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughGold; break;
                             }
                             case 26: { // NET_RESULT_FAIL_USER_LEVEL_NOT_ENOUGH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_USER_LEVEL_NOT_ENOUGH; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughGem; break;
                             }
                             case 27: { // NET_RESULT_FAIL_ALREADY_RECV_TODAY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_RECV_TODAY; break;
+                                result = global::Mist.Common.NetResult.NR_RewardStateError; break;
                             }
                             case 28: { // NET_RESULT_FAIL_NO_ADMIN
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_ADMIN; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidSelectionIndex; break;
                             }
                             case 29: { // NET_RESULT_FAIL_ALREADY_CONTINUE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_CONTINUE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidStageMode; break;
                             }
                             case 30: { // NET_RESULT_STAMINA_OVERFLOW
-                                result = global::Mist.Common.NetResult.NET_RESULT_STAMINA_OVERFLOW; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint; break;
                             }
                             case 31: { // NET_RESULT_FAIL_NOT_ACTIVE_PRIVATE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ACTIVE_PRIVATE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidOccupyItemType; break;
                             }
                             case 32: { // NET_RESULT_FAIL_ALREADY_PLAYING_PRIVATE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_PLAYING_PRIVATE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidEquipType; break;
                             }
                             case 33: { // NET_RESULT_MATCH_TIMEOUT
-                                result = global::Mist.Common.NetResult.NET_RESULT_MATCH_TIMEOUT; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidItemID; break;
                             }
                             case 34: { // NET_RESULT_ERR_OPTMZ_EDITOR_KEY
-                                result = global::Mist.Common.NetResult.NET_RESULT_ERR_OPTMZ_EDITOR_KEY; break;
+                                result = global::Mist.Common.NetResult.NR_InitDBError; break;
                             }
                             case 35: { // NET_RESULT_AVAILABLE_CONTINUE
-                                result = global::Mist.Common.NetResult.NET_RESULT_AVAILABLE_CONTINUE; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyConnectedUser; break;
                             }
                             case 36: { // NET_RESULT_FAIL_OPTMZ_HACKING
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OPTMZ_HACKING; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidStageState; break;
                             }
                             case 37: { // NET_RESULT_FAIL_NOT_ENOUGH_PARTY_NUM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_PARTY_NUM; break;
+                                result = global::Mist.Common.NetResult.NR_OccpyPointFull; break;
                             }
                             case 38: { // NET_RESULT_FAIL_NOT_ENOUGH_RESURRECTION_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_RESURRECTION_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull; break;
                             }
                             case 39: { // NET_RESULT_FAIL_NOT_ENOUGH_STAMINA_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_STAMINA_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton; break;
                             }
                             case 40: { // NET_RESULT_FAIL_EFFECT_ALREADY_USED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_EFFECT_ALREADY_USED; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidEnchantID; break;
                             }
                             case 41: { // NET_RESULT_FAIL_ALREADY_ADD_FRIEND
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_ADD_FRIEND; break;
+                                result = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull; break;
                             }
                             case 42: { // NET_RESULT_FAIL_PRESENT_CASH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_PRESENT_CASH; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidUpgradeID; break;
                             }
                             case 43: { // NET_RESULT_FAIL_INAPP_PURCHASE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INAPP_PURCHASE; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton; break;
                             }
                             case 44: { // NET_RESULT_FAIL_GET_POST
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_GET_POST; break;
+                                result = global::Mist.Common.NetResult.NR_MissionFailed; break;
                             }
                             case 45: { // NET_RESULT_FAIL_ALREADY_AGREED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_AGREED; break;
+                                result = global::Mist.Common.NetResult.NR_NoInServer; break;
                             }
                             case 46: { // NET_RESULT_FAIL_DUE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_DUE; break;
+                                result = global::Mist.Common.NetResult.NR_RequireNickName; break;
                             }
                             case 47: { // NET_RESULT_FAIL_OUT_OF_CASH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_CASH; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidNickNameLength; break;
                             }
                             case 48: { // NET_RESULT_FAIL_ALREADY_ACTIVATED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_ACTIVATED; break;
+                                result = global::Mist.Common.NetResult.NR_DuplicatedNickName; break;
                             }
                             case 49: { // NET_RESULT_FAIL_OUT_OF_QUEST
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_QUEST; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidCharacterType; break;
                             }
                             case 50: { // NET_RESULT_FAIL_MATCH_TIMEOUT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_MATCH_TIMEOUT; break;
+                                result = global::Mist.Common.NetResult.NR_DuplicatedCharaterType; break;
                             }
                             case 51: { // NET_RESULT_FAIL_NOT_ENOUGH_QP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_QP; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidUserDBID; break;
                             }
                             case 52: { // NET_RESULT_FAIL_INVALID_HISTORY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_HISTORY; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidActiveSkillID; break;
                             }
                             case 53: { // NET_RESULT_FAIL_VER_CONTENT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_VER_CONTENT; break;
+                                result = global::Mist.Common.NetResult.NR_FullActiveSkillLevel; break;
                             }
                             case 54: { // NET_RESULT_DATA_TYPE
-                                result = global::Mist.Common.NetResult.NET_RESULT_DATA_TYPE; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel; break;
                             }
                             case 55: { // NET_RESULT_WRONG_MEMBER
-                                result = global::Mist.Common.NetResult.NET_RESULT_WRONG_MEMBER; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID; break;
                             }
                             case 56: { // NET_RESULT_OUT_OF_MEMBER
-                                result = global::Mist.Common.NetResult.NET_RESULT_OUT_OF_MEMBER; break;
+                                result = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel; break;
                             }
                             case 57: { // NET_RESULT_OUT_OF_STAMINA
-                                result = global::Mist.Common.NetResult.NET_RESULT_OUT_OF_STAMINA; break;
+                                result = global::Mist.Common.NetResult.NR_ClientTimeOut; break;
                             }
                             case 58: { // NET_RESULT_FAIL_ITEM_LIMIT_OVER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ITEM_LIMIT_OVER; break;
+                                result = global::Mist.Common.NetResult.NR_NickNameLengthTooShort; break;
                             }
                             case 59: { // NET_RESULT_FAIL_CARD_LIMIT_OVER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_CARD_LIMIT_OVER; break;
+                                result = global::Mist.Common.NetResult.NR_NickNameLengthTooLong; break;
                             }
                             case 60: { // NET_RESULT_FAIL_SELL_PRICE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_SELL_PRICE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidChatChannel; break;
                             }
                             case 61: { // NET_RESULT_FAIL_COUNT_NONE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_COUNT_NONE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidChangeItemID; break;
                             }
                             case 62: { // NET_RESULT_FAIL_NOT_TUTORIAL_MODE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_TUTORIAL_MODE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidMailSerialID; break;
                             }
                             case 63: { // NET_RESULT_FAIL_ALREADY_PLAYING
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_PLAYING; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopItemID; break;
                             }
                             case 64: { // NET_RESULT_FAIL_ENCHANT_NONE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ENCHANT_NONE; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughPriceValue; break;
                             }
                             case 65: { // NET_RESULT_FAIL_ALREADY_AGREE_COMPANY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_AGREE_COMPANY; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidVenderType; break;
                             }
                             case 66: { // NET_RESULT_FAIL_INVALID_DROP_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_DROP_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx; break;
                             }
                             case 67: { // NET_RESULT_FAIL_INVALID_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidChallengeType; break;
                             }
                             case 68: { // NET_RESULT_FAIL_INVALID_CARD
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_CARD; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundTargetInfo; break;
                             }
                             case 69: { // NET_RESULT_FAIL_INVALID_QUAL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_QUAL; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundRankInfo; break;
                             }
                             case 70: { // NET_RESULT_FAIL_INVALID_PLOT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PLOT; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo; break;
                             }
                             case 71: { // NET_RESULT_FAIL_INVALID_GACHA
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_GACHA; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo; break;
                             }
                             case 72: { // NET_RESULT_FAIL_INVALID_BUY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_BUY; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage; break;
                             }
                             case 73: { // NET_RESULT_FAIL_INVALID_QUEST
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_QUEST; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage; break;
                             }
                             case 74: { // NET_RESULT_FAIL_INVALID_PAY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PAY; break;
+                                result = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck; break;
                             }
                             case 75: { // NET_RESULT_FAIL_INVALID_ENCHANT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ENCHANT; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopPriceType; break;
                             }
                             case 76: { // NET_RESULT_FAIL_INVALID_PROMOTION
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PROMOTION; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo; break;
                             }
                             case 77: { // NET_RESULT_FAIL_INVALID_ABILITY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ABILITY; break;
+                                result = global::Mist.Common.NetResult.NR_FailCreateItem; break;
                             }
                             case 78: { // NET_RESULT_FAIL_INVALID_TRADE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_TRADE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidMailStartIdx; break;
                             }
                             case 79: { // NET_RESULT_FAIL_INVALID_ENHANCED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ENHANCED; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo; break;
                             }
                             case 80: { // NET_RESULT_FAIL_INVALID_PROPERTY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PROPERTY; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript; break;
                             }
                             case 81: { // NET_RESULT_FAIL_INVALID_ARMOR
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ARMOR; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidGoodsType; break;
                             }
                             case 82: { // NET_RESULT_FAIL_INVALID_SPEED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SPEED; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundChallengeStage; break;
                             }
                             case 83: { // NET_RESULT_FAIL_INVALID_STACK
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STACK; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript; break;
                             }
                             case 84: { // NET_RESULT_FAIL_INVALID_STAMINA
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STAMINA; break;
+                                result = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver; break;
                             }
                             case 85: { // NET_RESULT_FAIL_INVALID_FLOOR
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_FLOOR; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughTicket; break;
                             }
                             case 86: { // NET_RESULT_FAIL_INVALID_PRIVATE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PRIVATE; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime; break;
                             }
                             case 87: { // NET_RESULT_FAIL_INVALID_TOTAL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_TOTAL; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidMetaForceID; break;
                             }
                             case 88: { // NET_RESULT_FAIL_INVALID_EVO
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_EVO; break;
+                                result = global::Mist.Common.NetResult.NR_FullMetaForceLevel; break;
                             }
                             case 89: { // NET_RESULT_FAIL_INVALID_LV
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_LV; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp; break;
                             }
                             case 90: { // NET_RESULT_FAIL_INVALID_HP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_HP; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder; break;
                             }
                             case 91: { // NET_RESULT_FAIL_INVALID_SP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SP; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughModePoint; break;
                             }
                             case 92: { // NET_RESULT_FAIL_INVALID_SKILL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SKILL; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket; break;
                             }
                             case 93: { // NET_RESULT_FAIL_INVALID_DAMAGE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_DAMAGE; break;
+                                result = global::Mist.Common.NetResult.NR_NotClearStage; break;
                             }
                             case 94: { // NET_RESULT_FAIL_INVALID_AVOIDANCE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_AVOIDANCE; break;
+                                result = global::Mist.Common.NetResult.NR_FailNotCompleteMission; break;
                             }
                             case 95: { // NET_RESULT_FAIL_INVALID_FATAL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_FATAL; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundMissionScript; break;
                             }
                             case 96: { // NET_RESULT_FAIL_INVALID_SCORE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SCORE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidMissionRewardType; break;
                             }
                             case 97: { // NET_RESULT_FAIL_INVALID_STR
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STR; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo; break;
                             }
                             case 98: { // NET_RESULT_FAIL_INVALID_VIT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_VIT; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopType; break;
                             }
                             case 99: { // NET_RESULT_FAIL_INVALID_INT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_INT; break;
+                                result = global::Mist.Common.NetResult.NR_NotUsableItem; break;
                             }
                             case 100: { // NET_RESULT_FAIL_INVALID_AGI
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_AGI; break;
+                                result = global::Mist.Common.NetResult.NR_GameScriptErr; break;
                             }
                             case 101: { // NET_RESULT_FAIL_INVALID_SP_DAMAGE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SP_DAMAGE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV; break;
                             }
                             case 102: { // NET_RESULT_FAIL_INVALID_CRITICAL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_CRITICAL; break;
+                                result = global::Mist.Common.NetResult.NR_NM_Session; break;
                             }
                             case 103: { // NET_RESULT_FAIL_INVALID_SCORE_TIME
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_SCORE_TIME; break;
+                                result = global::Mist.Common.NetResult.NR_NM_Protocol; break;
                             }
                             case 104: { // NET_RESULT_FAIL_INVALID_BOX
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_BOX; break;
+                                result = global::Mist.Common.NetResult.NR_NM_System; break;
                             }
                             case 105: { // NET_RESULT_FAIL_INVALID_BAG
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_BAG; break;
+                                result = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat; break;
                             }
                             case 106: { // NET_RESULT_FAIL_INVALID_PREMIUM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PREMIUM; break;
+                                result = global::Mist.Common.NetResult.NR_NM_NotExistGameToken; break;
                             }
                             case 107: { // NET_RESULT_FAIL_INVALID_STR_GROW
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STR_GROW; break;
+                                result = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken; break;
                             }
                             case 108: { // NET_RESULT_FAIL_INVALID_VIT_GROW
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_VIT_GROW; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidTimeContainerID; break;
                             }
                             case 109: { // NET_RESULT_FAIL_INVALID_INT_GROW
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_INT_GROW; break;
+                                result = global::Mist.Common.NetResult.NR_HaveNoItemToConsume; break;
                             }
                             case 110: { // NET_RESULT_FAIL_INVALID_AGI_GROW
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_AGI_GROW; break;
+                                result = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation; break;
                             }
                             case 111: { // NET_RESULT_FAIL_INVALID_EQUIP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_EQUIP; break;
+                                result = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation; break;
                             }
                             case 112: { // NET_RESULT_FAIL_INVALID_PARTY
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PARTY; break;
+                                result = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill; break;
                             }
                             case 113: { // NET_RESULT_FAIL_INVALID_PASSIVE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_PASSIVE; break;
+                                result = global::Mist.Common.NetResult.NR_FailedToDefaultBattery; break;
                             }
                             case 114: { // NET_RESULT_FAIL_INVALID_GUILD
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_GUILD; break;
+                                result = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero; break;
                             }
                             case 115: { // NET_RESULT_FAIL_INVALID_CUSTOMIZE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_CUSTOMIZE; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyEnterChannel; break;
                             }
                             case 116: { // NET_RESULT_FAIL_INVALID_ACTIVE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ACTIVE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidChatUser; break;
                             }
                             case 117: { // NET_RESULT_INVALID_NUMBER_OF_SELL
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_NUMBER_OF_SELL; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidChannelNumber; break;
                             }
                             case 118: { // NET_RESULT_FAIL_NOT_DONE_BEFORE_QUEST
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_DONE_BEFORE_QUEST; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidGuild; break;
                             }
                             case 119: { // NET_RESULT_FAIL_INVALID_ACTIVATED
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ACTIVATED; break;
+                                result = global::Mist.Common.NetResult.NR_BlockPlayer; break;
                             }
                             case 120: { // NET_RESULT_FAIL_INVALID_TARGET
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_TARGET; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughItemExp; break;
                             }
                             case 121: { // NET_RESULT_FAIL_NOT_PLAYING
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_PLAYING; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidAccount; break;
                             }
                             case 122: { // NET_RESULT_FAIL_INVALID_ABSORB
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ABSORB; break;
+                                result = global::Mist.Common.NetResult.NR_DBSaveError; break;
                             }
                             case 123: { // NET_RESULT_FAIL_ALREADY_REPORTED_ACATION
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_REPORTED_ACATION; break;
+                                result = global::Mist.Common.NetResult.NR_FenretoConnectionErr; break;
                             }
                             case 124: { // NET_RESULT_FAIL_OUT_OF_GRADE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_GRADE; break;
+                                result = global::Mist.Common.NetResult.NR_FenreToAuthError; break;
                             }
                             case 125: { // NET_RESULT_FAIL_INVALID_GRADE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_GRADE; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_SESSION; break;
                             }
                             case 126: { // NET_RESULT_FAIL_USER_GRADE_NOT_ENOUGH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_USER_GRADE_NOT_ENOUGH; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_PROTOCOL; break;
                             }
                             case 127: { // NET_RESULT_FAIL_SAME_GROUP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_SAME_GROUP; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_SYSTEM; break;
                             }
                             case 128: { // NET_RESULT_FAIL_NO_GUILD_USER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NO_GUILD_USER; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT; break;
                             }
                             case 129: { // NET_RESULT_FAIL_DIFFERENT_ACT_STAGE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_DIFFERENT_ACT_STAGE; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN; break;
                             }
                             case 130: { // NET_RESULT_INVALID_DIFFICULTY
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_DIFFICULTY; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN; break;
                             }
                             case 131: { // NET_RESULT_INVALID_REMOVE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_REMOVE; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO; break;
                             }
                             case 132: { // NET_RESULT_RESURRECT_COOLTIME
-                                result = global::Mist.Common.NetResult.NET_RESULT_RESURRECT_COOLTIME; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED; break;
                             }
                             case 133: { // NET_RESULT_FAIL_NOT_UNLOCKED_UPGRADE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_UNLOCKED_UPGRADE; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH; break;
                             }
                             case 134: { // NET_RESULT_INVALID_TUTORIAL
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_TUTORIAL; break;
+                                result = global::Mist.Common.NetResult.NR_ERR_TIMEOUT; break;
                             }
                             case 135: { // NET_RESULT_FAIL_DISABLE_PVP_HOUR
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_DISABLE_PVP_HOUR; break;
+                                result = global::Mist.Common.NetResult.NR_DuplicatedAccount; break;
                             }
                             case 136: { // NET_RESULT_FAIL_DISABLE_PVP_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_DISABLE_PVP_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB; break;
                             }
                             case 137: { // NET_RESULT_FAIL_DISABLE_PVP_EQUIP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_DISABLE_PVP_EQUIP; break;
+                                result = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB; break;
                             }
                             case 138: { // NET_RESULT_FAIL_INVALID_NEW_PLAYER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_NEW_PLAYER; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidResourceInfo; break;
                             }
                             case 139: { // NET_RESULT_FAIL_OUT_OF_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime; break;
                             }
                             case 140: { // NET_RESULT_FAIL_OUT_OF_GOLD
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_OUT_OF_GOLD; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowRivivalCount; break;
                             }
                             case 141: { // NET_RESULT_FAIL_ARMORY_LIMIT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ARMORY_LIMIT; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount; break;
                             }
                             case 142: { // NET_RESULT_FAIL_ARMORY_PLAYING
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ARMORY_PLAYING; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource; break;
                             }
                             case 143: { // NET_RESULT_FAIL_CARD_ARCHITACT1
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_CARD_ARCHITACT1; break;
+                                result = global::Mist.Common.NetResult.NR_FailStageTimeOver; break;
                             }
                             case 144: { // NET_RESULT_FAIL_CARD_ARCHITACT2
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_CARD_ARCHITACT2; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidDungeonType; break;
                             }
                             case 145: { // NET_RESULT_FAIL_CARD_ARCHITACT3
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_CARD_ARCHITACT3; break;
+                                result = global::Mist.Common.NetResult.NR_NotExistFriend; break;
                             }
                             case 146: { // NET_RESULT_INVALID_STIME
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_STIME; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount; break;
                             }
                             case 147: { // NET_RESULT_FAIL_INVALID_EVENT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_EVENT; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount; break;
                             }
                             case 148: { // NET_RESULT_FAIL_INVALID_EP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_EP; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift; break;
                             }
                             case 149: { // NET_RESULT_FAIL_INVALID_ENEMY_HP
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ENEMY_HP; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowFriendCount; break;
                             }
                             case 150: { // NET_RESULT_FAIL_INVALID_ENEMY_RESULT
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ENEMY_RESULT; break;
+                                result = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount; break;
                             }
                             case 151: { // NET_RESULT_INVALID_MAGIC_STONE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_MAGIC_STONE; break;
+                                result = global::Mist.Common.NetResult.NR_LoginError; break;
                             }
                             case 152: { // NET_RESULT_SHOP_LIMIT
-                                result = global::Mist.Common.NetResult.NET_RESULT_SHOP_LIMIT; break;
+                                result = global::Mist.Common.NetResult.NR_InvisibleShopItem; break;
                             }
                             case 153: { // NET_RESULT_FAIL_INVALID_ENEMY_ORDER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_ENEMY_ORDER; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidShopSequence; break;
                             }
                             case 154: { // NET_RESULT_FAIL_INVALID_KINGDOMBATTLE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_KINGDOMBATTLE; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData; break;
                             }
                             case 155: { // NET_RESULT_FAIL_INVALID_KINGDOMMIDDLEBOSS
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_KINGDOMMIDDLEBOSS; break;
+                                result = global::Mist.Common.NetResult.NR_UnusableNickName; break;
                             }
                             case 156: { // NET_RESULT_FAIL_INVALID_KINGDOMBOSS
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_KINGDOMBOSS; break;
+                                result = global::Mist.Common.NetResult.NR_ContentsSwitchOff; break;
                             }
                             case 157: { // NET_RESULT_FAIL_EVENT_FULL
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_EVENT_FULL; break;
+                                result = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount; break;
                             }
                             case 158: { // NET_RESULT_FAIL_EVENT_CLOSE
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_EVENT_CLOSE; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName; break;
                             }
                             case 159: { // NET_RESULT_FAIL_NOT_TIMECLEAR
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_TIMECLEAR; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer; break;
                             }
                             case 160: { // NET_RESULT_INVALID_ARENA_TOP3
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_ARENA_TOP3; break;
+                                result = global::Mist.Common.NetResult.NR_GameServerIsFull; break;
                             }
                             case 161: { // NET_RESULT_TRADE_USER_WRONG
-                                result = global::Mist.Common.NetResult.NET_RESULT_TRADE_USER_WRONG; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidParam; break;
                             }
                             case 162: { // NET_RESULT_TRADE_TIME_WRONG
-                                result = global::Mist.Common.NetResult.NET_RESULT_TRADE_TIME_WRONG; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidSellType; break;
                             }
                             case 163: { // NET_RESULT_INVALID_CAMPAIGN_JOIN
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_CAMPAIGN_JOIN; break;
+                                result = global::Mist.Common.NetResult.NR_InventoryIsFull; break;
                             }
                             case 164: { // NET_RESULT_CAMPAIGN_ALREADY_JOINED
-                                result = global::Mist.Common.NetResult.NET_RESULT_CAMPAIGN_ALREADY_JOINED; break;
+                                result = global::Mist.Common.NetResult.NR_OverPackageLimitCount; break;
                             }
                             case 165: { // NET_RESULT_INVALID_BONUS_TYPE
-                                result = global::Mist.Common.NetResult.NET_RESULT_INVALID_BONUS_TYPE; break;
+                                result = global::Mist.Common.NetResult.NR_NoMorePurchase; break;
                             }
                             case 166: { // NET_RESULT_SQUAD_IS_FULL
-                                result = global::Mist.Common.NetResult.NET_RESULT_SQUAD_IS_FULL; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript; break;
                             }
                             case 167: { // NET_RESULT_ALREADY_VETERAN
-                                result = global::Mist.Common.NetResult.NET_RESULT_ALREADY_VETERAN; break;
+                                result = global::Mist.Common.NetResult.NR_ReconnectInSameSession; break;
                             }
                             case 168: { // NET_RESULT_OUT_OF_COST
-                                result = global::Mist.Common.NetResult.NET_RESULT_OUT_OF_COST; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidPortraitID; break;
                             }
                             case 169: { // NET_RESULT_NO_INVENTORY_SPACE
-                                result = global::Mist.Common.NetResult.NET_RESULT_NO_INVENTORY_SPACE; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidAppVersion; break;
                             }
                             case 170: { // NET_RESULT_SQUAD_IS_EMPTY
-                                result = global::Mist.Common.NetResult.NET_RESULT_SQUAD_IS_EMPTY; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughActUpResource; break;
                             }
                             case 171: { // NET_RESULT_INIT_ERROR
-                                result = global::Mist.Common.NetResult.NET_RESULT_INIT_ERROR; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct; break;
                             }
                             case 172: { // NET_RESULT_FAIL_NOT_ENOUGH_WAGER_ITEM
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_WAGER_ITEM; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest; break;
                             }
                             case 173: { // NET_RESULT_FAIL_ALREADY_FIND
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_ALREADY_FIND; break;
+                                result = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest; break;
                             }
                             case 174: { // NET_RESULT_FAIL_NOT_ENOUGH_NONBIND_CASH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_NOT_ENOUGH_NONBIND_CASH; break;
+                                result = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest; break;
                             }
                             case 175: { // NET_RESULT_AVATAR_FIXED
-                                result = global::Mist.Common.NetResult.NET_RESULT_AVATAR_FIXED; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID; break;
                             }
                             case 176: { // NET_RESULT_AVATAR_INVALID_MODEL
-                                result = global::Mist.Common.NetResult.NET_RESULT_AVATAR_INVALID_MODEL; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel; break;
                             }
                             case 177: { // NET_RESULT_AVATAR_FIT_REVERSED
-                                result = global::Mist.Common.NetResult.NET_RESULT_AVATAR_FIT_REVERSED; break;
+                                result = global::Mist.Common.NetResult.NR_NotClearedPrevStage; break;
                             }
                             case 178: { // NET_RESULT_FAIL_INVALID_GROWTH
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_GROWTH; break;
+                                result = global::Mist.Common.NetResult.NR_ServerChecking; break;
                             }
                             case 179: { // NET_RESULT_EVENT_CURRENCY_LACK
-                                result = global::Mist.Common.NetResult.NET_RESULT_EVENT_CURRENCY_LACK; break;
+                                result = global::Mist.Common.NetResult.NR_RedisConnectError; break;
                             }
                             case 180: { // NET_RESULT_EVENT_COMPLETED_ASSET_LACK
-                                result = global::Mist.Common.NetResult.NET_RESULT_EVENT_COMPLETED_ASSET_LACK; break;
+                                result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy; break;
                             }
                             case 181: { // NET_RESULT_FAIL_INVALID_TOTAL_GROW
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_TOTAL_GROW; break;
+                                result = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo; break;
                             }
                             case 182: { // NET_RESULT_EVENT_INDEX_ALREADY_USED
-                                result = global::Mist.Common.NetResult.NET_RESULT_EVENT_INDEX_ALREADY_USED; break;
+                                result = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType; break;
                             }
                             case 183: { // NET_RESULT_FAIL_INVALID_STAMINA_RECOVER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_STAMINA_RECOVER; break;
+                                result = global::Mist.Common.NetResult.NR_FullChatChannel; break;
                             }
                             case 184: { // NET_RESULT_FAIL_INVALID_KINGDOM_TIER
-                                result = global::Mist.Common.NetResult.NET_RESULT_FAIL_INVALID_KINGDOM_TIER; break;
+                                result = global::Mist.Common.NetResult.NR_DoReboot; break;
                             }
                             // Only the numbers listed above are accepted. Anything else, including
                             // 0 and 8, makes ThrowEnumException throw and the whole read fail, so
@@ -629,7 +632,7 @@ namespace Mist.Common {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes the nested Read build a fresh PlayerAsset for
                             // every item, so list entries never share an instance.
-                            Mist.Common.PlayerAsset value = global::Mist.Common.ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, reader);
+                            Mist.Common.PlayerAsset value = ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(value);
                         } while (reader.TryReadFieldHeader(number));
@@ -741,5 +744,4 @@ namespace Mist.Common {
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,10 +1,12 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612
 
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -123,10 +125,10 @@ namespace Mist.Common
             }
             // Both fields are always written, including zero values.
             int num1 = instance.StageID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             int num2 = instance.Difficulty;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -179,6 +181,5 @@ namespace Mist.Common
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612

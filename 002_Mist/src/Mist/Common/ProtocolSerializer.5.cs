@@ -1,6 +1,8 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable 1591
-namespace Mist.Common
-{
   public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
   {
 #region ProtoDeserialize
@@ -37,553 +39,553 @@ namespace Mist.Common
                         switch (var_1)
                         {
                             case 1:// MailCollectItemCode
-                                code_1 = Mist.Common.NetResult.MailCollectItemCode;
+                                code_1 = Mist.Common.NetResult.NR_OK;
                                 break;
                             case 2:// MailNotExistCode
-                                code_1 = Mist.Common.NetResult.MailNotExistCode;
+                                code_1 = Mist.Common.NetResult.NR_Error;
                                 break;
                             case 3:// MailBoxNotOpenCode
-                                code_1 = Mist.Common.NetResult.MailBoxNotOpenCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidItem;
                                 break;
                             case 4:// MailCollectTypeCode
-                                code_1 = Mist.Common.NetResult.MailCollectTypeCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidPlayerID;
                                 break;
                             case 5:// MailIsPermanenceCode
-                                code_1 = Mist.Common.NetResult.MailIsPermanenceCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidSecurityKey;
                                 break;
                             case 6:// MailMustCollectItemCode
-                                code_1 = Mist.Common.NetResult.MailMustCollectItemCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidCharacter;
                                 break;
                             case 7:// MailIsDelAfterOpenCode
-                                code_1 = Mist.Common.NetResult.MailIsDelAfterOpenCode;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyFriend;
                                 break;
                             case 9:// PackageItemNotEnough
-                                code_1 = Mist.Common.NetResult.PackageItemNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_OverPendingCount;
                                 break;
                             case 10:// PackageSize_OutOfLimit
-                                code_1 = Mist.Common.NetResult.PackageSize_OutOfLimit;
+                                code_1 = Mist.Common.NetResult.NR_InvalidFriendID;
                                 break;
                             case 11:// PackageEquipMaxStackSize_OutOfLimit
-                                code_1 = Mist.Common.NetResult.PackageEquipMaxStackSize_OutOfLimit;
+                                code_1 = Mist.Common.NetResult.NR_InvalidStageID;
                                 break;
                             case 12:// PackageMaxStackSize_OutOfLimit
-                                code_1 = Mist.Common.NetResult.PackageMaxStackSize_OutOfLimit;
+                                code_1 = Mist.Common.NetResult.NR_OverStageClearCount;
                                 break;
                             case 13:// PackageStackSizeNotEnough
-                                code_1 = Mist.Common.NetResult.PackageStackSizeNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_NoMoreStage;
                                 break;
                             case 14:// PackageIsFull
-                                code_1 = Mist.Common.NetResult.PackageIsFull;
+                                code_1 = Mist.Common.NetResult.NR_InvalidNextStageID;
                                 break;
                             case 15:// PackageIndexIsNotEmpty
-                                code_1 = Mist.Common.NetResult.PackageIndexIsNotEmpty;
+                                code_1 = Mist.Common.NetResult.NR_InvalidEndGameUser;
                                 break;
                             case 16:// PackageItemNotRemove
-                                code_1 = Mist.Common.NetResult.PackageItemNotRemove;
+                                code_1 = Mist.Common.NetResult.NR_InvalidCertificateKey;
                                 break;
                             case 17:// PackageItemCanNotStack
-                                code_1 = Mist.Common.NetResult.PackageItemCanNotStack;
+                                code_1 = Mist.Common.NetResult.NR_InvalidStageClearTime;
                                 break;
                             case 18:// PackageProtectIndex
-                                code_1 = Mist.Common.NetResult.PackageProtectIndex;
+                                code_1 = Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                                 break;
                             case 19:// PackageEquipContainProtectIndex
-                                code_1 = Mist.Common.NetResult.PackageEquipContainProtectIndex;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyGameStageIn;
                                 break;
                             case 20:// PackageNewTypeContainProtectIndex
-                                code_1 = Mist.Common.NetResult.PackageNewTypeContainProtectIndex;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughBattery;
                                 break;
                             case 21:// PackageTypeInappropriate
-                                code_1 = Mist.Common.NetResult.PackageTypeInappropriate;
+                                code_1 = Mist.Common.NetResult.NR_ServerSystemErr;
                                 break;
                             case 22:// PackageTypeRemoveFail
-                                code_1 = Mist.Common.NetResult.PackageTypeRemoveFail;
+                                code_1 = Mist.Common.NetResult.NR_ServerDropItemErr;
                                 break;
                             case 23:// PackageNewTypeGetFail
-                                code_1 = Mist.Common.NetResult.PackageNewTypeGetFail;
+                                code_1 = Mist.Common.NetResult.NR_ServerFindDropErr;
                                 break;
                             case 24:// PackageItemNotEnoughSellCode
-                                code_1 = Mist.Common.NetResult.PackageItemNotEnoughSellCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidRewardItemType;
                                 break;
                             case 25:// PackageItemCantSellCode
-                                code_1 = Mist.Common.NetResult.PackageItemCantSellCode;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughGold;
                                 break;
                             case 26:// PackageItemPlayersNotExistSellCode
-                                code_1 = Mist.Common.NetResult.PackageItemPlayersNotExistSellCode;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughGem;
                                 break;
                             case 27:// ShopTabProhibit
-                                code_1 = Mist.Common.NetResult.ShopTabProhibit;
+                                code_1 = Mist.Common.NetResult.NR_RewardStateError;
                                 break;
                             case 28:// ShopNotOpen
-                                code_1 = Mist.Common.NetResult.ShopNotOpen;
+                                code_1 = Mist.Common.NetResult.NR_InvalidSelectionIndex;
                                 break;
                             case 29:// ShopItemNotBuy
-                                code_1 = Mist.Common.NetResult.ShopItemNotBuy;
+                                code_1 = Mist.Common.NetResult.NR_InvalidStageMode;
                                 break;
                             case 30:// ShopItemNotEnough
-                                code_1 = Mist.Common.NetResult.ShopItemNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                                 break;
                             case 31:// ShopItemProhibit
-                                code_1 = Mist.Common.NetResult.ShopItemProhibit;
+                                code_1 = Mist.Common.NetResult.NR_InvalidOccupyItemType;
                                 break;
                             case 32:// ShopItemSelled
-                                code_1 = Mist.Common.NetResult.ShopItemSelled;
+                                code_1 = Mist.Common.NetResult.NR_InvalidEquipType;
                                 break;
                             case 33:// ShopBuyUseCreditEnough
-                                code_1 = Mist.Common.NetResult.ShopBuyUseCreditEnough;
+                                code_1 = Mist.Common.NetResult.NR_InvalidItemID;
                                 break;
                             case 34:// GuildNotExist
-                                code_1 = Mist.Common.NetResult.GuildNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InitDBError;
                                 break;
                             case 35:// GuildNameIsExist
-                                code_1 = Mist.Common.NetResult.GuildNameIsExist;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyConnectedUser;
                                 break;
                             case 36:// GuildNameIsEmpty
-                                code_1 = Mist.Common.NetResult.GuildNameIsEmpty;
+                                code_1 = Mist.Common.NetResult.NR_InvalidStageState;
                                 break;
                             case 37:// GuildNotJoin
-                                code_1 = Mist.Common.NetResult.GuildNotJoin;
+                                code_1 = Mist.Common.NetResult.NR_OccpyPointFull;
                                 break;
                             case 38:// GuildAlreadyJoin
-                                code_1 = Mist.Common.NetResult.GuildAlreadyJoin;
+                                code_1 = Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                                 break;
                             case 39:// GuildTargetPlayerNotExist
-                                code_1 = Mist.Common.NetResult.GuildTargetPlayerNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                                 break;
                             case 40:// GuildSameCampaignDays
-                                code_1 = Mist.Common.NetResult.GuildSameCampaignDays;
+                                code_1 = Mist.Common.NetResult.NR_InvalidEnchantID;
                                 break;
                             case 41:// GuildCampaignNotExist
-                                code_1 = Mist.Common.NetResult.GuildCampaignNotExist;
+                                code_1 = Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                                 break;
                             case 42:// GuildNotPermissionDisorganize
-                                code_1 = Mist.Common.NetResult.GuildNotPermissionDisorganize;
+                                code_1 = Mist.Common.NetResult.NR_InvalidUpgradeID;
                                 break;
                             case 43:// GuildCampaignLimitCount
-                                code_1 = Mist.Common.NetResult.GuildCampaignLimitCount;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                                 break;
                             case 44:// GuildApplyJoin
-                                code_1 = Mist.Common.NetResult.GuildApplyJoin;
+                                code_1 = Mist.Common.NetResult.NR_MissionFailed;
                                 break;
                             case 45:// GuildNotPermissionAssignPosition
-                                code_1 = Mist.Common.NetResult.GuildNotPermissionAssignPosition;
+                                code_1 = Mist.Common.NetResult.NR_NoInServer;
                                 break;
                             case 46:// GuildPositionNotExist
-                                code_1 = Mist.Common.NetResult.GuildPositionNotExist;
+                                code_1 = Mist.Common.NetResult.NR_RequireNickName;
                                 break;
                             case 47:// GuildPositionStateErr
-                                code_1 = Mist.Common.NetResult.GuildPositionStateErr;
+                                code_1 = Mist.Common.NetResult.NR_InvalidNickNameLength;
                                 break;
                             case 48:// GuildPositionNumFull
-                                code_1 = Mist.Common.NetResult.GuildPositionNumFull;
+                                code_1 = Mist.Common.NetResult.NR_DuplicatedNickName;
                                 break;
                             case 49:// GuildMountErr
-                                code_1 = Mist.Common.NetResult.GuildMountErr;
+                                code_1 = Mist.Common.NetResult.NR_InvalidCharacterType;
                                 break;
                             case 50:// GuildNotMakeDonation
-                                code_1 = Mist.Common.NetResult.GuildNotMakeDonation;
+                                code_1 = Mist.Common.NetResult.NR_DuplicatedCharaterType;
                                 break;
                             case 51:// GuildSkillNotExist
-                                code_1 = Mist.Common.NetResult.GuildSkillNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InvalidUserDBID;
                                 break;
                             case 52:// GuildSkillIsMaxLv
-                                code_1 = Mist.Common.NetResult.GuildSkillIsMaxLv;
+                                code_1 = Mist.Common.NetResult.NR_InvalidActiveSkillID;
                                 break;
                             case 53:// GuildSkillIsLock
-                                code_1 = Mist.Common.NetResult.GuildSkillIsLock;
+                                code_1 = Mist.Common.NetResult.NR_FullActiveSkillLevel;
                                 break;
                             case 54:// GuildSkillPointIsNotEnough
-                                code_1 = Mist.Common.NetResult.GuildSkillPointIsNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                                 break;
                             case 55:// GuildNotAllowRename
-                                code_1 = Mist.Common.NetResult.GuildNotAllowRename;
+                                code_1 = Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                                 break;
                             case 56:// GuildManorCampaignNotExist
-                                code_1 = Mist.Common.NetResult.GuildManorCampaignNotExist;
+                                code_1 = Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                                 break;
                             case 57:// GuildPositionIsChairMan
-                                code_1 = Mist.Common.NetResult.GuildPositionIsChairMan;
+                                code_1 = Mist.Common.NetResult.NR_ClientTimeOut;
                                 break;
                             case 58:// GuildNotSameGuild
-                                code_1 = Mist.Common.NetResult.GuildNotSameGuild;
+                                code_1 = Mist.Common.NetResult.NR_NickNameLengthTooShort;
                                 break;
                             case 59:// GuildTargetIsNotExist
-                                code_1 = Mist.Common.NetResult.GuildTargetIsNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NickNameLengthTooLong;
                                 break;
                             case 60:// GuildCopyLimitCount
-                                code_1 = Mist.Common.NetResult.GuildCopyLimitCount;
+                                code_1 = Mist.Common.NetResult.NR_InvalidChatChannel;
                                 break;
                             case 61:// GuildCopyTargetNotExist
-                                code_1 = Mist.Common.NetResult.GuildCopyTargetNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InvalidChangeItemID;
                                 break;
                             case 62:// HoldWayNotFindUnit
-                                code_1 = Mist.Common.NetResult.HoldWayNotFindUnit;
+                                code_1 = Mist.Common.NetResult.NR_InvalidMailSerialID;
                                 break;
                             case 63:// HoldWayAlreadyEnterWay
-                                code_1 = Mist.Common.NetResult.HoldWayAlreadyEnterWay;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopItemID;
                                 break;
                             case 64:// HoldWayTimeLimit
-                                code_1 = Mist.Common.NetResult.HoldWayTimeLimit;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughPriceValue;
                                 break;
                             case 65:// HoldWayMissionOver
-                                code_1 = Mist.Common.NetResult.HoldWayMissionOver;
+                                code_1 = Mist.Common.NetResult.NR_InvalidVenderType;
                                 break;
                             case 66:// HoldWayBossNotFind
-                                code_1 = Mist.Common.NetResult.HoldWayBossNotFind;
+                                code_1 = Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                                 break;
                             case 67:// HoldWayBossNotExistReward
-                                code_1 = Mist.Common.NetResult.HoldWayBossNotExistReward;
+                                code_1 = Mist.Common.NetResult.NR_InvalidChallengeType;
                                 break;
                             case 68:// HoldWayBossMapIsMatch
-                                code_1 = Mist.Common.NetResult.HoldWayBossMapIsMatch;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundTargetInfo;
                                 break;
                             case 69:// HoldWayNotEnter
-                                code_1 = Mist.Common.NetResult.HoldWayNotEnter;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundRankInfo;
                                 break;
                             case 70:// MapImpossibleCreate
-                                code_1 = Mist.Common.NetResult.MapImpossibleCreate;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                                 break;
                             case 71:// MapNotEnoughResource
-                                code_1 = Mist.Common.NetResult.MapNotEnoughResource;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                                 break;
                             case 72:// MapIsDisapper
-                                code_1 = Mist.Common.NetResult.MapIsDisapper;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                                 break;
                             case 73:// MapIsOccupancy
-                                code_1 = Mist.Common.NetResult.MapIsOccupancy;
+                                code_1 = Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                                 break;
                             case 74:// FenceCreate
-                                code_1 = Mist.Common.NetResult.FenceCreate;
+                                code_1 = Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                                 break;
                             case 75:// FenceNotCreate
-                                code_1 = Mist.Common.NetResult.FenceNotCreate;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopPriceType;
                                 break;
                             case 76:// FenceIsFull
-                                code_1 = Mist.Common.NetResult.FenceIsFull;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                                 break;
                             case 77:// FenceSameTroopsDown
-                                code_1 = Mist.Common.NetResult.FenceSameTroopsDown;
+                                code_1 = Mist.Common.NetResult.NR_FailCreateItem;
                                 break;
                             case 78:// FenceIsNoneTroops
-                                code_1 = Mist.Common.NetResult.FenceIsNoneTroops;
+                                code_1 = Mist.Common.NetResult.NR_InvalidMailStartIdx;
                                 break;
                             case 79:// FenceTroopsDownErr
-                                code_1 = Mist.Common.NetResult.FenceTroopsDownErr;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                                 break;
                             case 80:// FenceLvMax
-                                code_1 = Mist.Common.NetResult.FenceLvMax;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                                 break;
                             case 81:// FenceLvNotErr
-                                code_1 = Mist.Common.NetResult.FenceLvNotErr;
+                                code_1 = Mist.Common.NetResult.NR_InvalidGoodsType;
                                 break;
                             case 82:// FenceUnitType
-                                code_1 = Mist.Common.NetResult.FenceUnitType;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundChallengeStage;
                                 break;
                             case 83:// FenceIsTroopsMax
-                                code_1 = Mist.Common.NetResult.FenceIsTroopsMax;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                                 break;
                             case 84:// FenceTroopsNotExist
-                                code_1 = Mist.Common.NetResult.FenceTroopsNotExist;
+                                code_1 = Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                                 break;
                             case 85:// FenceRepairTargetLvMax
-                                code_1 = Mist.Common.NetResult.FenceRepairTargetLvMax;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughTicket;
                                 break;
                             case 86:// FenceRepairMatDontLvMatch
-                                code_1 = Mist.Common.NetResult.FenceRepairMatDontLvMatch;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                                 break;
                             case 87:// FenceRepairLvErr
-                                code_1 = Mist.Common.NetResult.FenceRepairLvErr;
+                                code_1 = Mist.Common.NetResult.NR_InvalidMetaForceID;
                                 break;
                             case 88:// FenceRepairNotEnough
-                                code_1 = Mist.Common.NetResult.FenceRepairNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_FullMetaForceLevel;
                                 break;
                             case 89:// FenceLevySuccess
-                                code_1 = Mist.Common.NetResult.FenceLevySuccess;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                                 break;
                             case 90:// FenceLevyErr
-                                code_1 = Mist.Common.NetResult.FenceLevyErr;
+                                code_1 = Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                                 break;
                             case 91:// FenceLevyProductMax
-                                code_1 = Mist.Common.NetResult.FenceLevyProductMax;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughModePoint;
                                 break;
                             case 92:// HiddenQuestNotExist
-                                code_1 = Mist.Common.NetResult.HiddenQuestNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                                 break;
                             case 93:// HiddenQuestNotReward
-                                code_1 = Mist.Common.NetResult.HiddenQuestNotReward;
+                                code_1 = Mist.Common.NetResult.NR_NotClearStage;
                                 break;
                             case 94:// NotOpenThisPart
-                                code_1 = Mist.Common.NetResult.NotOpenThisPart;
+                                code_1 = Mist.Common.NetResult.NR_FailNotCompleteMission;
                                 break;
                             case 95:// NotComplete
-                                code_1 = Mist.Common.NetResult.NotComplete;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundMissionScript;
                                 break;
                             case 96:// AlreadyComplete
-                                code_1 = Mist.Common.NetResult.AlreadyComplete;
+                                code_1 = Mist.Common.NetResult.NR_InvalidMissionRewardType;
                                 break;
                             case 97:// QuestNotFindMonster
-                                code_1 = Mist.Common.NetResult.QuestNotFindMonster;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                                 break;
                             case 98:// ChatContentIsDefile
-                                code_1 = Mist.Common.NetResult.ChatContentIsDefile;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopType;
                                 break;
                             case 99:// ChatTooFast
-                                code_1 = Mist.Common.NetResult.ChatTooFast;
+                                code_1 = Mist.Common.NetResult.NR_NotUsableItem;
                                 break;
                             case 100:// ChatIsClosure
-                                code_1 = Mist.Common.NetResult.ChatIsClosure;
+                                code_1 = Mist.Common.NetResult.NR_GameScriptErr;
                                 break;
                             case 101:// MaterialInvalid
-                                code_1 = Mist.Common.NetResult.MaterialInvalid;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                                 break;
                             case 102:// IllegalLineup
-                                code_1 = Mist.Common.NetResult.IllegalLineup;
+                                code_1 = Mist.Common.NetResult.NR_NM_Session;
                                 break;
                             case 103:// TarnishedEquipment
-                                code_1 = Mist.Common.NetResult.TarnishedEquipment;
+                                code_1 = Mist.Common.NetResult.NR_NM_Protocol;
                                 break;
                             case 104:// ChatCannotEmpty
-                                code_1 = Mist.Common.NetResult.ChatCannotEmpty;
+                                code_1 = Mist.Common.NetResult.NR_NM_System;
                                 break;
                             case 105:// ChatChannelisNotExist
-                                code_1 = Mist.Common.NetResult.ChatChannelisNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                                 break;
                             case 106:// WorldMap_NotDiscover
-                                code_1 = Mist.Common.NetResult.WorldMap_NotDiscover;
+                                code_1 = Mist.Common.NetResult.NR_NM_NotExistGameToken;
                                 break;
                             case 107:// AlchemyHighHaveOpen
-                                code_1 = Mist.Common.NetResult.AlchemyHighHaveOpen;
+                                code_1 = Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                                 break;
                             case 108:// NotAlchemyHigh
-                                code_1 = Mist.Common.NetResult.NotAlchemyHigh;
+                                code_1 = Mist.Common.NetResult.NR_InvalidTimeContainerID;
                                 break;
                             case 109:// NotOpenXMLAttributes
-                                code_1 = Mist.Common.NetResult.NotOpenXMLAttributes;
+                                code_1 = Mist.Common.NetResult.NR_HaveNoItemToConsume;
                                 break;
                             case 110:// NotOpenXMLItemDB
-                                code_1 = Mist.Common.NetResult.NotOpenXMLItemDB;
+                                code_1 = Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                                 break;
                             case 111:// NotOpenRecipeDB
-                                code_1 = Mist.Common.NetResult.NotOpenRecipeDB;
+                                code_1 = Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                                 break;
                             case 112:// NotOpenXMLRecipe
-                                code_1 = Mist.Common.NetResult.NotOpenXMLRecipe;
+                                code_1 = Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                                 break;
                             case 113:// TransactionSourceIsNone
-                                code_1 = Mist.Common.NetResult.TransactionSourceIsNone;
+                                code_1 = Mist.Common.NetResult.NR_FailedToDefaultBattery;
                                 break;
                             case 114:// TransactionSourcePriceLessThanZero
-                                code_1 = Mist.Common.NetResult.TransactionSourcePriceLessThanZero;
+                                code_1 = Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                                 break;
                             case 115:// TransactionSourcePriceMaxThanCacheObjectRarityPrice
-                                code_1 = Mist.Common.NetResult.TransactionSourcePriceMaxThanCacheObjectRarityPrice;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyEnterChannel;
                                 break;
                             case 116:// TransactionAuctionStallUseCreditEnough
-                                code_1 = Mist.Common.NetResult.TransactionAuctionStallUseCreditEnough;
+                                code_1 = Mist.Common.NetResult.NR_InvalidChatUser;
                                 break;
                             case 117:// TransactionAuctionStallUseGoldCoinEnough
-                                code_1 = Mist.Common.NetResult.TransactionAuctionStallUseGoldCoinEnough;
+                                code_1 = Mist.Common.NetResult.NR_InvalidChannelNumber;
                                 break;
                             case 118:// SceneNotExistsToUnit
-                                code_1 = Mist.Common.NetResult.SceneNotExistsToUnit;
+                                code_1 = Mist.Common.NetResult.NR_InvalidGuild;
                                 break;
                             case 119:// CreateMonster_CreateDataIsNull
-                                code_1 = Mist.Common.NetResult.CreateMonster_CreateDataIsNull;
+                                code_1 = Mist.Common.NetResult.NR_BlockPlayer;
                                 break;
                             case 120:// CreateMonster_MonsterProtoIsNull
-                                code_1 = Mist.Common.NetResult.CreateMonster_MonsterProtoIsNull;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughItemExp;
                                 break;
                             case 121:// CreateMonster_BaseProtoIsNull
-                                code_1 = Mist.Common.NetResult.CreateMonster_BaseProtoIsNull;
+                                code_1 = Mist.Common.NetResult.NR_InvalidAccount;
                                 break;
                             case 122:// CreateMonster_SceneIsNull
-                                code_1 = Mist.Common.NetResult.CreateMonster_SceneIsNull;
+                                code_1 = Mist.Common.NetResult.NR_DBSaveError;
                                 break;
                             case 123:// PvpError_No1_NotFindScene
-                                code_1 = Mist.Common.NetResult.PvpError_No1_NotFindScene;
+                                code_1 = Mist.Common.NetResult.NR_FenretoConnectionErr;
                                 break;
                             case 124:// PvpError_No1_MyTroopsIsZero
-                                code_1 = Mist.Common.NetResult.PvpError_No1_MyTroopsIsZero;
+                                code_1 = Mist.Common.NetResult.NR_FenreToAuthError;
                                 break;
                             case 125:// PvpError_No4_NotFindMyTroops
-                                code_1 = Mist.Common.NetResult.PvpError_No4_NotFindMyTroops;
+                                code_1 = Mist.Common.NetResult.NR_ERR_SESSION;
                                 break;
                             case 126:// Error_TransactionType
-                                code_1 = Mist.Common.NetResult.Error_TransactionType;
+                                code_1 = Mist.Common.NetResult.NR_ERR_PROTOCOL;
                                 break;
                             case 127:// ErrorPrivateShopSetExist
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopSetExist;
+                                code_1 = Mist.Common.NetResult.NR_ERR_SYSTEM;
                                 break;
                             case 128:// ErrorPrivateShopSetIsMakeExpLimit
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopSetIsMakeExpLimit;
+                                code_1 = Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                                 break;
                             case 129:// ErrorPrivateShopSellingOver
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopSellingOver;
+                                code_1 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                                 break;
                             case 130:// ErrorPrivateShopNotExist
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopNotExist;
+                                code_1 = Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                                 break;
                             case 131:// ErrorPrivateShopNotMakeTimeOver
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopNotMakeTimeOver;
+                                code_1 = Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                                 break;
                             case 132:// ErrorPrivateShopMaterialIsNotEnough
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopMaterialIsNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                                 break;
                             case 133:// ErrorPrivateShopTipNotExist
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopTipNotExist;
+                                code_1 = Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                                 break;
                             case 134:// ErrorPrivateShopBuyingOver
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyingOver;
+                                code_1 = Mist.Common.NetResult.NR_ERR_TIMEOUT;
                                 break;
                             case 135:// ErrorPrivateShopCanNotBuyGoodsNumberZero
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopCanNotBuyGoodsNumberZero;
+                                code_1 = Mist.Common.NetResult.NR_DuplicatedAccount;
                                 break;
                             case 136:// ErrorPrivateShopSetCanNotDrill
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopSetCanNotDrill;
+                                code_1 = Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                                 break;
                             case 137:// ErrorPrivateShopSetCanNotGetDrill
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopSetCanNotGetDrill;
+                                code_1 = Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                                 break;
                             case 138:// ErrorPrivateShopBuyingItemAlreadyExist
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyingItemAlreadyExist;
+                                code_1 = Mist.Common.NetResult.NR_InvalidResourceInfo;
                                 break;
                             case 139:// ErrorPrivateShopBuyingItemNotExistInBuyList
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyingItemNotExistInBuyList;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                                 break;
                             case 140:// ErrorPrivateShopBuyingItemNumberZero
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyingItemNumberZero;
+                                code_1 = Mist.Common.NetResult.NR_OverflowRivivalCount;
                                 break;
                             case 141:// ErrorPrivateShopDrillItemNotExistInMaterialList
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopDrillItemNotExistInMaterialList;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                                 break;
                             case 142:// ErrorPrivateShopDrillItemAlreadyExist
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopDrillItemAlreadyExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                                 break;
                             case 143:// ErrorPrivateShopDrillItemNumberZero
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopDrillItemNumberZero;
+                                code_1 = Mist.Common.NetResult.NR_FailStageTimeOver;
                                 break;
                             case 144:// ErrorPrivateShopGetRecord
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopGetRecord;
+                                code_1 = Mist.Common.NetResult.NR_InvalidDungeonType;
                                 break;
                             case 145:// ErrorPrivateShopBuyCannotBuying
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyCannotBuying;
+                                code_1 = Mist.Common.NetResult.NR_NotExistFriend;
                                 break;
                             case 146:// ErrorPrivateShopBuyNoPermission
-                                code_1 = Mist.Common.NetResult.ErrorPrivateShopBuyNoPermission;
+                                code_1 = Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                                 break;
                             case 147:// ErrorProductNotFindFormula
-                                code_1 = Mist.Common.NetResult.ErrorProductNotFindFormula;
+                                code_1 = Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                                 break;
                             case 148:// ErrorProductAreadyExist
-                                code_1 = Mist.Common.NetResult.ErrorProductAreadyExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                                 break;
                             case 149:// ErrorProduct_CreateMaterialBudget
-                                code_1 = Mist.Common.NetResult.ErrorProduct_CreateMaterialBudget;
+                                code_1 = Mist.Common.NetResult.NR_OverflowFriendCount;
                                 break;
                             case 150:// ErrorProduct_NoExistMaterialBudget
-                                code_1 = Mist.Common.NetResult.ErrorProduct_NoExistMaterialBudget;
+                                code_1 = Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                                 break;
                             case 151:// ErrorProduct_NotEnoughMaterialBudget
-                                code_1 = Mist.Common.NetResult.ErrorProduct_NotEnoughMaterialBudget;
+                                code_1 = Mist.Common.NetResult.NR_LoginError;
                                 break;
                             case 152:// ErrorProduct_ProductBudgetBindTrueAndFalse
-                                code_1 = Mist.Common.NetResult.ErrorProduct_ProductBudgetBindTrueAndFalse;
+                                code_1 = Mist.Common.NetResult.NR_InvisibleShopItem;
                                 break;
                             case 153:// ErrorProductNotFindObject
-                                code_1 = Mist.Common.NetResult.ErrorProductNotFindObject;
+                                code_1 = Mist.Common.NetResult.NR_InvalidShopSequence;
                                 break;
                             case 154:// ErrorProductProduceType
-                                code_1 = Mist.Common.NetResult.ErrorProductProduceType;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                                 break;
                             case 155:// ErrorPackageNotEnoughGridCell
-                                code_1 = Mist.Common.NetResult.ErrorPackageNotEnoughGridCell;
+                                code_1 = Mist.Common.NetResult.NR_UnusableNickName;
                                 break;
                             case 156:// ErrorMailCollectItemCode
-                                code_1 = Mist.Common.NetResult.ErrorMailCollectItemCode;
+                                code_1 = Mist.Common.NetResult.NR_ContentsSwitchOff;
                                 break;
                             case 157:// ErrorMailNotExistCode
-                                code_1 = Mist.Common.NetResult.ErrorMailNotExistCode;
+                                code_1 = Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                                 break;
                             case 158:// ErrorMailBoxNotOpenCode
-                                code_1 = Mist.Common.NetResult.ErrorMailBoxNotOpenCode;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                                 break;
                             case 159:// ErrorMailCollectTypeCode
-                                code_1 = Mist.Common.NetResult.ErrorMailCollectTypeCode;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                                 break;
                             case 160:// ErrorMailIsPermanenceCode
-                                code_1 = Mist.Common.NetResult.ErrorMailIsPermanenceCode;
+                                code_1 = Mist.Common.NetResult.NR_GameServerIsFull;
                                 break;
                             case 161:// ErrorMailMustCollectItemCode
-                                code_1 = Mist.Common.NetResult.ErrorMailMustCollectItemCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidParam;
                                 break;
                             case 162:// ErrorMailIsDelAfterOpenCode
-                                code_1 = Mist.Common.NetResult.ErrorMailIsDelAfterOpenCode;
+                                code_1 = Mist.Common.NetResult.NR_InvalidSellType;
                                 break;
                             case 163:// ErrorGuildNotExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InventoryIsFull;
                                 break;
                             case 164:// ErrorGuildNameIsExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildNameIsExist;
+                                code_1 = Mist.Common.NetResult.NR_OverPackageLimitCount;
                                 break;
                             case 165:// ErrorGuildNameIsEmpty
-                                code_1 = Mist.Common.NetResult.ErrorGuildNameIsEmpty;
+                                code_1 = Mist.Common.NetResult.NR_NoMorePurchase;
                                 break;
                             case 166:// ErrorGuildNotJoin
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotJoin;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                                 break;
                             case 167:// ErrorGuildAlreadyJoin
-                                code_1 = Mist.Common.NetResult.ErrorGuildAlreadyJoin;
+                                code_1 = Mist.Common.NetResult.NR_ReconnectInSameSession;
                                 break;
                             case 168:// ErrorGuildTargetPlayerNotExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildTargetPlayerNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InvalidPortraitID;
                                 break;
                             case 169:// ErrorGuildSameCampaignDays
-                                code_1 = Mist.Common.NetResult.ErrorGuildSameCampaignDays;
+                                code_1 = Mist.Common.NetResult.NR_InvalidAppVersion;
                                 break;
                             case 170:// ErrorGuildCampaignNotExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildCampaignNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughActUpResource;
                                 break;
                             case 171:// ErrorGuildNotPermissionDisorganize
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotPermissionDisorganize;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                                 break;
                             case 172:// ErrorGuildCampaignLimitCount
-                                code_1 = Mist.Common.NetResult.ErrorGuildCampaignLimitCount;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                                 break;
                             case 173:// ErrorGuildApplyJoin
-                                code_1 = Mist.Common.NetResult.ErrorGuildApplyJoin;
+                                code_1 = Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                                 break;
                             case 174:// ErrorGuildNotPermissionAssignPosition
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotPermissionAssignPosition;
+                                code_1 = Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                                 break;
                             case 175:// ErrorGuildPositionNotExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildPositionNotExist;
+                                code_1 = Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                                 break;
                             case 176:// ErrorGuildPositionStateErr
-                                code_1 = Mist.Common.NetResult.ErrorGuildPositionStateErr;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                                 break;
                             case 177:// ErrorGuildPositionNumFull
-                                code_1 = Mist.Common.NetResult.ErrorGuildPositionNumFull;
+                                code_1 = Mist.Common.NetResult.NR_NotClearedPrevStage;
                                 break;
                             case 178:// ErrorGuildMountErr
-                                code_1 = Mist.Common.NetResult.ErrorGuildMountErr;
+                                code_1 = Mist.Common.NetResult.NR_ServerChecking;
                                 break;
                             case 179:// ErrorGuildNotMakeDonation
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotMakeDonation;
+                                code_1 = Mist.Common.NetResult.NR_RedisConnectError;
                                 break;
                             case 180:// ErrorGuildSkillNotExist
-                                code_1 = Mist.Common.NetResult.ErrorGuildSkillNotExist;
+                                code_1 = Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                                 break;
                             case 181:// ErrorGuildSkillIsMaxLv
-                                code_1 = Mist.Common.NetResult.ErrorGuildSkillIsMaxLv;
+                                code_1 = Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                                 break;
                             case 182:// ErrorGuildSkillIsLock
-                                code_1 = Mist.Common.NetResult.ErrorGuildSkillIsLock;
+                                code_1 = Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                                 break;
                             case 183:// ErrorGuildSkillPointIsNotEnough
-                                code_1 = Mist.Common.NetResult.ErrorGuildSkillPointIsNotEnough;
+                                code_1 = Mist.Common.NetResult.NR_FullChatChannel;
                                 break;
                             case 184:// ErrorGuildNotAllowRename
-                                code_1 = Mist.Common.NetResult.ErrorGuildNotAllowRename;
+                                code_1 = Mist.Common.NetResult.NR_DoReboot;
                                 break;
                             // A value without a case, including 0, 8 and anything above 184, stops
                             // the whole read with an exception. res is therefore never set from an
@@ -640,7 +642,7 @@ namespace Mist.Common
                             // The cast only picks the TotalRewardInfo overload. Passing null means
                             // each element is read into its own new object rather than into an
                             // existing one.
-                            var item = Mist.Common.ProtocolSerializer.Read((Mist.Common.TotalRewardInfo)null, reader);
+                            var item = ProtocolSerializer.Read((Mist.Common.TotalRewardInfo)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_myClassList, reader);
                             myClassList.Add(item); 
                         } while (reader.TryReadFieldHeader(fieldNumber));
@@ -660,7 +662,7 @@ namespace Mist.Common
                             token_myClassList = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // The cast picks the ItemInfoArgs overload, and null gives each
                             // created item its own new object.
-                            var item = Mist.Common.ProtocolSerializer.Read((Mist.Common.ItemInfoArgs)null, reader);
+                            var item = ProtocolSerializer.Read((Mist.Common.ItemInfoArgs)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_myClassList, reader);
                             myClassList.Add(item); 
                         } while (reader.TryReadFieldHeader(fieldNumber));
@@ -736,6 +738,5 @@ namespace Mist.Common
         }
 #endregion
   }
-}
 
 #pragma warning restore 1591

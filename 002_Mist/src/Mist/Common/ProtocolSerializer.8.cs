@@ -1,7 +1,10 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591
-namespace Mist.Common {
 public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
@@ -47,555 +50,555 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           switch (num1)
           {
             case 1:
-              field1 = global::Mist.Common.NetResult.ProtocolSerErr;
+              field1 = global::Mist.Common.NetResult.NR_OK;
               break;
             case 2:
-              field1 = global::Mist.Common.NetResult.ProtocolDeSerErr;
+              field1 = global::Mist.Common.NetResult.NR_Error;
               break;
             case 3:
-              field1 = global::Mist.Common.NetResult.ServerInternalError;
+              field1 = global::Mist.Common.NetResult.NR_InvalidItem;
               break;
             case 4:
-              field1 = global::Mist.Common.NetResult.SqlFailure;
+              field1 = global::Mist.Common.NetResult.NR_InvalidPlayerID;
               break;
             case 5:
-              field1 = global::Mist.Common.NetResult.CreateAccountSuccess;
+              field1 = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
               break;
             case 6:
-              field1 = global::Mist.Common.NetResult.LoginSuccess;
+              field1 = global::Mist.Common.NetResult.NR_InvalidCharacter;
               break;
             case 7:
-              field1 = global::Mist.Common.NetResult.ComeOtherPlace;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyFriend;
               break;
             // There is no case for 8; the cases go from 7 straight to 9. A wire value of 8
             // therefore reaches the default branch and throws like any other unlisted number.
             case 9:
-              field1 = global::Mist.Common.NetResult.LoginFailureButNewAccount;
+              field1 = global::Mist.Common.NetResult.NR_OverPendingCount;
               break;
             case 10:
-              field1 = global::Mist.Common.NetResult.LoginAccountNotExist;
+              field1 = global::Mist.Common.NetResult.NR_InvalidFriendID;
               break;
             case 11:
-              field1 = global::Mist.Common.NetResult.CreateAccountFailure;
+              field1 = global::Mist.Common.NetResult.NR_InvalidStageID;
               break;
             case 12:
-              field1 = global::Mist.Common.NetResult.GM_KickCharacterSuccess;
+              field1 = global::Mist.Common.NetResult.NR_OverStageClearCount;
               break;
             case 13:
-              field1 = global::Mist.Common.NetResult.GM_KickCharacterFailure;
+              field1 = global::Mist.Common.NetResult.NR_NoMoreStage;
               break;
             case 14:
-              field1 = global::Mist.Common.NetResult.LoginServerCountLimit;
+              field1 = global::Mist.Common.NetResult.NR_InvalidNextStageID;
               break;
             case 15:
-              field1 = global::Mist.Common.NetResult.LoginUnderAuth;
+              field1 = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
               break;
             case 16:
-              field1 = global::Mist.Common.NetResult.LoginCancelAuth;
+              field1 = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
               break;
             case 17:
-              field1 = global::Mist.Common.NetResult.LoginDisable;
+              field1 = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
               break;
             case 18:
-              field1 = global::Mist.Common.NetResult.LoginUpdatePcbang;
+              field1 = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
               break;
             case 19:
-              field1 = global::Mist.Common.NetResult.VersionCheck;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
               break;
             case 20:
-              field1 = global::Mist.Common.NetResult.LoginError;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughBattery;
               break;
             case 21:
-              field1 = global::Mist.Common.NetResult.UpgradeVersionSuccess;
+              field1 = global::Mist.Common.NetResult.NR_ServerSystemErr;
               break;
             case 22:
-              field1 = global::Mist.Common.NetResult.InputFieldEmpty;
+              field1 = global::Mist.Common.NetResult.NR_ServerDropItemErr;
               break;
             case 23:
-              field1 = global::Mist.Common.NetResult.TextMessageEmpty;
+              field1 = global::Mist.Common.NetResult.NR_ServerFindDropErr;
               break;
             case 24:
-              field1 = global::Mist.Common.NetResult.MailTitleEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
               break;
             case 25:
-              field1 = global::Mist.Common.NetResult.UserFightPointInvalid;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughGold;
               break;
             case 26:
-              field1 = global::Mist.Common.NetResult.AId_Date_Invalid;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughGem;
               break;
             case 27:
-              field1 = global::Mist.Common.NetResult.AccessDenied;
+              field1 = global::Mist.Common.NetResult.NR_RewardStateError;
               break;
             case 28:
-              field1 = global::Mist.Common.NetResult.HuntItemCheckFailure;
+              field1 = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
               break;
             case 29:
-              field1 = global::Mist.Common.NetResult.InventoryTabEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidStageMode;
               break;
             case 30:
-              field1 = global::Mist.Common.NetResult.MailAbsent;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
               break;
             case 31:
-              field1 = global::Mist.Common.NetResult.MailAlreadyAccepted;
+              field1 = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
               break;
             case 32:
-              field1 = global::Mist.Common.NetResult.MailItemEmpty_IE;
+              field1 = global::Mist.Common.NetResult.NR_InvalidEquipType;
               break;
             case 33:
-              field1 = global::Mist.Common.NetResult.MailInventoryFull_IE;
+              field1 = global::Mist.Common.NetResult.NR_InvalidItemID;
               break;
             case 34:
-              field1 = global::Mist.Common.NetResult.CreateMailFailure;
+              field1 = global::Mist.Common.NetResult.NR_InitDBError;
               break;
             case 35:
-              field1 = global::Mist.Common.NetResult.UpdateMailStatusFailure;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
               break;
             case 36:
-              field1 = global::Mist.Common.NetResult.UnauthorizedAccess;
+              field1 = global::Mist.Common.NetResult.NR_InvalidStageState;
               break;
             case 37:
-              field1 = global::Mist.Common.NetResult.SuccessInsert;
+              field1 = global::Mist.Common.NetResult.NR_OccpyPointFull;
               break;
             case 38:
-              field1 = global::Mist.Common.NetResult.FailInsert;
+              field1 = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
               break;
             case 39:
-              field1 = global::Mist.Common.NetResult.SuccessDelete;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
               break;
             case 40:
-              field1 = global::Mist.Common.NetResult.FailDelete;
+              field1 = global::Mist.Common.NetResult.NR_InvalidEnchantID;
               break;
             case 41:
-              field1 = global::Mist.Common.NetResult.SuccessUpdate;
+              field1 = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
               break;
             case 42:
-              field1 = global::Mist.Common.NetResult.FailUpdate;
+              field1 = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
               break;
             case 43:
-              field1 = global::Mist.Common.NetResult.GameServerError;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
               break;
             case 44:
-              field1 = global::Mist.Common.NetResult.ChatInstanceType_NG;
+              field1 = global::Mist.Common.NetResult.NR_MissionFailed;
               break;
             case 45:
-              field1 = global::Mist.Common.NetResult.InvalidUserData;
+              field1 = global::Mist.Common.NetResult.NR_NoInServer;
               break;
             case 46:
-              field1 = global::Mist.Common.NetResult.InvalidFightData;
+              field1 = global::Mist.Common.NetResult.NR_RequireNickName;
               break;
             case 47:
-              field1 = global::Mist.Common.NetResult.InvalidFightUnit;
+              field1 = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
               break;
             case 48:
-              field1 = global::Mist.Common.NetResult.InvalidBuffData;
+              field1 = global::Mist.Common.NetResult.NR_DuplicatedNickName;
               break;
             case 49:
-              field1 = global::Mist.Common.NetResult.FriendListIsFull_To;
+              field1 = global::Mist.Common.NetResult.NR_InvalidCharacterType;
               break;
             case 50:
-              field1 = global::Mist.Common.NetResult.DarkListIsFull_To;
+              field1 = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
               break;
             case 51:
-              field1 = global::Mist.Common.NetResult.FriendListIsFull_From;
+              field1 = global::Mist.Common.NetResult.NR_InvalidUserDBID;
               break;
             case 52:
-              field1 = global::Mist.Common.NetResult.DarkListIsFull_From;
+              field1 = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
               break;
             case 53:
-              field1 = global::Mist.Common.NetResult.NotFriendType_To_Accept;
+              field1 = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
               break;
             case 54:
-              field1 = global::Mist.Common.NetResult.NotDarkType_To_Accept;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
               break;
             case 55:
-              field1 = global::Mist.Common.NetResult.NotFriendType_To_Cancel;
+              field1 = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
               break;
             case 56:
-              field1 = global::Mist.Common.NetResult.NotDarkType_To_Cancel;
+              field1 = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
               break;
             case 57:
-              field1 = global::Mist.Common.NetResult.RequestTypeIsNotConfirm;
+              field1 = global::Mist.Common.NetResult.NR_ClientTimeOut;
               break;
             case 58:
-              field1 = global::Mist.Common.NetResult.RequestTypeIsNotAccept;
+              field1 = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
               break;
             case 59:
-              field1 = global::Mist.Common.NetResult.InvalidListType;
+              field1 = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
               break;
             case 60:
-              field1 = global::Mist.Common.NetResult.ContactCharacter_IsNot_Exist;
+              field1 = global::Mist.Common.NetResult.NR_InvalidChatChannel;
               break;
             case 61:
-              field1 = global::Mist.Common.NetResult.InvalidCharacterName;
+              field1 = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
               break;
             case 62:
-              field1 = global::Mist.Common.NetResult.ClientWorldEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
               break;
             case 63:
-              field1 = global::Mist.Common.NetResult.ClientMissionEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopItemID;
               break;
             case 64:
-              field1 = global::Mist.Common.NetResult.InvaildIntialPosition;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
               break;
             case 65:
-              field1 = global::Mist.Common.NetResult.PartyFull;
+              field1 = global::Mist.Common.NetResult.NR_InvalidVenderType;
               break;
             case 66:
-              field1 = global::Mist.Common.NetResult.NotPartyType_To_Invite;
+              field1 = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
               break;
             case 67:
-              field1 = global::Mist.Common.NetResult.NotPartyType_To_Accept;
+              field1 = global::Mist.Common.NetResult.NR_InvalidChallengeType;
               break;
             case 68:
-              field1 = global::Mist.Common.NetResult.NotPartyType_To_Join;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
               break;
             case 69:
-              field1 = global::Mist.Common.NetResult.NotPartyType_To_Cancel;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
               break;
             case 70:
-              field1 = global::Mist.Common.NetResult.NotPartyLeader;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
               break;
             case 71:
-              field1 = global::Mist.Common.NetResult.ClientCheckPointEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
               break;
             case 72:
-              field1 = global::Mist.Common.NetResult.ClientFieldEmpty;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
               break;
             case 73:
-              field1 = global::Mist.Common.NetResult.ClientAnimationTypeEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
               break;
             case 74:
-              field1 = global::Mist.Common.NetResult.ClientAppearIdEmpty;
+              field1 = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
               break;
             case 75:
-              field1 = global::Mist.Common.NetResult.ClientHairStyleEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
               break;
             case 76:
-              field1 = global::Mist.Common.NetResult.ClientHairColorEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
               break;
             case 77:
-              field1 = global::Mist.Common.NetResult.ClientFaceTypeEmpty;
+              field1 = global::Mist.Common.NetResult.NR_FailCreateItem;
               break;
             case 78:
-              field1 = global::Mist.Common.NetResult.ClientSkinColorEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
               break;
             case 79:
-              field1 = global::Mist.Common.NetResult.GM_Item_Create_Decline;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
               break;
             case 80:
-              field1 = global::Mist.Common.NetResult.CharacterAbsent;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
               break;
             case 81:
-              field1 = global::Mist.Common.NetResult.NotAccount_OwnCharacter;
+              field1 = global::Mist.Common.NetResult.NR_InvalidGoodsType;
               break;
             case 82:
-              field1 = global::Mist.Common.NetResult.ClientLocationNumber_Invalid;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
               break;
             case 83:
-              field1 = global::Mist.Common.NetResult.GuildNameExist;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
               break;
             case 84:
-              field1 = global::Mist.Common.NetResult.GuildCreateSuccess;
+              field1 = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
               break;
             case 85:
-              field1 = global::Mist.Common.NetResult.GuildCreateFailure;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughTicket;
               break;
             case 86:
-              field1 = global::Mist.Common.NetResult.GuildHasDistractedStatus;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
               break;
             case 87:
-              field1 = global::Mist.Common.NetResult.GuildLeaveSuccess;
+              field1 = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
               break;
             case 88:
-              field1 = global::Mist.Common.NetResult.GuildLeaveFailure;
+              field1 = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
               break;
             case 89:
-              field1 = global::Mist.Common.NetResult.GuildJoinSuccess;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
               break;
             case 90:
-              field1 = global::Mist.Common.NetResult.GuildJoinFailure;
+              field1 = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
               break;
             case 91:
-              field1 = global::Mist.Common.NetResult.GuildAccessSuccess;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
               break;
             case 92:
-              field1 = global::Mist.Common.NetResult.GuildAccessFailure;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
               break;
             case 93:
-              field1 = global::Mist.Common.NetResult.GuildNameEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotClearStage;
               break;
             case 94:
-              field1 = global::Mist.Common.NetResult.GuildNameLenLessThanTwo;
+              field1 = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
               break;
             case 95:
-              field1 = global::Mist.Common.NetResult.GuildNameCharAbsent;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
               break;
             case 96:
-              field1 = global::Mist.Common.NetResult.GuildNameCharCountLess;
+              field1 = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
               break;
             case 97:
-              field1 = global::Mist.Common.NetResult.GuildNameCharCountOver;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
               break;
             case 98:
-              field1 = global::Mist.Common.NetResult.Guild_Apply_Reject;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopType;
               break;
             case 99:
-              field1 = global::Mist.Common.NetResult.Guild_Member_Complete;
+              field1 = global::Mist.Common.NetResult.NR_NotUsableItem;
               break;
             case 100:
-              field1 = global::Mist.Common.NetResult.Guild_Master_Upgrade_Limit;
+              field1 = global::Mist.Common.NetResult.NR_GameScriptErr;
               break;
             case 101:
-              field1 = global::Mist.Common.NetResult.Guild_Auth_Apply_Not;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
               break;
             case 102:
-              field1 = global::Mist.Common.NetResult.Guild_Auth_Reject;
+              field1 = global::Mist.Common.NetResult.NR_NM_Session;
               break;
             case 103:
-              field1 = global::Mist.Common.NetResult.Guild_Auth_Upgrade_Fail;
+              field1 = global::Mist.Common.NetResult.NR_NM_Protocol;
               break;
             case 104:
-              field1 = global::Mist.Common.NetResult.Guild_Notice_CharAbsent;
+              field1 = global::Mist.Common.NetResult.NR_NM_System;
               break;
             case 105:
-              field1 = global::Mist.Common.NetResult.ChattingBlocked;
+              field1 = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
               break;
             case 106:
-              field1 = global::Mist.Common.NetResult.InitPostionMove;
+              field1 = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
               break;
             case 107:
-              field1 = global::Mist.Common.NetResult.ItemDurabilityZero;
+              field1 = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
               break;
             case 108:
-              field1 = global::Mist.Common.NetResult.DayQuestOverflow;
+              field1 = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
               break;
             case 109:
-              field1 = global::Mist.Common.NetResult.DayQuestEntryEmpty;
+              field1 = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
               break;
             case 110:
-              field1 = global::Mist.Common.NetResult.TutorialAlreadyEnd;
+              field1 = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
               break;
             case 111:
-              field1 = global::Mist.Common.NetResult.TutorialPositionValueEmpty;
+              field1 = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
               break;
             case 112:
-              field1 = global::Mist.Common.NetResult.SuccessTutorialInit;
+              field1 = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
               break;
             case 113:
-              field1 = global::Mist.Common.NetResult.TutorialKeyValueError;
+              field1 = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
               break;
             case 114:
-              field1 = global::Mist.Common.NetResult.InitPostionError;
+              field1 = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
               break;
             case 115:
-              field1 = global::Mist.Common.NetResult.NotFriendList;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
               break;
             case 116:
-              field1 = global::Mist.Common.NetResult.NotDarkList;
+              field1 = global::Mist.Common.NetResult.NR_InvalidChatUser;
               break;
             case 117:
-              field1 = global::Mist.Common.NetResult.Friend_Not_Exist;
+              field1 = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
               break;
             case 118:
-              field1 = global::Mist.Common.NetResult.Friend_Not_Login;
+              field1 = global::Mist.Common.NetResult.NR_InvalidGuild;
               break;
             case 119:
-              field1 = global::Mist.Common.NetResult.ChatItemEmptyError;
+              field1 = global::Mist.Common.NetResult.NR_BlockPlayer;
               break;
             case 120:
-              field1 = global::Mist.Common.NetResult.SystemMessageEmptyError;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
               break;
             case 121:
-              field1 = global::Mist.Common.NetResult.SystemMessageValueError;
+              field1 = global::Mist.Common.NetResult.NR_InvalidAccount;
               break;
             case 122:
-              field1 = global::Mist.Common.NetResult.SystemMessageKeyError;
+              field1 = global::Mist.Common.NetResult.NR_DBSaveError;
               break;
             case 123:
-              field1 = global::Mist.Common.NetResult.WorldTableNotExist;
+              field1 = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
               break;
             case 124:
-              field1 = global::Mist.Common.NetResult.ReceiveMailClientError;
+              field1 = global::Mist.Common.NetResult.NR_FenreToAuthError;
               break;
             case 125:
-              field1 = global::Mist.Common.NetResult.DBLoadTableError;
+              field1 = global::Mist.Common.NetResult.NR_ERR_SESSION;
               break;
             case 126:
-              field1 = global::Mist.Common.NetResult.CharacterNotInWorldStatus;
+              field1 = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
               break;
             case 127:
-              field1 = global::Mist.Common.NetResult.CharacterAddExpFail;
+              field1 = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
               break;
             case 128:
-              field1 = global::Mist.Common.NetResult.CharacterPositionUpdateFail;
+              field1 = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
               break;
             case 129:
-              field1 = global::Mist.Common.NetResult.PossibleToSelectNation;
+              field1 = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
               break;
             case 130:
-              field1 = global::Mist.Common.NetResult.SelectNationalityFirst;
+              field1 = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
               break;
             case 131:
-              field1 = global::Mist.Common.NetResult.InvalidNationType;
+              field1 = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
               break;
             case 132:
-              field1 = global::Mist.Common.NetResult.NotMatchValue_Client_DummyPoint;
+              field1 = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
               break;
             case 133:
-              field1 = global::Mist.Common.NetResult.DuplicationGuildName;
+              field1 = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
               break;
             case 134:
-              field1 = global::Mist.Common.NetResult.ClientPetLocationNumber_Invalid;
+              field1 = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
               break;
             case 135:
-              field1 = global::Mist.Common.NetResult.ComboCharacterIDEmptyError;
+              field1 = global::Mist.Common.NetResult.NR_DuplicatedAccount;
               break;
             case 136:
-              field1 = global::Mist.Common.NetResult.ComboCharacterUpdateError;
+              field1 = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
               break;
             case 137:
-              field1 = global::Mist.Common.NetResult.GuildLevelupComplete;
+              field1 = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
               break;
             case 138:
-              field1 = global::Mist.Common.NetResult.GuildUpdateExpError;
+              field1 = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
               break;
             case 139:
-              field1 = global::Mist.Common.NetResult.GuildUpgradeError;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
               break;
             case 140:
-              field1 = global::Mist.Common.NetResult.GuildMaxError;
+              field1 = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
               break;
             case 141:
-              field1 = global::Mist.Common.NetResult.ClientDataTableEmptyValue;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
               break;
             case 142:
-              field1 = global::Mist.Common.NetResult.EvolutionStep_Max_Error;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
               break;
             case 143:
-              field1 = global::Mist.Common.NetResult.StatUpgradeError;
+              field1 = global::Mist.Common.NetResult.NR_FailStageTimeOver;
               break;
             case 144:
-              field1 = global::Mist.Common.NetResult.StatChangeError;
+              field1 = global::Mist.Common.NetResult.NR_InvalidDungeonType;
               break;
             case 145:
-              field1 = global::Mist.Common.NetResult.PointAllocateError;
+              field1 = global::Mist.Common.NetResult.NR_NotExistFriend;
               break;
             case 146:
-              field1 = global::Mist.Common.NetResult.PointTotalError;
+              field1 = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
               break;
             case 147:
-              field1 = global::Mist.Common.NetResult.GuildMaxOverError;
+              field1 = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
               break;
             case 148:
-              field1 = global::Mist.Common.NetResult.GuildMaxTypeParamError;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
               break;
             case 149:
-              field1 = global::Mist.Common.NetResult.Result_InventoryFull;
+              field1 = global::Mist.Common.NetResult.NR_OverflowFriendCount;
               break;
             case 150:
-              field1 = global::Mist.Common.NetResult.ItemDurabilityError;
+              field1 = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
               break;
             case 151:
-              field1 = global::Mist.Common.NetResult.CharacterNewbComplete;
+              field1 = global::Mist.Common.NetResult.NR_LoginError;
               break;
             case 152:
-              field1 = global::Mist.Common.NetResult.NotCheckParams_Client;
+              field1 = global::Mist.Common.NetResult.NR_InvisibleShopItem;
               break;
             case 153:
-              field1 = global::Mist.Common.NetResult.IntensityUpgradeError;
+              field1 = global::Mist.Common.NetResult.NR_InvalidShopSequence;
               break;
             case 154:
-              field1 = global::Mist.Common.NetResult.UpgradeMaterialError;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
               break;
             case 155:
-              field1 = global::Mist.Common.NetResult.IntensityPhaseError;
+              field1 = global::Mist.Common.NetResult.NR_UnusableNickName;
               break;
             case 156:
-              field1 = global::Mist.Common.NetResult.GuildMaxLevelOver;
+              field1 = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
               break;
             case 157:
-              field1 = global::Mist.Common.NetResult.MeritorYouNotEnough;
+              field1 = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
               break;
             case 158:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnCheckColliderTypeEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
               break;
             case 159:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnItemTableIdEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
               break;
             case 160:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnItemCountEmpty;
+              field1 = global::Mist.Common.NetResult.NR_GameServerIsFull;
               break;
             case 161:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnMaxCountEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidParam;
               break;
             case 162:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnDeadTimeEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidSellType;
               break;
             case 163:
-              field1 = global::Mist.Common.NetResult.ClientEntitySpawnSpawnTimeEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InventoryIsFull;
               break;
             case 164:
-              field1 = global::Mist.Common.NetResult.ClientEntityAttackCharacterIdEmpty;
+              field1 = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
               break;
             case 165:
-              field1 = global::Mist.Common.NetResult.ClientEntityCurseCharacterIdEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NoMorePurchase;
               break;
             case 166:
-              field1 = global::Mist.Common.NetResult.ClientEntityTrapPowerEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
               break;
             case 167:
-              field1 = global::Mist.Common.NetResult.ClientEntityTrapEnterCharacterIdEmpty;
+              field1 = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
               break;
             case 168:
-              field1 = global::Mist.Common.NetResult.ClientEntityItemTableIdCountEmpty;
+              field1 = global::Mist.Common.NetResult.NR_InvalidPortraitID;
               break;
             case 169:
-              field1 = global::Mist.Common.NetResult.ClientEntityItemTableIdCountOverFlow;
+              field1 = global::Mist.Common.NetResult.NR_InvalidAppVersion;
               break;
             case 170:
-              field1 = global::Mist.Common.NetResult.ClientBulletTypeValueEmpty;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
               break;
             case 171:
-              field1 = global::Mist.Common.NetResult.ClientBulletTypeValueOverFlow;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
               break;
             case 172:
-              field1 = global::Mist.Common.NetResult.InitCheckParams_Client;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
               break;
             case 173:
-              field1 = global::Mist.Common.NetResult.ResumeMax_CantSkillStart;
+              field1 = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
               break;
             case 174:
-              field1 = global::Mist.Common.NetResult.GuildLenError;
+              field1 = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
               break;
             case 175:
-              field1 = global::Mist.Common.NetResult.ClientSpawnQuest;
+              field1 = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
               break;
             case 176:
-              field1 = global::Mist.Common.NetResult.NotArchived_QuestEntry_Changed_To_Achivement;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
               break;
             case 177:
-              field1 = global::Mist.Common.NetResult.Lower_MeritorYou_Threan_ScoreAward;
+              field1 = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
               break;
             case 178:
-              field1 = global::Mist.Common.NetResult.NotEnough_Award_Point;
+              field1 = global::Mist.Common.NetResult.NR_ServerChecking;
               break;
             case 179:
-              field1 = global::Mist.Common.NetResult.ClientGuildDonation;
+              field1 = global::Mist.Common.NetResult.NR_RedisConnectError;
               break;
             case 180:
-              field1 = global::Mist.Common.NetResult.EnhancementMaxLevel;
+              field1 = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
               break;
             case 181:
-              field1 = global::Mist.Common.NetResult.EnhancementCostValueNotEnough;
+              field1 = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
               break;
             case 182:
-              field1 = global::Mist.Common.NetResult.EnhancementExceptionToCreateItem;
+              field1 = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
               break;
             case 183:
-              field1 = global::Mist.Common.NetResult.CharacterIsNot_InPlace;
+              field1 = global::Mist.Common.NetResult.NR_FullChatChannel;
               break;
             case 184:
-              field1 = global::Mist.Common.NetResult.FailCharacterTalentSkillBuff;
+              field1 = global::Mist.Common.NetResult.NR_DoReboot;
               break;
             default:
               // Every wire value without a case above lands here: 0, 8, negative numbers and
@@ -643,6 +646,5 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
     }
     return instance;
   }
-}
 }
 #pragma warning restore CS1591

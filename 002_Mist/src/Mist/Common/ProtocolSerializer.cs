@@ -1,5 +1,7 @@
-namespace Mist.Common
-{
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
   public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -33,553 +35,553 @@ namespace Mist.Common
               // Only the numbers listed below are accepted. 0, 8 and anything above 184 fall
               // through to the default branch.
               case 1:
-                result = global::Mist.Common.NetResult.OK;
+                result = global::Mist.Common.NetResult.NR_OK;
                 break;
               case 2:
-                result = global::Mist.Common.NetResult.NG;
+                result = global::Mist.Common.NetResult.NR_Error;
                 break;
               case 3:
-                result = global::Mist.Common.NetResult.NOT_FOUND_USER;
+                result = global::Mist.Common.NetResult.NR_InvalidItem;
                 break;
               case 4:
-                result = global::Mist.Common.NetResult.ERROR;
+                result = global::Mist.Common.NetResult.NR_InvalidPlayerID;
                 break;
               case 5:
-                result = global::Mist.Common.NetResult.INVALID_SESSIONID;
+                result = global::Mist.Common.NetResult.NR_InvalidSecurityKey;
                 break;
               case 6:
-                result = global::Mist.Common.NetResult.TIMEOUT_LOGIN;
+                result = global::Mist.Common.NetResult.NR_InvalidCharacter;
                 break;
               case 7:
-                result = global::Mist.Common.NetResult.INVALID_PARAM;
+                result = global::Mist.Common.NetResult.NR_AlreadyFriend;
                 break;
               case 9:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_UGAS;
+                result = global::Mist.Common.NetResult.NR_OverPendingCount;
                 break;
               case 10:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_RCN;
+                result = global::Mist.Common.NetResult.NR_InvalidFriendID;
                 break;
               case 11:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_GMONEY;
+                result = global::Mist.Common.NetResult.NR_InvalidStageID;
                 break;
               case 12:
-                result = global::Mist.Common.NetResult.ALREADY_PLAYING_S;
+                result = global::Mist.Common.NetResult.NR_OverStageClearCount;
                 break;
               case 13:
-                result = global::Mist.Common.NetResult.DONT_ENOUGH_TEAMCOUNT;
+                result = global::Mist.Common.NetResult.NR_NoMoreStage;
                 break;
               case 14:
-                result = global::Mist.Common.NetResult.INVALID_INVEN_COORDINATE;
+                result = global::Mist.Common.NetResult.NR_InvalidNextStageID;
                 break;
               case 15:
-                result = global::Mist.Common.NetResult.ALREADY_OTHER_CHARACTER_EQUIPED;
+                result = global::Mist.Common.NetResult.NR_InvalidEndGameUser;
                 break;
               case 16:
-                result = global::Mist.Common.NetResult.UNDER_EQUIP_LEVEL;
+                result = global::Mist.Common.NetResult.NR_InvalidCertificateKey;
                 break;
               case 17:
-                result = global::Mist.Common.NetResult.DONT_EXIST_EQUIP_ITEM;
+                result = global::Mist.Common.NetResult.NR_InvalidStageClearTime;
                 break;
               case 18:
-                result = global::Mist.Common.NetResult.INVALID_TEAM_COORDINATE;
+                result = global::Mist.Common.NetResult.NR_UnusualPlayerEnterStage;
                 break;
               case 19:
-                result = global::Mist.Common.NetResult.ALREADY_EMPTY_COORDINATE;
+                result = global::Mist.Common.NetResult.NR_AlreadyGameStageIn;
                 break;
               case 20:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_PET_LEVEL;
+                result = global::Mist.Common.NetResult.NR_NotEnoughBattery;
                 break;
               case 21:
-                result = global::Mist.Common.NetResult.CHARACTER_FORCEEXIT;
+                result = global::Mist.Common.NetResult.NR_ServerSystemErr;
                 break;
               case 22:
-                result = global::Mist.Common.NetResult.INVALID_CHARACTER_ORDER;
+                result = global::Mist.Common.NetResult.NR_ServerDropItemErr;
                 break;
               case 23:
-                result = global::Mist.Common.NetResult.SCORE_EVENT_ALREADY_RECEIVED;
+                result = global::Mist.Common.NetResult.NR_ServerFindDropErr;
                 break;
               case 24:
-                result = global::Mist.Common.NetResult.WRONG_GUILD_COIN_CHARACTER;
+                result = global::Mist.Common.NetResult.NR_InvalidRewardItemType;
                 break;
               case 25:
-                result = global::Mist.Common.NetResult.NOT_EXIST_GUILD;
+                result = global::Mist.Common.NetResult.NR_NotEnoughGold;
                 break;
               case 26:
-                result = global::Mist.Common.NetResult.INVALID_NICK;
+                result = global::Mist.Common.NetResult.NR_NotEnoughGem;
                 break;
               case 27:
-                result = global::Mist.Common.NetResult.INVALID_EMAIL;
+                result = global::Mist.Common.NetResult.NR_RewardStateError;
                 break;
               case 28:
-                result = global::Mist.Common.NetResult.FORBIDDEN_ID;
+                result = global::Mist.Common.NetResult.NR_InvalidSelectionIndex;
                 break;
               case 29:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_CASH;
+                result = global::Mist.Common.NetResult.NR_InvalidStageMode;
                 break;
               case 30:
-                result = global::Mist.Common.NetResult.ALREADY_JOIN_GUILD;
+                result = global::Mist.Common.NetResult.NR_NotEnoughChallengePoint;
                 break;
               case 31:
-                result = global::Mist.Common.NetResult.NOT_CHAR_TEAM_BONUS;
+                result = global::Mist.Common.NetResult.NR_InvalidOccupyItemType;
                 break;
               case 32:
-                result = global::Mist.Common.NetResult.ALREADY_ARENA_BATTLE_END;
+                result = global::Mist.Common.NetResult.NR_InvalidEquipType;
                 break;
               case 33:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_ARENA_POINT;
+                result = global::Mist.Common.NetResult.NR_InvalidItemID;
                 break;
               case 34:
-                result = global::Mist.Common.NetResult.DONT_ENOUGH_DECOMPOSE_POINT;
+                result = global::Mist.Common.NetResult.NR_InitDBError;
                 break;
               case 35:
-                result = global::Mist.Common.NetResult.ALREADY_PLAY_USER;
+                result = global::Mist.Common.NetResult.NR_AlreadyConnectedUser;
                 break;
               case 36:
-                result = global::Mist.Common.NetResult.NOT_EXIST_REROLL_COUNT;
+                result = global::Mist.Common.NetResult.NR_InvalidStageState;
                 break;
               case 37:
-                result = global::Mist.Common.NetResult.TIMEOVER_REROLL_COUNT;
+                result = global::Mist.Common.NetResult.NR_OccpyPointFull;
                 break;
               case 38:
-                result = global::Mist.Common.NetResult.ALREADY_PLAYING;
+                result = global::Mist.Common.NetResult.NR_ItemPowerUpExpFull;
                 break;
               case 39:
-                result = global::Mist.Common.NetResult.ALREADY_CUR_RANK;
+                result = global::Mist.Common.NetResult.NR_NotEnoughPowerupSton;
                 break;
               case 40:
-                result = global::Mist.Common.NetResult.NOT_PLAYING;
+                result = global::Mist.Common.NetResult.NR_InvalidEnchantID;
                 break;
               case 41:
-                result = global::Mist.Common.NetResult.BADMOOD;
+                result = global::Mist.Common.NetResult.NR_ItemLevelUpExpFull;
                 break;
               case 42:
-                result = global::Mist.Common.NetResult.OCCUR_SPECIAL_CONTENTS;
+                result = global::Mist.Common.NetResult.NR_InvalidUpgradeID;
                 break;
               case 43:
-                result = global::Mist.Common.NetResult.IMPOSSIBLE_GIVE_UP;
+                result = global::Mist.Common.NetResult.NR_NotEnoughUpgradeSton;
                 break;
               case 44:
-                result = global::Mist.Common.NetResult.ALREADY_COMPLETE_REWARD;
+                result = global::Mist.Common.NetResult.NR_MissionFailed;
                 break;
               case 45:
-                result = global::Mist.Common.NetResult.DOUBLED_REQUEST;
+                result = global::Mist.Common.NetResult.NR_NoInServer;
                 break;
               case 46:
-                result = global::Mist.Common.NetResult.ALREADY_EQUIP_HERO;
+                result = global::Mist.Common.NetResult.NR_RequireNickName;
                 break;
               case 47:
-                result = global::Mist.Common.NetResult.NOT_NORMAL_HERO;
+                result = global::Mist.Common.NetResult.NR_InvalidNickNameLength;
                 break;
               case 48:
-                result = global::Mist.Common.NetResult.DONT_EXIST_HERO_RELATION_INFO;
+                result = global::Mist.Common.NetResult.NR_DuplicatedNickName;
                 break;
               case 49:
-                result = global::Mist.Common.NetResult.DONT_EXIST_HERO_RELATION;
+                result = global::Mist.Common.NetResult.NR_InvalidCharacterType;
                 break;
               case 50:
-                result = global::Mist.Common.NetResult.NOT_TODAY_TICKET;
+                result = global::Mist.Common.NetResult.NR_DuplicatedCharaterType;
                 break;
               case 51:
-                result = global::Mist.Common.NetResult.NOT_EXIST_RELATION_REGIST_INFO;
+                result = global::Mist.Common.NetResult.NR_InvalidUserDBID;
                 break;
               case 52:
-                result = global::Mist.Common.NetResult.ALREADY_REGISTER_TIME_RELATION;
+                result = global::Mist.Common.NetResult.NR_InvalidActiveSkillID;
                 break;
               case 53:
-                result = global::Mist.Common.NetResult.ALREADY_COMPLETE_TIME_RELATION;
+                result = global::Mist.Common.NetResult.NR_FullActiveSkillLevel;
                 break;
               case 54:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_RCN_TICKET;
+                result = global::Mist.Common.NetResult.NR_NotEnoughCharacterLevel;
                 break;
               case 55:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_GOLD;
+                result = global::Mist.Common.NetResult.NR_InvalidPassiveSkillID;
                 break;
               case 56:
-                result = global::Mist.Common.NetResult.NOT_OPENED_GUARDIAN;
+                result = global::Mist.Common.NetResult.NR_FullPassiveSkillLevel;
                 break;
               case 57:
-                result = global::Mist.Common.NetResult.UPGRADE_FAILURE;
+                result = global::Mist.Common.NetResult.NR_ClientTimeOut;
                 break;
               case 58:
-                result = global::Mist.Common.NetResult.ALREADY_HAVE_ITEM;
+                result = global::Mist.Common.NetResult.NR_NickNameLengthTooShort;
                 break;
               case 59:
-                result = global::Mist.Common.NetResult.CAN_NOT_LOTTERY_CHARACTER_ASSET;
+                result = global::Mist.Common.NetResult.NR_NickNameLengthTooLong;
                 break;
               case 60:
-                result = global::Mist.Common.NetResult.FORBIDDEN_UGAS;
+                result = global::Mist.Common.NetResult.NR_InvalidChatChannel;
                 break;
               case 61:
-                result = global::Mist.Common.NetResult.DONT_COMPLETED_LAST_STAGE;
+                result = global::Mist.Common.NetResult.NR_InvalidChangeItemID;
                 break;
               case 62:
-                result = global::Mist.Common.NetResult.NOT_EXIST_ITEM;
+                result = global::Mist.Common.NetResult.NR_InvalidMailSerialID;
                 break;
               case 63:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_ITEM;
+                result = global::Mist.Common.NetResult.NR_InvalidShopItemID;
                 break;
               case 64:
-                result = global::Mist.Common.NetResult.DONT_ENOUGH_COUPLE_POINT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughPriceValue;
                 break;
               case 65:
-                result = global::Mist.Common.NetResult.INVALID_HERO_TO_SELL;
+                result = global::Mist.Common.NetResult.NR_InvalidVenderType;
                 break;
               case 66:
-                result = global::Mist.Common.NetResult.ALREADY_MAX_GRADE;
+                result = global::Mist.Common.NetResult.NR_OverflowReqChallengeRankPageIdx;
                 break;
               case 67:
-                result = global::Mist.Common.NetResult.INVALID_UPGRADE_HERO;
+                result = global::Mist.Common.NetResult.NR_InvalidChallengeType;
                 break;
               case 68:
-                result = global::Mist.Common.NetResult.CAN_NOT_EQUIP_ITEM;
+                result = global::Mist.Common.NetResult.NR_NotFoundTargetInfo;
                 break;
               case 69:
-                result = global::Mist.Common.NetResult.ALREADY_PLAY_STAGE;
+                result = global::Mist.Common.NetResult.NR_NotFoundRankInfo;
                 break;
               case 70:
-                result = global::Mist.Common.NetResult.SCANNED;
+                result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelInfo;
                 break;
               case 71:
-                result = global::Mist.Common.NetResult.DECLINED;
+                result = global::Mist.Common.NetResult.NR_NotFoundPlayerBattleInfo;
                 break;
               case 72:
-                result = global::Mist.Common.NetResult.INVALID_TEAM_TARGET;
+                result = global::Mist.Common.NetResult.NR_AlreadyInChallengeStage;
                 break;
               case 73:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_STAMINA;
+                result = global::Mist.Common.NetResult.NR_InvalidEndChallengeStage;
                 break;
               case 74:
-                result = global::Mist.Common.NetResult.MAX_BOOSTER_COUNT;
+                result = global::Mist.Common.NetResult.NR_FailCertificateKeyCheck;
                 break;
               case 75:
-                result = global::Mist.Common.NetResult.CANNT_SELL_HERO;
+                result = global::Mist.Common.NetResult.NR_InvalidShopPriceType;
                 break;
               case 76:
-                result = global::Mist.Common.NetResult.CAN_NOT_JOIN_RAID;
+                result = global::Mist.Common.NetResult.NR_InvalidShopScriptInfo;
                 break;
               case 77:
-                result = global::Mist.Common.NetResult.FORBIDDEN_WORD;
+                result = global::Mist.Common.NetResult.NR_FailCreateItem;
                 break;
               case 78:
-                result = global::Mist.Common.NetResult.NOT_EXIST_REWARD;
+                result = global::Mist.Common.NetResult.NR_InvalidMailStartIdx;
                 break;
               case 79:
-                result = global::Mist.Common.NetResult.HERO_STACK_MAX;
+                result = global::Mist.Common.NetResult.NR_NotFoundDetailMailInfo;
                 break;
               case 80:
-                result = global::Mist.Common.NetResult.ITEM_STACK_MAX;
+                result = global::Mist.Common.NetResult.NR_NotFoundStartBuffScript;
                 break;
               case 81:
-                result = global::Mist.Common.NetResult.FULL_ITEM_STORAGE;
+                result = global::Mist.Common.NetResult.NR_InvalidGoodsType;
                 break;
               case 82:
-                result = global::Mist.Common.NetResult.FULL_HERO_STORAGE;
+                result = global::Mist.Common.NetResult.NR_NotFoundChallengeStage;
                 break;
               case 83:
-                result = global::Mist.Common.NetResult.FULL_PET_STORAGE;
+                result = global::Mist.Common.NetResult.NR_NotFoundChallengeDuelScript;
                 break;
               case 84:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_USER_EXP;
+                result = global::Mist.Common.NetResult.NR_ChallengeDuelTimeOver;
                 break;
               case 85:
-                result = global::Mist.Common.NetResult.FORBIDDEN_STAGEPLAY;
+                result = global::Mist.Common.NetResult.NR_NotEnoughTicket;
                 break;
               case 86:
-                result = global::Mist.Common.NetResult.FORBIDDEN_CONTENT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughLoginTimeRewardTime;
                 break;
               case 87:
-                result = global::Mist.Common.NetResult.INVALID_USR_MENT;
+                result = global::Mist.Common.NetResult.NR_InvalidMetaForceID;
                 break;
               case 88:
-                result = global::Mist.Common.NetResult.INVALID_CHARACTER_TYPE;
+                result = global::Mist.Common.NetResult.NR_FullMetaForceLevel;
                 break;
               case 89:
-                result = global::Mist.Common.NetResult.INVALID_CASH_PRODUCT_ID;
+                result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceExp;
                 break;
               case 90:
-                result = global::Mist.Common.NetResult.ERR_CHANGE_TEAM;
+                result = global::Mist.Common.NetResult.NR_InvalidMetaForceLevelUpOrder;
                 break;
               case 91:
-                result = global::Mist.Common.NetResult.CASH_IAP_PURCHASE_NG;
+                result = global::Mist.Common.NetResult.NR_NotEnoughModePoint;
                 break;
               case 92:
-                result = global::Mist.Common.NetResult.DAILY_PURCHASE_COUNT_LIMIT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughSweepTicket;
                 break;
               case 93:
-                result = global::Mist.Common.NetResult.ALREADY_TAKEN;
+                result = global::Mist.Common.NetResult.NR_NotClearStage;
                 break;
               case 94:
-                result = global::Mist.Common.NetResult.ERROR_ALLOW_ITEM_TYPE;
+                result = global::Mist.Common.NetResult.NR_FailNotCompleteMission;
                 break;
               case 95:
-                result = global::Mist.Common.NetResult.SKIP_IS_LIMITED;
+                result = global::Mist.Common.NetResult.NR_NotFoundMissionScript;
                 break;
               case 96:
-                result = global::Mist.Common.NetResult.NOT_DETAIL_INFO;
+                result = global::Mist.Common.NetResult.NR_InvalidMissionRewardType;
                 break;
               case 97:
-                result = global::Mist.Common.NetResult.NOT_YET_SHOP_OPEN;
+                result = global::Mist.Common.NetResult.NR_NotFoundContestsShopInfo;
                 break;
               case 98:
-                result = global::Mist.Common.NetResult.NOT_FOUND_CASH_PRODUCT;
+                result = global::Mist.Common.NetResult.NR_InvalidShopType;
                 break;
               case 99:
-                result = global::Mist.Common.NetResult.APP_VERSION_LOW;
+                result = global::Mist.Common.NetResult.NR_NotUsableItem;
                 break;
               case 100:
-                result = global::Mist.Common.NetResult.ALREADY_LIGHT_ON;
+                result = global::Mist.Common.NetResult.NR_GameScriptErr;
                 break;
               case 101:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_COUPLE_BONUS_POINT;
+                result = global::Mist.Common.NetResult.NR_InvalidShopReqTeamLV;
                 break;
               case 102:
-                result = global::Mist.Common.NetResult.CANNT_LIGHT_ON_COUPLE;
+                result = global::Mist.Common.NetResult.NR_NM_Session;
                 break;
               case 103:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_MEDAL;
+                result = global::Mist.Common.NetResult.NR_NM_Protocol;
                 break;
               case 104:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_FRIENDSHIP;
+                result = global::Mist.Common.NetResult.NR_NM_System;
                 break;
               case 105:
-                result = global::Mist.Common.NetResult.FORBIDDEN_SUES;
+                result = global::Mist.Common.NetResult.NR_NM_InvalidDataFormat;
                 break;
               case 106:
-                result = global::Mist.Common.NetResult.TYPE_PUT_CHAT_IS_NO_SHOWING;
+                result = global::Mist.Common.NetResult.NR_NM_NotExistGameToken;
                 break;
               case 107:
-                result = global::Mist.Common.NetResult.PLAYER_GUILD_JOIN;
+                result = global::Mist.Common.NetResult.NR_NM_NotLatestGameToken;
                 break;
               case 108:
-                result = global::Mist.Common.NetResult.PLAYER_GUILD_QUIT;
+                result = global::Mist.Common.NetResult.NR_InvalidTimeContainerID;
                 break;
               case 109:
-                result = global::Mist.Common.NetResult.PLAYER_GUILD_LEADERCHANGED;
+                result = global::Mist.Common.NetResult.NR_HaveNoItemToConsume;
                 break;
               case 110:
-                result = global::Mist.Common.NetResult.PLAYER_GUILD_LEADEREXPULSION;
+                result = global::Mist.Common.NetResult.NR_FailedToDefaultItemCreation;
                 break;
               case 111:
-                result = global::Mist.Common.NetResult.PLAYER_GUILD_NO_LEADER;
+                result = global::Mist.Common.NetResult.NR_FailedToMetaforceDBCreation;
                 break;
               case 112:
-                result = global::Mist.Common.NetResult.PCKCHAT_BAD_REQUEST;
+                result = global::Mist.Common.NetResult.NR_FailedToDefaultActiveSkill;
                 break;
               case 113:
-                result = global::Mist.Common.NetResult.PCKCHAT_TARGET_CLOSED;
+                result = global::Mist.Common.NetResult.NR_FailedToDefaultBattery;
                 break;
               case 114:
-                result = global::Mist.Common.NetResult.PCKCHAT_TARGET_ACCEPT_BLOCKED;
+                result = global::Mist.Common.NetResult.NR_CouldNotFoundDefaultHero;
                 break;
               case 115:
-                result = global::Mist.Common.NetResult.PCKCHAT_REQUESTER_CLOSED;
+                result = global::Mist.Common.NetResult.NR_AlreadyEnterChannel;
                 break;
               case 116:
-                result = global::Mist.Common.NetResult.PCKCHAT_REQUESTER_ACCEPT_BLOCKED;
+                result = global::Mist.Common.NetResult.NR_InvalidChatUser;
                 break;
               case 117:
-                result = global::Mist.Common.NetResult.PCKCHAT_CERTIFICATION_REQUIRED;
+                result = global::Mist.Common.NetResult.NR_InvalidChannelNumber;
                 break;
               case 118:
-                result = global::Mist.Common.NetResult.PCKCHAT_AUTH_INVALID_ACCOUNT;
+                result = global::Mist.Common.NetResult.NR_InvalidGuild;
                 break;
               case 119:
-                result = global::Mist.Common.NetResult.PCKCHAT_AUTH_ALREADY_LOGGEDIN;
+                result = global::Mist.Common.NetResult.NR_BlockPlayer;
                 break;
               case 120:
-                result = global::Mist.Common.NetResult.PCKCHAT_INVALID_SESSION;
+                result = global::Mist.Common.NetResult.NR_NotEnoughItemExp;
                 break;
               case 121:
-                result = global::Mist.Common.NetResult.PCKCHAT_ERROR_AUTH_NOT_VERIFIED;
+                result = global::Mist.Common.NetResult.NR_InvalidAccount;
                 break;
               case 122:
-                result = global::Mist.Common.NetResult.RAID_ALREADY_JOINED;
+                result = global::Mist.Common.NetResult.NR_DBSaveError;
                 break;
               case 123:
-                result = global::Mist.Common.NetResult.RAID_NOT_STARTED;
+                result = global::Mist.Common.NetResult.NR_FenretoConnectionErr;
                 break;
               case 124:
-                result = global::Mist.Common.NetResult.RAID_ALREADY_FINISHED;
+                result = global::Mist.Common.NetResult.NR_FenreToAuthError;
                 break;
               case 125:
-                result = global::Mist.Common.NetResult.RAID_ALREADY_RECEIVED;
+                result = global::Mist.Common.NetResult.NR_ERR_SESSION;
                 break;
               case 126:
-                result = global::Mist.Common.NetResult.RAID_POINT_RESTRICTIONS;
+                result = global::Mist.Common.NetResult.NR_ERR_PROTOCOL;
                 break;
               case 127:
-                result = global::Mist.Common.NetResult.RACE_NOT_PREPARED;
+                result = global::Mist.Common.NetResult.NR_ERR_SYSTEM;
                 break;
               case 128:
-                result = global::Mist.Common.NetResult.RACE_ALREADY_END;
+                result = global::Mist.Common.NetResult.NR_ERR_INVALID_DATA_FORMAT;
                 break;
               case 129:
-                result = global::Mist.Common.NetResult.GUILDWAR_NOT_RETRY;
+                result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                 break;
               case 130:
-                result = global::Mist.Common.NetResult.GUILDWAR_NOT_ENOUGH_RETRY_COUNT;
+                result = global::Mist.Common.NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                 break;
               case 131:
-                result = global::Mist.Common.NetResult.GUILDWAR_ALREADY_ATTACKED_PC;
+                result = global::Mist.Common.NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                 break;
               case 132:
-                result = global::Mist.Common.NetResult.GUILDWAR_NOT_STARTED;
+                result = global::Mist.Common.NetResult.NR_ERR_NOT_SUPPORTED;
                 break;
               case 133:
-                result = global::Mist.Common.NetResult.RAID_NOT_COMPLETE_RAID;
+                result = global::Mist.Common.NetResult.NR_ERR_INVALID_KEY_LENGTH;
                 break;
               case 134:
-                result = global::Mist.Common.NetResult.NOT_LETTER_DATA;
+                result = global::Mist.Common.NetResult.NR_ERR_TIMEOUT;
                 break;
               case 135:
-                result = global::Mist.Common.NetResult.LETTER_ITEM_COUNT_OVER;
+                result = global::Mist.Common.NetResult.NR_DuplicatedAccount;
                 break;
               case 136:
-                result = global::Mist.Common.NetResult.ALREADY_INVITE_FRIEND;
+                result = global::Mist.Common.NetResult.NR_DuplicatedPlayerInfoDB;
                 break;
               case 137:
-                result = global::Mist.Common.NetResult.DONT_ENOUGH_REWARD_POINT;
+                result = global::Mist.Common.NetResult.NR_DuplicatedPlayerStatusDB;
                 break;
               case 138:
-                result = global::Mist.Common.NetResult.NOT_FACEBOOK_FRIEND;
+                result = global::Mist.Common.NetResult.NR_InvalidResourceInfo;
                 break;
               case 139:
-                result = global::Mist.Common.NetResult.EARLIER_MY_ACCOUNT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughOccupyRewardTime;
                 break;
               case 140:
-                result = global::Mist.Common.NetResult.ALREADY_RECIEVE_MAX_POINT;
+                result = global::Mist.Common.NetResult.NR_OverflowRivivalCount;
                 break;
               case 141:
-                result = global::Mist.Common.NetResult.TRIED_RESTORE;
+                result = global::Mist.Common.NetResult.NR_NotEnoughChallengeEnterCount;
                 break;
               case 142:
-                result = global::Mist.Common.NetResult.LACK_ADVENTUREPOINT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughMetaForceResource;
                 break;
               case 143:
-                result = global::Mist.Common.NetResult.DONT_EXIST_UNIT;
+                result = global::Mist.Common.NetResult.NR_FailStageTimeOver;
                 break;
               case 144:
-                result = global::Mist.Common.NetResult.CANT_RESET;
+                result = global::Mist.Common.NetResult.NR_InvalidDungeonType;
                 break;
               case 145:
-                result = global::Mist.Common.NetResult.UNDER_RESET_LEVEL;
+                result = global::Mist.Common.NetResult.NR_NotExistFriend;
                 break;
               case 146:
-                result = global::Mist.Common.NetResult.INVALID_RANK;
+                result = global::Mist.Common.NetResult.NR_OverflowFriendInviteCount;
                 break;
               case 147:
-                result = global::Mist.Common.NetResult.GUEST_ACCOUNT;
+                result = global::Mist.Common.NetResult.NR_OverflowFriendDeleteCount;
                 break;
               case 148:
-                result = global::Mist.Common.NetResult.NOT_EXIST_LAND;
+                result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSendFriendGift;
                 break;
               case 149:
-                result = global::Mist.Common.NetResult.DBERROR_NOT_COLUMN;
+                result = global::Mist.Common.NetResult.NR_OverflowFriendCount;
                 break;
               case 150:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_UNDER_GRADE;
+                result = global::Mist.Common.NetResult.NR_OverflowTargetFriendCount;
                 break;
               case 151:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_CRAFT_COUNT;
+                result = global::Mist.Common.NetResult.NR_LoginError;
                 break;
               case 152:
-                result = global::Mist.Common.NetResult.NOT_MAX_GRADE_REWARD;
+                result = global::Mist.Common.NetResult.NR_InvisibleShopItem;
                 break;
               case 153:
-                result = global::Mist.Common.NetResult.OVER_EQUIP_COUNT;
+                result = global::Mist.Common.NetResult.NR_InvalidShopSequence;
                 break;
               case 154:
-                result = global::Mist.Common.NetResult.COUPLE_POINT_OVERFLOW;
+                result = global::Mist.Common.NetResult.NR_AlreadyLoadedShopData;
                 break;
               case 155:
-                result = global::Mist.Common.NetResult.TOURNAMENT_NOT_JOINED;
+                result = global::Mist.Common.NetResult.NR_UnusableNickName;
                 break;
               case 156:
-                result = global::Mist.Common.NetResult.COOLDOWN_1VS1_STATUS;
+                result = global::Mist.Common.NetResult.NR_ContentsSwitchOff;
                 break;
               case 157:
-                result = global::Mist.Common.NetResult.PLAYER_NOT_FOUND;
+                result = global::Mist.Common.NetResult.NR_OverFlowFriendGiftRecvCount;
                 break;
               case 158:
-                result = global::Mist.Common.NetResult.TOURNAMENT_ALREADY_JOINED;
+                result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoByName;
                 break;
               case 159:
-                result = global::Mist.Common.NetResult.TOURNAMENT_NOT_GENERATE;
+                result = global::Mist.Common.NetResult.NR_NotFoundFriendInfoInServer;
                 break;
               case 160:
-                result = global::Mist.Common.NetResult.TOURNAMENT_NOT_YET_SEASON_TIME;
+                result = global::Mist.Common.NetResult.NR_GameServerIsFull;
                 break;
               case 161:
-                result = global::Mist.Common.NetResult.TOURNAMENT_ALREADY_ATTACKED_PC;
+                result = global::Mist.Common.NetResult.NR_InvalidParam;
                 break;
               case 162:
-                result = global::Mist.Common.NetResult.TOURNAMENT_NOT_SEASON_TIME;
+                result = global::Mist.Common.NetResult.NR_InvalidSellType;
                 break;
               case 163:
-                result = global::Mist.Common.NetResult.TOURNAMENT_NOT_STARTED;
+                result = global::Mist.Common.NetResult.NR_InventoryIsFull;
                 break;
               case 164:
-                result = global::Mist.Common.NetResult.ALREADY_WIN_USER;
+                result = global::Mist.Common.NetResult.NR_OverPackageLimitCount;
                 break;
               case 165:
-                result = global::Mist.Common.NetResult.FULL_HERO_STORAGE_SALE_GRADE;
+                result = global::Mist.Common.NetResult.NR_NoMorePurchase;
                 break;
               case 166:
-                result = global::Mist.Common.NetResult.CANT_SCAN_FRIENDSHIP_TRADE_SCROLL;
+                result = global::Mist.Common.NetResult.NR_NotFoundTutorialStepScript;
                 break;
               case 167:
-                result = global::Mist.Common.NetResult.FRIENDSHIP_TRADE_PRIMIUM_COUNT_MAX;
+                result = global::Mist.Common.NetResult.NR_ReconnectInSameSession;
                 break;
               case 168:
-                result = global::Mist.Common.NetResult.FRIENDSHIP_TRADE_COUNT_POUND_OUT;
+                result = global::Mist.Common.NetResult.NR_InvalidPortraitID;
                 break;
               case 169:
-                result = global::Mist.Common.NetResult.NOT_ENOUGH_HELP_GUILDMEMBER_COUNT;
+                result = global::Mist.Common.NetResult.NR_InvalidAppVersion;
                 break;
               case 170:
-                result = global::Mist.Common.NetResult.TOURNAMENT_EXPERT_NOT_JOINED;
+                result = global::Mist.Common.NetResult.NR_NotEnoughActUpResource;
                 break;
               case 171:
-                result = global::Mist.Common.NetResult.TOURNAMENT_EXPERT_ALREADY_JOINED;
+                result = global::Mist.Common.NetResult.NR_NotEnoughPlayerEnableAct;
                 break;
               case 172:
-                result = global::Mist.Common.NetResult.TOURNAMENT_EXPERT_MY_DECK;
+                result = global::Mist.Common.NetResult.NR_AlreadyBeginPlatformQuest;
                 break;
               case 173:
-                result = global::Mist.Common.NetResult.TOURNAMENT_EXPERT_RESTART_SYSTEM;
+                result = global::Mist.Common.NetResult.NR_AlreadyCompletePlatformQuest;
                 break;
               case 174:
-                result = global::Mist.Common.NetResult.TOURNAMENT_EXPERT_WAIT_REGIST_DECK;
+                result = global::Mist.Common.NetResult.NR_NotInProgressPlatformQuest;
                 break;
               case 175:
-                result = global::Mist.Common.NetResult.ADVENTURE_CHARACTER_TEAM_SET_INVALID;
+                result = global::Mist.Common.NetResult.NR_InvalidPlatformQuestID;
                 break;
               case 176:
-                result = global::Mist.Common.NetResult.ADVENTURE_CHARACTER_TEAM_ALREADY;
+                result = global::Mist.Common.NetResult.NR_NotEnoughTeamLevel;
                 break;
               case 177:
-                result = global::Mist.Common.NetResult.ADVENTURE_REWARD_ALREADY;
+                result = global::Mist.Common.NetResult.NR_NotClearedPrevStage;
                 break;
               case 178:
-                result = global::Mist.Common.NetResult.PS_RETREAT_NO_MORE_COUNT;
+                result = global::Mist.Common.NetResult.NR_ServerChecking;
                 break;
               case 179:
-                result = global::Mist.Common.NetResult.PS_FOLLOW_ONLY_ONE_COUNT_IS_POSSIBLE;
+                result = global::Mist.Common.NetResult.NR_RedisConnectError;
                 break;
               case 180:
-                result = global::Mist.Common.NetResult.PS_FOLLOW_REQ_NEED_MIN_PLAY_COUNT;
+                result = global::Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                 break;
               case 181:
-                result = global::Mist.Common.NetResult.PS_DIALOG_LIMIT_EXCEEDED;
+                result = global::Mist.Common.NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                 break;
               case 182:
-                result = global::Mist.Common.NetResult.PS_TARGET_NOT_FOUND;
+                result = global::Mist.Common.NetResult.NR_InvalidSpecialOfferRewardType;
                 break;
               case 183:
-                result = global::Mist.Common.NetResult.PS_ALREADY_REQUEST;
+                result = global::Mist.Common.NetResult.NR_FullChatChannel;
                 break;
               case 184:
-                result = global::Mist.Common.NetResult.NOT_ALLOW_CHARACTER_REROLL_EVOLVE_COUNT;
+                result = global::Mist.Common.NetResult.NR_DoReboot;
                 break;
               // An unlisted number stops the whole read with an enum exception instead of storing
               // a raw value. One unknown result code therefore fails the entire reply.
@@ -610,7 +612,7 @@ namespace Mist.Common
               ProtoBuf.SubItemToken assetToken = ProtoBuf.ProtoReader.StartSubItem(source);
               // A null instance is passed, so every entry becomes a new object. Entries are never
               // merged into earlier ones.
-              global::Mist.Common.PlayerAsset asset = global::Mist.Common.ProtocolSerializer.Read((global::Mist.Common.PlayerAsset) null, source);
+              global::Mist.Common.PlayerAsset asset = ProtocolSerializer.Read((global::Mist.Common.PlayerAsset) null, source);
               ProtoBuf.ProtoReader.EndSubItem(assetToken, source);
               instances.Add(asset);
             }
@@ -623,7 +625,7 @@ namespace Mist.Common
             ProtoBuf.SubItemToken dataToken = ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing `Data` is passed in, so a repeated field 3 merges into the same object
             // instead of replacing it.
-            global::Mist.Common.S2C_ChangeItemClass.ResultItemData data = global::Mist.Common.ProtocolSerializer.Read(instance.Data, source);
+            global::Mist.Common.S2C_ChangeItemClass.ResultItemData data = ProtocolSerializer.Read(instance.Data, source);
             ProtoBuf.ProtoReader.EndSubItem(dataToken, source);
             // A null result leaves the current `Data` in place.
             if (data != null)
@@ -668,7 +670,7 @@ namespace Mist.Common
         // The token from `StartSubItem` must be handed back to `EndSubItem` after the nested
         // write, so the writer can close the sub-message with its length.
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) changedItemInfo, dest);
-        global::Mist.Common.ProtocolSerializer.Write(changedItemInfo, dest);
+        ProtocolSerializer.Write(changedItemInfo, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Extension data goes last, so unknown fields kept from an earlier read follow the known
@@ -698,7 +700,7 @@ namespace Mist.Common
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::Mist.Common.S2C_ChangeItemClass.ResultItemData()), source);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // The current `changedItemInfo` is passed in, so a repeated field 2 merges into it.
-            global::Mist.Common.ItemInfoArgs changedItemInfo = global::Mist.Common.ProtocolSerializer.Read(instance.changedItemInfo, source);
+            global::Mist.Common.ItemInfoArgs changedItemInfo = ProtocolSerializer.Read(instance.changedItemInfo, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             // A null result never clears a value that is already set.
             if (changedItemInfo != null)
@@ -784,4 +786,3 @@ namespace Mist.Common
       return instance;
     }
   }
-}

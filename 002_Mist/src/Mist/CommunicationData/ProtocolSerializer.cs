@@ -1,6 +1,8 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, NU1605
-namespace Mist.CommunicationData
-{
     public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -540,5 +542,4 @@ namespace Mist.CommunicationData
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, NU1605

@@ -1,4 +1,7 @@
-namespace ProtoBuf.Meta {
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
     using System;
     
     
@@ -14,33 +17,33 @@ namespace ProtoBuf.Meta {
             // bytes: 08 00. A negative int is sign-extended to 64 bits and takes ten value bytes.
             // For example, -1 becomes FF FF FF FF FF FF FF FF FF 01.
             int tmp1 = obj.serial_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
             int tmp4 = obj.type_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
             int tmp7 = obj.price;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
             int tmp9 = obj.pre_price;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
             int tmp17 = obj.start_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp17, writer);
             int tmp21 = obj.end_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp21, writer);
             int tmp23 = obj.tag_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp23, writer);
             int tmp31 = obj.count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp31, writer);
             // The bool is also always written. For example, true in field 9 is 48 01 and false is
             // 48 00.
             bool tmp35 = obj.is_visible;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp35, writer);
             // Unknown fields captured on read are replayed here, after the known ones. A message
             // passing through this code therefore keeps fields it does not recognise.
@@ -163,7 +166,7 @@ namespace ProtoBuf.Meta {
                 global::System.Collections.Generic.List<int> tmp1 = tmp4;
                 for (int tmp2 = 0; (tmp2 < tmp1.Count); tmp2 = (tmp2 + 1)) {
                     int tmp3 = tmp1[tmp2];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
                 }
             }
@@ -205,7 +208,7 @@ namespace ProtoBuf.Meta {
                             global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Varints are read until the sub-item's length prefix is used up. A
                             // zero length adds nothing.
-                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader); ) {
+                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader); ) {
                                 tmp0.Add(reader.ReadInt32());
                             }
                             // This must pair with StartSubItem so the reader returns to the
@@ -238,7 +241,7 @@ namespace ProtoBuf.Meta {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.CommunicationData.NotiGameServerStateMsg), obj.GetType());
             }
             int tmp1 = obj.server_state;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -282,7 +285,7 @@ namespace ProtoBuf.Meta {
                 global::System.Collections.Generic.List<int> tmp1 = tmp4;
                 for (int tmp2 = 0; (tmp2 < tmp1.Count); tmp2 = (tmp2 + 1)) {
                     int tmp3 = tmp1[tmp2];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
                 }
             }
@@ -313,7 +316,7 @@ namespace ProtoBuf.Meta {
                         }
                         else {
                             global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader); ) {
+                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader); ) {
                                 tmp0.Add(reader.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
@@ -346,7 +349,7 @@ namespace ProtoBuf.Meta {
                 global::System.Collections.Generic.List<int> tmp1 = tmp4;
                 for (int tmp2 = 0; (tmp2 < tmp1.Count); tmp2 = (tmp2 + 1)) {
                     int tmp3 = tmp1[tmp2];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
                 }
             }
@@ -377,7 +380,7 @@ namespace ProtoBuf.Meta {
                         }
                         else {
                             global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader); ) {
+                            for (; global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader); ) {
                                 tmp0.Add(reader.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
@@ -430,16 +433,16 @@ namespace ProtoBuf.Meta {
             }
             // The sequence numbers and server_state are always written, zero included.
             int tmp26 = obj.notice_sequence;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp26, writer);
             int tmp30 = obj.event_sequence;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp30, writer);
             int tmp35 = obj.shop_sequence;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp35, writer);
             int tmp40 = obj.server_state;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp40, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -550,24 +553,24 @@ namespace ProtoBuf.Meta {
         }
         
         private static void Write(global::Mist.CommunicationData.CommunityResult obj, global::ProtoBuf.ProtoWriter writer) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The wire number comes from this switch, not from the enum's underlying value.
             // Editing these cases changes what existing readers receive. The header is written
             // before the switch, so an unlisted value throws after the header is already out.
             switch (obj) {
-                case global::Mist.CommunicationData.CommunityResult.Success:
+                case global::Mist.CommunicationData.CommunityResult.CR_OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::Mist.CommunicationData.CommunityResult.NoData:
+                case global::Mist.CommunicationData.CommunityResult.CR_Err:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::Mist.CommunicationData.CommunityResult.ErrFileOpenFail:
+                case global::Mist.CommunicationData.CommunityResult.CR_UnavailableServer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::Mist.CommunicationData.CommunityResult.ErrUnknown:
+                case global::Mist.CommunicationData.CommunityResult.CR_NoResponseFromServer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::Mist.CommunicationData.CommunityResult.ErrInternal:
+                case global::Mist.CommunicationData.CommunityResult.CR_CommunityServerIsBusy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
@@ -586,19 +589,19 @@ namespace ProtoBuf.Meta {
             // rather than map to a default. This table must stay identical to the one in Write.
             switch (tmp0) {
                 case 1:
-                    tmp = global::Mist.CommunicationData.CommunityResult.Success;
+                    tmp = global::Mist.CommunicationData.CommunityResult.CR_OK;
                     break;
                 case 2:
-                    tmp = global::Mist.CommunicationData.CommunityResult.NoData;
+                    tmp = global::Mist.CommunicationData.CommunityResult.CR_Err;
                     break;
                 case 3:
-                    tmp = global::Mist.CommunicationData.CommunityResult.ErrFileOpenFail;
+                    tmp = global::Mist.CommunicationData.CommunityResult.CR_UnavailableServer;
                     break;
                 case 4:
-                    tmp = global::Mist.CommunicationData.CommunityResult.ErrUnknown;
+                    tmp = global::Mist.CommunicationData.CommunityResult.CR_NoResponseFromServer;
                     break;
                 case 5:
-                    tmp = global::Mist.CommunicationData.CommunityResult.ErrInternal;
+                    tmp = global::Mist.CommunicationData.CommunityResult.CR_CommunityServerIsBusy;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Mist.CommunicationData.CommunityResult), tmp0);
@@ -614,22 +617,22 @@ namespace ProtoBuf.Meta {
             // This serial_id is 64-bit and written with WriteInt64, unlike the 32-bit serial_id of
             // DBShopItemInfo. A value above 2147483647 fits here but not there.
             long tmp1 = obj.serial_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             int tmp8 = obj.type_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
             int tmp11 = obj.exp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
             int tmp12 = obj.default_abil;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
             int tmp14 = obj.stack;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp14, writer);
             int tmp16 = obj.owner_flag;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer);
             byte[] tmp18 = obj.bin_data;
             // bin_data is left out when null. An empty array is still written as header 3A and
@@ -641,4 +644,3 @@ namespace ProtoBuf.Meta {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

@@ -1,6 +1,8 @@
+using Mist.Common;
+using Mist.CommunicationData;
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3019, CS1573
-namespace ProtoBuf.Serializers
-{
   using System.Collections.Generic;
   using Mist.Common;
   using ProtoBuf;
@@ -35,553 +37,553 @@ namespace ProtoBuf.Serializers
             switch (enumValue)
             {
               case 1:
-                netResult = NetResult.OK;
+                netResult = NetResult.NR_OK;
                 break;
               case 2:
-                netResult = NetResult.INVALID_REQUEST;
+                netResult = NetResult.NR_Error;
                 break;
               case 3:
-                netResult = NetResult.DB_FAIL;
+                netResult = NetResult.NR_InvalidItem;
                 break;
               case 4:
-                netResult = NetResult.RANKING_SERVER_DOWN;
+                netResult = NetResult.NR_InvalidPlayerID;
                 break;
               case 5:
-                netResult = NetResult.BAD_VERSION;
+                netResult = NetResult.NR_InvalidSecurityKey;
                 break;
               case 6:
-                netResult = NetResult.AUTH_FAILED;
+                netResult = NetResult.NR_InvalidCharacter;
                 break;
               case 7:
-                netResult = NetResult.RAND_FAILED;
+                netResult = NetResult.NR_AlreadyFriend;
                 break;
               case 9:
-                netResult = NetResult.CHAR_LEVEL_LOW;
+                netResult = NetResult.NR_OverPendingCount;
                 break;
               case 10:
-                netResult = NetResult.DIFFICULTY_OUT_FOR_RANGE;
+                netResult = NetResult.NR_InvalidFriendID;
                 break;
               case 11:
-                netResult = NetResult.ALREADY_CLEAR;
+                netResult = NetResult.NR_InvalidStageID;
                 break;
               case 12:
-                netResult = NetResult.DIFFICULTY_NOT_OPEN;
+                netResult = NetResult.NR_OverStageClearCount;
                 break;
               case 13:
-                netResult = NetResult.INVALID_CERTKEY;
+                netResult = NetResult.NR_NoMoreStage;
                 break;
               case 14:
-                netResult = NetResult.PAYLOAD_DATE_INVALID;
+                netResult = NetResult.NR_InvalidNextStageID;
                 break;
               case 15:
-                netResult = NetResult.PAYLOAD_CRC_INVALID;
+                netResult = NetResult.NR_InvalidEndGameUser;
                 break;
               case 16:
-                netResult = NetResult.PAYLOAD_HASH_VALUE_INVALID;
+                netResult = NetResult.NR_InvalidCertificateKey;
                 break;
               case 17:
-                netResult = NetResult.PAYLOAD_REPEAT_CHECK;
+                netResult = NetResult.NR_InvalidStageClearTime;
                 break;
               case 18:
-                netResult = NetResult.PAYLOAD_VALUE_NOT_EXIST;
+                netResult = NetResult.NR_UnusualPlayerEnterStage;
                 break;
               case 19:
-                netResult = NetResult.TIME_VALUE_HACK;
+                netResult = NetResult.NR_AlreadyGameStageIn;
                 break;
               case 20:
-                netResult = NetResult.CHAR_NOT_EXIST;
+                netResult = NetResult.NR_NotEnoughBattery;
                 break;
               case 21:
-                netResult = NetResult.CERTKEY_DB_EXIST;
+                netResult = NetResult.NR_ServerSystemErr;
                 break;
               case 22:
-                netResult = NetResult.CERTKEY_IDX_LIMIT;
+                netResult = NetResult.NR_ServerDropItemErr;
                 break;
               case 23:
-                netResult = NetResult.HAVE_NOT_CLEARED_STAGE;
+                netResult = NetResult.NR_ServerFindDropErr;
                 break;
               case 24:
-                netResult = NetResult.SERVER_DROP_ERR_ITEM_PARAM;
+                netResult = NetResult.NR_InvalidRewardItemType;
                 break;
               case 25:
-                netResult = NetResult.SERVER_DROP_ERR_TOWN_PARAM;
+                netResult = NetResult.NR_NotEnoughGold;
                 break;
               case 26:
-                netResult = NetResult.SERVER_DROP_ERR_CHECKID_PARAM;
+                netResult = NetResult.NR_NotEnoughGem;
                 break;
               case 27:
-                netResult = NetResult.DB_CHANGE_EXP_PARAM;
+                netResult = NetResult.NR_RewardStateError;
                 break;
               case 28:
-                netResult = NetResult.CMD_WRONG;
+                netResult = NetResult.NR_InvalidSelectionIndex;
                 break;
               case 29:
-                netResult = NetResult.CARRY_INVEN_NOT_ENOUGH;
+                netResult = NetResult.NR_InvalidStageMode;
                 break;
               case 30:
-                netResult = NetResult.DB_CHANGE_REPUTATION_PARAM;
+                netResult = NetResult.NR_NotEnoughChallengePoint;
                 break;
               case 31:
-                netResult = NetResult.MONEY_CHANGE_FAILED;
+                netResult = NetResult.NR_InvalidOccupyItemType;
                 break;
               case 32:
-                netResult = NetResult.ITEM_DELETE_FAILED;
+                netResult = NetResult.NR_InvalidEquipType;
                 break;
               case 33:
-                netResult = NetResult.MONEY_CHANGE_FAILED_GAMEMONEY;
+                netResult = NetResult.NR_InvalidItemID;
                 break;
               case 34:
-                netResult = NetResult.HAVE_NOT_RECEIVED_REWARD;
+                netResult = NetResult.NR_InitDBError;
                 break;
               case 35:
-                netResult = NetResult.INVALID_CLS_NO;
+                netResult = NetResult.NR_AlreadyConnectedUser;
                 break;
               case 36:
-                netResult = NetResult.ALREADY_JOB_GROWING;
+                netResult = NetResult.NR_InvalidStageState;
                 break;
               case 37:
-                netResult = NetResult.INVALID_FLY_KIND;
+                netResult = NetResult.NR_OccpyPointFull;
                 break;
               case 38:
-                netResult = NetResult.NON_ENOUGH_FLY_POINT;
+                netResult = NetResult.NR_ItemPowerUpExpFull;
                 break;
               case 39:
-                netResult = NetResult.ALREADY_CHAR_HAS_FLY_KIND;
+                netResult = NetResult.NR_NotEnoughPowerupSton;
                 break;
               case 40:
-                netResult = NetResult.INVALID_FLY_ST;
+                netResult = NetResult.NR_InvalidEnchantID;
                 break;
               case 41:
-                netResult = NetResult.GOT_ALL_REWARD_ITEM;
+                netResult = NetResult.NR_ItemLevelUpExpFull;
                 break;
               case 42:
-                netResult = NetResult.SERVER_DROP_ERR_DIFF_PARAM;
+                netResult = NetResult.NR_InvalidUpgradeID;
                 break;
               case 43:
-                netResult = NetResult.GET_CER_PARAM_COUNT_INVALID;
+                netResult = NetResult.NR_NotEnoughUpgradeSton;
                 break;
               case 44:
-                netResult = NetResult.INSERT_CKEY_COUNT_LIMIT;
+                netResult = NetResult.NR_MissionFailed;
                 break;
               case 45:
-                netResult = NetResult.CER_PARAM_GREAT_THAN_LIMIT;
+                netResult = NetResult.NR_NoInServer;
                 break;
               case 46:
-                netResult = NetResult.SERVER_DROP_ERR_DUMMY_PARAM;
+                netResult = NetResult.NR_RequireNickName;
                 break;
               case 47:
-                netResult = NetResult.NOT_FOUND_COMPLETE_REWARD;
+                netResult = NetResult.NR_InvalidNickNameLength;
                 break;
               case 48:
-                netResult = NetResult.ALREADY_CLEAR_MACHINE_ID;
+                netResult = NetResult.NR_DuplicatedNickName;
                 break;
               case 49:
-                netResult = NetResult.PARAM_NOT_FOUND;
+                netResult = NetResult.NR_InvalidCharacterType;
                 break;
               case 50:
-                netResult = NetResult.GUID_MAKE_FAILED;
+                netResult = NetResult.NR_DuplicatedCharaterType;
                 break;
               case 51:
-                netResult = NetResult.NOT_EXIST_GUID_INFO;
+                netResult = NetResult.NR_InvalidUserDBID;
                 break;
               case 52:
-                netResult = NetResult.INSUFFICIENT_FATIGUE;
+                netResult = NetResult.NR_InvalidActiveSkillID;
                 break;
               case 53:
-                netResult = NetResult.NOT_ENOUGH_INVEN_ROOM;
+                netResult = NetResult.NR_FullActiveSkillLevel;
                 break;
               case 54:
-                netResult = NetResult.BONUS_ITEM_ERROR;
+                netResult = NetResult.NR_NotEnoughCharacterLevel;
                 break;
               case 55:
-                netResult = NetResult.INVALID_PARAM;
+                netResult = NetResult.NR_InvalidPassiveSkillID;
                 break;
               case 56:
-                netResult = NetResult.NOT_AVAIL_DUNGEON_LEVEL;
+                netResult = NetResult.NR_FullPassiveSkillLevel;
                 break;
               case 57:
-                netResult = NetResult.CHARACTER_LEVEL_UPPER_THAN_DUNGEON_LEVEL;
+                netResult = NetResult.NR_ClientTimeOut;
                 break;
               case 58:
-                netResult = NetResult.ALREADY_CHANGE_ITEM_SUCCESS;
+                netResult = NetResult.NR_NickNameLengthTooShort;
                 break;
               case 59:
-                netResult = NetResult.NO_FATIGUE_POINT;
+                netResult = NetResult.NR_NickNameLengthTooLong;
                 break;
               case 60:
-                netResult = NetResult.NO_MATERIAL_ITEM;
+                netResult = NetResult.NR_InvalidChatChannel;
                 break;
               case 61:
-                netResult = NetResult.NOT_EQUIP_IS_RUNE_YET;
+                netResult = NetResult.NR_InvalidChangeItemID;
                 break;
               case 62:
-                netResult = NetResult.PLAY_TIME_OVER;
+                netResult = NetResult.NR_InvalidMailSerialID;
                 break;
               case 63:
-                netResult = NetResult.CERT_FAIL_TIMEOVER;
+                netResult = NetResult.NR_InvalidShopItemID;
                 break;
               case 64:
-                netResult = NetResult.CERT_FAIL_MISMATCH;
+                netResult = NetResult.NR_NotEnoughPriceValue;
                 break;
               case 65:
-                netResult = NetResult.CERT_FAIL_CLOSE;
+                netResult = NetResult.NR_InvalidVenderType;
                 break;
               case 66:
-                netResult = NetResult.CERT_FAIL_EMPTY_PARAM;
+                netResult = NetResult.NR_OverflowReqChallengeRankPageIdx;
                 break;
               case 67:
-                netResult = NetResult.CERT_FAIL_NONE_CERT_KEY;
+                netResult = NetResult.NR_InvalidChallengeType;
                 break;
               case 68:
-                netResult = NetResult.CERT_FAIL_FORCE_RECV_REWARD;
+                netResult = NetResult.NR_NotFoundTargetInfo;
                 break;
               case 69:
-                netResult = NetResult.CERT_FAIL_NEED_WAITING;
+                netResult = NetResult.NR_NotFoundRankInfo;
                 break;
               case 70:
-                netResult = NetResult.DNF_ID_INVALID;
+                netResult = NetResult.NR_NotFoundChallengeDuelInfo;
                 break;
               case 71:
-                netResult = NetResult.DNF_CONTENT_ID_INVALID;
+                netResult = NetResult.NR_NotFoundPlayerBattleInfo;
                 break;
               case 72:
-                netResult = NetResult.TIME_EXCEED_24HOUR;
+                netResult = NetResult.NR_AlreadyInChallengeStage;
                 break;
               case 73:
-                netResult = NetResult.BONUS_ITEM_NOT_EXCHANGE;
+                netResult = NetResult.NR_InvalidEndChallengeStage;
                 break;
               case 74:
-                netResult = NetResult.ENOUGH_MIN_INVEN_ROOM;
+                netResult = NetResult.NR_FailCertificateKeyCheck;
                 break;
               case 75:
-                netResult = NetResult.INSERT_CK_FAILED;
+                netResult = NetResult.NR_InvalidShopPriceType;
                 break;
               case 76:
-                netResult = NetResult.DB_EXCEPTION_FAILED;
+                netResult = NetResult.NR_InvalidShopScriptInfo;
                 break;
               case 77:
-                netResult = NetResult.DB_ITEM_INVENTORY_SINGLE_FAILED;
+                netResult = NetResult.NR_FailCreateItem;
                 break;
               case 78:
-                netResult = NetResult.INVENTORY_MOVE_FAILED;
+                netResult = NetResult.NR_InvalidMailStartIdx;
                 break;
               case 79:
-                netResult = NetResult.DB_ITEM_INVENTORY_SHORT;
+                netResult = NetResult.NR_NotFoundDetailMailInfo;
                 break;
               case 80:
-                netResult = NetResult.FILTER_FAILED;
+                netResult = NetResult.NR_NotFoundStartBuffScript;
                 break;
               case 81:
-                netResult = NetResult.CASH_FAILED;
+                netResult = NetResult.NR_InvalidGoodsType;
                 break;
               case 82:
-                netResult = NetResult.DB_CHANGE_FATIGUE_ERR;
+                netResult = NetResult.NR_NotFoundChallengeStage;
                 break;
               case 83:
-                netResult = NetResult.BONUS_RESERVE_SERVER;
+                netResult = NetResult.NR_NotFoundChallengeDuelScript;
                 break;
               case 84:
-                netResult = NetResult.ITEM_CHECKSUM_ERROR;
+                netResult = NetResult.NR_ChallengeDuelTimeOver;
                 break;
               case 85:
-                netResult = NetResult.STRING_FILTERING_ERROR;
+                netResult = NetResult.NR_NotEnoughTicket;
                 break;
               case 86:
-                netResult = NetResult.STRING_PARAMETER_ERROR;
+                netResult = NetResult.NR_NotEnoughLoginTimeRewardTime;
                 break;
               case 87:
-                netResult = NetResult.PLAYER_MISSING_ERROR;
+                netResult = NetResult.NR_InvalidMetaForceID;
                 break;
               case 88:
-                netResult = NetResult.REQ_SKILL_STEP_ERROR;
+                netResult = NetResult.NR_FullMetaForceLevel;
                 break;
               case 89:
-                netResult = NetResult.ACHIEVE_INVEN_DOES_NOT_EXIST;
+                netResult = NetResult.NR_NotEnoughMetaForceExp;
                 break;
               case 90:
-                netResult = NetResult.MPD_KILL_COUNT;
+                netResult = NetResult.NR_InvalidMetaForceLevelUpOrder;
                 break;
               case 91:
-                netResult = NetResult.FEW_SKILL_POINT;
+                netResult = NetResult.NR_NotEnoughModePoint;
                 break;
               case 92:
-                netResult = NetResult.UCC_KEY_INVALID;
+                netResult = NetResult.NR_NotEnoughSweepTicket;
                 break;
               case 93:
-                netResult = NetResult.ALREADY_GIVE_BONUS;
+                netResult = NetResult.NR_NotClearStage;
                 break;
               case 94:
-                netResult = NetResult.FAIL_TO_MATCH_CONSUMPTION_ITEM;
+                netResult = NetResult.NR_FailNotCompleteMission;
                 break;
               case 95:
-                netResult = NetResult.DB_CHANGE_TROPHY;
+                netResult = NetResult.NR_NotFoundMissionScript;
                 break;
               case 96:
-                netResult = NetResult.SKILL_STEP_MISMACH;
+                netResult = NetResult.NR_InvalidMissionRewardType;
                 break;
               case 97:
-                netResult = NetResult.NEED_AT_LEAST_ONE_SET;
+                netResult = NetResult.NR_NotFoundContestsShopInfo;
                 break;
               case 98:
-                netResult = NetResult.DB_CHANGE_PVP_POINT;
+                netResult = NetResult.NR_InvalidShopType;
                 break;
               case 99:
-                netResult = NetResult.PVP_LEVEL_NEED_AT_LEAST_TWO_OVER_THEM;
+                netResult = NetResult.NR_NotUsableItem;
                 break;
               case 100:
-                netResult = NetResult.PRIMARY_KEY_ERROR;
+                netResult = NetResult.NR_GameScriptErr;
                 break;
               case 101:
-                netResult = NetResult.PROCCESS_TIME_ERROR;
+                netResult = NetResult.NR_InvalidShopReqTeamLV;
                 break;
               case 102:
-                netResult = NetResult.SKILL_SLOT_NO_ERROR;
+                netResult = NetResult.NR_NM_Session;
                 break;
               case 103:
-                netResult = NetResult.SKILL_HASH_ERROR;
+                netResult = NetResult.NR_NM_Protocol;
                 break;
               case 104:
-                netResult = NetResult.PAYLOAD_INVALID;
+                netResult = NetResult.NR_NM_System;
                 break;
               case 105:
-                netResult = NetResult.CHARACTER_INVALID;
+                netResult = NetResult.NR_NM_InvalidDataFormat;
                 break;
               case 106:
-                netResult = NetResult.DB_CHANGE_REPUTATION;
+                netResult = NetResult.NR_NM_NotExistGameToken;
                 break;
               case 107:
-                netResult = NetResult.NOT_ENOUGH_ITEM;
+                netResult = NetResult.NR_NM_NotLatestGameToken;
                 break;
               case 108:
-                netResult = NetResult.CERTIFY_FAIL;
+                netResult = NetResult.NR_InvalidTimeContainerID;
                 break;
               case 109:
-                netResult = NetResult.CERTIFY_FAIL_EXPIRED;
+                netResult = NetResult.NR_HaveNoItemToConsume;
                 break;
               case 110:
-                netResult = NetResult.CERTIFY_FAIL_MISSMATCHED;
+                netResult = NetResult.NR_FailedToDefaultItemCreation;
                 break;
               case 111:
-                netResult = NetResult.CERTIFY_FAIL_CLOSE;
+                netResult = NetResult.NR_FailedToMetaforceDBCreation;
                 break;
               case 112:
-                netResult = NetResult.CERTIFY_FAIL_EMPTY_PARAMETER;
+                netResult = NetResult.NR_FailedToDefaultActiveSkill;
                 break;
               case 113:
-                netResult = NetResult.CERTIFY_FAIL_NOT_FOUND;
+                netResult = NetResult.NR_FailedToDefaultBattery;
                 break;
               case 114:
-                netResult = NetResult.CERTIFY_FAIL_USER_ERR;
+                netResult = NetResult.NR_CouldNotFoundDefaultHero;
                 break;
               case 115:
-                netResult = NetResult.ALREADY_PENALTY;
+                netResult = NetResult.NR_AlreadyEnterChannel;
                 break;
               case 116:
-                netResult = NetResult.CASH_INSUFFICIENT;
+                netResult = NetResult.NR_InvalidChatUser;
                 break;
               case 117:
-                netResult = NetResult.THIRD_PARTY_ID_NOT_FOUND;
+                netResult = NetResult.NR_InvalidChannelNumber;
                 break;
               case 118:
-                netResult = NetResult.BLOCKED_SERVER;
+                netResult = NetResult.NR_InvalidGuild;
                 break;
               case 119:
-                netResult = NetResult.CYLETIX_PARAM_FAIL;
+                netResult = NetResult.NR_BlockPlayer;
                 break;
               case 120:
-                netResult = NetResult.RECV_RECORD_REWARD_ALREADY;
+                netResult = NetResult.NR_NotEnoughItemExp;
                 break;
               case 121:
-                netResult = NetResult.RECORD_REWARD_ALREADY;
+                netResult = NetResult.NR_InvalidAccount;
                 break;
               case 122:
-                netResult = NetResult.NEED_RECORD_RESET_BEFORE_RECV_REWARD;
+                netResult = NetResult.NR_DBSaveError;
                 break;
               case 123:
-                netResult = NetResult.SESSION_CHANGE_MONITOR;
+                netResult = NetResult.NR_FenretoConnectionErr;
                 break;
               case 124:
-                netResult = NetResult.EASY_ANTI_HACKING;
+                netResult = NetResult.NR_FenreToAuthError;
                 break;
               case 125:
-                netResult = NetResult.EASY_ANTI_HACKING_ACCOUNT_ANNOUNCEMENT;
+                netResult = NetResult.NR_ERR_SESSION;
                 break;
               case 126:
-                netResult = NetResult.EASY_ANTI_HACKING_ACCOUNT_BLOCK;
+                netResult = NetResult.NR_ERR_PROTOCOL;
                 break;
               case 127:
-                netResult = NetResult.INVALID_BQM_NO;
+                netResult = NetResult.NR_ERR_SYSTEM;
                 break;
               case 128:
-                netResult = NetResult.BONUS_VOUCHER_SERVER;
+                netResult = NetResult.NR_ERR_INVALID_DATA_FORMAT;
                 break;
               case 129:
-                netResult = NetResult.NOGATA_EMPTY_PARAM;
+                netResult = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN;
                 break;
               case 130:
-                netResult = NetResult.NOGATA_INVALID_STAGE_INFO;
+                netResult = NetResult.NR_ERR_NOT_LATEST_GAMETOKEN;
                 break;
               case 131:
-                netResult = NetResult.NOGATA_MAKE_ITEM;
+                netResult = NetResult.NR_ERR_NOT_EXIST_GAMETOKEN_CIPHER_KEY_INFO;
                 break;
               case 132:
-                netResult = NetResult.NOGATA_INVEN_INSERT;
+                netResult = NetResult.NR_ERR_NOT_SUPPORTED;
                 break;
               case 133:
-                netResult = NetResult.AVATAR_CREATURE_NOT_EQUIPMENT;
+                netResult = NetResult.NR_ERR_INVALID_KEY_LENGTH;
                 break;
               case 134:
-                netResult = NetResult.NOT_EXIST_ITEM;
+                netResult = NetResult.NR_ERR_TIMEOUT;
                 break;
               case 135:
-                netResult = NetResult.INVALID_STATUS_TYPE;
+                netResult = NetResult.NR_DuplicatedAccount;
                 break;
               case 136:
-                netResult = NetResult.GET_RANDOM_VALUE_FAILED;
+                netResult = NetResult.NR_DuplicatedPlayerInfoDB;
                 break;
               case 137:
-                netResult = NetResult.DB_ADD_LEVEL_FAILED;
+                netResult = NetResult.NR_DuplicatedPlayerStatusDB;
                 break;
               case 138:
-                netResult = NetResult.INVALID_CYLETIX_CLIENT_ERROR;
+                netResult = NetResult.NR_InvalidResourceInfo;
                 break;
               case 139:
-                netResult = NetResult.DP_OVER_FAIL;
+                netResult = NetResult.NR_NotEnoughOccupyRewardTime;
                 break;
               case 140:
-                netResult = NetResult.DP_DB_FAIL;
+                netResult = NetResult.NR_OverflowRivivalCount;
                 break;
               case 141:
-                netResult = NetResult.CANNOT_REWARD_LOG;
+                netResult = NetResult.NR_NotEnoughChallengeEnterCount;
                 break;
               case 142:
-                netResult = NetResult.INVALID_SUBSTITUTE_USER_TYPE;
+                netResult = NetResult.NR_NotEnoughMetaForceResource;
                 break;
               case 143:
-                netResult = NetResult.INSUFFICIENT_CERT_COUNT;
+                netResult = NetResult.NR_FailStageTimeOver;
                 break;
               case 144:
-                netResult = NetResult.NONE_CERT_LIVE_TIME_OVER;
+                netResult = NetResult.NR_InvalidDungeonType;
                 break;
               case 145:
-                netResult = NetResult.CHECK_SUM_FAILURE;
+                netResult = NetResult.NR_NotExistFriend;
                 break;
               case 146:
-                netResult = NetResult.HACK_CERT_INDEX;
+                netResult = NetResult.NR_OverflowFriendInviteCount;
                 break;
               case 147:
-                netResult = NetResult.NOT_EQUAL_CHAR_CURRENT_PARTY_VALUE;
+                netResult = NetResult.NR_OverflowFriendDeleteCount;
                 break;
               case 148:
-                netResult = NetResult.NOT_FOUND_CURRENT_PARTY_VALUE;
+                netResult = NetResult.NR_NotEnoughTimeToSendFriendGift;
                 break;
               case 149:
-                netResult = NetResult.SERVER_DROP_REWARD_BUFFER_ASSIGN;
+                netResult = NetResult.NR_OverflowFriendCount;
                 break;
               case 150:
-                netResult = NetResult.CANNOT_SERVICE_FACILITY;
+                netResult = NetResult.NR_OverflowTargetFriendCount;
                 break;
               case 151:
-                netResult = NetResult.NOT_ENOUGH_MONEY;
+                netResult = NetResult.NR_LoginError;
                 break;
               case 152:
-                netResult = NetResult.MSG_TYPE_ERROR;
+                netResult = NetResult.NR_InvisibleShopItem;
                 break;
               case 153:
-                netResult = NetResult.INVALID_NOW_AUC_STATE;
+                netResult = NetResult.NR_InvalidShopSequence;
                 break;
               case 154:
-                netResult = NetResult.INVALID_USE_AUC_STATE;
+                netResult = NetResult.NR_AlreadyLoadedShopData;
                 break;
               case 155:
-                netResult = NetResult.INVALID_STG_VALUE;
+                netResult = NetResult.NR_UnusableNickName;
                 break;
               case 156:
-                netResult = NetResult.INVALID_SUBPROC_VALUE;
+                netResult = NetResult.NR_ContentsSwitchOff;
                 break;
               case 157:
-                netResult = NetResult.INVALID_QUERY_VALUE;
+                netResult = NetResult.NR_OverFlowFriendGiftRecvCount;
                 break;
               case 158:
-                netResult = NetResult.INVALID_CHECK_VALUE;
+                netResult = NetResult.NR_NotFoundFriendInfoByName;
                 break;
               case 159:
-                netResult = NetResult.INVALID_CRC_VALUE;
+                netResult = NetResult.NR_NotFoundFriendInfoInServer;
                 break;
               case 160:
-                netResult = NetResult.INVALID_HASH_VALUE;
+                netResult = NetResult.NR_GameServerIsFull;
                 break;
               case 161:
-                netResult = NetResult.HACK_SKILL_CALLED;
+                netResult = NetResult.NR_InvalidParam;
                 break;
               case 162:
-                netResult = NetResult.DAP_PARAM_NOT_FOUND;
+                netResult = NetResult.NR_InvalidSellType;
                 break;
               case 163:
-                netResult = NetResult.DAP_PARAM_INVALID;
+                netResult = NetResult.NR_InventoryIsFull;
                 break;
               case 164:
-                netResult = NetResult.AR3_PARAM_NOT_FOUND;
+                netResult = NetResult.NR_OverPackageLimitCount;
                 break;
               case 165:
-                netResult = NetResult.AR3_PARAM_INVALID;
+                netResult = NetResult.NR_NoMorePurchase;
                 break;
               case 166:
-                netResult = NetResult.NEED_AR1STAGE_CLEAR_YET;
+                netResult = NetResult.NR_NotFoundTutorialStepScript;
                 break;
               case 167:
-                netResult = NetResult.AR1_PARAM_NOT_FOUND;
+                netResult = NetResult.NR_ReconnectInSameSession;
                 break;
               case 168:
-                netResult = NetResult.AR1_PARAM_INVALID;
+                netResult = NetResult.NR_InvalidPortraitID;
                 break;
               case 169:
-                netResult = NetResult.AR2_PARAM_NOT_FOUND;
+                netResult = NetResult.NR_InvalidAppVersion;
                 break;
               case 170:
-                netResult = NetResult.AR2_PARAM_INVALID;
+                netResult = NetResult.NR_NotEnoughActUpResource;
                 break;
               case 171:
-                netResult = NetResult.NOT_EXIST_NEED_ITEM;
+                netResult = NetResult.NR_NotEnoughPlayerEnableAct;
                 break;
               case 172:
-                netResult = NetResult.AVATAR_CREATURE_ALREADY_EQUIPED;
+                netResult = NetResult.NR_AlreadyBeginPlatformQuest;
                 break;
               case 173:
-                netResult = NetResult.AVATAR_CREATURE_EQUIP_SUCCESS;
+                netResult = NetResult.NR_AlreadyCompletePlatformQuest;
                 break;
               case 174:
-                netResult = NetResult.COMPLETE_CERTIFY_ALREADY;
+                netResult = NetResult.NR_NotInProgressPlatformQuest;
                 break;
               case 175:
-                netResult = NetResult.NOT_EXIST_OPEN_CHARACTER_BGM_DATA;
+                netResult = NetResult.NR_InvalidPlatformQuestID;
                 break;
               case 176:
-                netResult = NetResult.NOT_EXIST_REGISTERED_CHARACTER_BGM_DATA;
+                netResult = NetResult.NR_NotEnoughTeamLevel;
                 break;
               case 177:
-                netResult = NetResult.INVALID_CHARACTER_BGM_MSG_SIZE;
+                netResult = NetResult.NR_NotClearedPrevStage;
                 break;
               case 178:
-                netResult = NetResult.NOT_EXIST_IN_INVEN_ITEM;
+                netResult = NetResult.NR_ServerChecking;
                 break;
               case 179:
-                netResult = NetResult.NOT_SATISFY_LEV_REQ;
+                netResult = NetResult.NR_RedisConnectError;
                 break;
               case 180:
-                netResult = NetResult.NOT_SATISFY_JOB_REQ;
+                netResult = NetResult.NR_NotEnoughTimeToSpecialOfferBuy;
                 break;
               case 181:
-                netResult = NetResult.DOES_NOT_MATCH_DATED_CHARACTER_DATA;
+                netResult = NetResult.NR_NotFoundSpecialOfferGoodsInfo;
                 break;
               case 182:
-                netResult = NetResult.RALVINO_LOGIN_FAIL;
+                netResult = NetResult.NR_InvalidSpecialOfferRewardType;
                 break;
               case 183:
-                netResult = NetResult.HACK_ZONE_CHANGE;
+                netResult = NetResult.NR_FullChatChannel;
                 break;
               case 184:
-                netResult = NetResult.CYLETIX_LOG_FLUSH_FAIL;
+                netResult = NetResult.NR_DoReboot;
                 break;
               default:
                 // This raises an exception, so an unmapped wire value stops decoding. It is never
@@ -710,5 +712,4 @@ namespace ProtoBuf.Serializers
       return instance;
     }
   }
-}
 #pragma warning restore CS1591, CS0612, CS3019, CS1573
