@@ -1,7 +1,6 @@
 using Mist.Common;
 using SuperSocket.ClientEngine;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 // 게임에 입장
 [GameCommand(2200)]
@@ -189,7 +188,7 @@ public class NetCommand_AutoSweepGame : GameCommand<S2C_AutoSweepGame>
         {
             // Unlike most handlers here, a failure shows no popup: it is only written to the debug
             // log, so the player sees nothing.
-            if ((data.res == NetResult.Success))
+            if ((data.res == NetResult.NR_OK))
             {
                 LobbyManager.GetInstance().GetProtocolHandler().Process_AutoSweepGame(data);
             }

@@ -19,7 +19,7 @@ public class AckMyIfCInfoResponse : GameCommand<S2C_Challenge_TimeAttack_Load_Pl
     protected override void Run(TcpClientSession session, S2C_Challenge_TimeAttack_Load_Player_Info args)
     {
         // A failed result shows an error only; the lobby keeps whatever info it had before.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // If the lobby is not valid the successful reply is dropped without notice.
             if (LobbyManager.IsValid() == true)
@@ -55,7 +55,7 @@ public class AckIfCStartFightResponse : GameCommand<S2C_Challenge_TimeAttack_Sta
 
         // Only success goes to the lobby; any failure shows an error with no callback, leaving the
         // player in the lobby.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             if (LobbyManager.IsValid() == true)
             {
@@ -88,7 +88,7 @@ public class AckIfCEndFightResponse : GameCommand<S2C_Challenge_TimeAttack_End_S
 
         // Success hands the result to the controller; failure goes to the error popup, which then
         // returns the player to the lobby.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // A successful reply is dropped without notice when no game controller is valid.
             if (GameController.IsValid() == true)

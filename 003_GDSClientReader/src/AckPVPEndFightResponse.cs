@@ -24,7 +24,7 @@ public class AckPVPEndFightResponse : GameCommand<S2C_Challenge_Duel_End_Fight>
 
         // Success goes to the controller; any other result shows the network error instead, and
         // the two paths never both run.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // If the game controller is gone by the time the reply lands, a successful reply is
             // dropped without notice.

@@ -18,7 +18,7 @@ public class AckPlayeDetailInfoResponse : GameCommand<S2C_Challenge_Load_Target_
 
         // Only a successful target-info reply reaches the lobby; errors show a popup and nothing
         // else.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // No lobby means the info is dropped without notice.
             if (LobbyManager.IsValid() == true)

@@ -20,7 +20,7 @@ public class AckMyRaidInfoResponse : GameCommand<S2C_Challenge_SoloRaid_Load_Pla
     protected override void Run(TcpClientSession session, S2C_Challenge_SoloRaid_Load_Player_Info args)
     {
         // Success and failure are exclusive: the lobby never sees a failed reply.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // A successful reply is dropped without notice if the lobby manager is not valid.
             if (LobbyManager.IsValid() == true)
@@ -54,7 +54,7 @@ public class AckRaidStartFightResponse : GameCommand<S2C_Challenge_SoloRaid_Star
     {
 
         // On failure only a popup is shown and the player stays in the lobby.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             if (LobbyManager.IsValid() == true)
             {
@@ -85,7 +85,7 @@ public class AckRaidEndFightResponse : GameCommand<S2C_Challenge_SoloRaid_End_St
     {
 
         // Failure goes to the error popup, whose callback returns the player to the lobby.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // With no valid game controller a successful reply is dropped without notice.
             if (GameController.IsValid() == true)
@@ -124,7 +124,7 @@ public class NetCommand_ResetChallengeResetEntranceCount : GameCommand<S2C_Chall
     [Code(GameCommandCode.Protocol)]
     protected override void Run(TcpClientSession session, S2C_ChallengeResetEntranceCount args)
     {
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // This checks the instance for null and not IsValid, so it can pass in cases where the
             // IsValid checks elsewhere would not.

@@ -1,7 +1,6 @@
 using Mist.Common;
 using SuperSocket.ClientEngine;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 //스타트 타임어택 이벤트
 [GameCommand(2618)]
@@ -19,7 +18,7 @@ public class AckStarttimeResponse : GameCommand<S2C_Challenge_Set_Start_Stage_Ti
 
         // Only a successful reply reaches the controller; a failure just shows the error, with no
         // callback, so the player stays where they are.
-        if (NetResult.Success == args.res)
+        if (NetResult.NR_OK == args.res)
         {
             // A missing game controller drops a successful reply without any log.
             if (GameController.IsValid() == true)

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using UnityEngine.Events;
-using UnityEngine.Assertions;
 
 //
 // 빌드 번호를 여기서 부여하고 관리한다.

@@ -20,7 +20,7 @@ public class ChangePortrait : GameCommand<S2C_ChangePortrait>
     protected override void Run(TcpClientSession session, S2C_ChangePortrait args)
     {
         // A failed result is dropped silently, with no popup and no log.
-        if (args.res == NetResult.Success)
+        if (args.res == NetResult.NR_OK)
         {
             LobbyManager.GetInstance().GetProtocolHandler().Get_ChangePortarit(args);
         }

@@ -334,7 +334,7 @@ public class Character : Beatable {
 		return CreateEffect(effect_prefab, vPos, bAttachParent, parentBoneName);
 	}
 
-	public GameObject CreateEffect(GameObject effect_prefab, Vector3 vPos, bool bAttachParent, string parentBoneName) {
+	public GameObject CreateEffect(GameObject effect_prefab, Vector3 vPos, bool bAttachParent = true, string parentBoneName = "") {
 		if (!effect_prefab) {
 			Debug.LogError("CreateEffect_AnimEffect() ==> Effect Prefab is null");
 			return null;			
@@ -749,7 +749,7 @@ public class Character : Beatable {
 		Effect = GetComponent<AnimationEffect>();	
 	}
 
-	public void CreateAnimSound(AudioClip audioClip, float volume, float pitch) {
+	public void CreateAnimSound(AudioClip audioClip, float volume = 1f, float pitch = 1f) {
 		if (audioClip) {
 			if (SoundManager.IsSFXMuted()) {
 				return;

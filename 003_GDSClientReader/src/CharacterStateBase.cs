@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Base for character states: plays the state's clip, loads that clip's combat, moving and speed
@@ -47,7 +46,7 @@ public class CharacterStateBase : FSMState<Character>
 		base.Reset();
 	}
 	
-	public void	PlayAniamtion_CrossFade( string aniname, bool bLoop, float fadetime, bool bCritical, bool bReverse = false )
+	public void	PlayAniamtion_CrossFade( string aniname, bool bLoop, float fadetime, bool bCritical = false, bool bReverse = false )
 	{
 		WrapMode		anim_mode = ( bLoop ) ?( WrapMode.Loop ) : ( WrapMode.Once );	
 		_PlayAnimation( true, aniname, anim_mode, fadetime, bCritical, bReverse );		
@@ -293,7 +292,7 @@ public class CharacterStateBase : FSMState<Character>
 	/// (7.2-1.2)/(2*0.5) = 6 units/s. The window time is clamped to at least 0.1 s to avoid a huge
 	/// speed.
 	/// </summary>
-	protected void SetRushMovingData( GameObject RushMovingTarget, bool bJumpRushMoving )
+	protected void SetRushMovingData( GameObject RushMovingTarget, bool bJumpRushMoving = false )
 	{	
 		if ( _StateAnimData.RushMoving )
 		{

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using Mist.Common;
-using Mist.NetApp;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -18,7 +17,7 @@ public abstract class ChatBaseCommand
 	{
 		BinaryReader rd = new BinaryReader(stream);
 		int nCommand = rd.ReadInt32();
-		S2C_Protocol cmd = S2C_Protocol.None;
+		S2C_Protocol cmd = default(S2C_Protocol);
 		if (Enum.IsDefined(typeof(S2C_Protocol), nCommand))
 		{
 			cmd = (S2C_Protocol)nCommand;
@@ -30,13 +29,13 @@ public abstract class ChatBaseCommand
 		
 		switch (cmd)
 		{
-		case S2C_Protocol.CHAT_MSG: return new ChatMsgCommand();
-		case S2C_Protocol.CHAT_ENTERCHANNEL: return new EnterChannelCommand();
-		case S2C_Protocol.CHAT_EVENTMSG: return new EventMsgCommand();
-		case S2C_Protocol.CHAT_CHANGECHANNEL: return new ChangeChannelCommand();
-		case S2C_Protocol.CHAT_CHANGEGUILD:	return new ChangeGuildCommand();
-		case S2C_Protocol.CHAT_CHANGE_CATEGORY: return new ChangeChatCategoryCommand();
-		case S2C_Protocol.CHAT_CHANGE_SERVER: return new ChatChangeServerCommand();
+		case S2C_Protocol.S2C_ChatMsg: return new ChatMsgCommand();
+		case S2C_Protocol.S2C_EnterChannel: return new EnterChannelCommand();
+		case S2C_Protocol.S2C_EventMsg: return new EventMsgCommand();
+		case S2C_Protocol.S2C_ChangeChannel: return new ChangeChannelCommand();
+		case S2C_Protocol.S2C_ChangeGuild:	return new ChangeGuildCommand();
+		case S2C_Protocol.S2C_ChangeChatCategory: return new ChangeChatCategoryCommand();
+		case S2C_Protocol.S2C_ChangeChatServer: return new ChatChangeServerCommand();
 		default: return null;
 		}
 	}
@@ -102,10 +101,7 @@ public class EventMsgCommand : ChatCommand<S2C_EventMsg>
 			return;
 		switch (args.msg.eventType)
 		{
-		case EventArg.EventType.JOIN: 
-			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM, 2, args));
-			break;
-		case EventArg.EventType.LEAVE:
+		case EventArg.EventType.Evt_Notification: 
 			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM, 2, args));
 			break;
 		default :
@@ -119,7 +115,7 @@ public class EnterChannelCommand : ChatCommand<S2C_EnterChannelArg>
 	protected override void Run(S2C_EnterChannelArg args)
 	{
 		//체널 이동 성공
-		if (args.res == NetResult.ChatSuccess && args.enteredchannel != 0)
+		if (args.res == NetResult.NR_OK && args.enteredchannel != 0)
 		{
 			// The channel is stored on the player and the network manager before reconnecting, so
 			// ConnectChat uses the new channel.
@@ -129,7 +125,7 @@ public class EnterChannelCommand : ChatCommand<S2C_EnterChannelArg>
 			ChatManager.GetInstance().ConnectChat(); 
 		}
 		//채널 이동 실패
-		else if (args.res == NetResult.CHAT_ROOM_ISFULL)
+		else if (args.res == NetResult.NR_FullChatChannel)
 		{
 			// A full room triggers a new enter request with channel -1, letting the server choose.
 			ClientNetworkManager.GetInstance().SendEnterChannel(-1, PlayerData.gPlayerData.PlayerInfo.AccountName, PlayerData.gPlayerData.PlayerInfo.AccountID, PlayerData.gPlayerData.PlayerInfo.ShardID);
@@ -143,7 +139,7 @@ public class ChangeChannelCommand : ChatCommand<S2C_ChangeChannelArg>
 	{
 		switch (args.res)
 		{
-		case NetResult.ChatSuccess:
+		case NetResult.NR_OK:
 			PlayerData.gPlayerData.PlayerInfo.ChatChannel = args.changedchannel;
 			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM, 3, args));
 			ChatManager.GetInstance().SetChannelNumber(args.changedchannel);
@@ -175,7 +171,7 @@ public class ChatChangeServerCommand : ChatCommand<S2C_ChangeChatServer>
 	{
 		switch (args.res)
 		{
-		case NetResult.Success:
+		case NetResult.NR_OK:
 			PlayerData.gPlayerData.PlayerInfo.ChatChannel = args.newchannel;
 			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM, 6, args));
 			ClientNetworkManager.GetInstance().ChatChannel = args.newchannel;
@@ -188,7 +184,7 @@ public class ChatChangeServerCommand : ChatCommand<S2C_ChangeChatServer>
 				ClientNetworkManager.GetInstance().tmpChatText = string.Empty;
 			}
 			break;
-		case NetResult.CHAT_ROOM_ISFULL:
+		case NetResult.NR_FullChatChannel:
 			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.ALL, 10, Localization.Get("DESC_CHANNEL_ENTER_ERROR_FULL")));
 			break;
 		default:

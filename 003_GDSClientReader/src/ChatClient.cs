@@ -1,5 +1,4 @@
 using UnityEngine;
-using _SocketManager;
 using System.Net.Sockets;
 using System.Collections;
 
@@ -126,7 +125,7 @@ public class ChatClient
         arg.languagecode = (int)(MonoSingleton<LocalDataManager>.instance.Language_Get ());
 
         //자신의 말풍선에 띄우기 위해 Queue 에 추가. 위에 SendChatMSG에서 사일런스 체크를 이미 하였기에 체크할 필요 없음
-        ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.NORMAL, (int)UI_Window_Chat.ChatGubunType.CHAT, (object)arg));
+        ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.NORMAL, (int)ChatManager.CHAT_CATEGORY.MY, (object)arg));
         // The message is queued locally for the own speech bubble before it is sent, so it shows
         // even if the send fails.
         connector.Send(3300, arg);
@@ -198,21 +197,21 @@ public class ChatClient
         arg.networkid = PlayerData.gPlayerData.PlayerInfo.AccountID;
         arg.msg = new Mist.Common.EventArg();
         arg.languagecode = (int)(MonoSingleton<LocalDataManager>.instance.Language_Get());
-        arg.msg.eventType = Mist.Common.EventArg.EventType.EVTYPE_ItemInfo;
+        arg.msg.eventType = Mist.Common.EventArg.EventType.Evt_ItemLevelUp;
         //포멧 타입 넣는 부분
         System.Collections.Generic.List<Mist.Common.EventArg.EventValueType> eventTypeFormat = new System.Collections.Generic.List<Mist.Common.EventArg.EventValueType>();
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_STRING);
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_STRING);
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_NAME);
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_STRING);
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_STRING);
-        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_FLOAT);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+        eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_REAL);
         // The format and the values must grow by the same pairs per sub ability, because the later
         // loop pairs them by index.
         for (int i=0;i< info.Cnt_SubAvil; ++i)
         {
-            eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_STRING);
-            eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.EVTYPE_FLOAT);
+            eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_STRING);
+            eventTypeFormat.Add(Mist.Common.EventArg.EventValueType.Evt_REAL);
         }
         // 실 데이터 넣는 부분
         System.Collections.Generic.List<string> stringList = new System.Collections.Generic.List<string>();

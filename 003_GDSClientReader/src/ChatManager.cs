@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using Mist.Common;
 
 /// <summary>
 /// Queues chat, system and tip messages, splits long lines to the chat width, sends event messages
@@ -46,6 +47,28 @@ public class ChatManager : MonoBehaviour
 		Name,
 		Etc1,
 		Etc2,
+	}
+
+	/// <summary>
+	/// How a chat line is shown (UI_Chat_Cell), by the category number the line was queued with.
+	/// Lines from the chat server use the CHAT_CATEGORY numbers; rank-up and external item lines
+	/// have numbers of their own.
+	/// </summary>
+	public static class CHAT_TYPE
+	{
+		public const int WHISPER_RECEIVE_OK		= (int)CHAT_CATEGORY.NORMAL;			// S2C_ChatMSG from another player
+		public const int ENTER_CHAT_CHANNEL		= (int)CHAT_CATEGORY.ENTER_CHANNEL;		// S2C_EnterChannelArg
+		public const int EVENT_GETITEM			= (int)CHAT_CATEGORY.EVENT_MSG;			// S2C_EventMsg
+		public const int ENTER_CHAT_SERVER		= (int)CHAT_CATEGORY.SEND_CHANGE_CHANNEL;	// S2C_ChangeChatServer
+		public const int EVENT_CHAT				= (int)CHAT_CATEGORY.SEND_CHAT;			// C2S_ChatMSG shown under the player's name
+		public const int BAN_CHAT				= (int)CHAT_CATEGORY.CHAT_BAN;
+		public const int MY_MESSAGE				= (int)CHAT_CATEGORY.MY;				// C2S_ChatMSG
+		public const int BATTLE_FAIL_CHAT		= (int)CHAT_CATEGORY.SYSTEM;			// system text
+		public const int BATTLE_SUCCESS_CHAT	= (int)CHAT_CATEGORY.SYSTEM_DOUBLE;		// next line of a split system text
+		public const int TIP_CHAT				= (int)CHAT_CATEGORY.TIP;
+		public const int NOTIFY_CHAT			= (int)CHAT_CATEGORY.NOTICE;
+		public const int RANK_UP_CHAT			= (int)CHAT_CATEGORY.NOTICE + 1;
+		public const int EVENT_GETITEM_EXTERNAL	= (int)CHAT_CATEGORY.NOTICE + 2;
 	}
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Hello;
 public class CheatItem : CheatBase
 {
     BossDrop DropBoss = new BossDrop();
@@ -39,10 +38,11 @@ public class CheatItem : CheatBase
         // Offline there is no local path, so the command does nothing.
         if (ClientNetworkManager.GetInstance().UseNetwork)
         {
-            Hello.Protocol_LC.LC_Request_Cheat_AddItem rcheat = new Hello.Protocol_LC.LC_Request_Cheat_AddItem();
-            rcheat.AssetType = (int)type;
-            rcheat.ID = iItemID;
-            rcheat.Count = getCount;
+            Mist.Common.C2S_Cheat rcheat = new Mist.Common.C2S_Cheat();
+            rcheat.cheat_type = Mist.Common.EnumCheatType.eCreateItem;
+            rcheat.param1 = (int)type;
+            rcheat.param2 = iItemID;
+            rcheat.param3 = getCount;
             ClientNetworkManager.GetInstance().GetSender().SenderToGC(rcheat);
         }
     }

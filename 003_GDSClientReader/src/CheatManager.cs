@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 
 //
 //	치트키를 관리 한다

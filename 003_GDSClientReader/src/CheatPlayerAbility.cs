@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 /// <summary>
 /// Registers the stat-boost and account-reset commands.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Aperture;
 
 /// <summary>
 /// This component registers no commands.

@@ -143,7 +143,7 @@ public class ClientNetworkManager
 		this.fAliveCallTime -= UnityEngine.Time.unscaledDeltaTime;
 		if(this.fAliveCallTime <= 0.0f)
 		{
-			Send(C2S_Protocol.C2S_ALIVE);
+			Send(C2S_Protocol.C2S_AliveCall);
 			this.fAliveCallTime = ALIVE_CALL_TIME;
 		}
 	}
@@ -501,6 +501,8 @@ public class ClientNetworkManager
     // FSM
 
     public const float MaxConnectionWaitTime = 7.0f;
+    // Wait limit of the login and send states (seconds); the send wait allows twice this.
+    public static float _FSMTimeOut = MaxConnectionWaitTime;
 
     NetworkFSM _NetFSM = new NetworkFSM();
 
@@ -542,6 +544,19 @@ public class ClientNetworkManager
     public enum NetworkStateID
     {
         ConnectionNone = 0,
+        // The names NetworkState.cs gives the same states.
+        None = ConnectionNone,
+        Step1_ConnectToAuth = LoginProcess_Step1_ConnectToAuthSrv,
+        Step2_SendToAuthSrv = LoginProcess_Step2_SendToAuthSrv,
+        Step2_1_CreateAccount = LoginProcess_Step2_1_CreateAccount,
+        Step4_ConnectToGame = LoginProcess_Step3_ConnectToGameSrv,
+        Step5_SendToGameSrv = LoginProcess_Step4_SendToGameSrv,
+        Step4_1_CreateCharacter = LoginProcess_Step4_1_CreateCharacter,
+        Step5_RequestUserInfo = LoginProcess_Step5_RequestUserInfo,
+        Fail_NetError = LoginProcess_Step_FailedAndRetryWait,
+        Send_ReciveWait_Close = SendGameMsg,
+        NotReciveAndTryWaitMsg = NotReciveMsg,
+        ReconectingAndSendAllPendingMsg = ReconnectingAndSendAllPendingMsg,
 
         LoginProcess_Start = 1,
         /// <summary>
@@ -577,6 +592,11 @@ public class ClientNetworkManager
     public void FSM_Connect(string SrvIP, int Port, bool bReconnect)
     {
         CreateSocket(SrvIP, Port, bReconnect);
+    }
+
+    public void FSM_Connect(string SrvIP, int Port)
+    {
+        CreateSocket(SrvIP, Port, false);
     }
 
     public void FSM_Close()
@@ -646,7 +666,7 @@ public class ClientNetworkManager
             this.UserGrade = (EnumAuthGrade)MonoSingleton<SceneLoadManager>.instance.ChangeMessage.UserGrade;
 
             // Set FSM
-            _NetFSM.SetNextState((int)NetworkStateID.LoginProcess_Step3_ConnectToGameSrv, (int)S2C_Protocol.S2C_LOGIN_RESULT);
+            _NetFSM.SetNextState((int)NetworkStateID.LoginProcess_Step3_ConnectToGameSrv, 7071);
 
             MonoSingleton<SceneLoadManager>.instance.ChangeMessage.Clear();
         }
@@ -890,7 +910,7 @@ public class ClientNetworkManager
 		// The flag is true exactly when an NM session exists, which matches the PID and token
 		// source chosen above.
 		payload.authfenreto = (NMSession.GetInstance() != null) ? true : false;
-        Send(C2S_Protocol.C2S_LOGIN, payload);
+        Send(C2S_Protocol.C2S_Login, payload);
 	}
 
     public void ProcessAuthSrvResponse(S2C_LoginResponse Data)
@@ -910,13 +930,13 @@ public class ClientNetworkManager
         // This takes the first three characters of the language name, and a name shorter than
         // three characters throws.
         payload.language = (FontManager.GetInstance() != null) ? FontManager.GetInstance().GetNMSystemLanguage().ToString().Substring(0, 3) : "Non";
-        payload.aacount = AssociationAccount.ASSOCIATION_ACCOUNT_REQUEST_YES;
+        payload.aacount = AssociationAccount.AA_FENRETO;
         payload.country = MonoSingleton<ZENNOBEX_Mist>.instance.CountryCode;
         payload.region = MonoSingleton<ZENNOBEX_Mist>.instance.Region;
 
         UnityEngine.Debug.Log(string.Format("Create Account : {0} AuthFenreto : {1}", payload.playername, payload.authfenreto));
 
-        Send(C2S_Protocol.C2S_CREATE_ACCOUNT, payload);
+        Send(C2S_Protocol.C2S_CreateAccount, payload);
 
         LobbyManager.GetInstance().ShowNetworkWait(true);
     }
@@ -952,12 +972,12 @@ public class ClientNetworkManager
                 payload.client_version = BladeWaltzVersion.m_iVersion + 1;
         }  
 
-        Send(C2S_Protocol.C2S_ENTERLOBBY, payload);
+        Send(C2S_Protocol.C2S_EnterLobby, payload);
     }
 
     public void ProcessGameSrvResponse(S2C_EnterLobbyResponse Data)
     {
-        if (Data.res == NetResult.ERR_NONE)
+        if (Data.res == NetResult.NR_OK)
         {
             FSM_WaitDone_ProcessGame(Data);
         }
@@ -984,7 +1004,7 @@ public class ClientNetworkManager
         C2S_CreateCharacter payload = new C2S_CreateCharacter();
         payload.charactertype = iCharType;
 
-        GetInstance().Send(C2S_Protocol.C2S_CREATECHARACTER, payload);
+        GetInstance().Send(C2S_Protocol.C2S_CreateCharacter, payload);
 
         LobbyManager.GetInstance().ShowNetworkWait(true);
     }
@@ -996,7 +1016,7 @@ public class ClientNetworkManager
 
         switch (Data.res)
         {
-            case NetResult.ERR_NONE:
+            case NetResult.NR_OK:
                 LobbyManager.GetInstance().CreateCharacterClose();
                 FSM_WaitDone_ProcessCreateCharacter(Data);
                 break;
@@ -1019,7 +1039,7 @@ public class ClientNetworkManager
         Data.notice_sequence = MonoSingleton<LocalDataManager>.instance.NotiID_Get();
         Data.event_sequence = MonoSingleton<LocalDataManager>.instance.EventID_Get();
 
-        GetInstance().Send(C2S_Protocol.C2S_REQ_USERINFO, Data);
+        GetInstance().Send(C2S_Protocol.C2S_GetPlayerInfo, Data);
     }
     
     public void ProcessPlayerData(S2C_GetPlayerInfoResponse Data)
@@ -1030,7 +1050,7 @@ public class ClientNetworkManager
     // 우편함 리프래쉬
     public void Send_RefreshNewMail()
     {
-        Send(C2S_Protocol.C2S_REQUEST_UNREAD_MAIL);
+        Send(C2S_Protocol.C2S_NotifyNewMail);
     }
 
     public void Process_RefreshNewMail(S2C_NotifyNewMail data)
@@ -1064,7 +1084,7 @@ public class ClientNetworkManager
         Data.servername = this.ServerName;
         NetTracer.ClientLog("Reconnect PlayerID = " + PlayerID);
 
-        Send(C2S_Protocol.C2S_RECONNECT, Data);
+        Send(C2S_Protocol.C2S_ReconnectServer, Data);
     }
 
     public void ProcessReconnectServer(S2C_ReconnectServerResponse Data)
@@ -1076,6 +1096,26 @@ public class ClientNetworkManager
     public void ShowNetError(NetResult nr, string tag, EventDelegate.Callback callBack = null)
     {
         MonoSingleton<UI_Manager>.instance.NetUI_OpenNetErrorResult(nr, tag, callBack);
+    }
+
+    public void ShowNetError(NetResult nr)
+    {
+        ShowNetError(nr, string.Empty);
+    }
+
+    // Sends cheat requests to the game server (C2S_Cheat).
+    public class Sender
+    {
+        public bool SenderToGC(C2S_Cheat packet)
+        {
+            return ClientNetworkManager.GetInstance().Send(C2S_Protocol.C2S_Cheat, packet);
+        }
+    }
+
+    Sender _Sender = new Sender();
+    public Sender GetSender()
+    {
+        return _Sender;
     }
 
     public void FSM_MessageBox_RetryConnectToServer()
@@ -1258,125 +1298,54 @@ public class ClientNetworkManager
 		ClearProtocolPair();
 
 		// [NoWait|HaveRecive] PacketID
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_LOGIN);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_ENTERLOBBY);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_CREATE_ACCOUNT);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_CREATECHARACTER);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_REQ_USERINFO);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_CLIENT_SETTING);
-		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_RECONNECT);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_Login);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_EnterLobby);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_CreateAccount);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_CreateCharacter);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_GetPlayerInfo);
+		_AddNoWaitProtocol_HaveRecive(C2S_Protocol.C2S_ReconnectServer);
 
 		// [NoWait] PacketID
-		_AddNoWaitProtocol(C2S_Protocol.C2S_RETURNTOLOBBY);
-		_AddNoWaitProtocol(C2S_Protocol.C2S_ALIVE);
-		_AddNoWaitProtocol(C2S_Protocol.C2S_EVENT_INSTANCE_REQUEST);
-		_AddNoWaitProtocol(C2S_Protocol.C2S_REQUEST_SIEGE_INFO);
+		_AddNoWaitProtocol(C2S_Protocol.C2S_ReturnToLobby);
+		_AddNoWaitProtocol(C2S_Protocol.C2S_AliveCall);
 
 		// [Wait] PacketID
-		_AddPair(C2S_Protocol.C2S_REQUEST_CHARACTER_INSTANCE_INFO, S2C_Protocol.S2C_ANSWER_CHARACTER_INSTANCE_INFO);	// Character Instance
-		_AddPair(C2S_Protocol.C2S_BUY_CHARACTER_INSTANCE, S2C_Protocol.S2C_RESULT_BUY_CHARACTER_INSTANCE);				// Character Instance
-		_AddPair(C2S_Protocol.C2S_REQUEST_CHARACTER_INFO, S2C_Protocol.S2C_ANSWER_CHARACTER_INFO);						// Character 
-		_AddPair(C2S_Protocol.C2S_SET_DROP_ITEM, S2C_Protocol.S2C_RESULT_DROP_ITEM);									// Character 
-		_AddPair(C2S_Protocol.C2S_REQUEST_PLAYER_RANKING, S2C_Protocol.S2C_ANSWER_PLAYER_RANKING);						// Character Rank
-		_AddPair(C2S_Protocol.C2S_REQUEST_CHARACTER_SOULSTONE_UPGRADE, S2C_Protocol.S2C_RESULT_CHARACTER_SOULSTONE_UPGRADE);  // Soulstone
+		_AddPair(C2S_Protocol.C2S_LoadMail, S2C_Protocol.S2C_LoadMail); // Mailbox
+		_AddPair(C2S_Protocol.C2S_GetAllMailItem, S2C_Protocol.S2C_GetAllMailItem);
+		_AddPair(C2S_Protocol.C2S_GetMailDetailInfo, S2C_Protocol.S2C_GetMailDetailInfo);// Mailbox
+		_AddPair(C2S_Protocol.C2S_DeleteMail, S2C_Protocol.S2C_DeleteMail); // Mailbox
+		_AddPair(C2S_Protocol.C2S_BuyShopItem, S2C_Protocol.S2C_BuyShopItem);
+		_AddPair(C2S_Protocol.C2S_UseItem, S2C_Protocol.S2C_UseItem);  // Use Item
 
-		_AddPair(C2S_Protocol.C2S_REQUEST_ALL_CHAR_EQUIPMENTS, S2C_Protocol.S2C_ANSWER_ALL_CHAR_EQUIPMENTS); // Equipment All
-		_AddPair(C2S_Protocol.C2S_REQUEST_BUY_EQUIPMENT, S2C_Protocol.S2C_ANSWER_BUY_EQUIPMENT);	// Equipment buy		
-		_AddPair(C2S_Protocol.C2S_REQUEST_UPGRADE_EQUIPMENT, S2C_Protocol.S2C_ANSWER_UPGRADE_EQUIPMENT);	// Equipment upgrade
-		_AddPair(C2S_Protocol.C2S_REQUEST_EQUIPMENT_SYNTH, S2C_Protocol.S2C_ANSWER_EQUIPMENT_SYNTH);		// Equipment synthesis.
-		_AddPair(C2S_Protocol.C2S_REQUEST_UPGRADE_ITEM, S2C_Protocol.S2C_ANSWER_UPGRADE_ITEM);				// Equipment Item Upgrade
-		_AddPair(C2S_Protocol.C2S_REQUEST_UPGRADE_ITEM_INVENTORY, S2C_Protocol.S2C_ANSWER_UPGRADE_ITEM);	// Equipment Inventory Item Upgrade
-		_AddPair(C2S_Protocol.C2S_REQUEST_EQUIPMENT_COMMISSION, S2C_Protocol.S2C_ANSWER_EQUIPMENT_COMMISSION);	// Equipment commission
-		_AddPair(C2S_Protocol.C2S_REQUEST_RELEASE_COMMISSION, S2C_Protocol.S2C_ANSWER_RELEASE_COMMISSION);		// Equipment commission release
+		_AddNoWaitProtocol(C2S_Protocol.C2S_NotifyNewMail);  // Mailbox
 
-		_AddPair(C2S_Protocol.C2S_REQUEST_MAIL_BOX, S2C_Protocol.S2C_ANSWER_MAIL_BOX); // Mailbox
-		_AddPair(C2S_Protocol.C2S_REQUEST_MODIFY_REWARD, S2C_Protocol.S2C_RESULT_REQUEST_MODIFY_REWARD);	// Mailbox	
-		_AddPair(C2S_Protocol.C2S_TAKE_ALL_MAIL_ITEM, S2C_Protocol.S2C_TAKE_MAIL_ITEM );
-		_AddPair(C2S_Protocol.C2S_TAKE_MAIL_ITEM, S2C_Protocol.S2C_TAKE_MAIL_ITEM);		// Mailbox
-		_AddPair(C2S_Protocol.C2S_REQUEST_MAIL_CONTENTS, S2C_Protocol.S2C_ANSWER_MAIL_CONTENTS);// Mailbox
-		_AddPair(C2S_Protocol.C2S_GET_MAIL, S2C_Protocol.S2C_GET_MAIL);					// Mailbox
-		_AddPair(C2S_Protocol.C2S_REQUEST_MAIL_ALL_DELETE, S2C_Protocol.S2C_REQUEST_MAIL_ALL_DELETE); // Mailbox
-		_AddNoWaitProtocol(C2S_Protocol.C2S_REQUEST_UNREAD_MAIL);  // Mailbox
 
-		_AddPair(C2S_Protocol.C2S_GATHER_REQUEST, S2C_Protocol.S2C_GATHER_RESPONSE); // Gather
-		_AddPair(C2S_Protocol.C2S_GATHER_BASE_REQUEST, S2C_Protocol.S2C_GATHER_BASE_RESPONSE);//Gather Base
-		_AddPair(C2S_Protocol.C2S_SEED_GATHER_REQUEST, S2C_Protocol.S2C_SEED_GATHER_RESPONSE);//Gather Base
-		_AddPair(C2S_Protocol.C2S_MOVE_WING, S2C_Protocol.S2C_MOVE_WING); // Wing
-		_AddPair(C2S_Protocol.C2S_COMBAT_RESULT, S2C_Protocol.S2C_COMBAT_RESULT); // Combat
-
-		_AddPair(C2S_Protocol.C2S_TEAM_LIST, S2C_Protocol.S2C_TEAM_LIST);	// TEAM
-		_AddPair(C2S_Protocol.C2S_CHANGE_TEAM, S2C_Protocol.S2C_CHANGE_TEAM_RESULT);	// TEAM
-		_AddPair(C2S_Protocol.C2S_TEAM_SKILL_DESIGN, S2C_Protocol.S2C_TEAM_SKILL_DESIGN);	// TEAM
 		
-		_AddPair(C2S_Protocol.C2S_BUY_CASTLE_ITEM, S2C_Protocol.S2C_BUY_CASTLE_ITEM);	// CASTLE
-		_AddPair(C2S_Protocol.C2S_SELL_CASTLE_ITEM, S2C_Protocol.S2C_SELL_CASTLE_ITEM);	// CASTLE
 		
-		_AddPair(C2S_Protocol.C2S_BUY_PORTAL, S2C_Protocol.S2C_RESULT_BUY_PORTAL);
-		_AddPair(C2S_Protocol.C2S_REQUEST_MOVE_SITE, S2C_Protocol.S2C_ANSWER_MOVE_SITE);
-		_AddPair(C2S_Protocol.C2S_REQUEST_ENCHANT, S2C_Protocol.S2C_RESULT_ENCHANT);
-		_AddPair(C2S_Protocol.C2S_SHOP_BUY_PRODUCT, S2C_Protocol.S2C_RESULT_SHOP_BUY_PRODUCT);
 
-		_AddPair(C2S_Protocol.C2S_REQUEST_GIFT_LIST, S2C_Protocol.S2C_ANSWER_GIFT_LIST);  // Gift 
-		_AddPair(C2S_Protocol.C2S_REQUEST_USE_ITEM, S2C_Protocol.S2C_RESULT_USE_ITEM);  // Use Item
-		_AddPair(C2S_Protocol.C2S_REQUEST_EVENT_CALENDAR, S2C_Protocol.S2C_ANSWER_EVENT_CALENDAR);  // Event Calendar
-		_AddPair(C2S_Protocol.C2S_ATTENDANCE_EVENT_CHECK, S2C_Protocol.S2C_ATTENDANCE_EVENT_CHECK_RESULT);  // Event Calendar
-		_AddPair(C2S_Protocol.C2S_ATTENDANCE_EVENT_REWARD, S2C_Protocol.S2C_ATTENDANCE_EVENT_REWARD_RESULT);  // Event Calendar
-		_AddNoWaitProtocol(C2S_Protocol.C2S_PROMOTION_EVENT_CHECK);  // Event
-		_AddPair(C2S_Protocol.C2S_MAINTENANCE_INFO, S2C_Protocol.S2C_MAINTENANCE_INFO);	// Maintenance check
 		
-		_AddPair(C2S_Protocol.C2S_CANNOT_REMOVE_INFORMATION, S2C_Protocol.S2C_CANNOT_REMOVE_INFORMATION);
 		
-		_AddPair(C2S_Protocol.C2S_REQUEST_EMPIRE_INFO, S2C_Protocol.S2C_ANSWER_EMPIRE_INFO);
-		_AddPair(C2S_Protocol.C2S_REQUEST_EMPIRE_RANKING, S2C_Protocol.S2C_ANSWER_EMPIRE_RANKING);
-		_AddPair(C2S_Protocol.C2S_REQUEST_EMPIRE_SKILL, S2C_Protocol.S2C_ANSWER_EMPIRE_SKILL);
-		_AddPair(C2S_Protocol.C2S_UPDATE_EMPIRE_SKILL, S2C_Protocol.S2C_RESULT_UPDATE_EMPIRE_SKILL);
 
-		_AddPair( C2S_Protocol.C2S_REQUEST_MY_GUILD_INFO,	S2C_Protocol.S2C_ANSWER_MY_GUILD_INFO);
 
-		_AddPair( C2S_Protocol.C2S_REQUEST_GUILD_MEMBER_LIST,	S2C_Protocol.S2C_ANSWER_GUILD_MEMBER_LIST);
 		
-		_AddPair( C2S_Protocol.C2S_REQUEST_SIEGE_LOG,	S2C_Protocol.S2C_ANSWER_SIEGE_LOG);
-        _AddPair(C2S_Protocol.C2S_REQUEST_ALTAR_INFO, S2C_Protocol.S2C_ANSWER_ALTAR_INFO);
-        _AddPair(C2S_Protocol.C2S_REQUEST_ALTAR_LIST, S2C_Protocol.S2C_ANSWER_ALTAR_LIST);
-        _AddPair(C2S_Protocol.C2S_REQUEST_MY_GUILD_RANK_PER_POINT, S2C_Protocol.S2C_ANSWER_MY_GUILD_RANK_PER_POINT);
 		
-		_AddPair( C2S_Protocol.C2S_SIEGE_EVENT_APPLY, S2C_Protocol.S2C_SIEGE_EVENT_APPLY_RES);
-        _AddPair(C2S_Protocol.C2S_REQUEST_SIEGE_LOBBY_INFO, S2C_Protocol.S2C_ANSWER_SIEGE_LOBBY_INFO);
-        _AddPair(C2S_Protocol.C2S_GET_SIEGE_LOBBY_POINT, S2C_Protocol.S2C_GET_SIEGE_LOBBY_POINT);
 
-		_AddPair(C2S_Protocol.C2S_GVG_ENTERANCE, S2C_Protocol.S2C_GVG_INFO);
-		_AddPair(C2S_Protocol.C2S_GVG_OBSERVER_ENTERANCE, S2C_Protocol.S2C_GVG_OBSERVER_INFO);
-		_AddPair(C2S_Protocol.C2S_GET_GUILDWAR_LOBBY_POINT, S2C_Protocol.S2C_GET_GUILDWAR_LOBBY_POINT);
-		_AddPair(C2S_Protocol.C2S_GET_REWARD_GUILD_WAR_POINT_RESULT, S2C_Protocol.S2C_GET_REWARD_GUILD_WAR_POINT);
 
 		//Point Shop
-		_AddPair(C2S_Protocol.C2S_ADD_ITEM_POINT_SHOP, S2C_Protocol.S2C_ADD_ITEM_POINT_SHOP_OK);
-		_AddPair(C2S_Protocol.C2S_BUY_ITEM_POINT_SHOP, S2C_Protocol.S2C_BUY_ITEM_POINT_SHOP_OK);
-		_AddPair(C2S_Protocol.C2S_MOVE_ITEM_POINT_SHOP, S2C_Protocol.S2C_MOVE_ITEM_POINT_SHOP_OK);
 
 		//BackPack
-		_AddPair(C2S_Protocol.C2S_TAKE_BACKPACK, S2C_Protocol.S2C_TAKE_BACKPACK_OK);
-		_AddPair(C2S_Protocol.C2S_TAKE_BACKPACK_ALL, S2C_Protocol.S2C_TAKE_BACKPACK_ALL_OK);
 
 		// Spend Ruby
-		_AddPair(C2S_Protocol.C2S_SPEND_RUBY, S2C_Protocol.S2C_SPEND_RUBY);
 
 		// Skin
-		_AddPair(C2S_Protocol.C2S_SWITCH_SKIN_ITEM, S2C_Protocol.S2C_SWITCH_SKIN_ITEM);
 
-        _AddPair(C2S_Protocol.C2S_UNEXPECTED_PACKET, S2C_Protocol.S2C_UNEXPECTED_PACKET);
 
         // Raid Ranking
-        _AddPair(C2S_Protocol.C2S_PARTY_RAID_RANK, S2C_Protocol.S2C_PARTY_RAID_RANK);
-        _AddPair(C2S_Protocol.C2S_RAID_RANK, S2C_Protocol.S2C_RAID_RANK);
 
         // 월드맵에서 주점으로 이동
-        _AddPair(C2S_Protocol.C2S_REQUEST_MOVE_PUB, S2C_Protocol.S2C_ANSWER_MOVE_PUB);
 
         // 코스튬
-        _AddPair(C2S_Protocol.C2S_COSTUME_ITEM_LIST, S2C_Protocol.S2C_COSTUME_ITEM_LIST);
 
-        _AddPair(C2S_Protocol.C2S_RAID_MVP_RANK,    S2C_Protocol.S2C_RAID_MVP_RANK);
 	}
 	
 	/// <summary>
@@ -1389,9 +1358,7 @@ public class ClientNetworkManager
 		if (ProtocolWaitPair.ContainsKey(req))
 			return;
 		// A reply can belong to only one request, so a later request sharing a reply is silently
-		// left out of the wait table. C2S_TAKE_ALL_MAIL_ITEM registers S2C_TAKE_MAIL_ITEM first,
-		// so C2S_TAKE_MAIL_ITEM gets no wait entry, and the same goes for
-		// C2S_REQUEST_UPGRADE_ITEM_INVENTORY.
+		// left out of the wait table.
 		if (ProtocolWaitPair.ContainsValue(rev))
 			return;
 
@@ -1572,7 +1539,7 @@ public class ClientNetworkManager
 			// The same data, offset and length go to the reader on every pass, and the reader's
 			// leftover count drives the loop. The offset becomes length - next, which assumes the
 			// leftover bytes sit at the end of the buffer.
-			var commandInfo = FindCommand(data, offset, length, out next);
+			var commandInfo = FindCommand(data, offset, left, out next);
 
 			if (commandInfo == null) break; //프로토콜이 더이상 조합할 수 없는 경우
 
@@ -1619,7 +1586,7 @@ public class ClientNetworkManager
             // match.
             LastTryServerIP = IP;
             LastTryServerPort = Port;
-            this.TcpSession = new AsyncTcpSession(new IPEndPoint(IPAddress.Parse(LastTryServerIP), LastTryServerPort));
+            this.TcpSession = new AsyncTcpSession();
 
 			if (this.TcpSession != null)
 			{
@@ -1631,7 +1598,7 @@ public class ClientNetworkManager
                 this.TcpSession.DataReceived += SocketEvent_OnDataReceived;
 
 				// Connect
-				this.TcpSession.Connect();
+				this.TcpSession.Connect(new IPEndPoint(IPAddress.Parse(LastTryServerIP), LastTryServerPort));
 			}
 		}
 		catch (Exception e)
@@ -1657,7 +1624,7 @@ public class ClientNetworkManager
 			// C2S_RECONNECT is never queued as pending, so a resend of pending data can't replay a
 			// stale reconnect request. Every other message that expects a reply is stored before
 			// the send is tried, so it survives a failure.
-			if ( protocol_id != C2S_Protocol.C2S_RECONNECT
+			if ( protocol_id != C2S_Protocol.C2S_ReconnectServer
                 && FSM_CheckSendAndWaitProtocol(protocol_id)
                 )
 			{
@@ -1677,14 +1644,14 @@ public class ClientNetworkManager
 				NetTracer.SocketLog("SocketSend() : Exeption!! // " + e.Message);
 			}
 		}
-        else if ( protocol_id != C2S_Protocol.C2S_RECONNECT )
+        else if ( protocol_id != C2S_Protocol.C2S_ReconnectServer )
 		{
 			AddSendPendingData(data, offset, length, protocol_id);
 		}
 
         // This is reached when the socket is down, there is no reachability or the send threw. Any
         // such failure other than a reconnect moves the FSM into the reconnect state.
-        if (protocol_id != C2S_Protocol.C2S_RECONNECT)
+        if (protocol_id != C2S_Protocol.C2S_ReconnectServer)
         {
             int waitState = 0;
             // The state being waited on is remembered as the parameter. If a reconnect is already

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using GameTable;
 
 /// <summary>
 /// Owns every combat-scene window: Initialize creates them under this transform and Delete_Combat
@@ -547,7 +546,7 @@ public class CombatUIManager : MonoBehaviour {
 	
 	public UI_CutsceneSubtitle GetCutSceneSubTitle()	{ return _CutsceneSubtitle; }
 
-	public void CheckCutSceneTrigger(UI_CutsceneSubtitle.ECUTSCENE_TRIGGER_TYPE trigger, int triggerNum)
+	public void CheckCutSceneTrigger(UI_CutsceneSubtitle.ECUTSCENE_TRIGGER_TYPE trigger, int triggerNum = 0)
 	{
 		_CutsceneSubtitle.CheckTrigger(trigger, triggerNum);
 	}

@@ -15,6 +15,16 @@ public class ComboDefineManager
     public enum ComboKeyType
     { None, X, Y, XCharge, YCharge };
 
+    /// <summary>
+    /// The charge states PlayerCombo.GetChargeState() reports: 0 none, 1 charging, 2 charged.
+    /// </summary>
+    public static class SkillType
+    {
+        public const int None = 0;
+        public const int Charging = 1;
+        public const int ChrageFull = 2;
+    }
+
     //-----------------------------------------------------------------------------------------
     public class ComboInfo
     {

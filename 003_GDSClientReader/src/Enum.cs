@@ -23,6 +23,7 @@ public enum PlayerUnitID
     Player1 = 1,
     Player2 = 2,
     Max = 3,
+    GlobalUser = 4,     // another player's characters, shown from PlayerData.NetPlayerInfo
 }
 
 public enum NetPlayerAI_DatabaseID
@@ -553,7 +554,7 @@ public enum NMChannel
 
 public enum NMChannelConnectOptionType
 {
-    Cancel = 0,
+    CancelChannelConnection = 0,
     UpdateChannelConnection = 1,
     LoadChannelConnection = 2,
     CreateChannelConnection = 3,

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Communication;
 
 /// <summary>
 /// Holds states keyed by StateID and applies a requested transition at the start of the next
@@ -87,7 +86,7 @@ public class FSMSystem<T>
 	/// <summary>
 	/// Once in Victory_Stand no further transition is accepted. _CurrentState must already be set.
 	/// </summary>
-	public void SetNextState( StateID newState, StateCallback callback )
+	public void SetNextState( StateID newState, StateCallback callback = null )
 	{
 		if( _CurrentState.ID == StateID.eStateID_Player_Victory_Stand )
 			return;

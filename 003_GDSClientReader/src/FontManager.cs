@@ -1,5 +1,4 @@
 using UnityEngine;
-using Aperture.LMPet;
 
 public class FontManager
 {

@@ -499,7 +499,7 @@ public class IntroTutoStep_1 : IntroTutoStepBase
                 tutoController.GetTutoUI().ChangeStep(StepText_AtkNormal);
                 tutoController.GetTutoUI().ShotVoice("TUTORIAL_2");
                 StepCnt = State.Atk_Normal;
-                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns(CombatUI.GameBtns.X | CombatUI.GameBtns.Y, true);
+                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns((int)(CombatUI.GameBtns.X | CombatUI.GameBtns.Y), true);
                 UnityEngine.GameObject yBtn = CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().GetGameBtnGameObject(CombatUI.GameBtns.Y);
                 // Y stays visible but locked so only X attacks work here; Step_2 unlocks it for
                 // combos.
@@ -533,7 +533,7 @@ public class IntroTutoStep_1 : IntroTutoStepBase
             case State.Show_EnemyDownDesc:
                 if (!ShowTextBubble)
                 {
-                    CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns(CombatUI.GameBtns.Exec, true);
+                    CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns((int)CombatUI.GameBtns.Exec, true);
                     tutoController.GetTutoUI().Active_Focus(false, Vector3.zero);
                     tutoController.GetTutoUI().Active_Focus(true, CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().GetGameBtnPixelPos(CombatUI.GameBtns.Exec));
                     System.Collections.Generic.List<Beatable> list = new System.Collections.Generic.List<Beatable>();
@@ -749,7 +749,7 @@ public class IntroTutoStep_2 : IntroTutoStepBase
             case State.Show_ComboBtnDesc:
                 StepCnt = State.Wait_ComboDesc;
                 tutoController.GetTutoUI().ChangeStep(null);
-                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns(CombatUI.GameBtns.Y, true);
+                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns((int)CombatUI.GameBtns.Y, true);
                 Vector3 Btn_X_Pos = CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().GetGameBtnPixelPos(CombatUI.GameBtns.X);
                 Vector3 Btn_Y_Pos = CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().GetGameBtnPixelPos(CombatUI.GameBtns.Y);
                 Vector3 Btn_xyPos = (Btn_X_Pos + Btn_Y_Pos) * 0.5f;
@@ -897,7 +897,7 @@ public class IntroTutoStep_3 : IntroTutoStepBase
             case State.Show_SkillDesc:
                 StepCnt = State.Wait_SkillDesc;
                 tutoController.GamePause();
-                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns(CombatUI.GameBtns.SK_1, true);
+                CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().SetActive_GameBtns((int)CombatUI.GameBtns.SK_1, true);
                 tutoController.GetTutoUI().ShowTextBubble(BubbleText_SkillDesc, CombatManager.GetInstance().GetCombatUIMgr().GetCombatUI().GetGameBtnPixelPos(CombatUI.GameBtns.SK_1), RestartEndSkillDesc);
                 break;
             case State.Wait_SkillDesc:

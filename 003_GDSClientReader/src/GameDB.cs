@@ -2205,15 +2205,15 @@ public class GameDB
 	/// </summary>
 	public GDE_ClassType GetActiveSkillOwnerType(GDE_SK_Active sk_active)
 	{
-	    if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_Active_Impact && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_Active_Wildbeast)
+	    if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_ACTIVE_Str1_E1_Damage && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_ACTIVE_Str3_E3_CoolTime)
 		{
 			return GDE_ClassType.GDE_Class_Striker;
 		}
-		else if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_Active_Blinddrive && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_Active_MassiveBullet)
+		else if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_ACTIVE_Dug1_E1_Damage && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_ACTIVE_Dug3_E3_CoolTime)
 		{
 			return GDE_ClassType.GDE_Class_Shooter;
 		}
-		else if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_Active_Scramble && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_Active_DarkBomber)
+		else if( (int)sk_active >= (int)GDE_SK_Active.GDE_SK_ACTIVE_Gig1_E1_Damage && (int)sk_active <= (int)GDE_SK_Active.GDE_SK_ACTIVE_Gig3_E3_CoolTime)
 		{
 			return GDE_ClassType.GDE_Class_Giantic;
 		}

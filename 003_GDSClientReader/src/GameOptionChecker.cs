@@ -7,7 +7,7 @@ public class GameOptionChecker : MonoBehaviour {
         //--------------------------------------------------
         // 옵션값 체크해서 적용해 준다.
         //--------------------------------------------------
-        int QualityAccept = (MonoSingleton<LocalDataManager>.instance.GraphicQuality_Get() == GraphicQuality.LOW) ? 0 : 6;
+        int QualityAccept = (MonoSingleton<LocalDataManager>.instance.GraphicQuality_Get() == GraphicQuality.Low) ? 0 : 6;
         // The 60 frame target is set no matter which quality is chosen.
         Application.targetFrameRate = 60;
 

@@ -20,7 +20,7 @@ public class GetPushStatus : GameCommand<S2C_GetPushStatus>
     protected override void Run(TcpClientSession session, S2C_GetPushStatus args)
     {
         // On success the lobby handler takes the server's push status as the current state.
-        if(args.res == NetResult.Success)
+        if(args.res == NetResult.NR_OK)
         {
             // 서버에서 받아온 값으로 푸시 상태 변경
             LobbyManager.GetInstance().GetProtocolHandler().Process_GetPushStatus(args);

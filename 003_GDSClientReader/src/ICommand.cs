@@ -16,7 +16,7 @@ public class SendPendingData
     public int SendingDataOffset;
     public int SendingDataLength;
 
-    public Mist.Common.C2S_Protocol  SendingProtocolID = Mist.Common.C2S_Protocol.C2S_NONE;
+    public Mist.Common.C2S_Protocol  SendingProtocolID = default(Mist.Common.C2S_Protocol);
 
     public SendPendingData()
     { }
@@ -37,7 +37,7 @@ public class SendPendingData
         SendingData = null;
         SendingDataOffset = 0;
         SendingDataLength = 0;
-        SendingProtocolID = Mist.Common.C2S_Protocol.C2S_NONE;
+        SendingProtocolID = default(Mist.Common.C2S_Protocol);
     }
 }
 

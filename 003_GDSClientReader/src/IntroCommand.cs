@@ -34,7 +34,7 @@ public abstract class IntroBaseCommand
 
 		switch (cmd)
 		{
-            case Cmd.S2C_LOGIN_RESPONSE:
+            case Cmd.S2C_LoginResponse:
 				return new IntroLoginResponse();
 
             default:

@@ -180,7 +180,7 @@ public class IntroNetworkManager
         sData.authfenreto = (NMSession.GetInstance() != null) ? true : false;
         Debug.Log(string.Format("PID : {0}", sData.PID));
 
-        _ServerConn.Send(Mist.Common.C2S_Protocol.C2S_LOGIN_REQUEST, sData);
+        _ServerConn.Send(Mist.Common.C2S_Protocol.C2S_Login, sData);
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ public class IntroNetworkManager
     {
         switch (Data.res)
         {
-            case Mist.Common.NetResult.Error_Success:
+            case Mist.Common.NetResult.NR_OK:
 
                 MonoSingleton<SceneLoadManager>.instance.ChangeMessage.PlayerID = Data.playerid;
                 MonoSingleton<SceneLoadManager>.instance.ChangeMessage.SecurityKeyStr = Data.securekey;
@@ -204,7 +204,7 @@ public class IntroNetworkManager
 				_Result = CheckTutorialResult.GoLobby;
                 break;
 
-            case Mist.Common.NetResult.Error_Tuto:
+            case Mist.Common.NetResult.NR_RequireNickName:
 
 
                 // If the tutorial was already played locally, the flag is cleared and the flow

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Module.Log;
-using Module.Util;
 
 /// <summary>
 /// Tutorial step that asks for two rolls, then waits for the step's spawn trigger to report all

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Module.Log;
-using Module.Util;
 
 /// <summary>
 /// Tutorial step that pauses play, explains the character-change buttons, then waits for a swap.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Module.Log;
-using Module.Util;
 using Debug = UnityEngine.Debug;
 
 /// <summary>

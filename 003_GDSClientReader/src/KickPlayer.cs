@@ -41,20 +41,20 @@ public class KickPlayer : GameCommand<S2C_KickPlayer>
         {
             // A disallowed connection and an outdated version share one message and both quit the
             // app.
-            case EnumKickType.NotAllowCCO:
-            case EnumKickType.ExpireVersion:
+            case EnumKickType.KickType_GMTool:
+            case EnumKickType.KickType_DataChange:
                 title = Localization.Get("POP_TITLE_CONNECTION_GAME");
                 desc = Localization.Get("POP_EXPLIAN_CONNECTION_GAME");
                 callback = new EventDelegate.Callback(Application.Quit);
                 break;
-            case EnumKickType.ServerDown:
+            case EnumKickType.KickType_ServerShutDown:
                 title = Localization.Get("POP_TITLE_CONNECTION_GAME");
                 desc = Localization.Get("POP_DESC_SERVER_DOWN");
                 callback = new EventDelegate.Callback(Application.Quit);
                 break;
             // A duplicate login restarts the game rather than quitting, so the player can log in
             // again.
-            case EnumKickType.OverlabLogin:
+            case EnumKickType.KickType_DuplicatedConnect:
                 title = Localization.Get("POP_TITLE_CONNECTION_GAME");
                 desc = Localization.Get("POP_DESC_OVERLAP_RESTART");
                 callback = new EventDelegate.Callback(MonoSingleton<UI_Manager>.instance.ResetGame);

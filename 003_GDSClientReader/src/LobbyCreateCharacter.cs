@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using PublicDefine;
 
 /// <summary>
 /// Turns the character creation board toward the chosen class once every class model reports ready.

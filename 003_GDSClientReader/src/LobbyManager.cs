@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using DefineLobbyUI;
+using static DefineLobbyUI;
 using Mist.Common;
 using NetworkData;
 
@@ -19,7 +19,7 @@ public class LobbyManager : MonoBehaviour
 	public bool UseTutorial = false;
 
 	public Color LobbyAmbientLightColor = Color.white;
-	public ServerMappingInfo ServerInfo = null;
+	public ServerMappingInfo ServerInfo = ServerMappingInfo.ExternalServer;
 	public int EquipTest = 0;
 	public GDE_ClassType LobbyTestMain = GDE_ClassType.GDE_Class_Striker;
 
@@ -39,7 +39,7 @@ public class LobbyManager : MonoBehaviour
     private bool RetunrToLobby = false;
 
     //로비로 되돌아가게 된 원인
-    public PlayerData.GoToLobbyReason PlayerToLobbyReason = PlayerData.GoToLobbyReason.GTLR_NONE;
+    public PlayerData.GoToLobbyReason PlayerToLobbyReason = PlayerData.GoToLobbyReason.Lobby;
 
     public int PlayerStageInfo = -1;
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Mist;
+using TreasureDiscoveryShipData = Mist.TreasureDiscoveryShipData;
 using Mist.Common;
 
 public class LobbyTrainCenterManager

@@ -101,6 +101,13 @@ public class LobbyUIManager : MonoBehaviour
         AbilityTabBtn_ComboSkill            = 0x00002000,
         AbilityTabBtn_Metaforce             = 0x00004000,
         LobbyRotateCharacter                = 0x00008000,
+        // Other names of the flags above. MainLobby: only the main lobby shows the lobby buttons.
+        // The TopBar_* flags pick the top bar's battery: special for the special stages.
+        MainLobby                           = LobbyButton,
+        Challenge                           = LobbyTobBarForChallenge,
+        TopBar_Normal                       = LobbyTobBar,
+        TopBar_Special                      = LobbyTobBarForSpecial,
+        TopBar_Adv                          = LobbyTobBarForTrainCenter,
         }
     
 	//////////////////////////////////////////////////////////////////////////////
@@ -937,7 +944,7 @@ public class LobbyUIManager : MonoBehaviour
             _Window_CreateNickName.SetIsWait(false);
 
             // 성공이면 창을 닫아주면 되고....
-            if (net_error == Mist.Common.NetResult.Success)
+            if (net_error == Mist.Common.NetResult.NR_OK)
                 _Window_CreateNickName.CloseWindow();
 
             // error에 따른 동작.. 표시...
@@ -948,7 +955,7 @@ public class LobbyUIManager : MonoBehaviour
 
 	public void Process_CreateCharacter(Mist.Common.NetResult net_error)
 	{
-		if (net_error == Mist.Common.NetResult.Success)
+		if (net_error == Mist.Common.NetResult.NR_OK)
 		{
 			if (GetWindow(DefineLobbyUI.LobbyWindowID.CreateCharacter))
 			{
@@ -988,14 +995,14 @@ public class LobbyUIManager : MonoBehaviour
 	}
 
 	public void SetPopUpInfo(string _mainText, string _subText, UI_Window_PopUp.EPopUpBtn _btnNum,
-							 EventDelegate.Callback _okBtnCallBack, EventDelegate.Callback _cancelBtnCallBack, EventDelegate.Callback _escBtnCallBack)
+							 EventDelegate.Callback _okBtnCallBack = null, EventDelegate.Callback _cancelBtnCallBack = null, EventDelegate.Callback _escBtnCallBack = null)
 	{
 		MonoSingleton<UI_Manager>.instance.SetPopUpInfo(_mainText, _subText, _btnNum, _okBtnCallBack, _cancelBtnCallBack, _escBtnCallBack);
 	}
     ///////////////////////
 
 	public void SetPopUpInfo_byKey(string _mainKey, string _subKey, UI_Window_PopUp.EPopUpBtn _btnNum,
-		EventDelegate.Callback _okBtnCallBack, EventDelegate.Callback _cancelBtnCallBack, EventDelegate.Callback _escBtnCallBack)
+		EventDelegate.Callback _okBtnCallBack = null, EventDelegate.Callback _cancelBtnCallBack = null, EventDelegate.Callback _escBtnCallBack = null)
 	{
 		MonoSingleton<UI_Manager>.instance.SetPopUp_ByLocalizationKey(_mainKey, _subKey, _btnNum, _okBtnCallBack, _cancelBtnCallBack, _escBtnCallBack);
 	}

@@ -1,6 +1,4 @@
 using UnityEngine;
-using MetaForceManager;
-using Util;
 using NetworkData;
 
 /// <summary>

@@ -3,8 +3,6 @@ using UnityEngine;
 using LitJson;
 using System;
 using Mist.Common;
-using Mist.Client;
-using Aperture;
 
 /// <summary>
 /// Singleton that owns one MissionInfo per mission row in the game DB, linked into chains through

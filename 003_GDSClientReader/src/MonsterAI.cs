@@ -1088,7 +1088,7 @@ public  class MonsterAI : Character
 	{
 		if(IsExecutionWait() == true)
 		{
-			if(this.StateMachine.CurrentStateID == Character.StateID.eStateID_Monster_KnockDown_Hold)
+			if(this.StateMachine.CurrentStateID == StateID.eStateID_Monster_KnockDown_Hold)
 			{
 				MonsterState_KnockDown_Hold pKnockDown_Hold = this.StateMachine._CurrentState as MonsterState_KnockDown_Hold;
 				if(pKnockDown_Hold != null)
@@ -1101,7 +1101,7 @@ public  class MonsterAI : Character
 
 	public void AddHoldBounceAni()
 	{
-		if(this.StateMachine.CurrentStateID == Character.StateID.eStateID_Monster_KnockDown_Hold)
+		if(this.StateMachine.CurrentStateID == StateID.eStateID_Monster_KnockDown_Hold)
 		{
 			MonsterState_KnockDown_Hold pKnockDown_Hold = this.StateMachine._CurrentState as MonsterState_KnockDown_Hold;
 			if(pKnockDown_Hold != null)

@@ -118,7 +118,7 @@ public class MonsterState_ReadyAttack : MonsterState_Base
 
     void DoBrainSequenceAction(MonsterBrain.Action action)
     {
-        if (action.Type == MonsterBrain.ActionType.Attck)
+        if (action.Type == MonsterBrain.ActionType.Attack)
         {
             _Machine.SetNextStateParam_String(action.ParamStr);
             SetNextState(StateID.eStateID_Monster_NormalAttack);

@@ -67,7 +67,7 @@ public class MonsterStatus : Status_Base
     }
 
     public int TakeDamage(float Demage, int AnimHitCount,
-                        BeatableType ATK_Type, bool bCritical,
+                        BeatableType ATK_Type, bool bCritical = false,
                         bool bFinish = false)
     {
         bool flag = bFinish;

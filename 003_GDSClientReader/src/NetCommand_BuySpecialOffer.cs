@@ -1,6 +1,5 @@
 using UnityEngine;
 using Mist.Common;
-using Mist.KeywordQuery;
 using SuperSocket.ClientEngine;
 using Newtonsoft.Json;
 

@@ -23,7 +23,7 @@ public class NetCommand_LevelUpMetaForce : GameCommand<S2C_LevelUp_MetaForce>
         UnityEngine.Debug.Log("res : " +data.res);
         // Only successful results reach the lobby, so the handler can assume the level-up
         // happened.
-        if (data.res == NetResult.Success)
+        if (data.res == NetResult.NR_OK)
         {
             if (LobbyManager.IsValid())
             {

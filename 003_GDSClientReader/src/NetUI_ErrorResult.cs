@@ -20,19 +20,19 @@ public class NetUI_ErrorResult : MonoBehaviour
 
         switch(net_error)
         {
-            case Mist.Common.NetResult.Err_BlockByPlayerGuard:
+            case Mist.Common.NetResult.NR_BlockPlayer:
                 {
                     Title.text = Localization.Get("FRIEND_INVITE_FAIL");
                     Content.text = Localization.Get("DESC_ALREADY_DELETED_FRIEND");
                 }
                 break;
-            case NetResult.Err_ClientUpdateNeeded:
+            case NetResult.NR_InvalidAppVersion:
                 {
                     Title.text = Localization.Get("POP_TITLE_SERVER_ERR");
                     Content.text = Localization.Get("DESC_ALREADY_DELETED_FRIEND");
                 }
                 break;
-            case NetResult.Err_Maintenance:
+            case NetResult.NR_ServerChecking:
                 {
                       Title.text = Localization.Get("POP_TITLE_SERVER_ERR");
                       Content.text = Localization.Get("SERVER_CHECK");
@@ -41,31 +41,12 @@ public class NetUI_ErrorResult : MonoBehaviour
 
                 }
                 break;
-            case NetResult.Err_DisConnect:
-                {
-                    // Disconnect sets no text and only hides the popup.
-                    this.gameObject.SetActive(false);
-                    return;
-                }
-            case NetResult.Err_ChallengeOpenTimeOut:
+            case NetResult.NR_ChallengeDuelTimeOver:
                 {
                     Title.text = Localization.Get("POP_NAME_CHALLENGERESETINFO");
                     Content.text = Localization.Get("POP_DESC_CHALLENGE_LOCK");
                 }
                 break;
-            case NetResult.Err_DuplicateReceipt:
-                {
-                    Title.text = Localization.Get("POP_TITLE_OVERLAP_RESTART");
-                    Content.text = Localization.Get("POP_DESC_OVERLAP_RESTART");
-                    Event_OK_Btn = new EventDelegate.Callback(MonoSingleton<UI_Manager>.instance.Reset);
-                }
-                break;
-			case NetResult.Err_ContentMimosapengiDown:
-			{
-				Title.text = Localization.Get("POP_TITLE_SERVER_ERR");
-				Content.text = string.Format(Localization.Get("POP_DESC_SERVER_ERR_1"), (int)net_error);
-			}
-			break;
             default:
                 {
                     Title.text = Localization.Get("POP_TITLE_SERVER_ERR");

@@ -314,7 +314,7 @@ public class NetworkState_LoginStep_2_1_CreateAccount : NetworkFSMState
 
     public void WaitDone_ProcessCreateAccountResult(Mist.Common.S2C_CreateAccountResponse Data)
     {
-        if(Data.res == Mist.Common.NetResult.Success)
+        if(Data.res == Mist.Common.NetResult.NR_OK)
         {
             ClientNetworkManager.GetInstance().PlayerID = Data.playerid;
             ClientNetworkManager.GetInstance().SecurityKey = new UUID(Data.securekey);
@@ -326,7 +326,7 @@ public class NetworkState_LoginStep_2_1_CreateAccount : NetworkFSMState
 
             _GetNetworkMgr().SetNextState((int)ClientNetworkManager.NetworkStateID.Step4_ConnectToGame);
         }
-        else if(Data.res == Mist.Common.NetResult.LoginNickNameNull)
+        else if(Data.res == Mist.Common.NetResult.NR_RequireNickName)
         {            
             // A missing nickname is not an expected result of creating an account, so it is only
             // logged and the state does not change.
@@ -369,7 +369,7 @@ public class NetworkState_LoginStep2_SendToAuthSrv : NetworkFSMState
     {
         switch( Data.res )
         {
-            case Mist.Common.NetResult.Success :
+            case Mist.Common.NetResult.NR_OK :
                 ClientNetworkManager.GetInstance().PlayerID = Data.playerid;
                 ClientNetworkManager.GetInstance().SecurityKey = new UUID(Data.securekey);
 
@@ -381,7 +381,7 @@ public class NetworkState_LoginStep2_SendToAuthSrv : NetworkFSMState
                 _GetNetworkMgr().SetNextState((int)ClientNetworkManager.NetworkStateID.Step4_ConnectToGame);
 			break;
             // No character has been created yet.
-            case Mist.Common.NetResult.LoginNickNameNull:		// 생성한 캐릭터가 없음.
+            case Mist.Common.NetResult.NR_RequireNickName:		// 생성한 캐릭터가 없음.
                 // 튜토리얼 플레이 여부 체크
                 if (LobbyManager.GetInstance().UseTutorial == false ||
                     MonoSingleton<LocalDataManager>.instance.TutoInGameIsPlayed_Get())
@@ -554,7 +554,7 @@ public class NetworkState_LoginStep4_SendToGameSrv : NetworkFSMState
 
     public void WaitDone_ProcessGameResponse(Mist.Common.S2C_EnterLobbyResponse Data)
     {
-        if(Data.res == Mist.Common.NetResult.Success)
+        if(Data.res == Mist.Common.NetResult.NR_OK)
         {
             ClientNetworkManager.GetInstance().ServerName = Data.servername;
             ClientNetworkManager.GetInstance().AddChatServer(Data.chat_server_list);
@@ -613,7 +613,7 @@ public class NetworkState_LoginStep5_RequestUserInfo : NetworkFSMState
     public void WaitDone_ProcessUserInfo(Mist.Common.S2C_GetPlayerInfoResponse Data)
     {
         Mist.Common.NetResult Result = Data.res;      
-        if(Result != Mist.Common.NetResult.Success)
+        if(Result != Mist.Common.NetResult.NR_OK)
         {
             // Any failure result is treated as a missing character.
             _GetNetworkMgr().SetNextState((int)ClientNetworkManager.NetworkStateID.Step4_1_CreateCharacter);
@@ -967,7 +967,7 @@ public class NetworkState_ReconectingAndSendAllPendingMsg : NetworkFSMState
     {
         switch( Data.res )
         {
-            case Mist.Common.NetResult.Success:
+            case Mist.Common.NetResult.NR_OK:
                 Debug.Log("ReconnectState : Recive_ReconectSuccess");
                 crrState = ReconectStep.Send_PendingData;
                 if(Data.connected_server_name != null && Data.connected_server_name != string.Empty)
@@ -976,7 +976,7 @@ public class NetworkState_ReconectingAndSendAllPendingMsg : NetworkFSMState
                 }
             break;
             // A version mismatch on reconnect resets the whole game instead of retrying.
-            case Mist.Common.NetResult.ReconnectVersionError:
+            case Mist.Common.NetResult.NR_InvalidAppVersion:
                 {
                     MonoSingleton<UI_Manager>.instance.ResetGame();
                 }                

@@ -19,7 +19,7 @@ public class NetworkState_SendReturnToLobby : NetworkFSMState
         C2S_ReturnToLobby req = new C2S_ReturnToLobby();
         req.notice_sequence = MonoSingleton<LocalDataManager>.instance.NotiID_Get();
         req.event_sequence = MonoSingleton<LocalDataManager>.instance.EventID_Get();
-        _GetNetworkMgr().Send<C2S_ReturnToLobby>(C2S_Protocol.C2S_RETURN_TO_LOBBY_REQ, req);
+        _GetNetworkMgr().Send<C2S_ReturnToLobby>(C2S_Protocol.C2S_ReturnToLobby, req);
     }
 
     public override void OnUpdate()
@@ -52,7 +52,7 @@ public class NetworkState_SendReturnToLobby : NetworkFSMState
 
     public void WaitDone_ProcessUserInfo_ReturnToLobby(S2C_GetPlayerInfoResponse Data)
     {
-        if (Data.res == NetResult.SUCCESS)
+        if (Data.res == NetResult.NR_OK)
         {
             LobbyManager.GetInstance().GetProtocolHandler().CreatePlayerDataFromServer(Data, Data.newtorkplayerid);
             
@@ -76,7 +76,7 @@ public class NetworkState_SendReturnToLobby : NetworkFSMState
             
             _GetNetworkMgr().SetNextState(100, -1);
         }
-		else if (Data.res == NetResult.ABUSING_CHECK || Data.res == NetResult.REJECTED ||  Data.res == NetResult.BLOCK_USER || Data.res == NetResult.GUEST_ACCOUNT_PROHIBIT)
+		else if (Data.res == NetResult.NR_BlockPlayer)
         {			
             _GetNetworkMgr().ShowNetError(Data.res, "ReturnToLobby", null);
         }

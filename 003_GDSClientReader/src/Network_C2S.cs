@@ -5,7 +5,7 @@ using Mist;
 
 
 
-[GameCommand(C2S_Protocol.C2S_ChallengeInfoRequest)]
+[GameCommand(2601)]
 public class AckChallengeInfoResponse : GameCommand<S2C_Challenge_Load_Rank>
 {
 	protected override bool Ready(TcpClientSession session, S2C_Challenge_Load_Rank args)
@@ -15,7 +15,7 @@ public class AckChallengeInfoResponse : GameCommand<S2C_Challenge_Load_Rank>
 	
 	protected override void Run(TcpClientSession session, S2C_Challenge_Load_Rank args)
 	{
-		if (args.res == NetResult.Result_Success)
+		if (args.res == NetResult.NR_OK)
         {
 			if (LobbyManager.IsValid()) {
 				LobbyManager.GetInstance().GetProtocolHandler().AckChallengeRankInfo(args);
@@ -28,7 +28,7 @@ public class AckChallengeInfoResponse : GameCommand<S2C_Challenge_Load_Rank>
 	}
 }
 
-[GameCommand(C2S_Protocol.C2S_PVP_My_Info_Request)]
+[GameCommand(2605)]
 public class AckMyPVPInfoResponse : GameCommand<S2C_Challenge_Duel_Load_Player_Info>
 {
 	protected override bool Ready(TcpClientSession session, S2C_Challenge_Duel_Load_Player_Info args)
@@ -39,7 +39,7 @@ public class AckMyPVPInfoResponse : GameCommand<S2C_Challenge_Duel_Load_Player_I
 	//-------------------------------------------------------------------------
 	protected override void Run(TcpClientSession session, S2C_Challenge_Duel_Load_Player_Info args)
 	{
-		if (args.res == NetResult.Result_Success)
+		if (args.res == NetResult.NR_OK)
         {
 			if (LobbyManager.IsValid()) {
 				LobbyManager.GetInstance().GetProtocolHandler().AckMyPVPInfo(args);
@@ -52,7 +52,7 @@ public class AckMyPVPInfoResponse : GameCommand<S2C_Challenge_Duel_Load_Player_I
 	}
 }
 
-[GameCommand(C2S_Protocol.C2S_Challenge_Duel_Start)]
+[GameCommand(2607)]
 public class AckPVPStartFightResponse : GameCommand<S2C_Challenge_Duel_Start_Fight>
 {
 	protected override bool Ready(TcpClientSession session, S2C_Challenge_Duel_Start_Fight args)
@@ -63,7 +63,7 @@ public class AckPVPStartFightResponse : GameCommand<S2C_Challenge_Duel_Start_Fig
 	//-------------------------------------------------------------------------
 	protected override void Run(TcpClientSession session, S2C_Challenge_Duel_Start_Fight args)
 	{
-        if (args.res == NetResult.Result_Success)
+        if (args.res == NetResult.NR_OK)
             {
 			if (LobbyManager.IsValid()) 
 				LobbyManager.GetInstance().GetProtocolHandler().AckStartChallengePVP(args);

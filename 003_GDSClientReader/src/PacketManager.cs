@@ -767,7 +767,7 @@ public class PacketManager<T> where T : CommandBase
 			// replaced without being closed.
 			CloseSocket();
 
-            TcpSession = new AsyncTcpSession(new IPEndPoint(IPAddress.Parse(_IP), ServerPort));
+            TcpSession = new AsyncTcpSession();
             if (TcpSession != null)
             {
                 NetTracer.SocketLog("Connecting IP : " + _IP + " Port : " + _Port);
@@ -779,7 +779,7 @@ public class PacketManager<T> where T : CommandBase
                     TcpSession.Closed += OnClosed;
                 TcpSession.Error += SocketEvent_OnErrored;
                 TcpSession.DataReceived += RecivePacket;
-                TcpSession.Connect();
+                TcpSession.Connect(new IPEndPoint(IPAddress.Parse(_IP), ServerPort));
             }
 		}
 		catch (Exception e)
@@ -817,7 +817,7 @@ public class PacketManager<T> where T : CommandBase
         {
             CloseSocket();
 
-            TcpSession = new AsyncTcpSession(new IPEndPoint(IPAddress.Parse(_IP), ServerPort));
+            TcpSession = new AsyncTcpSession();
             if (TcpSession != null)
             {
                 NetTracer.SocketLog("Connecting IP : " + _IP + " Port : " + _Port);
@@ -827,7 +827,7 @@ public class PacketManager<T> where T : CommandBase
                     TcpSession.Closed += OnClosed;
                 TcpSession.Error += SocketEvent_OnErrored;
                 TcpSession.DataReceived += RecivePacket;
-                TcpSession.Connect();
+                TcpSession.Connect(new IPEndPoint(IPAddress.Parse(_IP), ServerPort));
             }
         }
         catch (Exception e)

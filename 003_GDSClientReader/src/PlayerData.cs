@@ -205,16 +205,16 @@ public class PlayerData
     {
         switch (assetType)
         {
-            case GameAssetType.GameAssetType_Energy:
+            case GameAssetType.GAT_BATTERY:
                 SetPlayerBetteryCount(GDE_BatteryType.GDE_BatteryType_Battery, (int)iValue);
                 break;                
-            case GameAssetType.GameAssetType_Gold:
+            case GameAssetType.GAT_GOLD:
                 SetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold, (int)iValue);
                 break;
-            case GameAssetType.GameAssetType_Gem:
+            case GameAssetType.GAT_TEARGEM:
                 SetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem, (int)iValue);
                 break;
-            case GameAssetType.GameAssetType_AutoStage:
+            case GameAssetType.GAT_SWEEPTICKET:
                 SetPlayerCurrency(GDE_PriceType.GDE_PriceType_AutoStage, (int)iValue);
                 break;
         }
@@ -650,6 +650,7 @@ public class PlayerData
 
     public enum Event_Type
     {
+        ET_None = 0,                        // 이벤트 없음
         ET_Item_Give = 1,                   // 아이템 지급
         ET_NormalStageGold = 2,             // 일반 스테이지 골드 지급량
         ET_NormalStageExp = 3,              // 일반 스테이지 경지치 지급량
@@ -2251,7 +2252,7 @@ public class PlayerData
     public int OpenedChapterID = 1;
 	public int LastClearStageID = 0;                        // 마지막으로 클리어한 스테이지 
     public GDE_StageMode SelectedStageMode = GDE_StageMode.GDE_StageMode_Easy;
-    public GDE_DungeonType SelectedDungeonType = GDE_DungeonType.GDE_DungeonType_Normal;
+    public GDE_DungeonType SelectedDungeonType = GDE_DungeonType.GDE_DungeonType_Story;
     private List<int> BossDropItems = new List<int>();
     private List<StageRewardData> StageRewards_Gotcha = new List<StageRewardData>();
     public int Select_Gotcha_RewardCount = 0;
@@ -2310,21 +2311,21 @@ public class PlayerData
         {
             // Only item, gem and gold rewards are kept, in server order; gems map to Tear and
             // other reward types are dropped.
-            if (rewards[i].type == GameAssetType.GameAssetType_Item) // 아이템일 경우
+            if (rewards[i].type == GameAssetType.GAT_ITEM) // 아이템일 경우
             {
                 StageRewardData temp = new StageRewardData();
                 temp.Type = StageRewardType.Item;
                 temp.Value = rewards[i].value;
                 StageRewards_Gotcha.Add(temp);
             }
-            else if (rewards[i].type == GameAssetType.GameAssetType_Gem) // 보석일 경우
+            else if (rewards[i].type == GameAssetType.GAT_TEARGEM) // 보석일 경우
             {
                 StageRewardData temp = new StageRewardData();
                 temp.Type = StageRewardType.Tear;
                 temp.Value = rewards[i].value;
                 StageRewards_Gotcha.Add(temp);
             }
-            else if (rewards[i].type == GameAssetType.GameAssetType_Gold) // 금화인 경우
+            else if (rewards[i].type == GameAssetType.GAT_GOLD) // 금화인 경우
             {
                 StageRewardData temp = new StageRewardData();
                 temp.Type = StageRewardType.Gold;

@@ -1,10 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using NetworkData;
-using Bratador;
-using GDE_ClientDefine;
 using GDS_ClientDefine;
-using Aperture.M2U.Layout;
 #if M2U_RENEWAL
 using Aperture.M3U.Layout;
 #endif

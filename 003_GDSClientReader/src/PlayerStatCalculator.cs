@@ -663,13 +663,13 @@ public class PlayerStatCalculator
         AP_Avg = cal_Atk_BySetData();
         AP_Min = cal_Atk( lv_Stat.Base_Attack, 
                             mainOptionValues[(int)E_AptitudeType.ATK].get() * _weaponMin,
-                            passiveValues[(int)GDE_SK_Passive.Passive_Ap_Up].get(),
-                            metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Ap_Up].get() );
+                            passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack].get(),
+                            metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Detail].get() );
 
         AP_Max = cal_Atk( lv_Stat.Base_Attack, 
                             mainOptionValues[(int)E_AptitudeType.ATK].get() * _weaponMax,
-                            passiveValues[(int)GDE_SK_Passive.Passive_Ap_Up].get(),
-                            metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Ap_Up].get() );
+                            passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack].get(),
+                            metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Detail].get() );
 
         DP = cal_Def_BySetData();
         HP_Max = cal_Hp_BySetData();
@@ -703,7 +703,7 @@ public class PlayerStatCalculator
 
     private float cal_Atk_BySetData()
     {
-        return cal_Atk( lv_Stat.Base_Attack, mainOptionValues[(int)E_AptitudeType.ATK].get(), passiveValues[(int)GDE_SK_Passive.Passive_Ap_Up].get(), metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Ap_Up].get());
+        return cal_Atk( lv_Stat.Base_Attack, mainOptionValues[(int)E_AptitudeType.ATK].get(), passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack].get(), metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Detail].get());
     }
 
     // 방어력 수치 계산
@@ -714,7 +714,7 @@ public class PlayerStatCalculator
 
     private float cal_Def_BySetData()
     {
-        return cal_Def( lv_Stat.Base_Defence, mainOptionValues[(int)E_AptitudeType.DEF].get(), passiveValues[(int)GDE_SK_Passive.Passive_Dp_Up].get(), metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Dp_Up].get());
+        return cal_Def( lv_Stat.Base_Defence, mainOptionValues[(int)E_AptitudeType.DEF].get(), passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseDefence].get(), metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Agility].get());
     }
 
     // 체력 수치 계산
@@ -727,7 +727,7 @@ public class PlayerStatCalculator
 
     private float cal_Hp_BySetData()
     {
-        return cal_Hp( lv_Stat.Base_MHP, subOptionValues[(int)GDE_AvilType.Avil_Hp_Rate].get(), passiveValues[(int)GDE_SK_Passive.Passive_Mhp_Up].get(), metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Mhp_Up].get());
+        return cal_Hp( lv_Stat.Base_MHP, subOptionValues[(int)GDE_AvilType.Avil_Hp_Rate].get(), passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseMaxHP].get(), metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Strength].get());
     }
 
     // 스테미너(근력) 수치 계산
@@ -740,7 +740,7 @@ public class PlayerStatCalculator
 
     private float cal_Sp_BySetData()
     {
-        return cal_Sp( lv_Stat.Base_MST, subOptionValues[(int)GDE_AvilType.Avil_St_Rate].get(), passiveValues[(int)GDE_SK_Passive.Passive_Mst_Up].get(), metaforceValues[(int)GDE_MetaForceSkill.MetaForce_Mst_Up].get());
+        return cal_Sp( lv_Stat.Base_MST, subOptionValues[(int)GDE_AvilType.Avil_St_Rate].get(), passiveValues[(int)GDE_SK_Passive.GDE_SK_Passive_IncreaseStamina].get(), metaforceValues[(int)GDE_MetaForceSkill.GDE_MetaForceSkill_Consentration].get());
     }
 
 

@@ -386,7 +386,7 @@ public class PlayerStateComboBase : PlayerState_Base
 
 					if (false == bLowStamina)
 					{
-						if (_ComboInfo.Skill.DOT_Type != GDE_SkillDOT.NOTDEFINED)
+						if (_ComboInfo.Skill.DOT_Type != GDE_DOT_Type.GDE_DOT_None)
 						{
 							// Damage over time is applied once, on the final hit of the step only.
 							if( CurHitNo+1 == TotalHitCount )

@@ -129,7 +129,7 @@ public class PlayerState_Base : CharacterStateBase
 		return null;
 	}
 
-	protected void CreateHitSound(int nFreshHitCount, int nMetalHitCount, int nRockHitCount, int nSkillID)
+	protected void CreateHitSound(int nFreshHitCount, int nMetalHitCount, int nRockHitCount, int nSkillID = 0)
 	{
 		if (nFreshHitCount > 0)
 		{

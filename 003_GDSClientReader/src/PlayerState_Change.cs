@@ -87,7 +87,7 @@ public class PlayerState_Change : PlayerState_Base
 		if (GetAllAroundCharacter_CheckHit(15.0f, 360.0f, ref _TmpMonsterList) > 0)
 		{
 			GoCamShake();
-			if (skill_effect_type != GDE_SkillEffect.NOTDEFINED)
+			if (skill_effect_type != GDE_SkillEffect.GDE_SKT_None)
 			{
 				int nDamageTotal = 0;
 				for (int i = 0; i < _TmpMonsterList.Count; ++i)

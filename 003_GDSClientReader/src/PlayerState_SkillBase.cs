@@ -184,7 +184,7 @@ public class PlayerState_SkillBase : PlayerState_Base
         GDS_ClientDefine.GDS_PlayerActiveSkill db_skill = GameDB.GetInstance().FindPlayerActiveSkill(SkillID);
         if (db_skill != null)
         {
-            if (db_skill.SkillLevelEffect_1 != GDE_SK_Active.GDE_SK_ACTIVE_NONE)
+            if (db_skill.SkillLevelEffect_1 != GDE_SK_Active.GDE_SK_ACTIVE_None)
             {
                 ActiveSkillEffectProcessor proc = ActiveSkillEffectProcessor_Factory.CreateProcessor(db_skill.SkillLevelEffect_1);
                 if (proc != null)
@@ -193,7 +193,7 @@ public class PlayerState_SkillBase : PlayerState_Base
                     _ActiveSkillProcessors.Add(proc);
                 }
             }
-            if (db_skill.SkillLevelEffect_2 != GDE_SK_Active.GDE_SK_ACTIVE_NONE)
+            if (db_skill.SkillLevelEffect_2 != GDE_SK_Active.GDE_SK_ACTIVE_None)
             {
                 ActiveSkillEffectProcessor proc = ActiveSkillEffectProcessor_Factory.CreateProcessor(db_skill.SkillLevelEffect_2);
                 if (proc != null)
@@ -202,7 +202,7 @@ public class PlayerState_SkillBase : PlayerState_Base
                     _ActiveSkillProcessors.Add(proc);
                 }
             }
-            if (db_skill.SkillLevelEffect_3 != GDE_SK_Active.GDE_SK_ACTIVE_NONE)
+            if (db_skill.SkillLevelEffect_3 != GDE_SK_Active.GDE_SK_ACTIVE_None)
             {
                 ActiveSkillEffectProcessor proc = ActiveSkillEffectProcessor_Factory.CreateProcessor(db_skill.SkillLevelEffect_3);
                 if (proc != null)
@@ -365,7 +365,7 @@ public class PlayerState_SkillBase : PlayerState_Base
                     // that are Character instances.
                     if (_char != null)
                     {
-						if(_UseFinalDamageRatioBuff != GDE_SK_Active.GDE_SK_ACTIVE_NONE)
+						if(_UseFinalDamageRatioBuff != GDE_SK_Active.GDE_SK_ACTIVE_None)
 						{
 							AddTargetFinalDamageRatioBuff(_char);
 						}
@@ -489,7 +489,7 @@ public class PlayerState_SkillBase : PlayerState_Base
     /// </summary>
     protected void AddTargetFinalDamageRatioBuff(Character target)
     {
-        if (_UseFinalDamageRatioBuff == GDE_SK_Active.GDE_SK_ACTIVE_NONE)
+        if (_UseFinalDamageRatioBuff == GDE_SK_Active.GDE_SK_ACTIVE_None)
         {
             return;
         }

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Mist;
+using TreasureDiscoveryShipData = Mist.TreasureDiscoveryShipData;
 using Mist.Common;
 
 public partial class ProtocolHandler
@@ -10,7 +11,7 @@ public partial class ProtocolHandler
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
 
-        if( data.res != NetResult.Result_Success )
+        if( data.res != NetResult.NR_OK )
         {
             //실패!
             ClientNetworkManager.GetInstance().ShowNetError( data.res, "Process_SkillUp_Passive" );
@@ -29,7 +30,7 @@ public partial class ProtocolHandler
             {
                 for( int index = 0; index < data.player_asset.Count; index++ )
                 {
-                    switch( data.player_asset[index].price_type )
+                    switch( (GDE_PriceType)data.player_asset[index].price_type )
                     {
                         case GDE_PriceType.GDE_PriceType_Gold:
                             iChangedGold += PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_Gold, false );
@@ -41,7 +42,7 @@ public partial class ProtocolHandler
                             iChangedCashGem += PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_CashGem, true );
                             break;
                     }
-                    PlayerData.gPlayerData.SetPlayerCurrency( data.player_asset[index].price_type, data.player_asset[index].price_value );
+                    PlayerData.gPlayerData.SetPlayerCurrency( (GDE_PriceType)data.player_asset[index].price_type, data.player_asset[index].price_value );
                 }
             }
             bool bSuccess = PlayerData.gPlayerData.Skill_LevelUp_Passive( (ulong)data.Target_SkillSerail );
@@ -66,7 +67,7 @@ public partial class ProtocolHandler
                             {
                                 for( int index = 0; index < data.player_asset.Count; index++ )
                                 {
-                                    switch( data.player_asset[index].price_type )
+                                    switch( (GDE_PriceType)data.player_asset[index].price_type )
                                     {
                                         case GDE_PriceType.GDE_PriceType_Gold:
                                             iChangedGold -= PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_Gold, false );
@@ -107,7 +108,7 @@ public partial class ProtocolHandler
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
 
-        if( data.res != NetResult.Result_Success )
+        if( data.res != NetResult.NR_OK )
         {
             //실패!
             ClientNetworkManager.GetInstance().ShowNetError( data.res, "Process_SkillUp_Active" );
@@ -121,7 +122,7 @@ public partial class ProtocolHandler
             {
                 for( int index = 0; index < data.player_asset.Count; index++ )
                 {
-                    switch( data.player_asset[index].price_type )
+                    switch( (GDE_PriceType)data.player_asset[index].price_type )
                     {
                         case GDE_PriceType.GDE_PriceType_Gold:
                             iChangedGold += PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_Gold, false );
@@ -133,7 +134,7 @@ public partial class ProtocolHandler
                             iChangedCashGem += PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_CashGem, true );
                             break;
                     }
-                    PlayerData.gPlayerData.SetPlayerCurrency( data.player_asset[index].price_type, data.player_asset[index].price_value );
+                    PlayerData.gPlayerData.SetPlayerCurrency( (GDE_PriceType)data.player_asset[index].price_type, data.player_asset[index].price_value );
                 }
             }
 
@@ -161,7 +162,7 @@ public partial class ProtocolHandler
                     {
                         for( int index = 0; index < data.player_asset.Count; index++ )
                         {
-                            switch( data.player_asset[index].price_type )
+                            switch( (GDE_PriceType)data.player_asset[index].price_type )
                             {
                                 case GDE_PriceType.GDE_PriceType_Gold:
                                     iChangedGold -= PlayerData.gPlayerData.GetPlayerCurrency( GDE_PriceType.GDE_PriceType_Gold, false );
@@ -177,7 +178,7 @@ public partial class ProtocolHandler
                     }
 
                     ZENNOBEX_Mist.instance.Log_SkillUpgrade(
-                        UI_Helper.GetActiveSkillOwnedClass( (Mist.GDE_SK_Active)PlayerData.gPlayerData.Skill_FindMyActive((ulong)data.Target_SkillSerail).TypeID ).ToString()
+                        UI_Helper.GetActiveSkillOwnedClass( (GDE_SK_Active)PlayerData.gPlayerData.Skill_FindMyActive((ulong)data.Target_SkillSerail).TypeID ).ToString()
                         , levelSksillAcitveEffect.EffectID.ToString()
                         , PlayerData.gPlayerData.Skill_FindMyActive((ulong)data.Target_SkillSerail).Level
                         , iChangedGold
@@ -195,14 +196,14 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------
     public void Send_TrainCenter_EnterSystem()
     {
-        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_Train_Center_EnterSystem ); 
+        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_EnterTreasureDiscoveryShipSytem ); 
     }
 
     
     //-------------------------------------------------------------------------
     public void Send_TrainCenter_ExitSystem()
     {
-        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_Train_Center_ExitSystem );
+        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_ExitTreasureDiscoveryShipSytem );
     }
 
     //-------------------------------------------------------------------------
@@ -210,7 +211,7 @@ public partial class ProtocolHandler
     {
         C2S_EnterTreasureDiscoveryShip packet = new C2S_EnterTreasureDiscoveryShip();
         packet.shipType = iShipType;
-        ClientNetworkManager.GetInstance().Send<C2S_EnterTreasureDiscoveryShip>( C2S_Protocol.C2S_Train_Center_EnterShip, packet );
+        ClientNetworkManager.GetInstance().Send<C2S_EnterTreasureDiscoveryShip>( C2S_Protocol.C2S_EnterTreasureDiscoveryShip, packet );
         LobbyManager.GetInstance().ShowNetworkWait(true);
     }
 
@@ -218,7 +219,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------
     public void Send_TrainCenter_ExitShip( int iShipType )
     {
-        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_Train_Center_ExitShip );
+        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_ExitTreasureDiscoveryShip );
     }
 
     
@@ -229,7 +230,7 @@ public partial class ProtocolHandler
         packet.shipType = PlayerData.gPlayerData.TrainCenter_ShipType;
         packet.cabinID = PlayerData.gPlayerData.TrainCenter_CabinID;
         packet.certCRC = (int)new UUID( PlayerData.gPlayerData.EnterGame_CertKey ).CRC();
-        ClientNetworkManager.GetInstance().Send<C2S_OccupyShipCabin>( C2S_Protocol.C2S_Train_Center_OccupyCabin, packet );
+        ClientNetworkManager.GetInstance().Send<C2S_OccupyShipCabin>( C2S_Protocol.C2S_OccupyShipCabin, packet );
     }
 
     
@@ -239,7 +240,7 @@ public partial class ProtocolHandler
         C2S_RequestDuel packet = new C2S_RequestDuel();
         packet.shipType = PlayerData.gPlayerData.TrainCenter_ShipType;
         packet.cabinID = PlayerData.gPlayerData.TrainCenter_CabinID;
-        ClientNetworkManager.GetInstance().Send<C2S_RequestDuel>( C2S_Protocol.C2S_Train_Center_RequestDuel, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_RequestDuel>( C2S_Protocol.C2S_RequestDuel, packet ); 
         LobbyManager.GetInstance().ShowNetworkWait(true);
     }
 
@@ -256,7 +257,7 @@ public partial class ProtocolHandler
             OpponentID = PlayerData.gPlayerData.NetPlayerInfo.player_id;
         packet.winner_id = (bWin == true)? PlayerData.gPlayerData.PlayerInfo.AccountID : OpponentID ;
         packet.certCRC = (int)new UUID( PlayerData.gPlayerData.EnterGame_CertKey ).CRC();
-        ClientNetworkManager.GetInstance().Send<C2S_EndDuel>( C2S_Protocol.C2S_Train_Center_EndDuel, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_EndDuel>( C2S_Protocol.C2S_EndDuel, packet ); 
     }
     
     
@@ -267,7 +268,7 @@ public partial class ProtocolHandler
         packet.shipType = PlayerData.gPlayerData.TrainCenter_ShipType;
         packet.cabinID = PlayerData.gPlayerData.TrainCenter_CabinID;
         packet.certCRC = (int)new UUID( PlayerData.gPlayerData.EnterGame_CertKey ).CRC();
-        ClientNetworkManager.GetInstance().Send<C2S_AbandonDuel>( C2S_Protocol.C2S_Train_Center_AbandonDuel, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_AbandonDuel>( C2S_Protocol.C2S_AbandonDuel, packet ); 
     }
 
 
@@ -278,7 +279,7 @@ public partial class ProtocolHandler
         packet.shipType = PlayerData.gPlayerData.TrainCenter_ShipType;
         packet.cabinID = PlayerData.gPlayerData.TrainCenter_CabinID;
         packet.certCRC = (int)new UUID( PlayerData.gPlayerData.EnterGame_CertKey ).CRC();
-        ClientNetworkManager.GetInstance().Send<C2S_PlunderShipCabin>( C2S_Protocol.C2S_Train_Center_PlunderCabin, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_PlunderShipCabin>( C2S_Protocol.C2S_PlunderShipCabin, packet ); 
     }
 
     
@@ -289,7 +290,7 @@ public partial class ProtocolHandler
         packet.shipType = PlayerData.gPlayerData.TrainCenter_ShipType;
         packet.cabinID = PlayerData.gPlayerData.TrainCenter_CabinID;
         packet.certCRC = (int)new UUID( PlayerData.gPlayerData.EnterGame_CertKey ).CRC();
-        ClientNetworkManager.GetInstance().Send<C2S_SeizeShipCabin>( C2S_Protocol.C2S_Train_Center_SeizeCabin, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_SeizeShipCabin>( C2S_Protocol.C2S_SeizeShipCabin, packet ); 
     }
 
     
@@ -298,20 +299,20 @@ public partial class ProtocolHandler
     {
         C2S_GetOccupantInfo packet = new C2S_GetOccupantInfo();
         packet.occupantId = lOccupantId;
-        ClientNetworkManager.GetInstance().Send<C2S_GetOccupantInfo>( C2S_Protocol.C2S_Train_Center_GetOccupantInfo, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_GetOccupantInfo>( C2S_Protocol.C2S_GetOccupantInfo, packet ); 
     }
 
     
     //-------------------------------------------------------------------------    
     public void Send_TrainCenter_GetBlackList()
     {
-        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_Train_Center_GetBlackList );        
+        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_GetBlackList );        
     }
 
     //-------------------------------------------------------------------------    
     public void Send_TrainCenter_ResetTicket()
     {
-        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_Train_Center_ResetTicket );        
+        ClientNetworkManager.GetInstance().Send( C2S_Protocol.C2S_ResetShipTicket );        
     }
 
     //-------------------------------------------------------------------------    
@@ -319,7 +320,7 @@ public partial class ProtocolHandler
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
 
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             LobbyManager.GetInstance().GetTrainCenter().SetTrainCenterInfo( data.info );
         }
@@ -340,7 +341,7 @@ public partial class ProtocolHandler
     public void Process_TrainCenter_EnterShip( Mist.Common.S2C_EnterDiscoveryShipResponse data )
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             LobbyManager.GetInstance().GetTrainCenter().Ack_EnterShip( data.infos );
         }
@@ -362,7 +363,7 @@ public partial class ProtocolHandler
     {        
         LobbyManager.GetInstance().ShowNetworkWait(false);
         
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             LobbyManager.GetInstance().GetTrainCenter().SetTrainCenterInfo( data.info );
         }
@@ -377,18 +378,18 @@ public partial class ProtocolHandler
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
 
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS_MONSTER )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelAI )
         {
             PlayerData.gPlayerData.EnterGame_CertKey = data.certKey;
             LobbyManager.GetInstance().GetTrainCenter().ReadyForDuelWithMonster();
         }
-        else if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS_OCCUPANT )
+        else if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_DuelPlayer )
         {
             PlayerData.gPlayerData.EnterGame_CertKey = data.certKey;
             PlayerData.gPlayerData.NetPlayerInfo = data.occupant;
             LobbyManager.GetInstance().GetTrainCenter().ReadyForDuelWithOccupant();
         }
-        else if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.FAIL_OCCUPANT_NOT_TODAY)
+        else if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_InvalidOccupant)
         {
             LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo( UI_Window_PopUp.POPUP.Train_CanNotFight );
         }
@@ -402,7 +403,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------    
     public void Process_TrainCenter_EndDuel( Mist.Common.S2C_EndDuel data )
     {
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             if( GameController.GetInstance().gameStageMgr.CurStageState == StageManager.StageState.StageResult_Clear )
             {
@@ -430,7 +431,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------    
     public void Process_TrainCenter_AbandonDuel( Mist.Common.S2C_AbandonDuel data )
     {
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             GameController.GetInstance().GoToLobby( PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.None );
         }
@@ -443,7 +444,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------    
     public void Process_TrainCenter_OccupyShipCabin( Mist.Common.S2C_OccupyShipCabin data )
     {
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {            
         }
         else 
@@ -456,7 +457,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------    
     public void Process_TrainCenter_PlunderShipCabin( Mist.Common.S2C_PlunderShipCabin data )
     {
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {            
         }
         else 
@@ -468,7 +469,7 @@ public partial class ProtocolHandler
     //-------------------------------------------------------------------------    
     public void Process_TrainCenter_SeizeShipCabin( Mist.Common.S2C_SeizeShipCabin data )
     {
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
         }
         else 
@@ -481,7 +482,7 @@ public partial class ProtocolHandler
     public void Process_TrainCenter_GetOccupantInfo( Mist.Common.S2C_GetOccupantInfo data )
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             PlayerData.gPlayerData.NetPlayerInfo = data.occupant;
             LobbyManager.GetInstance().GetTrainCenter().RoomDetailInfo();
@@ -496,7 +497,7 @@ public partial class ProtocolHandler
     public void Process_TrainCenter_GetBlackList( Mist.Common.S2C_GetBlackList data )
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
-        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.SUCCESS )
+        if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
             LobbyManager.GetInstance().GetTrainCenter().SetBlackListInfo( data.blacklist );
         }
@@ -510,11 +511,11 @@ public partial class ProtocolHandler
     public void Process_TrainCenter_ResetTrainTicket( Mist.Common.S2C_ResetShipTicket data )
     {
         LobbyManager.GetInstance().ShowNetworkWait(false);
-        if( data.res == NetResult.Result_Success )
+        if( data.res == NetResult.NR_OK )
         {
             LobbyManager.GetInstance().GetLobbyUIMgr().RefreshAllOpenWindow();
         }
-        else if( data.res == NetResult.Result_Invalid_Tear )
+        else if( data.res == NetResult.NR_NotEnoughGem )
         {
             LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo( UI_Window_PopUp.POPUP.NotEnoughTear);
         }
@@ -529,7 +530,7 @@ public partial class ProtocolHandler
     {
         C2S_SaveTutorialIndex packet = new C2S_SaveTutorialIndex();
         packet.tutorial_index = PlayerData.gPlayerData.PlayerInfo.tutorialStep = tutoStepID;
-        ClientNetworkManager.GetInstance().Send<C2S_SaveTutorialIndex>( C2S_Protocol.C2S_Save_Tutorial_Index, packet ); 
+        ClientNetworkManager.GetInstance().Send<C2S_SaveTutorialIndex>( C2S_Protocol.C2S_SaveTutorialIndex, packet ); 
     }
 
     //-------------------------------------------------------------------------    

@@ -7,7 +7,7 @@ using UnityEngine;
 public class ReflectionDotBuff : Buff
 {
     // reflection dot
-    public GDE_DOT_Type                 DOT_Type = GDE_DOT_Type.GDE_DOT_Type_None;
+    public GDE_DOT_Type                 DOT_Type = GDE_DOT_Type.GDE_DOT_None;
     public float                        DOT_Damage = 0.0f;
     public float                        DOT_DamageMul;
     public float                        DOT_Duration = 0.0f;
@@ -40,7 +40,7 @@ public class ReflectionDotBuff : Buff
     {
         // Does nothing when the type is None, and does not stack on an attacker already under that
         // DOT type.
-        if (GDE_DOT_Type.GDE_DOT_Type_None != DOT_Type && false == Affecter.IsDotDamage(DOT_Type))
+        if (GDE_DOT_Type.GDE_DOT_None != DOT_Type && false == Affecter.IsDotDamage(DOT_Type))
         {
             Affecter.AddDotDemage(DOT_Type, DOT_DamageMul, DOT_Damage, DOT_Duration, 1, BeatableType.Beatable_Monster);
         }

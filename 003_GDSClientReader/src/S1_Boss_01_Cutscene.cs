@@ -97,7 +97,7 @@ public class S1_Boss_01_Cutscene : CutsceneTrigger
     }
     int GetCurMonster(GDE_StageMode curMode)
     {
-        int nMode = (int)GDE_StageMode.GDE_Stage;
+        int nMode = (int)GDE_StageMode.GDE_StageMode_Easy;
         // MonsterID is indexed by the stage mode's offset from GDE_Stage, one entry per mode.
         int iCurModeResult = (int)curMode - nMode;
         

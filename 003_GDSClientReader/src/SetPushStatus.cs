@@ -21,7 +21,7 @@ public class SetPushStatus : GameCommand<S2C_SetPushStatus>
     protected override void Run(TcpClientSession session, S2C_SetPushStatus args)
     {
         // On success the lobby handler takes the server's value as the push state.
-        if (args.res == NetResult.Success)
+        if (args.res == NetResult.NR_OK)
         {
             // 서버에서 받아온 값으로 푸시 상태 변경
             LobbyManager.GetInstance().GetProtocolHandler().Process_SetPushStatus(args);

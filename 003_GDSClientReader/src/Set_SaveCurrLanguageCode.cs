@@ -20,7 +20,7 @@ public class Set_SaveCurrLanguageCode : GameCommand<S2C_SaveCurrLanguageCode>
     protected override void Run(TcpClientSession session, S2C_SaveCurrLanguageCode args)
     {
         // A failed save is dropped silently, so the client keeps its earlier language state.
-        if (args.res == NetResult.Success)
+        if (args.res == NetResult.NR_OK)
         {
             LobbyManager.GetInstance().GetProtocolHandler().Process_SaveCurrLanguageCode(args);
         }

@@ -50,7 +50,7 @@ public class SkillManager_Base {
 	{
 		int ret = 0;
 		
-		if (type == GDE_SkillEffect.GDE_SKT_Nothing)
+		if (type == GDE_SkillEffect.GDE_SKT_None)
 			return ret;
 
 		if (IsOneShot(type))

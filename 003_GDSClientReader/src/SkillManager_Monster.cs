@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 
 /// <summary>
 /// Routes skill effects that land on a monster to its MonsterAI, and ticks the one monster skill's

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Aperture;
 
 /// <summary>
 /// Cooldown state for one of the player's three active skill slots. Acquired and cooldown are fixed

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using GDS_ClientDefine;
-using GDE_ClientDefine;
 
 /// <summary>
 /// Base for timed skill sub-effects; subclasses put per-frame work in OnUpdate, which runs only

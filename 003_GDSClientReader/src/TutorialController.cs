@@ -689,7 +689,7 @@ public class TutorialController : MonoBehaviour
 					tutoPanel.SetActiveTutorialStepGroup(curr_Tuto.StepGroup);
 					break;
 
-				case GDE_TutoScene.GDE_TutoScene_Battle:
+				case GDE_TutoScene.GDE_TutoScene_Ingame:
 					break;
 			}
 

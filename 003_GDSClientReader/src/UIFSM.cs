@@ -154,4 +154,16 @@ public class UIFSM
 			_NextStateID = InvalidStateID;
 		}
 	}
+
+	/// <summary>
+	/// Intro screen state IDs: the IntroUIManager.UIState value of each screen.
+	/// </summary>
+	public enum IntroUIState
+	{
+		FenretoTerms				= (int)IntroUIManager.UIState.FenretoTerms,
+		MistTitleTouch				= (int)IntroUIManager.UIState.MistTitleTouch,
+		MistResorceDownload			= (int)IntroUIManager.UIState.MistResorceDownload,
+		MistAccountCertification	= (int)IntroUIManager.UIState.MistAccountCertification,
+		Start						= (int)IntroUIManager.UIState.MistStart,
+	}
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using LitJson;
-using GameDBFormat;
 
 public class UIState_Gacha_Open : UIState_Gacha_Base
 {

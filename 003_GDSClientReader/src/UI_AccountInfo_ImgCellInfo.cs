@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 public class UI_AccountInfo_ImgCellInfo : MonoBehaviour {
 
 	public bool isClick;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
 
 public class UI_AccountInfo_ImgSelectPopup : MonoBehaviour {
 	
@@ -67,7 +66,7 @@ public class UI_AccountInfo_ImgSelectPopup : MonoBehaviour {
 		if( !ScrollImgs.ContainsKey( CurScrollImg ) )
 			ScrollImgs.Add( CurScrollImg, new ScrollItem() );
 
-		ImgScroll.Init( count+gap, new UIScrollView2.ChangeIndexDelegate( ChangeCallBack ), ScrollImgs[ CurScrollImg ], true );
+		ImgScroll.Init( count+gap, new UI_Window_Friend.ChangeIndexDelegate( ChangeCallBack ), ScrollImgs[ CurScrollImg ], true );
 	}
 	
 	void ChangeCallBack( UIListItem img, int index )

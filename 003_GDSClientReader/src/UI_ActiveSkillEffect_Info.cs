@@ -181,7 +181,7 @@ public class UI_ActiveSkillEffect_Info : MonoBehaviour
             {
                 // Gold upgrades go straight to the server, while gem upgrades go through a confirm
                 // popup in the window.
-                LobbyManager.GetInstance().GetProtocolHandler().Send_SkillUp_Active(skillinfo.Serial, Mist.Common.GameAssetType.GameAssetType_Gold);
+                LobbyManager.GetInstance().GetProtocolHandler().Send_SkillUp_Active(skillinfo.Serial, Mist.Common.GameAssetType.GAT_GOLD);
                 BtnEffSound(AudioClipManager.eEffectAudioClip.Normal_clip);
             }
         }
@@ -205,7 +205,7 @@ public class UI_ActiveSkillEffect_Info : MonoBehaviour
         if (enoughGem)
         {
             BtnEffSound(AudioClipManager.eEffectAudioClip.Normal_clip);
-            Window_SkillUp.On_ActiveSkillUpGrade_Popup(eSkillId, Mist.Common.GameAssetType.GameAssetType_Gem);
+            Window_SkillUp.On_ActiveSkillUpGrade_Popup(eSkillId, Mist.Common.GameAssetType.GAT_TEARGEM);
         }
         else
         {

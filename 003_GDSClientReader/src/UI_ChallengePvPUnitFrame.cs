@@ -197,7 +197,7 @@ public class UI_ChallengePvPUnitFrame : MonoBehaviour
                 int level = 0;
                 for (int i = 0; i < charDescs.Count; i++)
                 {
-                    foreach (Mist.NetworkData.MetaForceInfo metaInfo in charDescs[i].MetaForcesInfos)
+                    foreach (NetworkData.MetaForceInfo metaInfo in charDescs[i].MetaForcesInfos)
                     {
                         level += metaInfo.level;
                     }

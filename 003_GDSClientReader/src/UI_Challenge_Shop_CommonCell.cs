@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 
 public class UI_Challenge_Shop_CommonCell : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 
 /// <summary>
 /// Chapter card in the special-stage lobby: shows the daily open countdown, a team-level lock

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Protocol;
 
 /// <summary>
 /// Stage button in a chapter list. It is unlocked if the stage was cleared, if it is at or below

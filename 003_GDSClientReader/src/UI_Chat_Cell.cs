@@ -158,7 +158,7 @@ public class UI_Chat_Cell : MonoBehaviour
 
 					switch(eType) 
 					{	
-						case EventArg.EventType.FETCH_ITEM:
+						case EventArg.EventType.Evt_ItemLevelUp:
 							categoryLabel.GetComponent<UILabel>().text = GetStringCategoey(chatCategory);
 							nameLabel.GetComponent<UILabel>().text = string.Format("{0}{1}", GetBlankSpace(), ColoredMsg(COLOR_BLUE, UserName(cMsg)));
 							itemlabel.GetComponent<UILabel>().text = CheckItemInfo(cMsg);

@@ -188,7 +188,7 @@ public class UI_Chat_OneMode : MonoBehaviour {
                 // Only item-acquire events produce text. Other event types leave the line empty.
                 switch (eventType)
                 {
-                    case Mist.Common.EventArg.EventType.EventType_ItemAcquire:                   
+                    case Mist.Common.EventArg.EventType.Evt_ItemLevelUp:                   
                         temp = string.Format("{0}{1}{2}",
                             GetStringCategoey(_category),
                             GetBlankSpace(),

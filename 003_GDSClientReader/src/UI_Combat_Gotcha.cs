@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using LitJson;
-using GameDBFormat;
 
 /// <summary>
 /// Reward-card screen shown after a stage clear, driven by a UIFSM whose state ids are the UIState

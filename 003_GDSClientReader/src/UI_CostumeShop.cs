@@ -2,9 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using GDS_ClientDefine;
-using DefineLobbyUI;
+using static DefineLobbyUI;
 using NetworkData;
-using entity;
 
 /// <summary>
 /// Costume shop panel: keeps at most one selected weapon and one selected dress, previews them on
@@ -160,7 +159,7 @@ public class UI_CostumeShop : MonoBehaviour
 			List<GDE_ItemMainType> invenTypes = new List<GDE_ItemMainType>();
 			invenTypes.Add(GDE_ItemMainType.GDE_ItemMainType_Costume);
 			PlayerData.gPlayerData.Inven_GetAllUnequipedItemSerial_WithFilter(ref serials,
-				GDE_ClassType.GDE_Class_None, invenTypes);
+				GDE_ClassType.GDE_Class_None, invenTypes, null, false);
 			for (int i = 0; i < serials.Count; ++i)
 			{
 				if (PlayerData.gPlayerData.Inven_FindItem(serials[i]).isNew)

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using GDS_ClientDefine;
-using entity;
 using NetworkData;
 
 /// <summary>

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using PigeonCoopToolkit.Utillities;
-using MovieData;
 
 /// <summary>
 /// 컷신 트리거 정보를 활용하여 컷신 자막 및 컷신 이미지 뷰를 제어하는 클래스

@@ -355,7 +355,7 @@ public class UI_InventoryBag : UI_WindowLobbyBase
         if (ScrollItems.ContainsKey(CurScrollItem) == false)
             ScrollItems.Add(CurScrollItem, new ScrollItem());
 
-        ScrollView2.Init((CalcCount + Remainder), new UIScrollView2.ChangeIndexDelegate(ChangeCallback), ScrollItems[CurScrollItem], true);
+        ScrollView2.Init((CalcCount + Remainder), new UI_Window_Friend.ChangeIndexDelegate(ChangeCallback), ScrollItems[CurScrollItem], true);
     }
 
     public void UpdateItemCount()
@@ -630,7 +630,7 @@ public class UI_InventoryBag : UI_WindowLobbyBase
             {
                 // One item of Legend grade or higher switches the popup to the warning text. The
                 // loop then stops checking grades but keeps adding up count and price.
-                if (ItemDb.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Legend)
+                if (ItemDb.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Legendary)
                 {// 위험할때
                     IsDanger = true;
                 }

@@ -257,7 +257,7 @@ public class UI_ItemCellInfo : MonoBehaviour {
 
                 // Only equippable items with a class requirement get the restriction mark; while
                 // the ItemLevelUp window is open, it is always hidden.
-                if (db_Item.ItemEquipSlot != GDE_ItemEquipSlot.GDE_ItemEquipSlot_None && db_Item.Req_Class != GDE_ClassType.GDE_ClassType_None)
+                if (db_Item.ItemEquipSlot != GDE_EquipSlot.GDE_EquipSlot_None && db_Item.Req_Class != GDE_ClassType.GDE_ClassType_None)
                 {
                     UI_WindowLobbyBase tempWnd = LobbyManager.GetInstance().GetLobbyUIMgr().GetWindow(DefineLobbyUI.LobbyWindowID.ItemLevelUp);
                     if (tempWnd != null && tempWnd.IsOpen())
@@ -282,7 +282,7 @@ public class UI_ItemCellInfo : MonoBehaviour {
                         GDE_ClassType tempClass = LobbyManager.GetInstance().GetSelectedCharacter();
                         // Equippable here means the item has a slot and either no class
                         // requirement or the selected character's class.
-                        bool bEquipableClass = (db_Item.ItemEquipSlot != GDE_ItemEquipSlot.GDE_ItemEquipSlot_None) &&
+                        bool bEquipableClass = (db_Item.ItemEquipSlot != GDE_EquipSlot.GDE_EquipSlot_None) &&
                             (db_Item.Req_Class == GDE_ClassType.GDE_ClassType_None || db_Item.Req_Class == tempClass);
 
                         if (bEquipableClass)

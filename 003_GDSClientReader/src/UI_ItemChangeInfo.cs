@@ -282,7 +282,7 @@ public class UI_ItemChangeInfo : MonoBehaviour
             #region --- 초기화 됬을 경우 ---
             switch (lockMode)
             {
-                case PlayerData.MultiSelectLockMode.Normal:
+                case PlayerData.MultiSelectLockMode.None:
                     GameSoundManager.Play2DSound(GameSoundManager.E2D_SOUND.OpenWindow);
                     GDS_ClientDefine.GDS_Item item_db = GameDB.GetInstance().FindItem(changedItem.itemTypeID);
                     if (item_db != null)
@@ -304,7 +304,7 @@ public class UI_ItemChangeInfo : MonoBehaviour
                     }
                     break;
                 // In Check lock mode the bag is not opened.
-                case PlayerData.MultiSelectLockMode.Check:
+                case PlayerData.MultiSelectLockMode.Hold:
                     break;
             }
             #endregion

@@ -412,7 +412,7 @@ public class UI_ItemInfo_Main : MonoBehaviour
         }
 
         var item_rank = item_db.ItemRank;
-        if (item_rank == GDE_ItemRank.GDE_None)
+        if (item_rank == GDE_ItemRank.GDE_ItemRank_None)
         {
             label_ItemAct.gameObject.SetActive(false);
             return;

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NetworkData;
-using GDE.Global;
 
 /// <summary>
 /// Lobby window that feeds the selected inventory items into one piece of equipment. It previews
@@ -797,11 +796,11 @@ public class UI_ItemLevelUpWindow : UI_WindowLobbyBase
 			
 			result += add;
 			
-			// Non-material items of artifact grade or above trigger a confirmation before they are
+			// Non-material items of legendary grade trigger a confirmation before they are
 			// consumed.
 			if (isHaveArtifact == false
 			    && item_db.ItemMainType != GDE_ItemMainType.GDE_ItemMainType_Material
-			    && item_db.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Artifact)
+			    && item_db.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Legendary)
 			{
 				isHaveArtifact = true;
 			}

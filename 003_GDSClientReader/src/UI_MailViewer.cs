@@ -222,7 +222,7 @@ public class UI_MailViewer : MonoBehaviour
 						{
 							// 값에 따른 예외 처리.
 							// - Friend point
-							if( item.param1 == (int)GDE_PriceType.GDE_Price_Friendpoint){
+							if( item.param1 == (int)GDE_PriceType.GDE_PriceType_FriendPoint){
 								// If the friend-point reward would overflow, nothing is sent and
 								// the viewer stays open, because the return skips
 								// DeactiveMailViewer.

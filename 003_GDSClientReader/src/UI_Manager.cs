@@ -187,7 +187,7 @@ public class UI_Manager : MonoSingleton<UI_Manager>
 		return false;
 	}
 
-	public void SetPopUpInfo( string _mainText, string _subText, UI_Window_PopUp.EPopUpBtn _btnNum, EventDelegate.Callback _okBtnCallBack = null, EventDelegate.Callback _cancelBtnCallBack = null, EventDelegate.Callback _escBtnCallBack = null )
+	public void SetPopUpInfo( string _mainText, string _subText, UI_Window_PopUp.EPopUpBtn _btnNum = UI_Window_PopUp.EPopUpBtn.OneBtn, EventDelegate.Callback _okBtnCallBack = null, EventDelegate.Callback _cancelBtnCallBack = null, EventDelegate.Callback _escBtnCallBack = null )
 	{
 		if(popupUI != null)
 			popupUI.SetPopUp( _mainText , _subText , _btnNum , _okBtnCallBack , _cancelBtnCallBack , _escBtnCallBack );
@@ -683,6 +683,22 @@ public class UI_Manager : MonoSingleton<UI_Manager>
 			NetUI_Preloader.SetActive(false);
 	}
 
+	/// <summary>
+	/// The preloader over the connect screen mask, so nothing behind it takes a touch while a
+	/// reply is awaited.
+	/// </summary>
+	public void NetUI_ShowPreloader_Black()
+	{
+		NetUI_ShowPreloader();
+		NetUI_ShowConnectServerScreenMask();
+	}
+
+	public void NetUI_HidePreloader_Black()
+	{
+		NetUI_HidePreloader();
+		NetUI_HideConnectServerScreenMask();
+	}
+
 	public void NetUI_ShowWaitMsg()
 	{
 		if (NetUI_WaitMsg)
@@ -786,6 +802,18 @@ public class UI_Manager : MonoSingleton<UI_Manager>
 	{
 		if (ENMSDK_LogViewer)
 			ENMSDK_LogViewer.SetActive(true);
+	}
+
+	/// <summary>
+	/// The SOLVAVIO log viewer of the UI root; a root without one shows the network log viewer.
+	/// </summary>
+	public void SOLVAVIO_ShowLogViewer()
+	{
+		Transform viewer = (UIRoot != null) ? UIRoot.transform.FindChild("SOLVAVIO_LogViewer") : null;
+		if (viewer != null)
+			viewer.gameObject.SetActive(true);
+		else
+			NetUI_ShowLogViewer();
 	}
 
 	public void ShowCheatLog(UI_ShowCheatLog.CheatLog cheatType)

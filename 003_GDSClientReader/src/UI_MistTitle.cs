@@ -98,8 +98,8 @@ public class UI_MistTitle : MonoBehaviour {
         if (PatchMgr != null) {
             // Stays in ZoneSet, retrying every frame, until the client config has arrived with a
             // non-empty zone.
-            if (PatchMgr.ClientConf != null && !string.IsNullOrEmpty(PatchMgr.ClientConf.fenretoSZone)) {
-		        MonoSingleton<ZENNOBEX_Mist>.instance.NMSetSZone(PatchMgr.ClientConf.fenretoSZone);
+            if (PatchMgr.ClientConf != null && !string.IsNullOrEmpty(PatchMgr.ClientConf.netmarbleSZone)) {
+		        MonoSingleton<ZENNOBEX_Mist>.instance.NMSetSZone(PatchMgr.ClientConf.netmarbleSZone);
 			    eState = ESingInState.CreateSession;
             }
 		}

@@ -59,7 +59,7 @@ public class UI_OccupyRewardItemIcon : MonoBehaviour {
 			if(dbData != null){
 				// Stackable items with no equip slot show their count, while equippable items show
 				// their rank instead, because they do not stack.
-				if(dbData.ItemEquipSlot == GDE_PlayerEquipSlot.GDE_PlayerEquipSlot_None){
+				if(dbData.ItemEquipSlot == GDE_EquipSlot.GDE_EquipSlot_None){
 					_stackLabel.text = itemValue.ToString();
 				}else{
 					// This hides the stack label for good on this icon; only ActiveCenterIcon

@@ -1,8 +1,5 @@
 using UnityEngine;
-using Aperture;
 using NetworkData;
-using GDSM_Dungeon_;
-using GDE_ServerResult_;
 
 /// <summary>
 /// Shows the open or closed look of a feature based on the player's account level against the level

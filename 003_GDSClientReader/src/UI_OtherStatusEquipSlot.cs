@@ -1,6 +1,5 @@
 using UnityEngine;
 using NetworkData;
-using Protocol;
 
 /// <summary>
 /// One equipment slot on another player's status panel; it shows that player's item for PartSlot,

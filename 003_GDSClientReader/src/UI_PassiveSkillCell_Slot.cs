@@ -1,6 +1,4 @@
 using UnityEngine;
-using AccountData;
-using AssetBundles;
 
 /// <summary>
 /// One passive skill cell. Shows the icon, "level / 30" or a MAX label, and a plus mark when the

@@ -63,7 +63,7 @@ public class UI_PassiveSkillInfo : MonoBehaviour
 	// 포커싱 슬롯으로 지정된 정보를 기반으로 뷰 정보를 업데이트 한다.
 	private void RefreshPassiveSkillInfo()
 	{
-		if( Selected_PassiveSkill != GDE_SK_Passive.GDE_SK_Passive_NONE )
+		if( Selected_PassiveSkill != GDE_SK_Passive.GDE_SK_Passive_None )
 		{
 			PassiveSkill_Info.SetPassiveSkillID( Selected_PassiveSkill );
 		}

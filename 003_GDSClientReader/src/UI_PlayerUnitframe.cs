@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Overlay for the active fighter: portrait, HP, stamina and EXP bars, start buffs and the ambush

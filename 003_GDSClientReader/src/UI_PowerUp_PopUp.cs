@@ -1,5 +1,4 @@
 using UnityEngine;
-using GDE.Global;
 
 /// <summary>
 /// Popup showing whether a power-up succeeded; each optional field is null-checked.

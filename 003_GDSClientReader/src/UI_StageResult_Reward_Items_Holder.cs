@@ -160,9 +160,9 @@ public class UI_StageResult_Reward_Items_Holder : MonoBehaviour {
     {
         if (_itemInfo != null)
         {
-            // Only holders set through SetItemInfo have _itemInfo, so grade S and above effects
+            // Only holders set through SetItemInfo have _itemInfo, so legendary grade effects
             // appear only for stage and special-stage drops.
-            if ((int)_itemInfo.DB_ItemInfo.ItemGrade >= (int)GDE_ItemGrade.GDE_ItemGrade_S)
+            if ((int)_itemInfo.DB_ItemInfo.ItemGrade >= (int)GDE_ItemGrade.GDE_ItemGrade_Legendary)
             {
                 gradeObj.SetActive(true);
             }

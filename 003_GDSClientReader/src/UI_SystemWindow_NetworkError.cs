@@ -11,12 +11,12 @@ public class UI_SystemWindow_NetworkError : MonoBehaviour
     public UILabel label_Content;
 
     string msg;
-    NetResult net_result = NetResult.OK;
+    NetResult net_result = NetResult.NR_OK;
 
     public void SetNetworkResultMsg(NetResult net_error)
     {
 
-        if( NetResult.OK != net_result)
+        if( NetResult.NR_OK != net_result)
         {
             msg = net_error.ToString();
             label_Content.text = msg;
@@ -30,20 +30,10 @@ public class UI_SystemWindow_NetworkError : MonoBehaviour
     public void OnConfirm()
     {
 		gameObject.SetActive(false);
-	
-        if (net_result == NetResult.Err_DisConnect)
-        {
-			MonoSingleton<UI_Manager>.instance.OnApplicationQuit();
-		}
     }
 
     string GetErrorMsg()
     {
-        if (net_result == NetResult.Err_DisConnect)
-        {
-            return "서버와 접속이 완전히 종료 되었습니다. 게임을 다시 실행해 주십시요";
-        }
-        
         return net_result.ToString();
     }
 }

@@ -1,4 +1,3 @@
-using UIDefine;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Mist;
-using Protocol;
+using TreasureDiscoveryShipData = Mist.TreasureDiscoveryShipData;
 using UnityEngine;
 
 /// <summary>
@@ -88,14 +88,14 @@ public class UI_TrainCenter_BlackList : MonoBehaviour
             {
                 ScrollItems[CurScrollItem] = newItem;
                 ScrollView2.Init(count + fill_in_count,
-                    new UIScrollView2.ChangeIndexDelegate(ChangeCallback),
+                    new UI_Window_Friend.ChangeIndexDelegate(ChangeCallback),
                     ScrollItems[CurScrollItem], true);
             }
         }
         else if (null != ScrollItems[CurScrollItem])
         {
             ScrollView2.Init(count + fill_in_count,
-                new UIScrollView2.ChangeIndexDelegate(ChangeCallback),
+                new UI_Window_Friend.ChangeIndexDelegate(ChangeCallback),
                 ScrollItems[CurScrollItem], true);
         }
     }

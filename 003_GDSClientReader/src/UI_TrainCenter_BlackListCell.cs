@@ -1,4 +1,5 @@
 using Mist;
+using TreasureDiscoveryShipData = Mist.TreasureDiscoveryShipData;
 using UnityEngine;
 
 public class UI_TrainCenter_BlackListCell : MonoBehaviour

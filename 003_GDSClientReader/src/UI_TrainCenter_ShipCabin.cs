@@ -71,20 +71,20 @@ public class UI_TrainCenter_ShipCabin : MonoBehaviour
 		}
 		if( null != name )
 		{
-			name.text = _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY ? "Empty" : _CabinInfo.occupantName;
+			name.text = _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void ? "Empty" : _CabinInfo.occupantName;
 		}
 		
 		if(IconShield != null)
 		{
 			// Shield icon shows only for SHIELDED; occupied but unshielded cabins hide it.
-			IconShield.SetActive(_CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SHIELDED);
+			IconShield.SetActive(_CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Protection);
 		}
 		
 		if(IconInfomation.Length > 0)
 		{
 			for(int i = 0; i < IconInfomation.Length; ++i)
 			{
-				IconInfomation[i].SetActive(_CabinInfo.status != Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY);
+				IconInfomation[i].SetActive(_CabinInfo.status != Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void);
 			}
 		}
 		
@@ -93,7 +93,7 @@ public class UI_TrainCenter_ShipCabin : MonoBehaviour
 		bTimeUpdate = true;
 		
 		Btn.gameObject.SetActive( true );
-		if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY )
+		if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void )
 		{
 			if(BtnLabel != null) BtnLabel.text = "공격";
 		}
@@ -111,7 +111,7 @@ public class UI_TrainCenter_ShipCabin : MonoBehaviour
 	/// </summary>
 	public void BtnEvent()
 	{
-		if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY )
+		if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void )
 		{
 			if( LobbyManager.GetInstance().GetTrainCenter().CheckTrainTicket() )
 			{
@@ -136,7 +136,7 @@ public class UI_TrainCenter_ShipCabin : MonoBehaviour
 		{
 			// Empty cabins have no countdown, so the label is hidden once and the per-frame update
 			// stops.
-			if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY )
+			if( _CabinInfo.status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void )
 			{
 				bTimeUpdate = false;
 				time.gameObject.SetActive( false );

@@ -116,7 +116,7 @@ public class UI_TrainCenter_ShipRooms : MonoBehaviour {
 				{
 					for( int i = 0; i < tempdata.Count; ++i )
 					{
-						if( tempdata[i].status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.EMPTY )
+						if( tempdata[i].status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Void )
 						{
 							cabin_list.Add( tempdata[i] );
 						}
@@ -127,7 +127,7 @@ public class UI_TrainCenter_ShipRooms : MonoBehaviour {
 					// The Occupiable filter keeps OCCUPIED cabins, not EMPTY ones.
 					for( int i = 0; i < tempdata.Count; ++i )
 					{
-						if( tempdata[i].status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.OCCUPIED )
+						if( tempdata[i].status == Mist.TreasureDiscoveryShipData.ShipCabinStatus.SCS_Occupation )
 						{
 							cabin_list.Add( tempdata[i] );
 						}

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using AccountData;
-using AssetBundles;
 /// <summary>
 /// Skill window with three class tabs for active skills and tab 3 for shared passive skills. It
 /// also owns the upgrade popup, the tooltips and the level-up animations.

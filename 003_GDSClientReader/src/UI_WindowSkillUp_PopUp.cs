@@ -1,5 +1,4 @@
 using UnityEngine;
-using AssetBundles;
 
 /// <summary>
 /// Upgrade confirmation popup shared by active and passive skills. It keeps the skill ID as an int
@@ -16,7 +15,7 @@ public class UI_WindowSkillUp_PopUp : MonoBehaviour
 
     [SerializeField] private UI_WindowSkillUp	skillup;
 
-    Mist.Common.GameAssetType _AssetType = Mist.Common.GameAssetType.MAIN;
+    Mist.Common.GameAssetType _AssetType = default(Mist.Common.GameAssetType);
 
     void Start()
     {

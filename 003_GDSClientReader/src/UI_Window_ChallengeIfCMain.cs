@@ -308,7 +308,7 @@ public class UI_Window_ChallengeIfCMain : UI_WindowLobbyBase
                     // Your own entry is added with the friend list so you are ranked among friends
                     // by the same score.
                     list_net_FriendInfos.Add(new NetworkData.FriendInfo(
-                        PlayerData.gPlayerData, (System.UInt32)(0),
+                        PlayerData.gPlayerData, (int)(0),
                         NetIfCInfo.MyIfCInfo.score,
                         0));
 
@@ -364,7 +364,7 @@ public class UI_Window_ChallengeIfCMain : UI_WindowLobbyBase
             int itemCount = Mathf.Max( NetIfCInfo.IfCRankList.Count, MAX_SLOT_ALL_LINE );
 			// The last argument is false right after a page request, so the view keeps its
 			// position while rows are appended.
-			ScrollView2.Init( itemCount, new UIScrollView2.ChangeIndexDelegate( ChangeCallback ), curItem, !UpdateItemsForNextPage );
+			ScrollView2.Init( itemCount, new UI_Window_Friend.ChangeIndexDelegate( ChangeCallback ), curItem, !UpdateItemsForNextPage );
 			ScrollView2.onVerticalScrollMovement = onMovementScrollCallBack;
             UpdateItemsForNextPage = false;
             break;
@@ -392,7 +392,7 @@ public class UI_Window_ChallengeIfCMain : UI_WindowLobbyBase
             }
 
             int itemCount_Fri = Mathf.Max(list_net_FriendInfos.Count, MAX_SLOT_ALL_LINE);
-            FriendScollView.Init(itemCount_Fri, new UIScrollView2.ChangeIndexDelegate(ChangeCallBack_Fri), curItem_Fri, !UpdateItemsForNextPage_Fri);
+            FriendScollView.Init(itemCount_Fri, new UI_Window_Friend.ChangeIndexDelegate(ChangeCallBack_Fri), curItem_Fri, !UpdateItemsForNextPage_Fri);
             FriendScollView.onVerticalScrollMovement = onMovementScrollCallBack_Fri;
             UpdateItemsForNextPage_Fri = false;
             break;
@@ -588,7 +588,7 @@ public class UI_Window_ChallengeIfCMain : UI_WindowLobbyBase
         if (null != NetIfCInfo.MyIfCInfo)
         {
             list_net_FriendInfos.Add(new NetworkData.FriendInfo(
-                PlayerData.gPlayerData, (System.UInt32)(0),
+                PlayerData.gPlayerData, (int)(0),
                 NetIfCInfo.MyIfCInfo.score,
                 0));
 

@@ -1,5 +1,4 @@
 using Mist.Common;
-using Protocol;
 using System;
 using UnityEngine;
 

@@ -470,7 +470,7 @@ public class UI_Window_ChallengeRaidMain : UI_WindowLobbyBase
         {
             // Raid drops need inventory room, so entry is blocked quietly when the inventory would
             // overflow.
-            if (!PlayerData.gPlayerData.Inven_CheckOverflowInvenCount(isSell: true, showPopup: false, item_drop_kind_count: 0))
+            if (!PlayerData.gPlayerData.Inven_CheckOverflowInvenCount(_activeWarnningPopup: false, AddCount: 0))
                 return;
 
             ChallengeBtnEffSound(AudioClipManager.eEffectAudioClip.Enter_clip);

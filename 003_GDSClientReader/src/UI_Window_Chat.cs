@@ -405,7 +405,7 @@ public class UI_Window_Chat : UI_WindowLobbyBase
         // are hidden in ChangeCallBack_Chat.
         int tmpNum = Mathf.Max(CurAllChat.Count, MAX_SLOT_ALL_LINE);
 
-        scrollView2.Init(tmpNum, new UIScrollView2.ChangeIndexDelegate(ChangeCallBack_Chat), tmpScrollItem, true);
+        scrollView2.Init(tmpNum, new UI_Window_Friend.ChangeIndexDelegate(ChangeCallBack_Chat), tmpScrollItem, true);
         scrollView2.onVerticalScrollMovement = onMovementScrollCallBack;
         scrollView2.UpdatePosition();
         scrollView2.ResetPosition();

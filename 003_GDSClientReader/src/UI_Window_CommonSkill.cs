@@ -1,6 +1,4 @@
 using UnityEngine;
-using AccountData;
-using AssetBundles;
 
 /// <summary>
 /// Standalone shared-skill window. Its popup is opened directly, without the popup and callback

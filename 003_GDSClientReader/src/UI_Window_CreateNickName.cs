@@ -92,7 +92,7 @@ public class UI_Window_CreateNickName : UI_WindowLobbyBase
         // 2. 한국어가 들어가 있을때
         if (IsKoreanFilter(nickNameText))
         {
-            NickNameError(Mist.Common.NetResult.InvalidNickname);
+            NickNameError(Mist.Common.NetResult.NR_UnusableNickName);
             InitNickName();
             return;
         }
@@ -111,14 +111,14 @@ public class UI_Window_CreateNickName : UI_WindowLobbyBase
         // 최소 자리수보다 작을경우
         if (utf8Count < NAME_MINIMUM)
         {
-            NickNameError(Mist.Common.NetResult.NicknameSizeShort);
+            NickNameError(Mist.Common.NetResult.NR_NickNameLengthTooShort);
             InitNickName();
             return;
         }
         // 최대 자리수가 넘어갈 경우
         if (utf8Count > NAME_MAXIMUM)
         {
-            NickNameError(Mist.Common.NetResult.NicknameSizeLong);
+            NickNameError(Mist.Common.NetResult.NR_NickNameLengthTooLong);
             InitNickName();
             return;
         }
@@ -138,20 +138,20 @@ public class UI_Window_CreateNickName : UI_WindowLobbyBase
         switch (net_error)
         {
             // 닉네임 중복일 경우
-            case Mist.Common.NetResult.OverlappedNickname:
+            case Mist.Common.NetResult.NR_DuplicatedNickName:
                 ErrorMsg = Localization.Get("NICKNAME_OVERLAP");
                 break;
             // 네트워크
-            case Mist.Common.NetResult.NicknameKeyword:
+            case Mist.Common.NetResult.NR_UnusableNickName:
                 ErrorMsg = Localization.Get("CAN_NOT_USE_NICK_NAME");
                 break;
             // 16글자 초과일 경우
-            case Mist.Common.NetResult.NicknameSizeLong:
+            case Mist.Common.NetResult.NR_NickNameLengthTooLong:
                 ErrorMsg = Localization.Get("CREATE_NICKNAME_FAIL_2");
                 break;
 
             // 6글자 미만일 경우
-            case Mist.Common.NetResult.NicknameSizeShort:
+            case Mist.Common.NetResult.NR_NickNameLengthTooShort:
                 ErrorMsg = Localization.Get("CREATE_NICKNAME_FAIL_1");
                 break;
             default:

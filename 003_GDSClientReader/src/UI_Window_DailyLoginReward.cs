@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Daily login reward window. Slots are laid out once from the game DB for the player's login type,
@@ -225,8 +224,8 @@ public class UI_Window_DailyLoginReward : UI_WindowLobbyBase
                         // silently when the inventory would overflow, and it is retried on the
                         // next OnEnable.
                         if (!PlayerData.gPlayerData.Inven_CheckOverflowInvenCount(
-                                    isSell:true, showPopup:false, 
-                                    item_drop_kind_count:0))
+                                    _activeWarnningPopup: false,
+                                    AddCount: 0))
                             return;
 
                         LobbyManager.GetInstance().GetProtocolHandler().Send_DailyLoginReward(_dailyLoginCount );
@@ -248,13 +247,13 @@ public class UI_Window_DailyLoginReward : UI_WindowLobbyBase
         int login_value = 0;
         switch (loginType)
         {
-            case (int)(DefineLobbyUI.DailyLoginType.Welcome):
+            case (int)(GDE_DailyLogin.GDE_DailyLogin_New):
                 login_value = 100;
                 break;
-            case (int)(DefineLobbyUI.DailyLoginType.Normal):
+            case (int)(GDE_DailyLogin.GDE_DailyLogin_Normal):
                 login_value = 0;
                 break;
-            case (int)(DefineLobbyUI.DailyLoginType.Return):
+            case (int)(GDE_DailyLogin.GDE_DailyLogin_Return):
                 login_value = 200;
                 break;
             default:

@@ -213,7 +213,7 @@ public class UI_Window_EquipItemDesc : UI_WindowLobbyBase
             if (db_itemInfo != null)	
             {
                 // 전설 등급 미만 아이템은 액트업 불가
-                if (db_itemInfo.ItemGrade < GDE_ItemGrade.GDE_ItemGrade_Legend)
+                if (db_itemInfo.ItemGrade < GDE_ItemGrade.GDE_ItemGrade_Legendary)
                 {
                     LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo(Localization.Get("POP_TITLE_PREFERMENT_FAIL")
                                                                             , Localization.Get("POP_DESC_PREFERMENT_GRADE")

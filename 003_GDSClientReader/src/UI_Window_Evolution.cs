@@ -1,9 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using GDE_ClientDefine;
 using NetworkData;
-using PlayerData;
+using static PlayerData;
 
 /// <summary>
 /// Evolution window: shows the current item, the upgraded result, the materials and gold after

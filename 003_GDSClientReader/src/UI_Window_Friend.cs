@@ -94,7 +94,7 @@ public class UI_Window_Friend : UI_WindowLobbyBase
 
     private System.Collections.Generic.List<UI_Cell_Friend_Game> list_FriendCell = new System.Collections.Generic.List<UI_Cell_Friend_Game>();
 
-    private delegate void ChangeIndexDelegate(UIListItem item, int index);
+    public delegate void ChangeIndexDelegate(UIListItem item, int index);
 
     public enum KIND_INDEX
     {
@@ -359,27 +359,27 @@ public class UI_Window_Friend : UI_WindowLobbyBase
     {
         UIScrollView2 uIScrollView = null;
         System.Collections.Generic.List<NetworkData.FriendInfo> list = null;
-        UIScrollView2.ChangeIndexDelegate changeIndexDelegate = null;
+        UI_Window_Friend.ChangeIndexDelegate changeIndexDelegate = null;
         UIScrollView.OnMovementNotification onMovementNotification = null;
         if (_scroll == this.scroll_Friend)
         {
             uIScrollView = this.scroll_Friend;
             list = this.list_net_Friend;
-            changeIndexDelegate = new UIScrollView2.ChangeIndexDelegate(this.ChangeCallBack_Fri);
+            changeIndexDelegate = new UI_Window_Friend.ChangeIndexDelegate(this.ChangeCallBack_Fri);
             onMovementNotification = new UIScrollView.OnMovementNotification(this.onMovementScrollCallBack_Fri);
         }
         else if (_scroll == this.scroll_Invite)
         {
             uIScrollView = this.scroll_Invite;
             list = this.list_net_Friend_Invite;
-            changeIndexDelegate = new UIScrollView2.ChangeIndexDelegate(this.ChangeCallBack_Invite);
+            changeIndexDelegate = new UI_Window_Friend.ChangeIndexDelegate(this.ChangeCallBack_Invite);
             onMovementNotification = new UIScrollView.OnMovementNotification(this.onMovementScrollCallBack_Invite);
         }
         else if (_scroll == this.scroll_Recommend)
         {
             uIScrollView = this.scroll_Recommend;
             list = this.list_net_Friend_Recommend;
-            changeIndexDelegate = new UIScrollView2.ChangeIndexDelegate(this.ChangeCallBack_Recommend);
+            changeIndexDelegate = new UI_Window_Friend.ChangeIndexDelegate(this.ChangeCallBack_Recommend);
             onMovementNotification = new UIScrollView.OnMovementNotification(this.onMovementScrollCallBack_Recommend);
         }
         // Each scroll view keeps one ScrollItem per key, created on first use and reused on later

@@ -1,4 +1,4 @@
-using DefineLobbyUI;
+using static DefineLobbyUI;
 using UnityEngine;
 using UnityEngine.UI;
 

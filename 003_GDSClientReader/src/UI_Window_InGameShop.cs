@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DefineLobbyUI;
+using static DefineLobbyUI;
 using UnityEngine;
 
 /// <summary>

@@ -193,7 +193,7 @@ public class UI_Window_InvenItemDesc : UI_WindowLobbyBase
 				SetItemLevelUp(db_itemInfo, net_itemInfo);
 
 				// Sub options are shown only above grade Level_1.
-				if (net_itemInfo.GetItemDbData().ItemGrade > GDE_ItemGrade.GDE_ItemGrade_Level_1)
+				if (net_itemInfo.GetItemDbData().ItemGrade > GDE_ItemGrade.GDE_ItemGrade_Normal)
 				{
 					cItemInfo_Sub.gameObject.SetActive(true);
 					cItemInfo_Sub.SetItemInfo(net_itemInfo);
@@ -232,7 +232,7 @@ public class UI_Window_InvenItemDesc : UI_WindowLobbyBase
 				}
 				break;
 			case GDE_ItemMainType.GDE_ItemMainType_Costume:
-				if (net_itemInfo.GetItemDbData().ItemGrade > GDE_ItemGrade.GDE_ItemGrade_Level_1)
+				if (net_itemInfo.GetItemDbData().ItemGrade > GDE_ItemGrade.GDE_ItemGrade_Normal)
 				{
 					cItemInfo_Sub.gameObject.SetActive(true);
 					cItemInfo_Sub.SetItemInfo(net_itemInfo);
@@ -323,7 +323,7 @@ public class UI_Window_InvenItemDesc : UI_WindowLobbyBase
 			return;
 		
 		// Grade Level_3 and above picks the alternate sell text for each stack case.
-		bool isMax3Stack			= db_itemInfo.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Level_3;
+		bool isMax3Stack			= db_itemInfo.ItemGrade >= GDE_ItemGrade.GDE_ItemGrade_Rare;
 		bool isMultipleStack		= net_itemInfo.StackCount > 1;
 		// Total shown is unit price times stack, e.g. price 50 and stack 4 gives 200.
 		int  costAll				= db_itemInfo.ItemPriceVender * net_itemInfo.StackCount;
@@ -560,7 +560,7 @@ public class UI_Window_InvenItemDesc : UI_WindowLobbyBase
 			db_itemInfo = net_itemInfo.GetItemDbData();
 			if (db_itemInfo != null)
 			{
-				if (db_itemInfo.ItemGrade < GDE_ItemGrade.GDE_ItemGrade_Level_5)
+				if (db_itemInfo.ItemGrade < GDE_ItemGrade.GDE_ItemGrade_Legendary)
 				{
 					LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo(Localization.Get("POP_TITLE_PREFERMENT_FAIL"), Localization.Get("POP_DESC_PREFERMENT_GRADE"), UI_Window_PopUp.EPopUpBtn.OneBtn);
 					return;

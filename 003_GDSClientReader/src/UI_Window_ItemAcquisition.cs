@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using TFW;
 using NetworkData;
-using NetworkProtocol;
 
 public class UI_Window_ItemAcquisition : UI_WindowLobbyBase
 {
@@ -77,7 +75,7 @@ public class UI_Window_ItemAcquisition : UI_WindowLobbyBase
 	
 	private GDE_ShopCategory			_shopType = GDE_ShopCategory.GDE_ShopCategory_None;
 	private GDE_RewardType				_rewardType = GDE_RewardType.GDE_RewardType_None;
-	private GDE_ItemMainType            mainType = GDE_ItemMainType.GDE_ItemMainType_Max;
+	private GDE_ItemMainType            mainType = GDE_ItemMainType.GDE_ItemMainType_None;
 	
 
 	public static GainType ConvertToGainType( GDE_PriceType priceType )

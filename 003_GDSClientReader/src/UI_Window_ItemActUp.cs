@@ -1,8 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GDE_ClientDefine;
 using NetworkData;
-using PlayerData;
+using static PlayerData;
 
 /// <summary>
 /// Window for raising an item with stones: the player picks how many stones to spend, which sets

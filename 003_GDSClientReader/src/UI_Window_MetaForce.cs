@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using UnityStringTable;
 
 /// <summary>
 /// Lobby window listing character tabs and four skill circles; the selected circle drives
@@ -8,6 +7,9 @@ using UnityStringTable;
 /// </summary>
 public class UI_Window_MetaForce : UI_WindowLobbyBase 
 {
+    // The lobby's character stand positions; the first holds the main character (slot 0).
+    enum lobbyCharStandSlot { char_stand_pos1 = 0 }
+
 
     public UI_TabButtonS char_tabs;                             //탭 FRAME 버튼 리스트.
 

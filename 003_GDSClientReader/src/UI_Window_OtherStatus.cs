@@ -33,7 +33,7 @@ public class UI_Window_OtherStatus : UI_WindowLobbyBase
     System.Collections.Generic.List<int[]> prev_renderQue;
     int prevRenderQue;
 
-    NetworkData.PlayerUnitID PlayerID;
+    PlayerUnitID PlayerID;
 
 
 
@@ -51,7 +51,7 @@ public class UI_Window_OtherStatus : UI_WindowLobbyBase
 
         if (ParamList != null && ParamList.Length > 0)
         {
-            PlayerID = (NetworkData.PlayerUnitID)ParamList[0];
+            PlayerID = (PlayerUnitID)ParamList[0];
             
         }
     }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GDE_ClientDefine;
 using GDS_ClientDefine;
 
 /// <summary>

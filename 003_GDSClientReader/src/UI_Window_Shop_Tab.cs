@@ -1,5 +1,4 @@
 using UnityEngine;
-using GDE_ClientDefine;
 
 /// <summary>
 /// One shop tab button; its category sets the label text and is passed to the shop on click.

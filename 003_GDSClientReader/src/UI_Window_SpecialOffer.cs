@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using GDE_ClientDefine;
 using NetworkData;
 
 /// <summary>

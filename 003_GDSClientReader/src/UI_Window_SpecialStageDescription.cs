@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Stage detail window: boss, drops, difficulty, energy cost and the daily timer. Swipes move

@@ -1,4 +1,3 @@
-using Aperture.Scaleform;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Mist.Play.GrandPrix;
 
 /// <summary>
 /// Ship grade selection window: one tab and ship model per grade, plus a reward panel and enter

@@ -2,14 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using Json = LitJson.JsonData;
-using GooglePlayGames.BasicApi.Quests;
-using GooglePlayGames.BasicApi.Multiplayer;
-using GooglePlayGames.BasicApi;
-using GooglePlayGames.BasicApi.Events;
-using Protocol;
 using NetmarbleS;
 using NetmarbleS.IAP;
-using AssetBundles;
 using MATSDK;
 
 public partial class ZENNOBEX_Mist : MonoSingleton<ZENNOBEX_Mist>

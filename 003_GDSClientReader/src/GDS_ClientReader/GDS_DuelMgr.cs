@@ -16,7 +16,6 @@ using Int8 = System.SByte;
 using UInt16_T = System.UInt16 ;
 using UInt32_T = System.UInt32 ;
 using UInt64_T = System.UInt64 ;
-using cd_client_output;
 
 namespace GDS_ClientReader {
 	/// <summary>

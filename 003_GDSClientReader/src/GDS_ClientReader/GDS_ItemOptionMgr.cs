@@ -3,8 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Threading;
 using UnityEngine;
-using GDE_EnemyAI;
-using GDE_AIEvent;
 
 namespace GDS_ClientReader
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using GDE;
 using GDS_ClientDefine;
 
 namespace GDS_ClientReader { 
