@@ -11,6 +11,7 @@ public static class S2C
     public const int CreateCharacterResponse = (int)Mist.Common.S2C_Protocol.S2C_CreateCharacterResponse;  // 2005
     public const int GetPlayerInfoResponse = (int)Mist.Common.S2C_Protocol.S2C_GetPlayerInfoResponse;      // 2007
     public const int ReconnectServerResponse = (int)Mist.Common.S2C_Protocol.S2C_ReconnectServerResponse;  // 2010
+    public const int SaveTutorialIndex = (int)Mist.Common.S2C_Protocol.S2C_SaveTutorialIndex;              // 2021
     public const int ChangePortrait = (int)Mist.Common.S2C_Protocol.S2C_ChangePortrait;                    // 2022
     public const int UserInfoFromGame = (int)Mist.Common.S2C_Protocol.S2C_UserInfoFromGame;                // 2024
     public const int SaveCurrLanguageCode = (int)Mist.Common.S2C_Protocol.S2C_SaveCurrLanguageCode;        // 2025
