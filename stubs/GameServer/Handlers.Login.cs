@@ -1,5 +1,6 @@
 // Stand-in for the game's servers: sign-in to the lobby (auth login, account creation, lobby entry,
-// the first hero, the player's info, reconnect, keep-alive, tutorial progress, return to the lobby).
+// the first hero, the player's info, reconnect, keep-alive, tutorial progress and its rewards, return
+// to the lobby). A second lobby entry of the same account kicks the first connection (DuplicatedConnect).
 // Not the game's server code. The nickname rules re-create the checks of the client's
 // UI_Window_CreateNickName; the security key is the text of a new GUID, as the client's UUID makes it.
 //
@@ -22,8 +23,9 @@ namespace GameServer
 		const int StartGold = 1000, StartGem = 100, StartBattery = 30, StartSpecialBattery = 5, StartTrainBattery = 5, StartPortrait = 1;
 		const int ShardId = 1;
 
-		static int Now { get { return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds(); } }
-		static int Today { get { return (int)(DateTimeOffset.UtcNow.ToUnixTimeSeconds() / 86400); } }
+		/// <summary>The server's clock (Unix seconds, UTC), DayOffset days ahead of the real one; Today counts its days.</summary>
+		static int Now { get { return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds() + DayOffset * 86400; } }
+		static int Today { get { return Now / 86400; } }
 
 		int Grade(Account a) { return settings.GmPids.Contains(a.Pid) ? 1 : 0; }
 
@@ -56,13 +58,7 @@ namespace GameServer
 				a.Country = req.country;
 				a.Region = req.region;
 				a.Stats.name = req.playername;
-				a.Stats.level = 1;
-				a.Stats.portrait = StartPortrait;
-				a.Set(Price.Gold, StartGold);
-				a.Set(Price.Gem, StartGem);
-				a.Battery(BatteryKind.Battery).battery = StartBattery;
-				a.Battery(BatteryKind.SpecialBattery).battery = StartSpecialBattery;
-				a.Battery(BatteryKind.TrainBattery).battery = StartTrainBattery;
+				StartAccount(a);
 				S2C_LoginResponse l = LoginReply(s, a);
 				r.playerid = l.playerid;
 				r.gameserver_ip = l.gameserver_ip;
@@ -71,6 +67,18 @@ namespace GameServer
 				r.user_grade = l.user_grade;
 			}
 			s.Send(S2C_Protocol.S2C_CreateAccountResponse, r);
+		}
+
+		/// <summary>What a new account starts with (also after C2S_ResetPlayerDB).</summary>
+		static void StartAccount(Account a)
+		{
+			a.Stats.level = 1;
+			a.Stats.portrait = StartPortrait;
+			a.Set(Price.Gold, StartGold);
+			a.Set(Price.Gem, StartGem);
+			a.Battery(BatteryKind.Battery).battery = StartBattery;
+			a.Battery(BatteryKind.SpecialBattery).battery = StartSpecialBattery;
+			a.Battery(BatteryKind.TrainBattery).battery = StartTrainBattery;
 		}
 
 		/// <summary>Hands out a new security key and names this stand-in's game server.</summary>
@@ -114,12 +122,10 @@ namespace GameServer
 				r.res = NetResult.NR_InvalidSecurityKey;
 			else
 			{
+				foreach (Session old in GameSessionsOf(a))
+					if (old != s) Kick(old, EnumKickType.KickType_DuplicatedConnect);   // the same account from elsewhere
 				s.Account = a;
-				if (a.LastLoginDay != Today)
-				{
-					a.LastLoginDay = Today;
-					a.LoginCount++;
-				}
+				DailyUpkeep(a);
 				r.res = NetResult.NR_OK;
 				r.servername = ServerName;
 				r.chat_server_list.Add(new S2C_EnterLobbyResponse.ChatServerList { server_ip = Host, server_port = ChatPort, first_channel = 1, last_channel = ChatChannels });
@@ -162,6 +168,11 @@ namespace GameServer
 		/// <summary>The whole player as the client reads it; notices and events only for a client with another sequence.</summary>
 		S2C_GetPlayerInfoResponse PlayerInfo(Account a, int noticeSequence, int eventSequence)
 		{
+			DailyUpkeep(a);
+			ChallengeNewDay(a);
+			RefreshPackageShops(a);
+			ItemRules.GrantGrowth(a);
+			TrainSettle();
 			a.Stats.daily_reset_time = (Today + 1) * 86400;
 			S2C_GetPlayerInfoResponse r = new S2C_GetPlayerInfoResponse
 			{
@@ -210,11 +221,32 @@ namespace GameServer
 		[Handles(C2S_Protocol.C2S_AliveCall)]
 		void AliveCall(Session s) { }
 
+		/// <summary>
+		/// The tutorial step just done (TutorialController.Save_Tutorial: a step of the TutorialStep
+		/// table). A step past the saved one gives its reward (RewardType, RewardItemID, RewardNum) once.
+		/// </summary>
 		[Handles(C2S_Protocol.C2S_SaveTutorialIndex)]
 		void SaveTutorialIndex(Session s, C2S_SaveTutorialIndex req)
 		{
-			s.Account.Stats.tutorial_index = req.tutorial_index;
-			s.Send(S2C_Protocol.S2C_SaveTutorialIndex, new S2C_SaveTutorialIndex { res = NetResult.NR_OK, tutorial_index = req.tutorial_index });
+			Account a = s.Account;
+			GDS_ClientDefine.GDS_TutorialStep step;
+			GameData.Table<GDS_ClientReader.GDS_TutorialStepMgr>().DataList.TryGetValue(req.tutorial_index, out step);
+			bool reward = step != null && req.tutorial_index > a.Stats.tutorial_index && step.RewardType != GDE_RewardType.GDE_RewardType_None;
+			S2C_SaveTutorialIndex r = new S2C_SaveTutorialIndex { tutorial_index = req.tutorial_index };
+			r.res = step == null ? NetResult.NR_NotFoundTutorialStepScript
+				: reward ? CheckReward((int)step.RewardType, step.RewardItemID, step.RewardNum) : NetResult.NR_OK;
+			if (r.res == NetResult.NR_OK)
+			{
+				if (reward)
+				{
+					Granted g = new Granted();
+					GiveReward(a, (int)step.RewardType, step.RewardItemID, step.RewardNum, g);
+					r.reward_info.AddRange(g.Rewards);
+					r.create_item.AddRange(g.Items);
+				}
+				a.Stats.tutorial_index = req.tutorial_index;
+			}
+			s.Send(S2C_Protocol.S2C_SaveTutorialIndex, r);
 		}
 	}
 }

@@ -178,6 +178,7 @@ namespace GameServer
 				Console.Error.WriteLine("usage: GameServer [--auth-port N] [--game-port N] [--chat-port N] [--gm-pids A,B] [--store FILE]");
 				return 1;
 			}
+			server.ReadAdmin(Console.In);   // admin lines (Admin.cs)
 			using (ManualResetEventSlim done = new ManualResetEventSlim())
 			using (PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { c.Cancel = true; done.Set(); }))
 			using (PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; done.Set(); }))
@@ -342,6 +343,8 @@ namespace GameServer
 
 		internal bool Encrypted { get { return kind != Kind.Chat; } }
 		internal bool IsChat { get { return kind == Kind.Chat; } }
+		/// <summary>A game-server connection (where a player's pushes go).</summary>
+		internal bool IsGame { get { return kind == Kind.Game; } }
 
 		public override string ToString()
 		{

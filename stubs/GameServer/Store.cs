@@ -34,7 +34,7 @@ namespace GameServer
 		public List<PktMissionInfo> Missions = new List<PktMissionInfo>();
 		public List<S2C_GetPlayerInfoResponse.ReceivedCurrencyPerMonth> CurrencyPerMonth = new List<S2C_GetPlayerInfoResponse.ReceivedCurrencyPerMonth>();
 		public List<int> ActivePackageShops = new List<int>();
-		/// <summary>Days the player entered the lobby on, and the last such day (days since 1970, UTC).</summary>
+		/// <summary>The day of the daily login cycle (Handlers.DailyLogin.cs), and the last day counted (days of the server clock).</summary>
 		public int LoginCount, LastLoginDay;
 		/// <summary>The last serial handed out to a hero, item or stage record of this player.</summary>
 		public long LastSerial = 1000;
