@@ -8,6 +8,7 @@ using System.Collections.Generic;
 /// The rows and the scroll offset live in the ScrollItem given to Init, so one view can show
 /// several lists (tabs) in turn.
 /// </summary>
+[RequireComponent(typeof(UIPanel))]
 public class UIScrollView2 : MonoBehaviour
 {
 	public GameObject ItemTemplate;				// the row cloned for each item; kept inactive

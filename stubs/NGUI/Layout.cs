@@ -53,6 +53,7 @@ public class UIGrid : MonoBehaviour
 }
 
 // Scrolls its children inside the clip region of the panel on its object.
+[RequireComponent(typeof(UIPanel))]
 public class UIScrollView : MonoBehaviour
 {
 	public delegate void OnMovementNotification(ref Vector3 momentum, float percent);

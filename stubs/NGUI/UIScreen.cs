@@ -1,5 +1,7 @@
 // Stand-in for NGUI (UI kit for Unity), headless screen: not an NGUI type. Prints the active UI as
-// text and delivers a tap, or typed text, to an object as a touch on the device would. Not NGUI's code.
+// text and delivers a tap, or typed text, to an object as a touch on the device would. It also lists
+// the program's public handler methods as entries to tap, standing in for the button wiring that the
+// prefabs (not in the tree) would carry. Not NGUI's code.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,7 +14,9 @@ public static class UIScreen
 	// One line per active object under each UIRoot (or, with no UIRoot, under each root that holds
 	// widgets) that shows something or takes taps: its path from the scene root, then label text,
 	// sprite:<name>, texture:<name>, input:"<value>", toggle:on|off, value:<0..1>, and [button] or
-	// [disabled]. "(alpha 0)" marks widgets that are fully transparent.
+	// [disabled]. "(alpha 0)" marks widgets that are fully transparent. After an object's line, one
+	// line "<path>/<Class>.<Method>()  [method]" for each public void method taking no arguments that
+	// the program's own classes declare on its enabled scripts (what a prefab's button would call).
 	public static string Show()
 	{
 		var sb = new StringBuilder();
@@ -20,11 +24,13 @@ public static class UIScreen
 		return sb.ToString();
 	}
 
-	// A tap on the object at 'path' (a full path as Show prints it, or a unique end part of one):
+	// A tap on the object at 'path' (a full path as Show prints it, or a unique end part of one;
+	// for a method entry "<Class>.<Method>()" alone also names the one object with that script):
 	// OnPress(true), selection (OnSelect), OnPress(false) and OnClick are sent to it, as NGUI's
 	// UICamera does. False if there is no such active object or its collider is switched off.
 	public static bool Tap(string path)
 	{
+		if (path != null && path.EndsWith("()", StringComparison.Ordinal)) return Call(path);
 		GameObject go = Find(path, Tappable);
 		if (go == null || !UICamera.Touchable(go)) return false;
 		var touch = new UICamera.MouseOrTouch();
@@ -83,6 +89,10 @@ public static class UIScreen
 		if (!t.gameObject.activeSelf) return;
 		string what = Describe(t.gameObject);
 		if (what != null) sb.Append(PathOf(t)).Append(what).Append('\n');
+		foreach (MonoBehaviour mb in t.GetComponents<MonoBehaviour>())
+			if (mb.enabled)
+				foreach (MethodInfo m in Handlers(mb.GetType()))
+					sb.Append(PathOf(t)).Append('/').Append(mb.GetType().Name).Append('.').Append(m.Name).Append("()  [method]\n");
 		for (int i = 0; i < t.childCount; i++) Walk(t.GetChild(i), sb);
 	}
 
@@ -177,6 +187,79 @@ public static class UIScreen
 		if (p == path) exact.Add(t.gameObject);
 		else if (p.EndsWith("/" + path, StringComparison.Ordinal)) suffix.Add(t.gameObject);
 		for (int i = 0; i < t.childCount; i++) Collect(t.GetChild(i), p, path, exact, suffix, paths);
+	}
+
+	// The assembly of the program's own scripts; their handler methods are listed and can be tapped.
+	public static Assembly ProgramAssembly;
+
+	static readonly HashSet<string> s_messages = new HashSet<string> { "Awake", "Start", "Update", "LateUpdate", "FixedUpdate",
+		"OnEnable", "OnDisable", "OnDestroy", "OnGUI", "OnApplicationQuit", "OnApplicationPause", "OnApplicationFocus",
+		"OnLevelWasLoaded", "OnValidate", "Reset" };
+	static readonly Dictionary<Type, List<MethodInfo>> s_handlers = new Dictionary<Type, List<MethodInfo>>();
+
+	// Public void instance methods callable with no arguments, declared by the program's classes of
+	// 'type' (not the engine's messages).
+	static List<MethodInfo> Handlers(Type type)
+	{
+		if (s_handlers.TryGetValue(type, out List<MethodInfo> list)) return list;
+		list = new List<MethodInfo>();
+		var names = new HashSet<string>();
+		for (Type t = type; ProgramAssembly != null && t != null && t.Assembly == ProgramAssembly; t = t.BaseType)
+			foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+				if (m.ReturnType == typeof(void) && NoArguments(m) && !m.IsSpecialName && !m.IsGenericMethodDefinition
+					&& !s_messages.Contains(m.Name) && names.Add(m.Name))
+					list.Add(m);
+		list.Sort((a, b) => string.CompareOrdinal(a.Name, b.Name));
+		s_handlers[type] = list;
+		return list;
+	}
+
+	// Callable with no arguments: none declared, or only a params array or optional ones.
+	static bool NoArguments(MethodInfo m)
+	{
+		foreach (ParameterInfo p in m.GetParameters())
+			if (!p.IsOptional && !p.IsDefined(typeof(ParamArrayAttribute), false)) return false;
+		return true;
+	}
+	static object[] NoArguments(ParameterInfo[] ps)
+	{
+		var args = new object[ps.Length];
+		for (int i = 0; i < ps.Length; i++)
+			args[i] = ps[i].IsOptional ? ps[i].DefaultValue : Array.CreateInstance(ps[i].ParameterType.GetElementType(), 0);
+		return args;
+	}
+
+	// "<object path>/<Class>.<Method>()": calls that method on the object's script of that class.
+	static bool Call(string path)
+	{
+		path = path.Trim('/');
+		int slash = path.LastIndexOf('/'), dot = path.LastIndexOf('.');
+		if (dot <= slash + 1) return false;
+		string cls = path.Substring(slash + 1, dot - slash - 1), method = path.Substring(dot + 1, path.Length - dot - 3);
+		Predicate<GameObject> has = g => Script(g, cls) != null;
+		GameObject go = slash >= 0 ? Find(path.Substring(0, slash), has) : Only(has);
+		MonoBehaviour mb = go != null ? Script(go, cls) : null;
+		MethodInfo m = mb != null ? Handlers(mb.GetType()).Find(h => h.Name == method) : null;
+		if (m == null || !go.activeInHierarchy || !mb.enabled) return false;
+		try { m.Invoke(mb, NoArguments(m.GetParameters())); }
+		catch (TargetInvocationException e) { Debug.LogError("UIScreen: " + path + ": " + (e.InnerException ?? e)); }
+		return true;
+	}
+	// The one active object that 'fits' (null if none or several).
+	static GameObject Only(Predicate<GameObject> fits)
+	{
+		var found = new List<GameObject>();
+		foreach (GameObject root in StandIn.AllRootObjects)
+			foreach (Transform t in root.GetComponentsInChildren<Transform>())
+				if (fits(t.gameObject)) found.Add(t.gameObject);
+		if (found.Count > 1) Debug.LogWarning("UIScreen: several objects carry that script; give the path");
+		return found.Count == 1 ? found[0] : null;
+	}
+	static MonoBehaviour Script(GameObject go, string cls)
+	{
+		foreach (MonoBehaviour mb in go.GetComponents<MonoBehaviour>())
+			if (mb.GetType().Name == cls) return mb;
+		return null;
 	}
 
 	// Where the object is on the screen, in pixels from the bottom-left.

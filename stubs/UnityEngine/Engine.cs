@@ -24,6 +24,9 @@ namespace UnityEngine
 
 		internal static bool InFrame;
 		internal static bool BuildingAsset { get { return s_assetDepth > 0; } }
+		static bool s_buildingScene;
+		// A scene or prefab builder is running: what it adds counts as set up in the editor.
+		internal static bool Authoring { get { return s_assetDepth > 0 || s_buildingScene; } }
 
 		// ---- registry ----
 
@@ -74,6 +77,11 @@ namespace UnityEngine
 			{
 				GameObject[] list = s_deferred.ToArray();
 				s_deferred.Clear();
+				// A scene's or prefab's scripts have their fields set up even while inactive.
+				foreach (GameObject go in list)
+					if (!go.m_destroyed && go.m_inScene)
+						foreach (Component c in go.m_components.ToArray())
+							if (c is MonoBehaviour mb && mb.m_authored && !mb.m_wired && !mb.m_destroyed) Wiring.Wire(mb);
 				foreach (GameObject go in list)
 					if (!go.m_destroyed && seen.Add(go)) RefreshActive(go);
 			}
@@ -119,7 +127,7 @@ namespace UnityEngine
 			{
 				mb.m_awoken = true;
 				s_behaviours.Add(mb);
-				Wiring.Wire(mb);
+				if (!mb.m_wired) Wiring.Wire(mb);
 				Send(mb, "Awake");
 				if (mb.m_destroyed || !go.activeInHierarchy) return;
 			}
@@ -411,6 +419,7 @@ namespace UnityEngine
 				if (sc.m_destroyed) continue;
 				var c = (Component)Activator.CreateInstance(sc.GetType(), true);
 				c.m_gameObject = go;
+				c.m_authored = sc.m_authored;
 				go.m_components.Add(c);
 				map[sc] = c;
 			}
@@ -521,8 +530,10 @@ namespace UnityEngine
 			Time.s_levelLoadTime = Time.s_time;
 			Deferred(() =>
 			{
+				s_buildingScene = true;
 				try { build?.Invoke(); }
 				catch (Exception e) { Debug.Exception(e); }
+				finally { s_buildingScene = false; }
 			});
 			foreach (MonoBehaviour mb in LiveBehaviours())
 				Send(mb, "OnLevelWasLoaded", s_level);

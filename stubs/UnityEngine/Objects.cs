@@ -127,7 +127,9 @@ namespace UnityEngine
 		}
 
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-		internal Component AddComponent(Type type)
+		// Added by a scene or prefab builder (or as an editor placeholder): its unset fields get wired.
+		internal Component AddComponent(Type type) { return AddComponent(type, Engine.Authoring); }
+		internal Component AddComponent(Type type, bool authored)
 		{
 			if (m_destroyed) return null;
 			if (type.IsAbstract || !typeof(Component).IsAssignableFrom(type))
@@ -140,6 +142,7 @@ namespace UnityEngine
 				if (rc.m_Type0 != null && GetComponent(rc.m_Type0) == null) AddComponent(rc.m_Type0);
 			var c = (Component)Activator.CreateInstance(type, true);
 			c.m_gameObject = this;
+			c.m_authored = authored;
 			m_components.Add(c);
 			Engine.ComponentAdded(c);
 			return c;
@@ -236,6 +239,8 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		[NonSerialized] internal GameObject m_gameObject;
+		// Part of a scene or prefab (set up in the editor) rather than added by a script at run time.
+		[NonSerialized] internal bool m_authored;
 
 		public GameObject gameObject { get { return m_gameObject; } }
 		public Transform transform { get { return m_gameObject?.transform; } }
@@ -290,7 +295,7 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		// Lifecycle state, kept by Engine.
-		[NonSerialized] internal bool m_awoken, m_started, m_live, m_startQueued;
+		[NonSerialized] internal bool m_awoken, m_started, m_live, m_startQueued, m_wired;
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
 		public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, c => c.m_routine == routine); }

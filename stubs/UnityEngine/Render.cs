@@ -420,18 +420,38 @@ namespace UnityEngine
 		public static ILocalUser localUser { get { return s_user; } }
 	}
 
+	// No Java VM: calls are logged and not run, except what the client waits on from the game's own
+	// activity (com.fenreto.mist.MainActivity): its object exists, and the account permission
+	// request is refused (GetPermissionState 2), as on a device without a Google account.
 	public class AndroidJavaObject
 	{
+		internal const string GameActivity = "com.fenreto.mist.MainActivity";
 		protected readonly string m_className;
+		int m_permissionState; // 0 not asked, 2 refused
 		internal AndroidJavaObject(string className) { m_className = className; }
-		public void Call(string methodName, params object[] args) { Missing(methodName); }
-		public T Call<T>(string methodName, params object[] args) { Missing(methodName); return default(T); }
+		public void Call(string methodName, params object[] args)
+		{
+			if (m_className == GameActivity && methodName == "requestPermission") m_permissionState = 2;
+			else Missing(methodName);
+		}
+		public T Call<T>(string methodName, params object[] args)
+		{
+			if (m_className == GameActivity && methodName == "GetPermissionState" && typeof(T) == typeof(int)) return (T)(object)m_permissionState;
+			Missing(methodName);
+			return default(T);
+		}
 		protected void Missing(string methodName) { Debug.LogWarning("AndroidJava: no Java VM here; " + m_className + "." + methodName + " not called"); }
 	}
 	public class AndroidJavaClass : AndroidJavaObject
 	{
 		public AndroidJavaClass(string className) : base(className) { }
 		public void CallStatic(string methodName, params object[] args) { Missing(methodName); }
-		public T CallStatic<T>(string methodName, params object[] args) { Missing(methodName); return default(T); }
+		public T CallStatic<T>(string methodName, params object[] args)
+		{
+			if (m_className == GameActivity && methodName == "getAndroidJavaObject" && typeof(T) == typeof(AndroidJavaObject))
+				return (T)(object)new AndroidJavaObject(GameActivity);
+			Missing(methodName);
+			return default(T);
+		}
 	}
 }

@@ -63,6 +63,9 @@ namespace UnityEngine
 			if (!Engine.s_scenes.ContainsKey(name)) Engine.s_sceneOrder.Add(name);
 			Engine.s_scenes[name] = build;
 		}
+		// A serialized field that the scene or prefab left empty (e.g. a link the script looks up
+		// itself): no placeholder is made for it.
+		public static void LeaveUnset(Type script, string field) { Wiring.s_unset.Add((script, field)); }
 		// Optional prefab builders for Resources.Load(path); objects they create stay out of the scene.
 		public static void RegisterPrefab(string path, Func<GameObject> build) { Resources.s_builders[path] = build; }
 		// What Application.LoadLevel does: immediate outside a frame, at the end of the frame inside one.
@@ -107,6 +110,7 @@ namespace UnityEngine
 		{
 			Engine.Reset();
 			Resources.Reset();
+			Wiring.s_unset.Clear();
 			Input.Reset();
 			Physics.Reset();
 			WWW.s_urlMap.Clear();
@@ -162,12 +166,15 @@ namespace UnityEngine
 	// Fills the fields that a scene or prefab would have wired in the editor, when a script wakes:
 	// null serialized references get blank placeholders (a child object for a GameObject or a
 	// component, a blank asset otherwise), arrays and lists start empty, strings "", and
-	// [Serializable] plain classes a new instance.
+	// [Serializable] plain classes a new instance; a field of a script type found on an object above
+	// links to that one. A script that code adds at run time (not part of a scene or prefab) gets
+	// no object placeholders: its references stay null, as in Unity.
 	internal static class Wiring
 	{
 		const BindingFlags Declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-		const int MaxDepth = 6;
+		const int MaxDepth = 10;
 		static readonly List<Type> s_chain = new List<Type>();
+		internal static readonly HashSet<(Type, string)> s_unset = new HashSet<(Type, string)>();
 
 #pragma warning disable SYSLIB0050 // [NonSerialized] is how Unity scripts opt a field out
 		internal static bool NotSerialized(FieldInfo f) { return (f.Attributes & FieldAttributes.NotSerialized) != 0; }
@@ -202,13 +209,14 @@ namespace UnityEngine
 		internal static void Wire(MonoBehaviour mb)
 		{
 			if (s_chain.Count >= MaxDepth) return;
+			mb.m_wired = true;
 			s_chain.Add(mb.GetType());
-			try { WireFields(mb, mb.GetType(), mb.m_gameObject, 0); }
+			try { WireFields(mb, mb.GetType(), mb.m_gameObject, 0, mb.m_authored); }
 			catch (Exception e) { Debug.Exception(e); }
 			finally { s_chain.RemoveAt(s_chain.Count - 1); }
 		}
 
-		static void WireFields(object target, Type type, GameObject host, int depth)
+		static void WireFields(object target, Type type, GameObject host, int depth, bool objects)
 		{
 			Assembly mine = typeof(Object).Assembly;
 			for (Type t = type; t != null && t.Assembly != mine && t != typeof(object); t = t.BaseType)
@@ -216,13 +224,15 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(Declared))
 				{
 					if (!IsSerialized(f) || f.GetValue(target) != null) continue;
-					object v = Placeholder(f.FieldType, f.Name, host, depth);
+					if (!objects && typeof(Object).IsAssignableFrom(f.FieldType)) continue;
+					if (s_unset.Contains((t, f.Name))) continue;
+					object v = Placeholder(f.FieldType, f.Name, host, depth, objects);
 					if (v != null) f.SetValue(target, v);
 				}
 			}
 		}
 
-		static object Placeholder(Type ft, string name, GameObject host, int depth)
+		static object Placeholder(Type ft, string name, GameObject host, int depth, bool objects)
 		{
 			if (ft == typeof(string)) return "";
 			if (ft.IsArray) return ft.GetArrayRank() == 1 ? Array.CreateInstance(ft.GetElementType(), 0) : null;
@@ -232,10 +242,18 @@ namespace UnityEngine
 			if (typeof(Component).IsAssignableFrom(ft))
 			{
 				if (ft == typeof(Transform)) return Child(host, name).transform;
+				// A link back to the script that owns this part (on an object above it) points there.
+				for (Transform up = host.transform.m_parent; up != null; up = up.m_parent)
+					if (up.m_gameObject.GetComponent(ft) is Component owner) return owner;
 				if (s_chain.Contains(ft) || s_chain.Count >= MaxDepth) return null;
 				GameObject go = Child(host, name);
 				s_chain.Add(ft);
-				try { return go.AddComponent(ft); }
+				try
+				{
+					Component c = go.AddComponent(ft, true);
+					if (c is MonoBehaviour m && !m.m_wired) Wire(m); // inactive: set up now, as the editor did
+					return c;
+				}
 				finally { s_chain.RemoveAt(s_chain.Count - 1); }
 			}
 			if (typeof(Object).IsAssignableFrom(ft))
@@ -249,7 +267,7 @@ namespace UnityEngine
 				try { o = Activator.CreateInstance(ft, true); }
 				catch { return null; }
 				s_chain.Add(ft);
-				try { WireFields(o, ft, host, depth + 1); }
+				try { WireFields(o, ft, host, depth + 1, objects); }
 				finally { s_chain.RemoveAt(s_chain.Count - 1); }
 				return o;
 			}

@@ -1,0 +1,173 @@
+// The start program: the Unity player's part and no more. It registers the scenes (Scenes.cs),
+// points the client's CDN at the stand-in files, loads the intro and runs frames, and takes
+// commands, one per line:
+//   show                 the screen: the active UI as text (NGUI stand-in's UIScreen)
+//   tap <path>           a tap on an object, or on an entry <path>/<Class>.<Method>()
+//   type <path> <text>   text typed into the input at <path>
+//   wait <n> | wait <s>s run n frames, or s seconds of frames
+//   console <line>       a line for DevConsole (runs only while a GM has the console open)
+//   quit
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+
+namespace Start
+{
+	public static class Program
+	{
+		// Frames keep pace with the clock (FixedDelta each); false runs them back to back (then the
+		// servers have no time to answer within a wait).
+		public static bool RealTime = true;
+		public static string RepoRoot { get; private set; }
+
+		public static int Main(string[] args)
+		{
+			Setup();
+			RunLive(Console.In, Console.Out);
+			return 0;
+		}
+
+		// Resets the engine stand-in, applies the settings, registers the scenes and loads the intro.
+		// Settings: MIST_CDN (the CDN base, a URL or a folder; default the repo's stubs/CDN),
+		// MIST_RESOURCES (Resources folder; default 003_GDSClientReader/Resources), MIST_DATA
+		// (persistent data: PlayerPrefs, the download cache), MIST_NM_PLAYER_ID/MIST_NM_GAME_TOKEN (sign-in).
+		public static void Setup()
+		{
+			RepoRoot = FindRepoRoot();
+			StandIn.Reset();
+			string resources = Environment.GetEnvironmentVariable("MIST_RESOURCES");
+			StandIn.ResourcesRoot = string.IsNullOrEmpty(resources) ? Path.Combine(RepoRoot, "003_GDSClientReader", "Resources") : resources;
+			string cdn = Environment.GetEnvironmentVariable("MIST_CDN");
+			if (string.IsNullOrEmpty(cdn)) cdn = Path.Combine(RepoRoot, "stubs", "CDN");
+			if (!cdn.Contains("://")) cdn = new Uri(Path.GetFullPath(cdn) + "/").AbsoluteUri; // a folder
+			if (!cdn.EndsWith("/")) cdn += "/";
+			StandIn.MapUrl(PatchManager.CDN_Main, cdn);
+			UIScreen.ProgramAssembly = typeof(PatchManager).Assembly;
+			Scenes.Register();
+			StandIn.LoadScene("intro");
+		}
+
+		// Runs the commands in order; frames run only in 'wait'. Stops at "quit", at the end of the
+		// input or when the program quits (Application.Quit).
+		public static void Run(TextReader input, TextWriter output)
+		{
+			string line;
+			while (!StandIn.QuitRequested && (line = input.ReadLine()) != null)
+				if (!Execute(line, output)) return;
+			if (StandIn.QuitRequested) output.WriteLine("the program quit");
+		}
+
+		// As Run, with frames running in real time between commands (input read on another thread).
+		public static void RunLive(TextReader input, TextWriter output)
+		{
+			var lines = new BlockingCollection<string>();
+			var reader = new Thread(() =>
+			{
+				string l;
+				while ((l = input.ReadLine()) != null) lines.Add(l);
+				lines.CompleteAdding();
+			}) { IsBackground = true };
+			reader.Start();
+			var clock = Stopwatch.StartNew();
+			double next = 0;
+			while (!StandIn.QuitRequested)
+			{
+				StandIn.Frame();
+				next += StandIn.FixedDelta;
+				for (;;)
+				{
+					int ms = (int)((next - clock.Elapsed.TotalSeconds) * 1000);
+					if (lines.IsCompleted) return;
+					if (!lines.TryTake(out string line, Math.Max(ms, 0))) break;
+					if (!Execute(line, output)) return;
+					next = Math.Max(next, clock.Elapsed.TotalSeconds); // a wait ran its own frames
+					if (StandIn.QuitRequested) break;
+				}
+				if (clock.Elapsed.TotalSeconds > next + 1) next = clock.Elapsed.TotalSeconds; // fell behind: don't catch up
+			}
+			output.WriteLine("the program quit");
+		}
+
+		// One command; false for quit.
+		public static bool Execute(string line, TextWriter output)
+		{
+			line = (line ?? "").Trim();
+			if (line.Length == 0 || line.StartsWith("#")) return true;
+			int sp = line.IndexOf(' ');
+			string cmd = sp < 0 ? line : line.Substring(0, sp);
+			string rest = sp < 0 ? "" : line.Substring(sp + 1).Trim();
+			try
+			{
+				switch (cmd)
+				{
+					case "quit":
+						Application.Quit(); // the scripts get OnApplicationQuit (the network closes)
+						return false;
+					case "show":
+						output.Write("[" + StandIn.LoadedScene + "]\n" + UIScreen.Show());
+						break;
+					case "tap":
+						if (!UIScreen.Tap(rest)) output.WriteLine("nothing to tap at " + rest);
+						break;
+					case "type":
+						int p = rest.IndexOf(' ');
+						string path = p < 0 ? rest : rest.Substring(0, p), text = p < 0 ? "" : rest.Substring(p + 1);
+						if (!UIScreen.Type(path, text)) output.WriteLine("no input at " + path);
+						break;
+					case "wait":
+						Wait(rest, output);
+						break;
+					case "console":
+						if (!DevConsole.Console.Run(rest)) output.WriteLine("console: not run (console closed or no such command)");
+						break;
+					default:
+						output.WriteLine("unknown command: " + cmd + " (show, tap, type, wait, console, quit)");
+						break;
+				}
+			}
+			catch (Exception e)
+			{
+				output.WriteLine("error: " + e.Message);
+			}
+			output.Flush();
+			return true;
+		}
+
+		static void Wait(string arg, TextWriter output)
+		{
+			bool seconds = arg.EndsWith("s");
+			if (!float.TryParse(seconds ? arg.Substring(0, arg.Length - 1) : arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float n) || n < 0)
+			{
+				output.WriteLine("wait <frames> | wait <seconds>s");
+				return;
+			}
+			int frames = seconds ? (int)Math.Ceiling(n / StandIn.FixedDelta - 1e-4) : (int)n;
+			RunFrames(frames);
+		}
+
+		// Runs frames, paced to the clock when RealTime; stops early if the program quits.
+		public static void RunFrames(int frames)
+		{
+			var clock = Stopwatch.StartNew();
+			for (int i = 0; i < frames && !StandIn.QuitRequested; i++)
+			{
+				StandIn.Frame();
+				if (!RealTime) continue;
+				int ms = (int)(((i + 1) * StandIn.FixedDelta - clock.Elapsed.TotalSeconds) * 1000);
+				if (ms > 0) Thread.Sleep(ms);
+			}
+		}
+
+		static string FindRepoRoot()
+		{
+			foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
+				for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
+					if (File.Exists(Path.Combine(d.FullName, "Mist.sln"))) return d.FullName;
+			return Directory.GetCurrentDirectory();
+		}
+	}
+}
