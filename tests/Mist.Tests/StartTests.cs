@@ -1,0 +1,24 @@
+using Xunit;
+
+public class StartTests
+{
+	[Fact]
+	public void NewUserGoesFromTheIntroToTheLobbyAndASecondStartGoesStraightThere()
+	{
+		using (Session session = new Session("P-start"))
+		{
+			string screen = session.Start(string.Format(Session.FirstStart, "Hero01x"));
+			Assert.Contains("[lobby]", screen);
+			Assert.Contains("TopBarPrefab/_LabelGold  \"1000\"", screen);
+			Assert.Contains("TopBarPrefab/_LabelTear  \"100\"", screen);
+			Assert.Contains("_labelName  \"Starfell\"", screen);
+
+			screen = session.Run("tap LobbyUIManager.GoToAccountInfo()\nwait 1s\nshow\n");
+			Assert.Contains("label_NickName  \"Hero01x\"", screen);
+
+			screen = session.Start("wait 8s\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nshow\n");
+			Assert.Contains("[lobby]", screen);
+			Assert.Contains("_labelName  \"Starfell\"", screen);
+		}
+	}
+}
