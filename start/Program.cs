@@ -6,6 +6,10 @@
 //   type <path> <text>   text typed into the input at <path>
 //   wait <n> | wait <s>s run n frames, or s seconds of frames
 //   console <line>       a line for DevConsole (runs only while a GM has the console open)
+//   joystick <x> <y>     the on-screen stick held at that axis (each -1..1) until moved again; 0 0 lets go
+//   server <line>        an admin line for the game-server stand-in (stubs/GameServer/Admin.cs)
+//   touch <n>            n fingers on the screen, the last one just down, for one frame
+//   coupon <code>        a code typed and sent in the platform's coupon view (while it is open)
 //   quit
 using System;
 using System.Collections.Concurrent;
@@ -23,6 +27,9 @@ namespace Start
 		// servers have no time to answer within a wait).
 		public static bool RealTime = true;
 		public static string RepoRoot { get; private set; }
+		// Where 'server <line>' goes: this hook when a host runs the server in-process, else the
+		// server's standard input, a FIFO named by MIST_SERVER_ADMIN (start/run sets it).
+		public static Func<string, string> ServerAdmin;
 
 		public static int Main(string[] args)
 		{
@@ -46,6 +53,7 @@ namespace Start
 			if (!cdn.Contains("://")) cdn = new Uri(Path.GetFullPath(cdn) + "/").AbsoluteUri; // a folder
 			if (!cdn.EndsWith("/")) cdn += "/";
 			StandIn.MapUrl(PatchManager.CDN_Main, cdn);
+			NMUiView.CouponPage = (pid, code) => !ToServer("coupon " + pid + " " + code).StartsWith("error");
 			UIScreen.ProgramAssembly = typeof(PatchManager).Assembly;
 			Scenes.Register();
 			StandIn.LoadScene("intro");
@@ -121,11 +129,34 @@ namespace Start
 					case "wait":
 						Wait(rest, output);
 						break;
+					case "joystick":
+						string[] xy = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+						if (xy.Length != 2 || !float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float jx)
+							|| !float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float jy))
+							output.WriteLine("joystick <x> <y> (each -1..1; 0 0 lets go)");
+						else if (!EasyJoystick.SetAxis(null, new Vector2(jx, jy))) output.WriteLine("joystick: ignored (the stick is off)");
+						break;
 					case "console":
 						if (!DevConsole.Console.Run(rest)) output.WriteLine("console: not run (console closed or no such command)");
 						break;
+					case "touch":
+						int.TryParse(rest, out int fingers);
+						var touches = new (int, Vector2, TouchPhase)[Math.Max(fingers, 0)];
+						for (int i = 0; i < touches.Length; i++)
+							touches[i] = (i, new Vector2(100 * i, 100), i == touches.Length - 1 ? TouchPhase.Began : TouchPhase.Stationary);
+						StandIn.SetTouches(touches);
+						RunFrames(1);
+						StandIn.SetTouches();
+						break;
+					case "coupon":
+						if (!NMUiView.EnterCoupon(rest)) output.WriteLine("coupon: not sent (no coupon view open, or an empty code)");
+						break;
+					case "server":
+						string said = ToServer(rest); // through the FIFO the server prints its own answer
+						if (said.Length > 0) output.WriteLine(said);
+						break;
 					default:
-						output.WriteLine("unknown command: " + cmd + " (show, tap, type, wait, console, quit)");
+						output.WriteLine("unknown command: " + cmd + " (show, tap, type, wait, joystick, console, server, touch, coupon, quit)");
 						break;
 				}
 			}
@@ -160,6 +191,16 @@ namespace Start
 				int ms = (int)(((i + 1) * StandIn.FixedDelta - clock.Elapsed.TotalSeconds) * 1000);
 				if (ms > 0) Thread.Sleep(ms);
 			}
+		}
+
+		// An admin line for the server, as 'server <line>' sends it; its answer ("" through the FIFO).
+		static string ToServer(string line)
+		{
+			if (ServerAdmin != null) return ServerAdmin(line);
+			string fifo = Environment.GetEnvironmentVariable("MIST_SERVER_ADMIN");
+			if (string.IsNullOrEmpty(fifo)) return "error: no server to talk to (MIST_SERVER_ADMIN)";
+			using (var w = new StreamWriter(new FileStream(fifo, FileMode.Open, FileAccess.Write))) w.WriteLine(line);
+			return "";
 		}
 
 		static string FindRepoRoot()

@@ -63,7 +63,7 @@ namespace Start
 		}
 
 		// One scene per level name in the Chapter table (GameDB is loaded by then).
-		static void RegisterLevels()
+		public static void RegisterLevels()
 		{
 			foreach (GDS_ClientDefine.GDS_Chapter chapter in GameDB.GetInstance().DB_Chapter.DataList.Values)
 			{
@@ -89,7 +89,22 @@ namespace Start
 						Prefabs.Add(tuto, label, true, typeof(UILabel), typeof(TweenPosition), typeof(TweenAlpha)).GetComponent<UILabel>());
 				Prefabs.Set(controller.AddComponent<TutorialController_InGame>(), "tutoInGameUI", tuto.GetComponent<UI_Tutorial_InGame>());
 			}
-			else controller.AddComponent<GameController>();
+			else
+			{
+				// The level test's stage (the inspector's test fields, used when the level loads with
+				// no player data): the first Easy stage of this level's chapter, from its first room.
+				var gc = controller.AddComponent<GameController>();
+				GameDB db = GameDB.GetInstance();
+				foreach (GDS_ClientDefine.GDS_Chapter chapter in db.DB_Chapter.DataList.Values)
+					foreach (GDS_ClientDefine.GDS_Stage stage in db.DB_Stage.DataList.Values)
+						if (chapter.LevelName == level && stage.Level_Index == chapter.ID && stage.StageType == GDE_StageMode.GDE_StageMode_Easy
+							&& (gc.TestStageID == 0 || stage.StageID < gc.TestStageID))
+						{
+							gc.TestStageID = stage.StageID;
+							gc.TestRoomNo = stage.Room_1;
+							gc.TestStageMode = stage.StageType;
+						}
+			}
 			foreach (int no in Rooms(level))
 			{
 				var room = new GameObject("Room " + no);
@@ -97,7 +112,10 @@ namespace Start
 				GameObject root = Prefabs.Add(room, "RoomRoot", true);
 				Prefabs.Add(room, "RoomRoot/RoomEnter", true, typeof(RoomEnterance));
 				Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit)).transform.localPosition = new Vector3(0f, 0f, 20f);
-				Prefabs.Add(room, "RoomRoot/Geometry", true);
+				// The room's floor: a wide solid slab whose top is at the room's height.
+				var floor = Prefabs.Add(room, "RoomRoot/Geometry", true, typeof(BoxCollider)).GetComponent<BoxCollider>();
+				floor.center = new Vector3(0f, -0.5f, 0f);
+				floor.size = new Vector3(400f, 1f, 400f);
 				room.AddComponent<RoomInfo>().RoomRoot = root;
 			}
 		}
@@ -126,6 +144,19 @@ namespace Start
 			{
 				Type t = script;
 				StandIn.RegisterPrefab(path, () => new GameObject(path.Substring(path.LastIndexOf('/') + 1), t));
+			}
+			// The stage's floating texts (damage, gold and exp): the script and its label.
+			foreach (var (path, script) in new[] { ("Program/Monster Demage", typeof(DemageBubble)), ("Program/Monster Demage Critical", typeof(DemageBubble)),
+				("Program/Finish Demage", typeof(DemageBubble)), ("Program/FieldDrop_Text_Exp", typeof(FieldDropBubble)), ("Program/FieldDrop_Text_Gold", typeof(FieldDropBubble)) })
+			{
+				Type t = script;
+				StandIn.RegisterPrefab(path, () =>
+				{
+					var go = new GameObject(path.Substring(path.LastIndexOf('/') + 1), t);
+					Add(go, "Label", true, typeof(UILabel));
+					Add(go, "Amount", true, typeof(UILabel));
+					return go;
+				});
 			}
 			// The button sounds: one clip for each AudioClipManager.eEffectAudioClip, in that order.
 			StandIn.RegisterPrefab("Program/UI/AllAudioClipManager", () =>
@@ -197,6 +228,13 @@ namespace Start
 				Set(skills, "SkillBtn", buttons);
 				Set(skills, "skillIcon", icons);
 				root.GetComponent<CombatUI>().SkillButton = skills;
+				// The challenge overlays: the duel's start countdown and the infinite challenge's wave
+				// banner, each an animation with the label CombatUI finds by name.
+				var hud = root.GetComponent<CombatUI>();
+				hud._StartPVP = Add(root, "_StartPVP", false, typeof(Animation)).GetComponent<Animation>();
+				Add(root, "_StartPVP/@StartCount_txt", true, typeof(UILabel));
+				Set(hud, "_StartWave", Add(root, "_StartWave", false, typeof(Animation)).GetComponent<Animation>());
+				Add(root, "_StartWave/@Text_wave", true, typeof(UILabel));
 				return root;
 			});
 			// The heroes' info window of the loading screen: the two tab buttons with their labels, the
@@ -241,7 +279,11 @@ namespace Start
 			});
 			// A monster spawn area: a sphere trigger.
 			StandIn.RegisterPrefab("Program/AreaTriggerPrefab", () =>
-				new GameObject("AreaTriggerPrefab", typeof(SphereCollider), typeof(GameObject_MonsterSpawnTrigger_AreaSphere)));
+			{
+				var area = new GameObject("AreaTriggerPrefab", typeof(SphereCollider), typeof(GameObject_MonsterSpawnTrigger_AreaSphere));
+				area.GetComponent<SphereCollider>().isTrigger = true;
+				return area;
+			});
 			// The stage camera rig: the camera that follows the player, the kill and result cameras.
 			StandIn.RegisterPrefab("Program/RoomCamera", () =>
 			{
@@ -273,6 +315,9 @@ namespace Start
 				return root;
 			});
 			StandIn.LeaveUnset(typeof(UI_MistResorceDownload), "PatchMgr"); // the script finds the scene's one
+			SocialPrefabs.Register();
+			MailPrefabs.Register();
+			TrainCenterPrefabs.Register();
 		}
 
 		static readonly (string name, Type script)[] s_windows =
@@ -306,6 +351,30 @@ namespace Start
 		// What some windows' prefabs hold beyond their script (the parts their code relies on).
 		static readonly Dictionary<string, Action<GameObject>> s_windowParts = new Dictionary<string, Action<GameObject>>
 		{
+			// The item level-up window: an icon per material slot (five may be chosen) and per level-up effect.
+			["Window_ItemLevelUpPrefab"] = root =>
+			{
+				var w = root.GetComponent<UI_ItemLevelUpWindow>();
+				w._SrcItemIcons = new List<UI_ItemIcon>(Icons(root, "MatItems/Icon", 5));
+				w.Icon_LevelUpAnim = new List<UI_ItemIcon>(Icons(root, "LevelUpAnim/Icon", 5));
+			},
+			// The skill window: a tab per hero class and the common (passive) tab, fourth.
+			["Window_NewSkillPrefab"] = root =>
+			{
+				var tabs = Add(root, "CharTabs", true, typeof(UI_TabButtonS)).GetComponent<UI_TabButtonS>();
+				tabs.Tabs = new List<UI_TabButton>();
+				for (int i = 0; i < 4; i++)
+				{
+					var tab = Add(root, "CharTabs/Tab_" + i, true, typeof(UI_CharTab)).GetComponent<UI_CharTab>();
+					tab.NormalObject = Add(root, "CharTabs/Tab_" + i + "/Normal", true);
+					tab.SelectObject = Add(root, "CharTabs/Tab_" + i + "/Select", false);
+					tab.DisableObject = Add(root, "CharTabs/Tab_" + i + "/Disable", false);
+					foreach (string state in new[] { "Normal", "Select", "Disable" })
+						Add(root, "CharTabs/Tab_" + i + "/" + state + "/charName", true, typeof(UILabel));
+					tabs.Tabs.Add(tab);
+				}
+				root.GetComponent<UI_WindowSkillUp>().char_tabs = tabs;
+			},
 			// Account info: the sign-in marks (two on/off pairs each for Netmarble and Facebook), a
 			// check box per LanguageCode and the tab bar.
 			["Window_AccountInfo"] = root =>
@@ -321,6 +390,67 @@ namespace Start
 					boxes[i] = Add(root, "ui_lang/" + languages[i], true, typeof(UI_AccountInfo_Language_CheckBox)).GetComponent<UI_AccountInfo_Language_CheckBox>();
 				Set(w.ui_lang, "languageCheckBox", boxes);
 				Add(root, "Tabs", true, typeof(UI_Tabs));
+				for (int i = 0; i < 4; i++)   // the tab buttons CheckBox_0..3 (main, game, option, language) → ClickTabs(itself)
+					Add(root, "Tabs/CheckBox_" + i, true, typeof(ButtonMessage)).GetComponent<ButtonMessage>().Method = "ClickTabs";
+				w.ui_GameInfo = Add(root, "ui_GameInfo", false, typeof(UI_AccountInfo_Game)).GetComponent<UI_AccountInfo_Game>();
+				w.ui_GameInfo.Coupon = Add(root, "ui_GameInfo/Coupon", true, typeof(ButtonMessage));   // shown when the client config allows coupons
+				w.ui_GameInfo.Coupon.GetComponent<ButtonMessage>().Method = "Open_Coupon";
+				w.ui_Config = Add(root, "ui_Config", false, typeof(UI_AccountInfo_Option)).GetComponent<UI_AccountInfo_Option>();
+				// The portrait popup: a cell per portrait slot (cell i shows portrait i+1), its child sprite the selection mark.
+				w.ui_imgselet = Add(root, "ui_imgselet", false, typeof(UI_AccountInfo_ImgSelectPopup)).GetComponent<UI_AccountInfo_ImgSelectPopup>();
+				w.ui_imgselet.CharImgList = new List<UI_AccountInfo_ImgCellInfo>();
+				for (int i = 0; i < 8; i++)
+				{
+					GameObject cell = Add(root, "ui_imgselet/Img_" + (i + 1), true, typeof(UITexture), typeof(UI_AccountInfo_ImgCellInfo), typeof(UI_AccountInfo_ImgCell));
+					Add(cell, "Select", true, typeof(UISprite));
+					var info = cell.GetComponent<UI_AccountInfo_ImgCellInfo>();
+					info.imgCell = cell.GetComponent<UI_AccountInfo_ImgCell>();
+					info.imgCell.ImgCellInfo = info;
+					info.imgCell.popup = w.ui_imgselet;
+					w.ui_imgselet.CharImgList.Add(info);
+				}
+			},
+			// The shop: a tab per category sold (named Tab_<category>), and the item cell it fills its grid with.
+			["Window_ShopPrefab"] = root =>
+			{
+				var w = root.GetComponent<UI_Window_Shop>();
+				var tabs = new List<UI_Window_Shop_Tab>();
+				foreach (GDE_ShopCategory cat in new[] { GDE_ShopCategory.GDE_ShopCategory_Gold, GDE_ShopCategory.GDE_ShopCategory_Gem,
+					GDE_ShopCategory.GDE_ShopCategory_Battery, GDE_ShopCategory.GDE_ShopCategory_Consume, GDE_ShopCategory.GDE_ShopCategory_Costume })
+				{
+					var tab = Add(root, "Tabs/Tab_" + cat.ToString().Substring("GDE_ShopCategory_".Length), true, typeof(UI_Window_Shop_Tab)).GetComponent<UI_Window_Shop_Tab>();
+					tab.TabType = cat;
+					tabs.Add(tab);
+				}
+				w.Tabs = tabs.ToArray();
+				StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () => new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell)));
+				w.pref_ShopSlot = Resources.Load<GameObject>("Program/UI/Lobby/Shop_Cell");
+			},
+			// The bag's costume shop (hidden with its mode until chosen): a scroll view with the grid of its cells.
+			["Window_InventoryPrefab"] = root =>
+			{
+				var bag = root.GetComponent<UI_InventoryBag>();
+				bag.goCostumeShopMode = Add(root, "CostumeShopMode", false);
+				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", true, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
+				Set(bag.wnd_CostumeShop, "ScrollView", Add(root, "CostumeShopMode/CostumeShop/ScrollView", true, typeof(UIScrollView)).GetComponent<UIScrollView>());
+				Add(root, "CostumeShopMode/CostumeShop/ScrollView/Grid", true, typeof(UIGrid));
+				StandIn.RegisterPrefab("Program/UI/Lobby/CostumeShop_Cell", () => new GameObject("CostumeShop_Cell", typeof(UI_CostumeShop_Cell)));
+				Set(bag.wnd_CostumeShop, "prf_ShopCell", Resources.Load<GameObject>("Program/UI/Lobby/CostumeShop_Cell"));
+				// The sort drop-down: a main button and one sub-button per UI_InventoryBag.Sort.
+				var sort = Add(root, "Btns_Sort", true, typeof(UI_Btns_Sort)).GetComponent<UI_Btns_Sort>();
+				Set(sort, "Btn_Main", Add(root, "Btns_Sort/Btn_Main", true, typeof(UI_Btn_Sort)).GetComponent<UI_Btn_Sort>());
+				var subs = new UI_Btn_Sort[(int)UI_InventoryBag.Sort.Max];
+				for (int i = 0; i < subs.Length; i++)
+					subs[i] = Add(root, "Btns_Sort/Btn_" + (UI_InventoryBag.Sort)i, false, typeof(UI_Btn_Sort)).GetComponent<UI_Btn_Sort>();
+				Set(sort, "Btn_Sub", subs);
+				Set(bag, "Btn_Sort", sort);
+			},
+			// The item acquisition window's two kinds of single-item view (their field type is abstract).
+			["Window_ItemAcqisitionPrefab"] = root =>
+			{
+				var w = root.GetComponent<UI_Window_ItemAcquisition>();
+				Set(w, "itemAcq_Equip", Add(root, "itemAcq_Equip", false, typeof(UI_ItemAcq_EquipItem)).GetComponent<UI_ItemAcq_EquipItem>());
+				Set(w, "itemAcq_Etc", Add(root, "itemAcq_Etc", false, typeof(UI_ItemAcq_Etc)).GetComponent<UI_ItemAcq_Etc>());
 			},
 			// The chat's filter drop-down: a main button and its sub-buttons (named ButtonSort<i>), with colliders.
 			["Window_Chat"] = root =>
@@ -331,8 +461,35 @@ namespace Start
 				for (int i = 0; i < subs.Length; i++) subs[i] = Add(root, "Sorts/ButtonSort" + i, true, typeof(BoxCollider));
 				Set(sorts, "Btn_Sub", subs);
 				Set(root.GetComponent<UI_Window_Chat>(), "btnSorts", sorts);
+				SocialPrefabs.Chat(root);
 			},
-			// The hero's description label scrolls inside a panel; four stat bars (attack, defence, HP, stamina).
+			// A story stage's window: the start buffs (three slots: HP, auto skill, auto sweep), the three
+		// occupy rewards and the reward icons in a scroll view.
+		["Scenario_StageDescription"] = root =>
+		{
+			var w = root.GetComponent<UI_WindowStageDescription>();
+			w.StartBuff = StartBuff(root);
+			w.OccupyIcon = Icons(root, "Occupy/Icon", 3);
+			// The occupy rewards' panel: three reward slots and the one that plays the claim.
+			var occupy = Add(root, "OccupyDesc", true, typeof(UI_WindowStageDesc_Occupy)).GetComponent<UI_WindowStageDesc_Occupy>();
+			var slots = new UI_OccupyRewardItemIcon[3];
+			for (int i = 0; i < 3; i++) slots[i] = Add(root, "OccupyDesc/Slot_" + i, true, typeof(UI_OccupyRewardItemIcon)).GetComponent<UI_OccupyRewardItemIcon>();
+			Set(occupy, "_OccupyIcon", slots);
+			Set(occupy, "_AnimIcon", Add(root, "OccupyDesc/Anim", false, typeof(UI_OccupyRewardItemIcon)).GetComponent<UI_OccupyRewardItemIcon>());
+			Set(w, "occupyDesc", occupy);
+			// The description label sits two levels below its clipped scroll view.
+			Add(root, "DescScroll", true, typeof(UIPanel), typeof(UIScrollView));
+			w.StageDescription = Add(root, "DescScroll/Grid/StageDescription", true, typeof(UILabel)).GetComponent<UILabel>();
+			w.RewardObject = Add(root, "Reward", true, typeof(UIScrollView));
+			Set(w, "RewardIcons", Icons(root, "Reward/Icon", 24));
+		},
+		["Special_StageDescription"] = root =>
+		{
+			var w = root.GetComponent<UI_Window_SpecialStageDescription>();
+			w.StartBuff = StartBuff(root);
+			Set(w, "rewardIcons", Icons(root, "Reward/Icon", 24));
+		},
+		// The hero's description label scrolls inside a panel; four stat bars (attack, defence, HP, stamina).
 			["Window_CreateCharacterPrefab"] = root =>
 			{
 				var w = root.GetComponent<UI_Window_CreateCharacter>();
@@ -366,6 +523,9 @@ namespace Start
 			("Program/UI/Combat/TrainCenter_Result", typeof(UI_Window_TrainCenter_Result)),
 			("Program/UI/Combat/Window_InGameShopPrefab", typeof(UI_Window_InGameShop)),
 			("Program/gameJoystick", typeof(EasyJoystick)),
+			// The stage's damage-text and gold pools (a pool registers under its name less "Pool_").
+			("Program/Pooling/Pool_TextBubble", typeof(PathologicalGames.SpawnPool)),
+			("Program/Pooling/Pool_DropGold", typeof(PathologicalGames.SpawnPool)),
 			("Effect/GameEffectPrefabMgr", typeof(GameEffectPrefabManager)),
 		};
 
@@ -380,6 +540,30 @@ namespace Start
 				return go;
 			});
 			return Resources.Load<GameObject>(path);
+		}
+
+		// The start-buff panel of the stage windows: an on mark, a lock and a frame per buff slot.
+		internal static UI_StartBuff StartBuff(GameObject window)
+		{
+			var buff = Add(window, "StartBuff", true, typeof(UI_StartBuff)).GetComponent<UI_StartBuff>();
+			buff.On = new GameObject[3];
+			buff.Lock = new GameObject[3];
+			buff.common = new GameObject[3];
+			for (int i = 0; i < 3; i++)
+			{
+				buff.On[i] = Add(window, "StartBuff/Buff_" + i + "/On", false);
+				buff.Lock[i] = Add(window, "StartBuff/Buff_" + i + "/Lock", false);
+				buff.common[i] = Add(window, "StartBuff/Buff_" + i + "/Common", true);
+			}
+			return buff;
+		}
+
+		// n item icons named <path>_<i>.
+		internal static UI_ItemIcon[] Icons(GameObject root, string path, int n)
+		{
+			var icons = new UI_ItemIcon[n];
+			for (int i = 0; i < n; i++) icons[i] = Add(root, path + "_" + i, false, typeof(UI_ItemIcon)).GetComponent<UI_ItemIcon>();
+			return icons;
 		}
 
 		// A combo's input guide: five icons named Combo1..Combo5 (found by name).
@@ -439,6 +623,27 @@ namespace Start
 				typeof(T).GetField(field).SetValue(main, child);
 			}
 			return root;
+		}
+	}
+
+	/// <summary>
+	/// A prefab button whose click calls Method on the nearest script above it that has one, with the
+	/// button itself as the argument when the method takes one (as the prefabs' buttons do).
+	/// </summary>
+	public sealed class ButtonMessage : MonoBehaviour
+	{
+		public string Method;
+
+		void OnClick()
+		{
+			for (Transform t = transform; t != null; t = t.parent)
+				foreach (MonoBehaviour mb in t.GetComponents<MonoBehaviour>())
+				{
+					System.Reflection.MethodInfo m = mb.GetType().GetMethod(Method);
+					if (m == null) continue;
+					m.Invoke(mb, m.GetParameters().Length == 1 ? new object[] { gameObject } : new object[0]);
+					return;
+				}
 		}
 	}
 }

@@ -101,7 +101,7 @@ public class EventMsgCommand : ChatCommand<S2C_EventMsg>
 			return;
 		switch (args.msg.eventType)
 		{
-		case EventArg.EventType.Evt_Notification: 
+		case EventArg.EventType.Evt_ItemLevelUp: 
 			ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM, 2, args));
 			break;
 		default :

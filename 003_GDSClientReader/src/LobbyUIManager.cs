@@ -163,6 +163,8 @@ public class LobbyUIManager : MonoBehaviour
 	UI_Window_ToolTip				_Window_ToolTip = null;				// 툴팁창
 	UI_Window_webView				_window_webview = null;				// 노티웹뷰창
     UI_Window_SpecialOffer          _Window_SpecialOffer = null;        // 스페셜 오퍼 창
+	UI_Window_TrainCenter			_Window_TrainCenter = null;
+	UI_Window_TrainCenter_Ship		_Window_TrainCenter_Ship = null;
     public int LastDailyResetTimeStamp = -1;
     UI_Window_FailContents			_Window_FailContents = null;
 	UI_LoadingCharInfo				_Window_CharInfoAndComboInfo = null;	// 로딩 캐릭터 정보
@@ -2812,6 +2814,10 @@ public class LobbyUIManager : MonoBehaviour
 				RegisterWindow(ref _window_webview, "Window_NotiWebView"); break;
             case DefineLobbyUI.LobbyWindowID.SpecialOffer :
 				RegisterWindow(ref _Window_SpecialOffer, "Window_SpecialOffer"); break;
+			case DefineLobbyUI.LobbyWindowID.TrainCenter:
+				RegisterWindow(ref _Window_TrainCenter, "Window_TrainCenter"); break;
+			case DefineLobbyUI.LobbyWindowID.TrainCenter_Ship:
+				RegisterWindow(ref _Window_TrainCenter_Ship, "Window_TrainCenter_Ship"); break;
             case DefineLobbyUI.LobbyWindowID.None:
 				break;
 			default:

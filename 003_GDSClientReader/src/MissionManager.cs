@@ -298,7 +298,7 @@ public class MissionManager
             return;
         }
 
-        LobbyManager.GetInstance().GetProtocolHandler().Send_LobbyUpdateClientCheckMissionInfo(send_mission_list);
+        (LobbyManager.IsValid() ? LobbyManager.GetInstance().GetProtocolHandler() : GameController.GetInstance().GetProtocolHandler()).Send_LobbyUpdateClientCheckMissionInfo(send_mission_list);
         // Local update must come before Clear, since it reads the same list that was sent.
         GetInstance().Update_MissionLocal(send_mission_list);
         send_mission_list.mission_info_list.Clear();

@@ -765,7 +765,12 @@ public partial class ProtocolHandler
 
     public void Process_LevelUp_Item(S2C_LevelUpItem data)
     {
-        if (!CheckResult(data.res, "Process_LevelUp_Item")) return;
+        if (!CheckResult(data.res, "Process_LevelUp_Item"))
+        {
+            UI_ItemLevelUpWindow wnd = LobbyWindow<UI_ItemLevelUpWindow>(DefineLobbyUI.LobbyWindowID.ItemLevelUp);
+            if (wnd != null) wnd.Process_Refused();
+            return;
+        }
         ApplyCurrency(data.player_asset);
         ulong serial = (ulong)data.Data.Target_ItemSerail;
         ItemInfo item = PlayerData.gPlayerData.Inven_FindItem(serial);
@@ -786,7 +791,12 @@ public partial class ProtocolHandler
 
     public void Process_GradeUp_Item(S2C_GradeUpItem data)
     {
-        if (!CheckResult(data.res, "Process_GradeUp_Item")) return;
+        if (!CheckResult(data.res, "Process_GradeUp_Item"))
+        {
+            UI_Window_Evolution wnd = LobbyWindow<UI_Window_Evolution>(DefineLobbyUI.LobbyWindowID.ItemEvolution);
+            if (wnd != null) wnd.Process_Refused();
+            return;
+        }
         ApplyCurrency(data.player_asset);
         if (data.Data.consumedItemInfo != null)
             PlayerData.gPlayerData.Inven_RemoveItem(data.Data.consumedItemInfo);
@@ -1014,13 +1024,14 @@ public partial class ProtocolHandler
 
     public void Process_LevelUpMetaForce(S2C_LevelUp_MetaForce data)
     {
-        MetaForceInfo meta = PlayerData.gPlayerData.MetaForce_FindInfoBySerial((int)data.Target_MetaForceSerial);
+        bool ok = CheckResult(data.res, "Process_LevelUpMetaForce");
+        MetaForceInfo meta = ok ? PlayerData.gPlayerData.MetaForce_FindInfoBySerial((int)data.Target_MetaForceSerial) : null;
         if (meta != null)
         {
             meta.level = data.metaforcelevel;
             meta.curr_exp = data.metaforceexp;
         }
-        if (data.consume_infos != null)
+        if (ok && data.consume_infos != null)
             PlayerData.gPlayerData.Inven_RemoveItem(data.consume_infos);
 
         // The detail panel tweens its gauge to the new level, then refreshes the window.

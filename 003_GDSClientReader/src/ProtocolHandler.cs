@@ -405,7 +405,7 @@ public partial class ProtocolHandler
     {
         if( data.res == TreasureDiscoveryShipData.DiscoveryShipResult.DSR_OK )
         {
-            if( GameController.GetInstance().gameStageMgr.CurStageState == StageManager.StageState.StageResult_Clear )
+            if( GameController.IsValid() && GameController.GetInstance().gameStageMgr != null && GameController.GetInstance().gameStageMgr.CurStageState == StageManager.StageState.StageResult_Clear )
             {
                 if( PlayerData.gPlayerData.TrainCenter_FightType == PlayerData.ETrainCenter_FightType.eTrainCenter_Occupy )
                 {
@@ -559,9 +559,9 @@ public partial class ProtocolHandler
             }
             else if( info.type == (int)GDE_RewardType.GDE_RewardType_Battery )
             {
-                int num = info.param2;
+                int num = info.param2 - PlayerData.gPlayerData.GetPlayerBattery((GDE_BatteryType)info.param1);
                 if( num != 0 )
-                    RewardBattery.Add( (GDE_BatteryType)info.param1, info.param2 );
+                    RewardBattery.Add( (GDE_BatteryType)info.param1, num );
                 PlayerData.gPlayerData.SetPlayerBetteryCount( (GDE_BatteryType)info.param1, info.param2 );
             }
         }

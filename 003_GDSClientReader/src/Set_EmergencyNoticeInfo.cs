@@ -20,7 +20,7 @@ public class Set_EmergencyNoticeInfo : GameCommand<S2C_EmergencyNotice>
     protected override void Run(TcpClientSession session, S2C_EmergencyNotice args)
     {
         // A null message is ignored; the lobby itself is not null checked.
-        if(args != null)
+        if(args != null && LobbyManager.IsValid())
         {
             LobbyManager.GetInstance().GetProtocolHandler().Process_GetEmergencyNoticeInfo(args);
         }

@@ -242,9 +242,10 @@ public class UIScrollView2 : MonoBehaviour
 					continue;
 				}
 
-				row.Target.SetActive(true);
+				// A row is shown when bound; a bound row its callback hid (an empty list's placeholder) stays hidden.
 				if (bForce || row.Index != index)
 				{
+					row.Target.SetActive(true);
 					row.SetIndex(index);
 					if (mOnChange != null)
 						mOnChange(row, index);

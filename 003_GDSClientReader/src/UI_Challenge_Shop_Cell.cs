@@ -23,7 +23,7 @@ public class UI_Challenge_Shop_Cell : MonoBehaviour
     {
         if(m_Shopitem_db != null) // 아이템 존재
         {
-            if (PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_ChallengeMoney) >= m_Shopitem_db.Price)
+            if (PlayerData.gPlayerData.GetPlayerCurrency(m_Shopitem_db.Price_Type) >= m_Shopitem_db.Price)
             {
                 if (PlayerData.gPlayerData.Inven_CheckOverflowInvenCount(true))
                 {

@@ -50,6 +50,7 @@ public class UI_Chat_PlayerInfo : MonoBehaviour
 
     public void OnClickPlayerInfo() 
     {
+        PlayerData.gPlayerData.NetPlayerName = chatPlayerName;
         LobbyManager.GetInstance().GetProtocolHandler().ReqChatPlayerInfo(accountID, shardID);
         CloseInfoTip();
     }
@@ -61,7 +62,7 @@ public class UI_Chat_PlayerInfo : MonoBehaviour
     public void OnClickAddFriend() 
     {
         int friendCnt = GameDB.GetInstance().FindConstance("MaxFriendCount");
-        if (PlayerData.gPlayerData.dic_FriendInfos.Count >= friendCnt) 
+        if (PlayerData.gPlayerData.dic_FriendInfos != null && PlayerData.gPlayerData.dic_FriendInfos.Count >= friendCnt) 
         {
             BtnEffSound(AudioClipManager.eEffectAudioClip.Warning_clip);
             LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo(Localization.Get("FRIEND_INVITE_FAIL"), Localization.Get("DESC_FRIEND_LIST_FULL"),

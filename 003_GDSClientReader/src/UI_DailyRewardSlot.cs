@@ -190,7 +190,7 @@ public class UI_DailyRewardSlot : MonoBehaviour
             return;
 
 		
-        LobbyManager.GetInstance().GetProtocolHandler().Send_DailyLoginReward(daily_id);
+        LobbyManager.GetInstance().GetProtocolHandler().Send_DailyLoginReward(GetDailyID());
     }
     
     int CheckLoginType(int loginType)

@@ -8,7 +8,7 @@ using NetworkData;
 /// Lobby window that feeds the selected inventory items into one piece of equipment. It previews
 /// the resulting level and gold cost, and animates the experience gauge toward the preview.
 /// </summary>
-public class UI_ItemLevelUpWindow : UI_WindowLobbyBase
+public partial class UI_ItemLevelUpWindow : UI_WindowLobbyBase
 {
 	public UI_ItemInfo_Main itemInfo_Main;
 

@@ -34,6 +34,8 @@ public class UI_TrainCenter_RoomDetailInfo : MonoBehaviour
             {
                 LobbyManager.GetInstance().GetLobbyUIMgr().SetPopUpInfo(UI_Window_PopUp.POPUP.ReadyTrainOccupy, 0);
             }
+            else
+                LobbyManager.GetInstance().GetProtocolHandler().Send_TrainCenter_RequestDuel();
         }
     }
 

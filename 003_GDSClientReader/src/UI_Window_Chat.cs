@@ -314,6 +314,7 @@ public class UI_Window_Chat : UI_WindowLobbyBase
                 return;
         }
         inputString = inputString.Trim();
+        if (inputString.Length == 0) return;
         inputString = GameDB.GetInstance().ChangeChatFilter(inputString);
         tmpChatText = inputString;
         // Repeating the previous filtered text raises the duplicate count. Any other text resets

@@ -8,7 +8,7 @@ using static PlayerData;
 /// Evolution window: shows the current item, the upgraded result, the materials and gold after
 /// timed discounts, and plays the success sequence.
 /// </summary>
-public class UI_Window_Evolution : UI_WindowLobbyBase 
+public partial class UI_Window_Evolution : UI_WindowLobbyBase 
 {
 	private NetworkData.ItemInfo			net_ItemInfo;
 	private GDS_ClientDefine.GDS_ItemUpgrade	db_GradeUpInfo;

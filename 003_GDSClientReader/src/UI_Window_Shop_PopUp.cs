@@ -165,6 +165,13 @@ public class UI_Window_Shop_PopUp : MonoBehaviour {
 					Content.text = Localization.Get("POP_EXPLIAN_ITEMBUY");
 					gameObject.SetActive(true);
 				}
+				else // other goods (consumables): the same confirm popup
+				{
+					PopUpTitle.text = Localization.Get("POP_TITLE_ITEMBUY");
+					ContentTitle.text = Localization.Get(info.Name_ID);
+					Content.text = Localization.Get("POP_EXPLIAN_ITEMBUY");
+					gameObject.SetActive(true);
+				}
                 // Runs for every EBUY_Item case, including a rejected key purchase where the popup
                 // is already hidden.
                 SetButton(true);

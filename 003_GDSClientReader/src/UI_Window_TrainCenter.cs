@@ -46,7 +46,7 @@ public class UI_Window_TrainCenter : UI_WindowLobbyBase
 	public override void CloseWindow()
 	{
 		base.CloseWindow();
-		LobbyManager.GetInstance().GetTrainCenter().EnterSystem();
+		LobbyManager.GetInstance().GetTrainCenter().ExitSystem();
 	}
 	
 	public override void Refresh()

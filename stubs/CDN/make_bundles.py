@@ -8,7 +8,7 @@ import os, zipfile
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, 'googleplay', 'resources', 'v1.0.17')
-VERSION = 1
+VERSION = 2
 
 def prefab(*scripts):
     return '# a prefab; the scripts on its root:\n' + ''.join(s + '\n' for s in scripts)
@@ -16,7 +16,8 @@ def prefab(*scripts):
 BLANK = ''
 BUNDLES = {
     'fonts': {'Kankin': BLANK},
-    'uiatlas': {'ETCItem': prefab('UIAtlas')},
+    # Item icon atlases by main type (UI_BundleDataManager.GetItemIconAtlas).
+    'uiatlas': {n: prefab('UIAtlas') for n in ('ETCItem', 'WeaponItem', 'ArmorItem', 'CostumeItem', 'AccessoryItem')},
     # Loading images (StageLoadImage table), hero portraits (MainPortrait table), metaforce frames.
     # Combat portraits of the heroes and the bosses (Monster table Icon).
     'uitexture': {n: BLANK for n in ['Loading_Main', 'Loading_01', 'Loading_02', 'Portrait_Starfell', 'Portrait_Elly',

@@ -10,6 +10,8 @@
 //   kick <player> [kickType]           2901 to the player's game connections (EnumKickType, default GMTool),
 //                                      which are then closed
 //   gm <pid> [off]                     marks a PID as GM (user_grade 1 from its next login) or not
+//   level <player> <n>                 sets the team level (the team exp its level starts at)
+//   coupon <pid> <code>                the player typed a code on the platform's coupon page (EnterCoupon)
 //   day <n>                            moves the server's clock n days ahead of the real one (daily login,
 //                                      daily missions)
 // <player> is a PID, a player id or a nickname.
@@ -168,11 +170,18 @@ namespace GameServer
 						if (w.Length < 2) throw new ArgumentException("gm <pid> [off]");
 						SetGm(w[1], !(w.Length > 2 && w[2] == "off"));
 						return w[1] + (settings.GmPids.Contains(w[1]) ? " is GM" : " is not GM");
+					case "level":
+						if (w.Length < 3) throw new ArgumentException("level <player> <teamLevel>");
+						SetTeamExp(Player(w[1]), TeamExpOf(N(2)));
+						return w[1] + " is at team level " + N(2) + " from the next player info";
+					case "coupon":
+						if (w.Length < 3 || !EnterCoupon(w[1], Rest(2))) throw new ArgumentException("coupon <pid> <code>: no such player or no code");
+						return "coupon " + Rest(2) + " entered for " + w[1];
 					case "day":
 						DayOffset = N(1);
 						return "the server's clock is " + DayOffset + " day(s) ahead";
 					default:
-						return "unknown: " + w[0] + " (mail, notice, emergency, event, kick, gm, day)";
+						return "unknown: " + w[0] + " (mail, notice, emergency, event, kick, gm, coupon, day)";
 				}
 			}
 			catch (Exception e) when (e is ArgumentException || e is OverflowException)

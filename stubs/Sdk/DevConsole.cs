@@ -73,6 +73,12 @@ namespace DevConsole
 			return true;
 		}
 
+		// The panel goes with the object that holds the console (a new start begins closed).
+		private void OnDestroy()
+		{
+			sOpen = false;
+		}
+
 		// A name added again replaces the earlier command.
 		private static void Add(string name, Delegate command)
 		{

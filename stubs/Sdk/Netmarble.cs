@@ -224,7 +224,8 @@ public static class NMLog
 
 /// <summary>
 /// The SDK's web views (notice, promotion, customer support, cafe, coupon, review, free charge).
-/// None is available: each answers its callback, an (NMUiViewState) handler, with FAILED.
+/// None is available but the coupon view (see CouponPage): each answers its callback, an (NMUiViewState)
+/// handler, with FAILED.
 /// </summary>
 public static class NMUiView
 {
@@ -257,9 +258,33 @@ public static class NMUiView
 		Fail("ShowCafeView " + cafeID, callback);
 	}
 
+	/// <summary>
+	/// The platform's coupon page, set by the host: gets the player id and a typed code, true when
+	/// the platform took it. Unset, the coupon view fails like the other views.
+	/// </summary>
+	public static Func<string, string, bool> CouponPage;
+	private static Delegate sCouponView;
+
 	public static void ShowCouponView(Delegate callback)
 	{
-		Fail("ShowCouponView", callback);
+		if (CouponPage == null) { Fail("ShowCouponView", callback); return; }
+		sCouponView = callback;
+		if (callback != null) NMUnityController.Answer(callback, 0);   // OPENED
+	}
+
+	/// <summary>
+	/// The player types a code into the open coupon view and sends it. An empty code is not sent
+	/// (false; the view stays open). A taken code answers REWARDED (3), then the view closes (1).
+	/// </summary>
+	public static bool EnterCoupon(string code)
+	{
+		Delegate view = sCouponView;
+		if (view == null || CouponPage == null || string.IsNullOrWhiteSpace(code)) return false;
+		sCouponView = null;
+		bool taken = CouponPage(NMUnityController.SignedInPlayerID, code.Trim());
+		NMUnityController.Answer(view, taken ? 3 : ViewFailed);
+		NMUnityController.Answer(view, 1);
+		return taken;
 	}
 
 	public static void ShowGameReviewView(Delegate callback)
@@ -376,6 +401,8 @@ public static class NMUnityController
 	private static bool sSessionCreated;
 	private static string sPlayerID = string.Empty;
 	private static string sGameToken = string.Empty;
+	/// <summary>The player id of the last sign-in (empty if none).</summary>
+	internal static string SignedInPlayerID { get { return sPlayerID; } }
 	private static string sRegion = "KR";
 	private const string CountryCode = "KR";
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using GameServer;
 
 /// <summary>
@@ -17,6 +18,7 @@ public sealed class Session : IDisposable
 		Environment.SetEnvironmentVariable("MIST_NM_PLAYER_ID", playerId);
 		Environment.SetEnvironmentVariable("MIST_NM_GAME_TOKEN", "token-" + playerId);
 		Environment.SetEnvironmentVariable("MIST_DATA", DataDir);
+		global::Start.Program.ServerAdmin = Server.Admin;
 	}
 
 	/// <summary>Starts the program from the intro (a new start, same data) and runs the commands.</summary>
@@ -26,40 +28,71 @@ public sealed class Session : IDisposable
 		return Run(commands);
 	}
 
-	/// <summary>Runs commands in the running program; returns what it printed.</summary>
+	/// <summary>
+	/// Runs commands in the running program; returns what it printed. A line "until <text>" (the
+	/// harness's own) runs half a second of frames at a time until the screen shows the text, for
+	/// at most 90 seconds, so that a slow machine waits longer instead of tapping too early.
+	/// </summary>
 	public string Run(string commands)
 	{
 		StringWriter screen = new StringWriter();
-		global::Start.Program.Run(new StringReader(commands), screen);
+		StringBuilder batch = new StringBuilder();
+		foreach (string line in commands.Split('\n'))
+		{
+			if (!line.StartsWith("until "))
+			{
+				batch.Append(line).Append('\n');
+				continue;
+			}
+			global::Start.Program.Run(new StringReader(batch.ToString()), screen);
+			batch.Clear();
+			string text = line.Substring("until ".Length).Trim();
+			for (int i = 0; i < 180 && !UnityEngine.StandIn.QuitRequested; i++)
+			{
+				StringWriter shown = new StringWriter();
+				global::Start.Program.Run(new StringReader("show\n"), shown);
+				if (shown.ToString().Contains(text)) break;
+				global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
+			}
+		}
+		global::Start.Program.Run(new StringReader(batch.ToString()), screen);
 		return screen.ToString();
 	}
 
 	/// <summary>A new user's first start, as the README's example: up to the lobby's main screen.</summary>
 	public const string FirstStart = @"
 wait 8s
+until UI_GuestLogin_AccountConnection.OnGuest_Click()
 tap UI_GuestLogin_AccountConnection.OnGuest_Click()
 tap UI_Window_PopUp.OnOk()
 wait 2s
+until UI_FenretoTerms.Agreement_1()
 tap UI_FenretoTerms.Agreement_1()
 tap UI_FenretoTerms.Agreement_2()
 wait 1s
+until UI_MistTitleTouch.OnClickEvent()
 tap UI_MistTitleTouch.OnClickEvent()
 wait 8s
+until UI_Combat_ClosePopup_NoneItem.OnBtnLobby()
 tap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()
 tap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()
 wait 8s
+until inputLabel
 type inputLabel {0}
 tap UI_Window_CreateNickName.OnSubmitText()
 tap UI_Window_CreateNickName.CreateNickName()
 wait 5s
+until UI_Window_CreateCharacter.Btn_Choose()
 tap UI_Window_CreateCharacter.Btn_Choose()
 wait 5s
+until _labelName
 show
 ";
 
 	public void Dispose()
 	{
 		UnityEngine.StandIn.Reset();
+		global::Start.Program.ServerAdmin = null;
 		Server.Dispose();
 		Environment.SetEnvironmentVariable("MIST_DATA", null);
 		try { Directory.Delete(DataDir, true); } catch (IOException) { }

@@ -16,7 +16,7 @@ public class StartTests
 			screen = session.Run("tap LobbyUIManager.GoToAccountInfo()\nwait 1s\nshow\n");
 			Assert.Contains("label_NickName  \"Hero01x\"", screen);
 
-			screen = session.Start("wait 8s\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nshow\n");
+			screen = session.Start("wait 8s\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nuntil _labelName\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("_labelName  \"Starfell\"", screen);
 		}

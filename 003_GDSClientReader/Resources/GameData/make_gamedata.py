@@ -401,6 +401,18 @@ stage(10000, 1, CheckAct=0, DungeonType='GDE_DungeonType_Tutorial', Level_Index=
 stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=101, Room_1=1, Room_2=2, Battery=1,
       RewardDropID=2, BossDrop_ID=0, OccupyPointMax=100, CompleteGold=300, CompleteExp=80, CompleteTeamExp=40,
       CompletePoint=10, StageBossImg=1101, AutoClearGem=5, AddDropRate=1000, AddDropID=2, ManualCompleteItemCount=1)
+# The challenge hub's three stages (one each; the client finds them by DungeonType, the easy mode).
+stage(20001, 1, KeyID=20001, CheckAct=0, DungeonType='GDE_DungeonType_Duel', Level_Index=201, Room_1=1, ModePoint=20,
+      CompleteCondition=20)
+stage(20002, 1, KeyID=20002, CheckAct=0, DungeonType='GDE_DungeonType_TimeAttack', Level_Index=202, Room_1=1, ModePoint=15,
+      CompleteGold=200, CompleteCondition=300)
+stage(20003, 1, KeyID=20003, CheckAct=0, DungeonType='GDE_DungeonType_SoloRaid', Level_Index=203, Room_1=1, ModePoint=25,
+      BossDrop_ID=3, StageBossImg=1003, CompleteCondition=20)
+LOC.update({'STAGE_NAME_20001': 'Duel Arena', 'STAGE_NAME_20002': 'Endless Trial', 'STAGE_NAME_20003': 'Chief Raid'})
+# The Train Center's two fights (TrainCenter rows' StageID / PvPStageID): an empty cabin's guards, a cabin's occupant.
+stage(30001, 1, KeyID=30001, CheckAct=0, DungeonType='GDE_DungeonType_TrainCenter', Level_Index=301, Room_1=1, CompleteCondition=180)
+stage(30002, 1, KeyID=30002, CheckAct=0, DungeonType='GDE_DungeonType_TrainCenterPvP', Level_Index=302, Room_1=1, CompleteCondition=180)
+LOC.update({'STAGE_NAME_30001': 'Cabin Guards', 'STAGE_NAME_30002': 'Cabin Duel'})
 table('Stage', 'KeyID:i StageID:i CheckAct:i DungeonType:h Name:s ' +
       ' '.join('Room_%d:i ClearPattern_%d:h ClearPattern_Num_%d:s' % (n, n, n) for n in range(1, 6)) +
       ' RecommendAttr:h Icon:s Level_Index:i Battery:i RewardDropID:i BossDrop_ID:i RecommandPlayerLv:i StageType:h '
@@ -427,6 +439,12 @@ CHAPTERS = [
          ChapterImg='Special01', Enable_Type='GDE_Everyday', Reward_text='CHAPTER_REWARD_101', ChapterIcon=101,
          ChapterType='GDE_ChapterType_ItemExp'),
 ]
+CHAPTERS += [dict(ID=200 + n, StagePack_ID_Easy=0, Name='CHAPTER_NAME_%d' % (200 + n), UI_Order=0, LevelName=lv, SpawnIndex=lv,
+                  ChapterImg=lv, Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None')
+             for n, lv in ((1, 'Challenge_Duel'), (2, 'Challenge_TimeAttack'), (3, 'Challenge_SoloRaid'))]
+CHAPTERS += [dict(ID=300 + n, StagePack_ID_Easy=0, Name='CHAPTER_NAME_%d' % (300 + n), UI_Order=0, LevelName=lv, SpawnIndex=lv,
+                  ChapterImg=lv, Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None')
+             for n, lv in ((1, 'TrainCenter_Guard'), (2, 'TrainCenter_Duel'))]
 table('Chapter', CHAPTER, CHAPTERS)
 LOC.update({'CHAPTER_NAME_1': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
             'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_1': 'Gear and upgrade stones',
@@ -491,19 +509,25 @@ table('PackageShop', 'ID:i Enable:b PackageShopName:s PackageWndName:s MonthChec
     dict(ID=2, Enable=True, PackageShopName='PACKAGE_STARTER', PackageWndName='PackageWnd_Starter', OnlyOneBuy=True,
          Package1=2, Image='Package_Starter', Order=2, EndCondition='GDE_EndCondition_GameStartOrClickBtn',
          PopCondition1='GDE_DungeonType_Story', StageKeyID1=1011, PopCondition2='GDE_DungeonType_None',
-         PopCondition3='GDE_DungeonType_None')])
-LOC.update({'PACKAGE_MONTHGEM': 'Monthly Gems', 'PACKAGE_STARTER': 'Starter Pack'})
+         PopCondition3='GDE_DungeonType_None'),
+    dict(ID=3, Enable=True, PackageShopName='PACKAGE_GEMTEST', PackageWndName='PackageWnd_GemTest', Package1=3,
+         Image='Package_GemTest', Order=3, EndCondition='GDE_EndCondition_None', PopCondition1='GDE_DungeonType_None',
+         PopCondition2='GDE_DungeonType_None', PopCondition3='GDE_DungeonType_None')])
+LOC.update({'PACKAGE_MONTHGEM': 'Monthly Gems', 'PACKAGE_STARTER': 'Starter Pack', 'PACKAGE_GEMTEST': 'Gem Pack'})
 table('Package', 'ID:i GoodsCode:s ' + ' '.join('Goods%d_Type:h Goods%d_SubType:i Goods%d_Amount:i' % (n, n, n) for n in range(1, 5)) +
       ' LimitCount:i SellType:h SellPrice:i', [
     dict(ID=1, GoodsCode='mist_month_gem', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=2, Goods1_Amount=300,
          LimitCount=1, SellType='GDE_PriceType_Cash', SellPrice=5500),
     dict(ID=2, GoodsCode='mist_starter', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=1, Goods1_Amount=50000,
          Goods2_Type='GDE_PackageGoodsType_Item', Goods2_SubType=63001, Goods2_Amount=10,
-         Goods3_Type='GDE_PackageGoodsType_Battery', Goods3_Amount=30, LimitCount=1, SellType='GDE_PriceType_Cash', SellPrice=1100)])
+         Goods3_Type='GDE_PackageGoodsType_Battery', Goods3_SubType=1, Goods3_Amount=30, LimitCount=1, SellType='GDE_PriceType_Cash', SellPrice=1100),
+    dict(ID=3, GoodsCode='mist_gem_pack', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=1, Goods1_Amount=20000,
+         Goods2_Type='GDE_PackageGoodsType_Item', Goods2_SubType=63001, Goods2_Amount=5, LimitCount=5, SellType='GDE_PriceType_Gem',
+         SellPrice=50)])
 table('SpecialOffer', 'ID:i Team_Level:i Rate:i MainType:h SubType:i Count:i', [
     dict(ID=1, Team_Level=1, Rate=500, MainType='GDE_RewardType_Curruncy', SubType=1, Count=5000),
     dict(ID=2, Team_Level=1, Rate=300, MainType='GDE_RewardType_Item', SubType=63001, Count=3),
-    dict(ID=3, Team_Level=1, Rate=200, MainType='GDE_RewardType_Battery', SubType=0, Count=10)])
+    dict(ID=3, Team_Level=1, Rate=200, MainType='GDE_RewardType_Battery', SubType=1, Count=10)])
 
 # ---------------------------------------------------------------------------------------------
 # Batteries, challenge, duel, train center, time container, open contents
@@ -520,11 +544,12 @@ table('ChallengeReward', 'ID:i ModeType:h RewardDate:i RewardTime:t ' + ' '.join
     'RankType_%d:b MaxRank_%d:i RewardGem_%d:i RewardChallengeMoney_%d:i' % (n, n, n, n) for n in range(1, 17)),
     [challenge(1, 'GDE_Challenge_Duel'), challenge(2, 'GDE_Challenge_TimeAttack'), challenge(3, 'GDE_Challenge_SoloRaid')])
 table('Duel', 'ID:i DuelType:h BattleMaxTime:i PointsWin:i PointsLose:i SuccessiveCount:i SuccessiveGem:i',
-      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=180, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
+      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=20, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
 GRADES = ['Platinum', 'Diamond', 'Gold', 'Silver', 'Bronze', 'Individual']
 rows = []
 for g, name in enumerate(GRADES):
     r = dict(ID=g + 1, ProbeType='GDE_TrainGrade_' + name, MaxRoom=[5, 10, 20, 40, 80, 100][g], MaxOccupyTime=480,
+             StageID=30001, PvPStageID=30002,
              BattleTime=180, PlunderSafeTime=60, PlunderMax=3, PlunderGold=1000)
     for n in range(1, 11):
         r['TimeReward_%d' % n], r['TimeRewardNum_%d' % n] = 'GDE_RewardType_Curruncy', 100 * (6 - g)
@@ -623,6 +648,14 @@ for m, _, suffix in MODES:
         (3, [mob(1003, 8, 0, lv=lv + 2), mob(1001, 6, 2, lv=lv), mob(1001, 6, -2, lv=lv)])])
 SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)]),
                                       (2, [mob(1101, 6, 1, lv=6), mob(1101, 6, -1, lv=6)])])
+# The challenge levels: the duel's arena is empty (the opponent is the NetPlayer); the infinite challenge's
+# waves are placed by its FSM from room 1's mobs; the raid is the goblin chief alone.
+SPAWN['Challenge_Duel_easy'] = spawn_file([(1, [])])
+SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(1, [mob(1001, 5, 1), mob(1001, 5, -1), mob(1002, 7, 0)])])
+SPAWN['Challenge_SoloRaid_easy'] = spawn_file([(1, [mob(1003, 8, 0, lv=10)])])
+# The Train Center: an empty cabin is won by beating its guard; a held cabin's arena is empty (the occupant is the NetPlayer).
+SPAWN['TrainCenter_Guard_easy'] = spawn_file([(1, [mob(1001, 5, 0)])])
+SPAWN['TrainCenter_Duel_easy'] = spawn_file([(1, [])])
 def brain(seq):
     acts = ''.join('    <Action Type="%s" ParamStr="%s" ParamInt="%d" ParamInt2="0" />\n' % a for a in seq)
     return '<?xml version="1.0" encoding="utf-8"?>\n<MonsterBrain>\n  <Sequence>\n%s  </Sequence>\n</MonsterBrain>\n' % acts
@@ -792,14 +825,14 @@ LOC.update({
     'POP_PACKAGE_MONTHGEM': 'Monthly Gems', 'POP_DESC_PACKAGE': 'Buy this package?', 'POP_DESC_CHAT_ERR': 'The message could not be sent.',
     # chat and friends
     'CHAT_NORMAL': 'Chat', 'CHAT_SYSTEM': 'System', 'CHAT_NOFIFY': 'Notice', 'CHAT_TIP': 'Tip',
-    'CHAT_SERVER_ACCESS': 'Connected to the chat server.', 'CHAT_CURRENT_CHANNEL': 'Channel',
+    'CHAT_SERVER_ACCESS': 'Connected to the chat server.', 'CHAT_CURRENT_CHANNEL': 'Channel {0}',
     'CHAT_DESC_ITEM_GAIN': 'got an item!', 'DESC_CHANNEL_ENTER': 'Entered channel {0}.',
     'DESC_CHANNEL_ENTER_ERROR_FULL': 'The channel is full.', 'DESC_CHANNEL_ENTER_ERROR_NONE': 'The channel does not exist.',
     'DESC_CHAT_BAN': 'You cannot chat for {0} seconds.', 'DELETE_FRIEND': 'Delete Friend', 'DESC_DELETE_FRIEND': 'Delete this friend?',
     'DESC_DELETE_FRIEND_ERROR': 'You can delete {0} friends a day.', 'DESC_ALREADY_DELETED_FRIEND': 'This player is not available.',
-    'DESC_ADDITION_FRIEND': 'Send a friend request?', 'POP_ADDITION_FRIEND': 'Add Friend', 'DESC_INVITE_FRIEND': 'The request was sent.',
+    'DESC_ADDITION_FRIEND': ': accept the friend request?', 'POP_ADDITION_FRIEND': 'Add Friend', 'DESC_INVITE_FRIEND': ': send a friend request?',
     'POP_INVITE_FRIEND': 'Friend Request', 'DESC_INVITE_ERROR_MY': 'You can send {0} requests a day.',
-    'DESC_FRIEND_LIST_FULL': 'Your friend list is full.', 'DESC_REJECT_FRIEND': 'Reject the request?', 'POP_REJECT_FRIEND': 'Reject',
+    'DESC_FRIEND_LIST_FULL': 'Your friend list is full.', 'DESC_REJECT_FRIEND': ': reject the friend request?', 'POP_REJECT_FRIEND': 'Reject',
     'FRIEND_ACCEPT_FAIL': 'Could not accept.', 'FRIEND_DELETE_FAIL': 'Could not delete.', 'FRIEND_INVITE_FAIL': 'Request Failed',
     'POP_SENDING_GIFT': 'The gift was sent.',
     # mail

@@ -1,0 +1,59 @@
+// The start's prefabs for the Train Center's lobby windows: the ship-grade window (a tab and a ship
+// model per grade, the private ship's button) and the ship window (a page of ten cabin rows with
+// their labels and button). Registered after the rest (Prefabs.Register), so these win.
+using System;
+using UnityEngine;
+using static Start.Prefabs;
+
+namespace Start
+{
+	static class TrainCenterPrefabs
+	{
+		const int RoomsPerPage = 10;
+
+		public static void Register()
+		{
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_TrainCenter", () =>
+			{
+				var root = new GameObject("Window_TrainCenter", typeof(UI_Window_TrainCenter));
+				var w = root.GetComponent<UI_Window_TrainCenter>();
+				GDE_TrainGrade[] grades = (GDE_TrainGrade[])Enum.GetValues(typeof(GDE_TrainGrade));
+				w.Tabs = new UI_TrainCenterTab[grades.Length];
+				w.BattleShips = new GameObject[grades.Length];
+				for (int i = 0; i < grades.Length; i++)
+				{
+					string name = grades[i].ToString().Substring("GDE_TrainGrade_".Length);
+					w.Tabs[i] = Add(root, "Tabs/Tab_" + name, true, typeof(UI_TrainCenterTab), typeof(BoxCollider)).GetComponent<UI_TrainCenterTab>();
+					w.Tabs[i].eTrainGrade = grades[i];
+					w.Tabs[i].TrainName = Add(root, "Tabs/Tab_" + name + "/Name", true, typeof(UILabel)).GetComponent<UILabel>();
+					w.Tabs[i].TrainSeatCount = Add(root, "Tabs/Tab_" + name + "/Seats", true, typeof(UILabel)).GetComponent<UILabel>();
+					w.BattleShips[i] = Add(root, "Ships/" + name, false);
+				}
+				w.EnterShipBtn = Add(root, "EnterShip", true, typeof(BoxCollider));
+				w.EnterPrivateShipBtn = Add(root, "EnterPrivateShip", true, typeof(BoxCollider), typeof(UI_TrainCenter_PrivateShipInfo));
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_TrainCenter_Ship", () =>
+			{
+				var root = new GameObject("Window_TrainCenter_Ship", typeof(UI_Window_TrainCenter_Ship));
+				var w = root.GetComponent<UI_Window_TrainCenter_Ship>();
+				w.Title = Add(root, "Title", true, typeof(UILabel)).GetComponent<UILabel>();
+				w.ShipRooms = Add(root, "Rooms", true, typeof(UI_TrainCenter_ShipRooms)).GetComponent<UI_TrainCenter_ShipRooms>();
+				w.ShipRooms.Rooms = new UI_TrainCenter_ShipCabin[RoomsPerPage];
+				for (int i = 0; i < RoomsPerPage; i++)
+				{
+					string row = "Rooms/Room_" + i;
+					var c = Add(root, row, true, typeof(UI_TrainCenter_ShipCabin)).GetComponent<UI_TrainCenter_ShipCabin>();
+					c.idx = Add(root, row + "/idx", true, typeof(UILabel)).GetComponent<UILabel>();
+					c.name = Add(root, row + "/name", true, typeof(UILabel)).GetComponent<UILabel>();
+					c.time = Add(root, row + "/time", true, typeof(UILabel)).GetComponent<UILabel>();
+					c.state = Add(root, row + "/state", true, typeof(UILabel)).GetComponent<UILabel>();
+					c.Btn = Add(root, row + "/Btn", true, typeof(UISprite), typeof(BoxCollider)).GetComponent<UISprite>();
+					c.BtnLabel = Add(root, row + "/Btn/Label", true, typeof(UILabel)).GetComponent<UILabel>();
+					w.ShipRooms.Rooms[i] = c;
+				}
+				return root;
+			});
+		}
+	}
+}

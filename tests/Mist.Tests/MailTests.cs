@@ -1,0 +1,82 @@
+using System;
+using System.Text.RegularExpressions;
+using Mist.Common;
+using Xunit;
+
+/// <summary>One lobby for the mail and daily login reward tests: a new player just arrived.</summary>
+public sealed class MailLobby : IDisposable
+{
+	public const string Name = "Mailer13";
+	public readonly Session Session = new Session("P-mail13");
+
+	public MailLobby() { Session.Start(string.Format(Session.FirstStart, Name)); }
+
+	public void Dispose() { Session.Dispose(); }
+}
+
+public class MailTests : IClassFixture<MailLobby>
+{
+	readonly MailLobby lobby;
+	public MailTests(MailLobby lobby) { this.lobby = lobby; }
+
+	static PlayerData Pd { get { return PlayerData.gPlayerData; } }
+	static ProtocolHandler Net { get { return LobbyManager.GetInstance().GetProtocolHandler(); } }
+	static int Gold { get { return Pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold); } }
+
+	void Wait() { lobby.Session.Run("wait 1s\n"); }
+
+	static long Serial(string said) { return long.Parse(Regex.Match(said, @"mail (\d+) sent").Groups[1].Value); }
+
+	[Fact]
+	public void AMailsItemsReachThePlayerAndTheMailGoesWhileAMailWithoutItemsIsRefusedThenDeleted()
+	{
+		// The operator's typed line mails the player; the new-mail notice (2435) reaches the lobby.
+		long gift = Serial(lobby.Session.Run("server mail " + MailLobby.Name + " 1 1 500 Gold gift\n"));
+		long letter = Serial(lobby.Session.Run("server mail " + MailLobby.Name + " 0 Hello\n"));
+		Wait();
+		Assert.True(Pd.HasNewMail);
+		Assert.Equal(2, Pd.unread_mail_count);
+
+		Net.Send_LoadMail(0);
+		Wait();
+		Assert.NotNull(Pd.Mail_Find(gift));
+		Assert.NotNull(Pd.Mail_Find(letter));
+
+		int gold = Gold;
+		Net.Send_GetMailItem(new S2C_GetMailDetailInfo { mail_serial_id = gift });
+		Wait();
+		Assert.Equal(gold + 500, Gold);
+		Assert.Null(Pd.Mail_Find(gift));
+
+		// Nothing to take: refused, the mail stays; the viewer's button deletes such a mail instead.
+		Net.Send_GetMailItem(new S2C_GetMailDetailInfo { mail_serial_id = letter });
+		Wait();
+		Assert.Equal(gold + 500, Gold);
+		Assert.NotNull(Pd.Mail_Find(letter));
+		Net.Send_DeleteMailItem(letter);
+		Wait();
+		Assert.Null(Pd.Mail_Find(letter));
+	}
+
+	[Fact]
+	public void TheDailyRewardWindowTakesTheDaysRewardOnceAndMarksItsSlot()
+	{
+		Assert.Equal(1, Pd.PlayerInfo.DailyLoginCount);
+		Assert.False(Pd.PlayerInfo.DailyRewardReceive);
+		int gold = Gold;
+
+		// Opening the window claims the day (3401 -> 2401): DailyLogin row 1 gives 1000 gold; the
+		// day's slot plays its receive and then the acquisition popup shows the reward.
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToDailyLoginReward()\nwait 2s\nshow\n");
+		Assert.True(Pd.PlayerInfo.DailyRewardReceive);
+		Assert.Equal(gold + 1000, Gold);
+		Assert.Contains("label_ItemName  \"Gold x1000\"", screen);
+		var window = (UI_Window_DailyLoginReward)LobbyManager.GetInstance().GetLobbyUIMgr().GetWindow(DefineLobbyUI.LobbyWindowID.DailyLoginReward);
+		Assert.Equal(EDailyRewardSlotState.Receive, window.GetRewardState(1));
+
+		// A second claim the same day is refused.
+		Net.Send_DailyLoginReward(1);
+		Wait();
+		Assert.Equal(gold + 1000, Gold);
+	}
+}
