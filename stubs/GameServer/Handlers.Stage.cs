@@ -353,20 +353,12 @@ namespace GameServer
 		static bool StageSpendGems(Account a, int cost, List<PlayerAsset> assets)
 		{
 			if (cost <= 0) return true;
-			int free = a.Get(Price.Gem), paid = a.Get(Price.CashGem);
-			if (free + paid < cost) return false;
-			int fromFree = Math.Min(free, cost);
-			a.Set(Price.Gem, free - fromFree);
-			assets.Add(StageAsset(a, Price.Gem));
-			if (cost > fromFree)
-			{
-				a.Set(Price.CashGem, paid - (cost - fromFree));
-				assets.Add(StageAsset(a, Price.CashGem));
-			}
+			if (ItemRules.Gems(a) < cost) return false;
+			ItemRules.SpendGems(a, cost, assets);
 			return true;
 		}
 
-		static PlayerAsset StageAsset(Account a, Price p) { return new PlayerAsset { price_type = (int)p, price_value = a.Get(p) }; }
+		static PlayerAsset StageAsset(Account a, Price p) { return ItemRules.Asset(a, p); }
 
 		static StageInfoArgs StageRecord(Account a, int stageId) { return a.Info.stageInfos.Find(x => x.stage_id == stageId); }
 
