@@ -165,6 +165,7 @@ public class LobbyUIManager : MonoBehaviour
     UI_Window_SpecialOffer          _Window_SpecialOffer = null;        // 스페셜 오퍼 창
 	UI_Window_TrainCenter			_Window_TrainCenter = null;
 	UI_Window_TrainCenter_Ship		_Window_TrainCenter_Ship = null;
+	UI_Window_TrainCenter_Shop		_Window_TrainCenter_Shop = null;
     public int LastDailyResetTimeStamp = -1;
     UI_Window_FailContents			_Window_FailContents = null;
 	UI_LoadingCharInfo				_Window_CharInfoAndComboInfo = null;	// 로딩 캐릭터 정보
@@ -2818,6 +2819,8 @@ public class LobbyUIManager : MonoBehaviour
 				RegisterWindow(ref _Window_TrainCenter, "Window_TrainCenter"); break;
 			case DefineLobbyUI.LobbyWindowID.TrainCenter_Ship:
 				RegisterWindow(ref _Window_TrainCenter_Ship, "Window_TrainCenter_Ship"); break;
+			case DefineLobbyUI.LobbyWindowID.TrainCenter_Shop:
+				RegisterWindow(ref _Window_TrainCenter_Shop, "Window_TrainCenter_Shop"); break;
             case DefineLobbyUI.LobbyWindowID.None:
 				break;
 			default:

@@ -8,7 +8,7 @@ import os, zipfile
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, 'googleplay', 'resources', 'v1.0.17')
-VERSION = 2
+VERSION = 3
 
 def prefab(*scripts):
     return '# a prefab; the scripts on its root:\n' + ''.join(s + '\n' for s in scripts)
@@ -40,7 +40,7 @@ BUNDLES = {
     'voice_english_country': {n: BLANK for n in ['STR_Voice_Robby01', 'DUG_Voice_Robby01', 'HVS_Voice_Robby01']
                               + ['TUTORIAL_%d' % i for i in (0, 1, 2, 3, 4, 5, 6, 27, 62)]},
     # The package shop's panels named by the PackageShop table.
-    'packagewindow': {n: prefab('UI_PackageShop') for n in ('PackageWnd_MonthGem', 'PackageWnd_Starter')},
+    'packagewindow': {n: prefab('UI_PackageShop') for n in ('PackageWnd_MonthGem', 'PackageWnd_Starter', 'PackageWnd_GemTest')},
 }
 
 def write_zip(path, entries):

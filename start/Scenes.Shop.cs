@@ -1,0 +1,85 @@
+// The start's prefabs for the contents shops and the special offer: the challenge and Train Center
+// shop windows (their point label and a row of item cells, each an open and a sold-out face) and the
+// special offer window (its item slots and the buy/sold buttons). Registered after the rest
+// (Prefabs.Register), so these win.
+using System;
+using UnityEngine;
+using static Start.Prefabs;
+
+namespace Start
+{
+	static class ShopPrefabs
+	{
+		const int Cells = 6, OfferSlots = 3;
+
+		public static void Register()
+		{
+			StandIn.RegisterPrefab("Program/UI/Lobby/Challenge_ShopPrefab", () =>
+			{
+				var root = new GameObject("Challenge_ShopPrefab", typeof(UI_Window_ChallengeShop));
+				var w = root.GetComponent<UI_Window_ChallengeShop>();
+				w.PointValue = Label(root, "PointValue");
+				w.labelResetTime = Label(root, "labelResetTime");
+				w.labelResetCost = Label(root, "labelResetCost");
+				w.ItemList = ShopCells(root);
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_TrainCenter_Shop", () =>
+			{
+				var root = new GameObject("Window_TrainCenter_Shop", typeof(UI_Window_TrainCenter_Shop));
+				var w = root.GetComponent<UI_Window_TrainCenter_Shop>();
+				w.PointValue = Label(root, "PointValue");
+				w.ItemList = ShopCells(root);
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_SpecialOffer", () =>
+			{
+				var root = new GameObject("Window_SpecialOffer", typeof(UI_Window_SpecialOffer));
+				var w = root.GetComponent<UI_Window_SpecialOffer>();
+				Set(w, "labelTime", Label(root, "labelTime"));
+				var slots = new UI_SpecialOfferItem[OfferSlots];
+				for (int i = 0; i < slots.Length; i++)
+				{
+					string path = "Offers/Offer_" + i;
+					slots[i] = Add(root, path, false, typeof(UI_SpecialOfferItem)).GetComponent<UI_SpecialOfferItem>();
+					Set(slots[i], "_itemIcon", Add(root, path + "/Icon", true, typeof(UI_ItemIcon)).GetComponent<UI_ItemIcon>());
+					Set(slots[i], "_labelStack", Label(root, path + "/Stack"));
+					Set(slots[i], "_labelItemName", Label(root, path + "/Name"));
+				}
+				Set(w, "offerItem", slots);
+				Set(w, "objBuyButton", Add(root, "BuyButton", true, typeof(BoxCollider)));
+				Set(w, "objSoldButton", Add(root, "SoldButton", false));
+				return root;
+			});
+		}
+
+		static UILabel Label(GameObject root, string path)
+		{
+			return Add(root, path, true, typeof(UILabel)).GetComponent<UILabel>();
+		}
+
+		// A contents shop's cells (Item_<i>), hidden until the shop's list fills them.
+		static UI_Challenge_Shop_Cell[] ShopCells(GameObject root)
+		{
+			var cells = new UI_Challenge_Shop_Cell[Cells];
+			for (int i = 0; i < cells.Length; i++)
+			{
+				string path = "Items/Item_" + i;
+				cells[i] = Add(root, path, true, typeof(UI_Challenge_Shop_Cell)).GetComponent<UI_Challenge_Shop_Cell>();
+				cells[i].OpenCell = Face(root, path + "/Open");
+				cells[i].SoldCell = Face(root, path + "/Sold");
+			}
+			return cells;
+		}
+
+		static UI_Challenge_Shop_CommonCell Face(GameObject root, string path)
+		{
+			var face = Add(root, path, false, typeof(UI_Challenge_Shop_CommonCell)).GetComponent<UI_Challenge_Shop_CommonCell>();
+			Set(face, "_labelStack", Label(root, path + "/Stack"));
+			Set(face, "_labelChallengePoint", Label(root, path + "/Price"));
+			Set(face, "_labelItemName", Label(root, path + "/Name"));
+			Set(face, "_ItemIcon", Add(root, path + "/Icon", true, typeof(UI_ItemIcon)).GetComponent<UI_ItemIcon>());
+			return face;
+		}
+	}
+}
