@@ -1,4 +1,4 @@
-// The start's prefabs for the contents shops and the special offer: the challenge and Train Center
+// The start's prefabs for the contents shops and the special offer, and the shop's costume tab: the challenge and Train Center
 // shop windows (their point label and a row of item cells, each an open and a sold-out face) and the
 // special offer window (its item slots and the buy/sold buttons). Registered after the rest
 // (Prefabs.Register), so these win.
@@ -51,6 +51,23 @@ namespace Start
 				Set(w, "objSoldButton", Add(root, "SoldButton", false));
 				return root;
 			});
+		}
+
+		// The shop's costume tab: a cell per hero class, which takes the player to the bag's costume shop.
+		public static void CostumeTab(GameObject root, UI_Window_Shop shop)
+		{
+			shop.uiCostumeShop = Add(root, "CostumeTab", false, typeof(UI_Window_Shop_Costume)).GetComponent<UI_Window_Shop_Costume>();
+			var classes = new[] { GDE_ClassType.GDE_Class_Striker, GDE_ClassType.GDE_Class_Shooter, GDE_ClassType.GDE_Class_Giantic };
+			var cells = new UI_Window_Shop_Costume_Cell[classes.Length];
+			for (int i = 0; i < cells.Length; i++)
+			{
+				string path = "CostumeTab/Cell_" + classes[i].ToString().Substring("GDE_Class_".Length);
+				cells[i] = Add(root, path, true, typeof(UI_Window_Shop_Costume_Cell)).GetComponent<UI_Window_Shop_Costume_Cell>();
+				Set(cells[i], "classType", classes[i]);
+				cells[i].goOn = Add(root, path + "/On", true);
+				cells[i].goLock = Add(root, path + "/Lock", false);
+			}
+			Set(shop.uiCostumeShop, "costumeCells", cells);
 		}
 
 		static UILabel Label(GameObject root, string path)

@@ -426,6 +426,7 @@ namespace Start
 				w.Tabs = tabs.ToArray();
 				StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () => new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell)));
 				w.pref_ShopSlot = Resources.Load<GameObject>("Program/UI/Lobby/Shop_Cell");
+				ShopPrefabs.CostumeTab(root, w);
 			},
 			// The bag's costume shop (hidden with its mode until chosen): a scroll view with the grid of its cells.
 			["Window_InventoryPrefab"] = root =>
@@ -435,6 +436,7 @@ namespace Start
 				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", true, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
 				Set(bag.wnd_CostumeShop, "ScrollView", Add(root, "CostumeShopMode/CostumeShop/ScrollView", true, typeof(UIScrollView)).GetComponent<UIScrollView>());
 				Add(root, "CostumeShopMode/CostumeShop/ScrollView/Grid", true, typeof(UIGrid));
+				Add(root, "CostumeShopMode/CostumeShop/FilterTaps", true, typeof(UI_Tabs));
 				StandIn.RegisterPrefab("Program/UI/Lobby/CostumeShop_Cell", () => new GameObject("CostumeShop_Cell", typeof(UI_CostumeShop_Cell)));
 				Set(bag.wnd_CostumeShop, "prf_ShopCell", Resources.Load<GameObject>("Program/UI/Lobby/CostumeShop_Cell"));
 				// The sort drop-down: a main button and one sub-button per UI_InventoryBag.Sort.

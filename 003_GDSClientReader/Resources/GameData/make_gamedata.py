@@ -512,7 +512,7 @@ table('PackageShop', 'ID:i Enable:b PackageShopName:s PackageWndName:s MonthChec
          PopCondition3='GDE_DungeonType_None'),
     dict(ID=3, Enable=True, PackageShopName='PACKAGE_GEMTEST', PackageWndName='PackageWnd_GemTest', Package1=3,
          Image='Package_GemTest', Order=3, EndCondition='GDE_EndCondition_None', PopCondition1='GDE_DungeonType_None',
-         PopCondition2='GDE_DungeonType_None', PopCondition3='GDE_DungeonType_None', WindowCondition=22)])  # after the shop (LobbyWindowID.Shop) closes
+         PopCondition2='GDE_DungeonType_None', PopCondition3='GDE_DungeonType_None', WindowCondition=59)])  # offered once the special offer (LobbyWindowID.SpecialOffer) closes
 LOC.update({'PACKAGE_MONTHGEM': 'Monthly Gems', 'PACKAGE_STARTER': 'Starter Pack', 'PACKAGE_GEMTEST': 'Gem Pack'})
 table('Package', 'ID:i GoodsCode:s ' + ' '.join('Goods%d_Type:h Goods%d_SubType:i Goods%d_Amount:i' % (n, n, n) for n in range(1, 5)) +
       ' LimitCount:i SellType:h SellPrice:i', [
