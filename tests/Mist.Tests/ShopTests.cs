@@ -1,15 +1,21 @@
 using System;
 using Xunit;
 
-/// <summary>One lobby session for the shop's tests: a new player (1000 gold, 100 gems) in the lobby.</summary>
+/// <summary>
+/// One lobby session for the shop's tests: a new player (1000 gold, 100 gems) in the lobby, a GM
+/// with the console open, so that a test can top up a currency (eMakeCurrency).
+/// </summary>
 public sealed class ShopSession : IDisposable
 {
-	public readonly Session Session = new Session("P-shop");
+	const string Pid = "P-shop";
+	public readonly Session Session = new Session(Pid);
 	public readonly string Lobby;
 
 	public ShopSession()
 	{
+		Session.Server.SetGm(Pid, true);
 		Lobby = Session.Start(string.Format(Session.FirstStart, "Shopper1"));
+		Session.Run("touch 4\nwait 1s\n");
 	}
 
 	public void Dispose()
@@ -29,6 +35,17 @@ public class ShopTests : IClassFixture<ShopSession>
 	}
 
 	static int Gold { get { return PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold); } }
+	static int Gems { get { return PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem); } }
+	static int Count(int itemId) { return PlayerData.gPlayerData.Inven_FindItemStackCount(itemId); }
+	static int Has(int itemId) { return PlayerData.gPlayerData.Inven_FindItem(itemId) != null ? 1 : 0; }
+
+	/// <summary>Sets a currency to an amount through the GM console (eMakeCurrency adds to it).</summary>
+	void SetCurrency(GDE_PriceType price, int amount)
+	{
+		int have = PlayerData.gPlayerData.GetPlayerCurrency(price, true);
+		session.Run("console eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
+		Assert.Equal(amount, PlayerData.gPlayerData.GetPlayerCurrency(price, true));
+	}
 
 	// The shop's item cell → its confirm popup → ProtocolHandler.Send_BuyShopItem (3550 → 2550):
 	// the potions land in the inventory and their price leaves the gold; once the gold runs short the
@@ -79,5 +96,122 @@ public class ShopTests : IClassFixture<ShopSession>
 		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\n");
 		Assert.Equal(gems, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
 		Assert.Null(PlayerData.gPlayerData.Find_PackagePaidInfo(package.ID));
+	}
+
+	// The shop's costume tab → the hero's cell → the bag's costume shop (the hero's dress and weapon at
+	// 300 gems): refused with its message while the gems run short, then bought through the cell's
+	// confirm popup (3550 → 2550) into the inventory, its price taken from the gems.
+	[Fact]
+	public void ACostumeIsBoughtInTheBagsCostumeShop()
+	{
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, 299);
+		string screen = session.Run("tap LobbyUIManager.GoToShop()\nwait 2s\ntap Tab_Costume/UI_Window_Shop_Tab.TabClick()\nwait 1s\n"
+			+ "tap Cell_Striker/UI_Window_Shop_Costume_Cell.ClickBtn()\nwait 2s\nshow\n");
+		Assert.Contains("CostumeShop/ScrollView/Grid/CostumeShop_Cell(Clone)/label_Price  \"300\"", screen);
+
+		screen = session.Run("tap CostumeShop_Cell(Clone)/UI_CostumeShop_Cell.TryBuy()\nwait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_EXPLIAN_LACKGEM") + "\"", screen);
+		session.Run("tap UI_Window_PopUp.OnCancel()\nwait 1s\n");
+		Assert.Equal(299, Gems);
+
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, 300);
+		int costumes = Has(61041) + Has(60041);
+		screen = session.Run("tap CostumeShop_Cell(Clone)/UI_CostumeShop_Cell.TryBuy()\nwait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_SHOP_COSTUM_BUY_EXPLAIN") + "\"", screen);
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Equal(costumes + 1, Has(61041) + Has(60041));
+		Assert.Equal(0, Gems);
+	}
+
+	// The special offer window (3553 → 2553) shows the offer rows of the player's level in its slots and
+	// sells them together for 100 gems (3554 → 2554). Closing it offers the gem package (its
+	// WindowCondition): the package shop's panel, bought for 50 gems after its confirm popup (3806 → 2804).
+	[Fact]
+	public void TheSpecialOfferThenTheGemPackageAreBought()
+	{
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, 150);
+		int gold = Gold, stones = Count(63001);
+		string screen = session.Run("tap LobbyUIManager.GoToAccountInfo()\nwait 2s\ntap LobbyUIManager.GoToSpecialOffer()\nwait 2s\n"
+			+ "tap UI_Window_PopUp.OnOk()\nwait 1s\nshow\n");
+		Assert.Contains("Window_SpecialOffer(Clone)/Offers/Offer_0/Stack  \"x 5000\"", screen);
+		Assert.Contains("Window_SpecialOffer(Clone)/Offers/Offer_1/Name  \"Upgrade Stone\"", screen);
+
+		session.Run("tap UI_Window_SpecialOffer.BuyItemConfirm()\nwait 1s\ntap UI_Window_PopUp.OnOk()\nwait 2s\n");
+		Assert.Equal(gold + 5000, Gold);
+		Assert.Equal(stones + 3, Count(63001));
+		Assert.Equal(50, Gems);
+
+		screen = session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoBack()\nwait 2s\nshow\n");
+		Assert.Contains("Window_PackagePrefab(Clone)/pivot_PackageWindow/PackageWnd_GemTest(Clone)/UI_PackageShop.Init()", screen);
+		UI_PackageShop panel = Array.Find(UnityEngine.Object.FindObjectsOfType<UI_PackageShop>(), p => p.PackageShopID == 3);
+		panel.Click_Btn_Buy(3, 3);
+		screen = session.Run("wait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_EXPLIAN_ITEMBUY") + "\"", screen);
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Equal(gold + 5000 + 20000, Gold);
+		Assert.Equal(stones + 3 + 5, Count(63001));
+		Assert.Equal(0, Gems);
+		Assert.Equal(1u, PlayerData.gPlayerData.Find_PackagePaidInfo(3).purchasecount);
+	}
+
+	// The contents shops list their rows (3670 → 2670): the challenge shop refuses without challenge
+	// points; the Train Center shop, opened from the ship window, sells its row for train points
+	// (3551 → 2551) and marks it sold.
+	[Fact]
+	public void TheContentsShopsSellForTheirPoints()
+	{
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeShop()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_ShopPrefab(Clone)/Items/Item_0/Open/Name  \"Upgrade Stone\"", screen);
+		int stones = Count(63001);
+		screen = session.Run("tap Challenge_ShopPrefab(Clone)/Items/Item_0/UI_Challenge_Shop_Cell.BtnClick()\nwait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_POINTSHOP_BUY_FAIL_EXPLIAN") + "\"", screen);
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Equal(stones, Count(63001));
+
+		SetCurrency(GDE_PriceType.GDE_PriceType_TrainMoney, 60);
+		int powder = Count(62001);
+		screen = session.Run("tap LobbyUIManager.GoToTrainCenter_Ship()\nwait 2s\ntap UI_Window_TrainCenter_Ship.GoToTrainShop()\nwait 2s\nshow\n");
+		Assert.Contains("Window_TrainCenter_Shop(Clone)/PointValue  \"60\"", screen);
+		Assert.Contains("Window_TrainCenter_Shop(Clone)/Items/Item_0/Open/Name  \"Polishing Powder\"", screen);
+		screen = session.Run("tap Window_TrainCenter_Shop(Clone)/Items/Item_0/UI_Challenge_Shop_Cell.BtnClick()\nwait 2s\nshow\n");
+		Assert.Equal(powder + 5, Count(62001));
+		Assert.Equal(10, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_TrainMoney));
+		Assert.DoesNotContain("Window_TrainCenter_Shop(Clone)/Items/Item_0/Open/Name", screen);   // its sold-out face instead
+		Assert.True(Array.Find(UnityEngine.Object.FindObjectsOfType<UI_Window_TrainCenter_Shop>(), _ => true).ItemList[0].SoldCell.gameObject.activeInHierarchy);
+		session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+	}
+
+	// With this test's own store set to paid (the stand-in's default stays unpaid), a cash package goes
+	// through ZENNOBEX_Mist.BuyShopItem: InitializePayment 3801 → 2801, the store's purchase, then
+	// VerifyPayment 3802 → 2802 grants the goods, and the store's transaction is consumed.
+	[Fact]
+	public void ACashPackageIsDeliveredWhenTheStoreIsPaid()
+	{
+		GDS_ClientDefine.GDS_Package package = GameDB.GetInstance().FindPackage(2);
+		int gold = Gold, stones = Count(63001), battery = PlayerData.gPlayerData.GetPlayerBattery(GDE_BatteryType.GDE_BatteryType_Battery);
+		NetmarbleS.IAP.IAP.StandInPaid = true;
+		try
+		{
+			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(package.GoodsCode, "m-starter", "1,100", "KRW", "W", "1,100", "Starter", ""));
+			MonoSingleton<ZENNOBEX_Mist>.instance.IAP_Create();   // the store lists the product again
+			session.Run("wait 1s\n");
+			Assert.True(MonoSingleton<ZENNOBEX_Mist>.instance.CheckShopItem(package.GoodsCode));
+			MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(2, package.ID, package.GoodsCode, 1);
+			string screen = session.Run("wait 3s\nshow\n");
+			Assert.Contains("label_ItemName  \"Gold x50000\"", screen);
+			Assert.Equal(gold + 50000, Gold);
+			Assert.Equal(stones + 10, Count(63001));
+			Assert.Equal(battery + 30, PlayerData.gPlayerData.GetPlayerBattery(GDE_BatteryType.GDE_BatteryType_Battery));
+			Assert.Equal(1u, PlayerData.gPlayerData.Find_PackagePaidInfo(package.ID).purchasecount);
+			int remaining = -1;
+			NetmarbleS.IAP.IAP.getRemainTransactions((r, purchases) => remaining = purchases.Count);
+			session.Run("wait 2\ntap UI_Window_ItemAcquisition.CloseWindow()\nwait 1s\n");
+			Assert.Equal(0, remaining);
+		}
+		finally
+		{
+			NetmarbleS.IAP.IAP.StandInPaid = false;
+			NetmarbleS.IAP.IAP.StandInSkus.Clear();
+		}
 	}
 }
