@@ -179,6 +179,7 @@ namespace GameServer
 			DailyUpkeep(a);
 			ChallengeNewDay(a);
 			RefreshPackageShops(a);
+			MonthlyGems(a);
 			ItemRules.GrantGrowth(a);
 			TrainSettle();
 			a.Stats.daily_reset_time = (Today + 1) * 86400;

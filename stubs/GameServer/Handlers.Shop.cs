@@ -9,6 +9,8 @@
 //   special offer (3553 → 2553, 3554 → 2554): the SpecialOffer rows of the player's level, all bought
 //     together for 100 gems (the client's SPECIAL_OFFER_VALUE), once per SpecialOfferInterval hours;
 //   package goods for gems (3806 → 2804), and the active package shops (RefreshPackageShops);
+//   a running monthly package (its shop's MonthCheck) gives MonthGemPerDay cash gems on each login
+//     day, named in the player-info reply's currency_per_month (MonthlyGems);
 //   cash purchases (3801 → 2801, 3802 → 2802): 3801 issues a transaction for a cash shop row (product
 //     id = its Name_ID) or a cash package (its GoodsCode); 3802 delivers each transaction it issued
 //     once and names them for the store to consume; a monthly package runs for 30 days;
@@ -48,6 +50,8 @@ namespace GameServer
 		public Dictionary<int, ContentsShop> ContentsShops = new Dictionary<int, ContentsShop>();
 		/// <summary>Codes typed on the platform's coupon page and not yet checked; codes already granted.</summary>
 		public List<string> PendingCoupons = new List<string>(), UsedCoupons = new List<string>();
+		/// <summary>The last day (Server.Today) the monthly packages gave their gems.</summary>
+		public int MonthGemDay;
 	}
 
 	/// <summary>One reward: a GDE_RewardType (the same numbers as GDE_PackageGoodsType), its sub type and amount.</summary>
@@ -271,6 +275,29 @@ namespace GameServer
 			a.ActivePackageShops.Clear();
 			foreach (GDS_PackageShop ps in rows)
 				if (Shops.Active(ps, Now)) a.ActivePackageShops.Add(ps.ID);
+		}
+
+		/// <summary>
+		/// The day's gems of each monthly package running now, once a day, as CashGem; the player-info
+		/// reply names them (currency_per_month), else the list is empty. To be run before each reply.
+		/// </summary>
+		internal static void MonthlyGems(Account a)
+		{
+			a.CurrencyPerMonth.Clear();
+			if (a.MonthGemDay == Today) return;
+			a.MonthGemDay = Today;
+			int perDay = Shops.Constant("MonthGemPerDay");
+			foreach (PaidPackageGoods paid in a.Info.paidPackageGoodsList)
+			{
+				GDS_PackageShop ps = Shops.PackageShop((int)paid.package_shop_id);
+				if (ps == null || !ps.MonthCheck || paid.active_time > (uint)Now || paid.deactive_time <= (uint)Now) continue;
+				a.Set(Price.CashGem, a.Get(Price.CashGem) + perDay);
+				a.CurrencyPerMonth.Add(new S2C_GetPlayerInfoResponse.ReceivedCurrencyPerMonth
+				{
+					package_shop_id = paid.package_shop_id, package_id = paid.package_id,
+					currency = new S2C_GetPlayerInfoResponse.PlayerCurrencyInfo { price_type = (int)Price.CashGem, price_value = perDay },
+				});
+			}
 		}
 
 		//---------------------------------------------------------------------------------------------

@@ -2,8 +2,8 @@ using System;
 using Xunit;
 
 /// <summary>
-/// One lobby session for the shop's tests: a new player (1000 gold, 100 gems) in the lobby, a GM
-/// with the console open, so that a test can top up a currency (eMakeCurrency).
+/// One lobby session for the shop's tests: a new player (1000 gold, 100 gems) in the lobby, a GM, so
+/// that a test can set a currency through the console (eMakeCurrency).
 /// </summary>
 public sealed class ShopSession : IDisposable
 {
@@ -15,7 +15,6 @@ public sealed class ShopSession : IDisposable
 	{
 		Session.Server.SetGm(Pid, true);
 		Lobby = Session.Start(string.Format(Session.FirstStart, "Shopper1"));
-		Session.Run("touch 4\nwait 1s\n");
 	}
 
 	public void Dispose()
@@ -39,11 +38,14 @@ public class ShopTests : IClassFixture<ShopSession>
 	static int Count(int itemId) { return PlayerData.gPlayerData.Inven_FindItemStackCount(itemId); }
 	static int Has(int itemId) { return PlayerData.gPlayerData.Inven_FindItem(itemId) != null ? 1 : 0; }
 
-	/// <summary>Sets a currency to an amount through the GM console (eMakeCurrency adds to it).</summary>
+	/// <summary>Sets a currency to an amount through the GM console (eMakeCurrency adds to it); gems bought with cash go for gems.</summary>
 	void SetCurrency(GDE_PriceType price, int amount)
 	{
+		if (price == GDE_PriceType.GDE_PriceType_Gem) SetCurrency(GDE_PriceType.GDE_PriceType_CashGem, 0);
 		int have = PlayerData.gPlayerData.GetPlayerCurrency(price, true);
-		session.Run("console eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
+		string said = session.Run("console eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
+		if (said.Contains("console: not run"))   // the console is closed: a GM's four-finger touch opens it
+			session.Run("touch 4\nconsole eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
 		Assert.Equal(amount, PlayerData.gPlayerData.GetPlayerCurrency(price, true));
 	}
 
@@ -81,21 +83,19 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Equal(potions, PlayerData.gPlayerData.Inven_FindItemStackCount(20001));
 	}
 
-	// A cash product (the monthly gem package, as UI_Window_PackageShop buys it) goes through
+	// A cash product (the shop's 100 gems for cash, as UI_Window_Shop_PopUp buys it) goes through
 	// ZENNOBEX_Mist.BuyShopItem: the store lists nothing while billing answers unpaid, so the purchase
 	// stops with the code's message before 3801 and nothing is granted.
 	[Fact]
 	public void ACashPurchaseIsRefusedWhileBillingIsUnpaid()
 	{
 		Assert.False(NetmarbleS.IAP.IAP.StandInPaid);
-		int gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
-		GDS_ClientDefine.GDS_Package package = GameDB.GetInstance().FindPackage(1);
-		MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(1, package.ID, package.GoodsCode, 1);
+		int gems = Gems;
+		MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(0, 0, GameDB.GetInstance().FindShopItem(2001).Name_ID, 2);
 		string screen = session.Run("wait 2s\nshow\n");
 		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("BUY_IMPOSSIBLE_PRODUCT") + "\"", screen);
-		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\n");
-		Assert.Equal(gems, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
-		Assert.Null(PlayerData.gPlayerData.Find_PackagePaidInfo(package.ID));
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Equal(gems, Gems);
 	}
 
 	// The shop's costume tab → the hero's cell → the bag's costume shop (the hero's dress and weapon at
@@ -181,31 +181,33 @@ public class ShopTests : IClassFixture<ShopSession>
 		session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
 	}
 
-	// With this test's own store set to paid (the stand-in's default stays unpaid), a cash package goes
-	// through ZENNOBEX_Mist.BuyShopItem: InitializePayment 3801 → 2801, the store's purchase, then
-	// VerifyPayment 3802 → 2802 grants the goods, and the store's transaction is consumed.
+	// With this test's own store set to paid (the stand-in's default stays unpaid), the monthly gem
+	// package goes through ZENNOBEX_Mist.BuyShopItem: InitializePayment 3801 → 2801, the store's
+	// purchase, then VerifyPayment 3802 → 2802 grants its gems and starts its 30 days, and the store's
+	// transaction is consumed.
 	[Fact]
-	public void ACashPackageIsDeliveredWhenTheStoreIsPaid()
+	public void AMonthlyPackageIsDeliveredWhenTheStoreIsPaid()
 	{
-		GDS_ClientDefine.GDS_Package package = GameDB.GetInstance().FindPackage(2);
-		int gold = Gold, stones = Count(63001), battery = PlayerData.gPlayerData.GetPlayerBattery(GDE_BatteryType.GDE_BatteryType_Battery);
+		GDS_ClientDefine.GDS_PackageShop shop = GameDB.GetInstance().FindPackageShop_ByName("PACKAGE_MONTHGEM");
+		GDS_ClientDefine.GDS_Package package = GameDB.GetInstance().FindPackage(shop.Package1);
+		int gems = Gems;
 		NetmarbleS.IAP.IAP.StandInPaid = true;
 		try
 		{
-			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(package.GoodsCode, "m-starter", "1,100", "KRW", "W", "1,100", "Starter", ""));
+			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(package.GoodsCode, "m-month", "5,500", "KRW", "W", "5,500", "Monthly Gems", ""));
 			MonoSingleton<ZENNOBEX_Mist>.instance.IAP_Create();   // the store lists the product again
 			session.Run("wait 1s\n");
 			Assert.True(MonoSingleton<ZENNOBEX_Mist>.instance.CheckShopItem(package.GoodsCode));
-			MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(2, package.ID, package.GoodsCode, 1);
+			MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(shop.ID, package.ID, package.GoodsCode, 1);
 			string screen = session.Run("wait 3s\nshow\n");
-			Assert.Contains("label_ItemName  \"Gold x50000\"", screen);
-			Assert.Equal(gold + 50000, Gold);
-			Assert.Equal(stones + 10, Count(63001));
-			Assert.Equal(battery + 30, PlayerData.gPlayerData.GetPlayerBattery(GDE_BatteryType.GDE_BatteryType_Battery));
-			Assert.Equal(1u, PlayerData.gPlayerData.Find_PackagePaidInfo(package.ID).purchasecount);
+			Assert.Contains("label_ItemName  \"Gem x300\"", screen);
+			Assert.Equal(gems + 300, Gems);
+			Mist.Common.PaidPackageGoods paid = PlayerData.gPlayerData.Find_PackagePaidInfo(package.ID);
+			Assert.Equal(1u, paid.purchasecount);
+			Assert.Equal(30 * 86400u, paid.deactive_time - paid.active_time);
 			int remaining = -1;
 			NetmarbleS.IAP.IAP.getRemainTransactions((r, purchases) => remaining = purchases.Count);
-			session.Run("wait 2\ntap UI_Window_ItemAcquisition.CloseWindow()\nwait 1s\n");
+			session.Run("wait 2\ntap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
 			Assert.Equal(0, remaining);
 		}
 		finally
@@ -213,5 +215,6 @@ public class ShopTests : IClassFixture<ShopSession>
 			NetmarbleS.IAP.IAP.StandInPaid = false;
 			NetmarbleS.IAP.IAP.StandInSkus.Clear();
 		}
+
 	}
 }

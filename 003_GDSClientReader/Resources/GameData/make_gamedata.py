@@ -106,6 +106,7 @@ CONST = [
     ('AutoSpeed', 200), ('GiftFriendPoint', 10), ('MaxFriendPoint', 1000), ('MaxFriendCount', 30),
     ('DailyFriendInviteSend', 10), ('DailyFriendDelete', 5), ('EarlyTutorialStep', 3), ('TutorialFreeGemStep', 3),
     ('LastStepGroup', 1), ('SpecialOfferBaseTime', 0), ('SpecialOfferInterval', 6),
+    ('MonthGemPerDay', 30),  # the server stand-in's: cash gems a day while a monthly package runs
     ('InvenItemMaxCount_Normal', 100), ('InvenItemMaxCount_Buffer', 10), ('InvenItemMaxCount_Costume', 30),
     ('FastChattingCheck', 5), ('ChattingBanTime', 30),
     ('MainOptionChangeGemNormal', 10), ('MainOptionChangeGemMagic', 20), ('MainOptionChangeGemRare', 30),
@@ -504,7 +505,7 @@ table('PackageShop', 'ID:i Enable:b PackageShopName:s PackageWndName:s MonthChec
       'CloseTime:t Package1:i Package2:i Package3:i Package4:i Image:s Order:i EndCondition:h IgnoreCount:i PopCondition1:h '
       'StageKeyID1:i PopCondition2:h StageKeyID2:i PopCondition3:h StageKeyID3:i WindowCondition:i', [
     dict(ID=1, Enable=True, PackageShopName='PACKAGE_MONTHGEM', PackageWndName='PackageWnd_MonthGem', MonthCheck=True,
-         Package1=1, Image='Package_MonthGem', Order=1, EndCondition='GDE_EndCondition_None',
+         Package1=14, Image='Package_MonthGem', Order=1, EndCondition='GDE_EndCondition_None',
          PopCondition1='GDE_DungeonType_None', PopCondition2='GDE_DungeonType_None', PopCondition3='GDE_DungeonType_None'),
     dict(ID=2, Enable=True, PackageShopName='PACKAGE_STARTER', PackageWndName='PackageWnd_Starter', OnlyOneBuy=True,
          Package1=2, Image='Package_Starter', Order=2, EndCondition='GDE_EndCondition_GameStartOrClickBtn',
@@ -516,7 +517,8 @@ table('PackageShop', 'ID:i Enable:b PackageShopName:s PackageWndName:s MonthChec
 LOC.update({'PACKAGE_MONTHGEM': 'Monthly Gems', 'PACKAGE_STARTER': 'Starter Pack', 'PACKAGE_GEMTEST': 'Gem Pack'})
 table('Package', 'ID:i GoodsCode:s ' + ' '.join('Goods%d_Type:h Goods%d_SubType:i Goods%d_Amount:i' % (n, n, n) for n in range(1, 5)) +
       ' LimitCount:i SellType:h SellPrice:i', [
-    dict(ID=1, GoodsCode='mist_month_gem', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=2, Goods1_Amount=300,
+    # ID 14: the monthly package whose daily gems LobbyUIManager.OpenPackageMonth shows (package_id 14, CashGem).
+    dict(ID=14, GoodsCode='mist_month_gem', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=2, Goods1_Amount=300,
          LimitCount=1, SellType='GDE_PriceType_Cash', SellPrice=5500),
     dict(ID=2, GoodsCode='mist_starter', Goods1_Type='GDE_PackageGoodsType_Curruncy', Goods1_SubType=1, Goods1_Amount=50000,
          Goods2_Type='GDE_PackageGoodsType_Item', Goods2_SubType=63001, Goods2_Amount=10,
@@ -741,7 +743,7 @@ LOC.update({
     'DESC_SPECIAL_ON_H': 'Open for {0}h', 'DESC_SPECIAL_OFF_H': 'Opens in {0}h', 'DESC_SPECIAL_OFF_D': 'Opens in {0}d',
     'SPECIAL_ITEMEARNING_INFO': 'Earn up to {0} items', 'SPECIAL_OFFER_1': 'Special Offer',
     'SPECIAL_OFFER_INFO_RENEWAL': 'The offers are renewed.', 'OPEN_EVENT_PACKAGE_18': 'Event Package',
-    'DESC_PACKAGE_MONTHGEM': '{0} days left', 'BUY_IMPOSSIBLE_PRODUCT': 'This product cannot be bought.',
+    'DESC_PACKAGE_MONTHGEM': 'Your monthly package gives you {0} gems today.', 'BUY_IMPOSSIBLE_PRODUCT': 'This product cannot be bought.',
     'LEVELUP_MAX_INFINITE': 'Infinite Challenge unlocked', 'LEVELUP_MAX_METAFORCE': 'Metaforce unlocked',
     'LEVELUP_MAX_PVP': 'Duel unlocked', 'LEVELUP_MAX_RAID': 'Solo Raid unlocked', 'LEVELUP_MAX_SPECIAL': 'Special stages unlocked',
     'LEVELUP_MAX_TRAINCENTER': 'Train Center unlocked', 'NAME_MODE_STORY': 'Story', 'NAME_MODE_SPECIAL': 'Special',
