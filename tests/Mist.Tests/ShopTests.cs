@@ -38,7 +38,7 @@ public class ShopTests : IClassFixture<ShopSession>
 	static int Count(int itemId) { return PlayerData.gPlayerData.Inven_FindItemStackCount(itemId); }
 	static int Has(int itemId) { return PlayerData.gPlayerData.Inven_FindItem(itemId) != null ? 1 : 0; }
 
-	/// <summary>Sets a currency to an amount through the GM console (eMakeCurrency adds to it); gems bought with cash go for gems.</summary>
+	/// <summary>Sets a currency to an amount through the GM console (eMakeCurrency adds to it); for gems, the cash gems (counted with them) go to 0.</summary>
 	void SetCurrency(GDE_PriceType price, int amount)
 	{
 		if (price == GDE_PriceType.GDE_PriceType_Gem) SetCurrency(GDE_PriceType.GDE_PriceType_CashGem, 0);
@@ -215,6 +215,5 @@ public class ShopTests : IClassFixture<ShopSession>
 			NetmarbleS.IAP.IAP.StandInPaid = false;
 			NetmarbleS.IAP.IAP.StandInSkus.Clear();
 		}
-
 	}
 }
