@@ -2936,6 +2936,8 @@ public class LobbyUIManager : MonoBehaviour
 		DestroyWindow(ref _Window_MapDescription);
 		DestroyWindow(ref _window_webview);
         DestroyWindow(ref _Window_SpecialOffer);
+		DestroyWindow(ref _Window_TrainCenter_Ship);
+		DestroyWindow(ref _Window_TrainCenter);
 
 		// Fields are cleared through ref and the dictionary is emptied, so the next GetWindow
 		// loads fresh instances.

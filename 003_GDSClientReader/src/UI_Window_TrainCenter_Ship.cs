@@ -32,7 +32,7 @@ public class UI_Window_TrainCenter_Ship : UI_WindowLobbyBase
 		{
 			// The ship type is cast to a grade enum whose name is the localization key for the
 			// title.
-			GDE_TrainGrade eGrade = (GDE_TrainGrade)LobbyManager.GetInstance().GetTrainCenter().GetShipType();			
+			GDE_TrainGrade eGrade = LobbyManager.GetInstance().GetTrainCenter().ConvertTrainGradetoDBData(LobbyManager.GetInstance().GetTrainCenter().GetShipType());			
 			
 			Title.text = Localization.Get( eGrade.ToString() );
 		}		
