@@ -1,7 +1,9 @@
 // The start's prefabs for the Train Center's lobby windows: the ship-grade window (a tab and a ship
 // model per grade, the private ship's button) and the ship window (a page of ten cabin rows with
-// their labels and button). Registered after the rest (Prefabs.Register), so these win.
+// their labels and button, the blacklist, a held cabin's details). Registered after the rest
+// (Prefabs.Register), so these win.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using static Start.Prefabs;
 
@@ -51,6 +53,38 @@ namespace Start
 					c.Btn = Add(root, row + "/Btn", true, typeof(UISprite), typeof(BoxCollider)).GetComponent<UISprite>();
 					c.BtnLabel = Add(root, row + "/Btn/Label", true, typeof(UILabel)).GetComponent<UILabel>();
 					w.ShipRooms.Rooms[i] = c;
+				}
+				// The blacklist: a UIScrollView2 whose rows carry the plunderer's level, name, count and cabin.
+				w.BlackList = Add(root, "BlackList", false, typeof(UI_TrainCenter_BlackList)).GetComponent<UI_TrainCenter_BlackList>();
+				w.BlackList.ScrollView2 = Add(root, "BlackList/List", true, typeof(UIPanel), typeof(UIScrollView2)).GetComponent<UIScrollView2>();
+				Add(root, "BlackList/List/Grid", true, typeof(UIGrid));
+				GameObject cell = Add(root, "BlackList/List/Grid/Cell", false, typeof(UI_TrainCenter_BlackListCell));
+				var b = cell.GetComponent<UI_TrainCenter_BlackListCell>();
+				b.Lv = Add(cell, "Lv", true, typeof(UILabel)).GetComponent<UILabel>();
+				b.Name = Add(cell, "Name", true, typeof(UILabel)).GetComponent<UILabel>();
+				b.Times = Add(cell, "Times", true, typeof(UILabel)).GetComponent<UILabel>();
+				b.Location = Add(cell, "Location", true, typeof(UILabel)).GetComponent<UILabel>();
+				b.FindIcon = Add(cell, "FindIcon", false, typeof(BoxCollider));
+				w.BlackList.ScrollView2.ItemTemplate = cell;
+				w.BlackList.ScrollView2.CellSize = new Vector2(600f, 100f);
+				// A held cabin's details: the fight tabs (in PlayerData.ETrainCenter_FightType's order) and the occupant's heroes.
+				w.RoomDetailInfo = Add(root, "RoomDetailInfo", false, typeof(UI_TrainCenter_RoomDetailInfo)).GetComponent<UI_TrainCenter_RoomDetailInfo>();
+				w.RoomDetailInfo.Tabs = Add(root, "RoomDetailInfo/Tabs", true, typeof(UI_Tabs)).GetComponent<UI_Tabs>();
+				w.RoomDetailInfo.Tabs.Tabs = new List<UI_Tab>();
+				foreach (PlayerData.ETrainCenter_FightType f in Enum.GetValues(typeof(PlayerData.ETrainCenter_FightType)))
+				{
+					string tab = "RoomDetailInfo/Tabs/" + f.ToString().Substring("eTrainCenter_".Length);
+					var t = Add(root, tab, true, typeof(UI_Tab), typeof(BoxCollider)).GetComponent<UI_Tab>();
+					t.ID = (int)f;
+					t.On = Add(root, tab + "/On", false);
+					w.RoomDetailInfo.Tabs.Tabs.Add(t);
+				}
+				w.RoomDetailInfo.Dummy = Add(root, "RoomDetailInfo/Dummy", true, typeof(UI_DummyCharacter)).GetComponent<UI_DummyCharacter>();
+				w.RoomDetailInfo.Dummy.SlotChar = new GameObject[3];
+				for (int i = 0; i < 3; i++)
+				{
+					w.RoomDetailInfo.Dummy.SlotChar[i] = Add(root, "RoomDetailInfo/Dummy/Char_" + i, true, typeof(BoxCollider));
+					Add(root, "RoomDetailInfo/Dummy/Char_" + i + "/On", false);
 				}
 				return root;
 			});

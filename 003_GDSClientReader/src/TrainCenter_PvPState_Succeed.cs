@@ -21,6 +21,7 @@ public class TrainCenter_PvPState_Succeed<T> : NormalState_Base<T>
 			roomCail.ChangeCameraMode(RoomCamera.CameraMode.VictoryCam);
 			
 			GameController.GetInstance().gameStatDataManager.GameEnd();
+			GetStageManager().OnSucceed();
 			GameController.GetInstance().GetProtocolHandler().Send_TrainCenter_EndDuel(true, (int)GameController.GetInstance().gameStatDataManager.PlayTime);
 		}			
 		

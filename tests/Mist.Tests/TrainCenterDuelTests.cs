@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using Mist.Common;
+using Mist.TreasureDiscoveryShipData;
+using Xunit;
+
+/// <summary>
+/// The Train Center's fight against a cabin's occupant (another player, Peer) from the lobby: the
+/// occupant's info, the plunder tab, the duel under TrainCenter_PvPFSM, and the plunder.
+/// </summary>
+public class TrainCenterDuelTests
+{
+	// The occupant takes cabin 1 of the Platinum ship (type 1) as its client would: the fight, its end, the occupation.
+	static void Occupy(Peer p)
+	{
+		S2C_RequestDuel duel = p.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 1 }, (int)S2C_Protocol.S2C_RequestDuel);
+		Assert.Equal(DiscoveryShipResult.DSR_DuelAI, duel.res);
+		int crc = (int)new UUID(duel.certKey).CRC();
+		Assert.Equal(DiscoveryShipResult.DSR_OK, p.Ask<S2C_EndDuel>((int)C2S_Protocol.C2S_EndDuel,
+			new C2S_EndDuel { shipType = 1, cabinID = 1, winner_id = p.Id, certCRC = crc }, (int)S2C_Protocol.S2C_EndDuel).res);
+		Assert.Equal(DiscoveryShipResult.DSR_OK, p.Ask<S2C_OccupyShipCabin>((int)C2S_Protocol.C2S_OccupyShipCabin,
+			new C2S_OccupyShipCabin { shipType = 1, cabinID = 1, certCRC = crc }, (int)S2C_Protocol.S2C_OccupyShipCabin).res);
+	}
+
+	[Fact]
+	public void APlunderDuelWonAgainstTheOccupantTakesTheGoldAndNamesThePlundererInTheBlacklist()
+	{
+		using (Session session = new Session("P-raid"))
+		using (Peer bob = new Peer(session.Server, "P-raid-bob", "Bobby16"))
+		{
+			Occupy(bob);
+			Stopwatch held = Stopwatch.StartNew();
+			session.Start(string.Format(Session.FirstStart, "Raider1"));
+			string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+			Assert.Contains("Rooms/Room_0/name  \"Bobby16\"", screen);
+			Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
+
+			// The held cabin's button asks for the occupant's info (C2S_GetOccupantInfo) and opens its details.
+			screen = session.Run("tap Rooms/Room_0/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\nshow\n");
+			Assert.Contains("RoomDetailInfo/Tabs/Plunder  [button]", screen);
+			Assert.Equal(bob.Id, PlayerData.gPlayerData.NetPlayerInfo.player_id);
+
+			// Once the occupation's protection (PlunderSafeTime, 60 s) is over: the plunder tab, the fight
+			// (C2S_RequestDuel → DSR_DuelPlayer) and the duel stage with the occupant as the net player.
+			int left = 62 - (int)held.Elapsed.TotalSeconds;
+			if (left > 0) session.Run("wait " + left + "s\n");
+			screen = session.Run("tap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\nshow\n");
+			Assert.Equal(PlayerData.ETrainCenter_FightType.eTrainCenter_Plunder, PlayerData.gPlayerData.TrainCenter_FightType);
+			StageManager stage = GameController.GetInstance().gameStageMgr;
+			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Running, stage.CurRoundFSM.GetStateId());
+			PlayerUnit net = PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Player1);
+			Assert.Equal(BeatableType.Beatable_NetPlayer, net._PlayerType);
+
+			// The occupant falls (through its own damage rule): the duel is won (C2S_EndDuel), the
+			// plunder sent (C2S_PlunderShipCabin), and the result window shows the plunder.
+			net.GetActivePlayer().GetPlayerStatus_UseOnlyPlayerState().TakeDamage(1e7f, 1, 1, 1f, BeatableType.Beatable_Player);
+			screen = session.Run("until UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nshow\n");
+			Assert.Equal(StageManager.StageState.StageResult_Clear, stage.CurStageState);
+			ShipBlackList list = bob.Ask<S2C_GetBlackList>((int)C2S_Protocol.C2S_GetBlackList, null, (int)S2C_Protocol.S2C_GetBlackList).blacklist;
+			Assert.Equal("Raider1", Assert.Single(list.plunderlist).name);
+
+			// Back in the lobby: the table's PlunderGold (1000) added to the first 1000.
+			screen = session.Run("tap UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nuntil [lobby]\nwait 2s\nshow\n");
+			Assert.Contains("_LabelGold  \"2000\"", screen);
+		}
+	}
+}
