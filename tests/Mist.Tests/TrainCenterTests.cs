@@ -1,3 +1,7 @@
+using System.Diagnostics;
+using GameServer;
+using Mist.Common;
+using Mist.TreasureDiscoveryShipData;
 using Xunit;
 
 /// <summary>The Train Center from the lobby against the server stand-in: ships, a cabin's fight and occupation, tickets.</summary>
@@ -7,53 +11,85 @@ public class TrainCenterTests
 	/// From the lobby: the Train Center, the Platinum ship's cabin list, an empty cabin's occupy button
 	/// and its confirmation (C2S_RequestDuel → DSR_DuelAI), the guard stage (TrainCenterFSM) won
 	/// (C2S_EndDuel, C2S_OccupyShipCabin), the result window's way back to the lobby, and the ship's
-	/// cabin list naming the player. Then the refusal with no ticket left and its reset for gems,
-	/// and leaving the ship and the Train Center.
+	/// cabin list naming the player. Then another player's plunder in the blacklist, the occupation's
+	/// end with its time rewards, the refusal with no ticket left and its reset for gems, and leaving.
 	/// </summary>
 	[Fact]
 	public void AWonGuardFightOccupiesTheCabinAndTheShipsListNamesThePlayer()
 	{
 		using (Session session = new Session("P-train"))
+		using (Peer bob = new Peer(session.Server, "P-train-bob", "Bobby17"))
 		{
-			session.Server.SetGm("P-train", true);
-			session.Start(string.Format(Session.FirstStart, "Trainee1"));
-			string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
-			Assert.Contains("Title  \"GDE_TrainGrade_Platinum\"", screen);
-			Assert.Contains("Rooms/Room_0/name  \"Empty\"", screen);
-			Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
-			screen = session.Run("tap Rooms/Room_0/UI_TrainCenter_ShipCabin.BtnEvent()\ntap UI_Window_PopUp.OnOk()\nuntil [TrainCenter_Guard]\nwait 2s\nshow\n");
-			Assert.Contains("[TrainCenter_Guard]", screen);
+			try
+			{
+				session.Server.SetGm("P-train", true);
+				session.Start(string.Format(Session.FirstStart, "Trainee1"));
+				string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+				Assert.Contains("Title  \"GDE_TrainGrade_Platinum\"", screen);
+				Assert.Contains("Rooms/Room_0/name  \"Empty\"", screen);
+				Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
+				screen = session.Run("tap Rooms/Room_0/UI_TrainCenter_ShipCabin.BtnEvent()\ntap UI_Window_PopUp.OnOk()\nuntil [TrainCenter_Guard]\nwait 2s\nshow\n");
+				Assert.Contains("[TrainCenter_Guard]", screen);
 
-			// The guards fall (each through its own damage rule): the stage succeeds and shows the occupy result.
-			foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
-			screen = session.Run("until UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nshow\n");
-			Assert.Equal(StageManager.StageState.StageResult_Clear, GameController.GetInstance().gameStageMgr.CurStageState);
-			Assert.Contains("TrainCenter_Result(Clone)/OccupyRewardInfo", screen);
+				// The guards fall (each through its own damage rule): the stage succeeds and shows the occupy result.
+				foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
+				screen = session.Run("until UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nshow\n");
+				Stopwatch held = Stopwatch.StartNew();
+				Assert.Equal(StageManager.StageState.StageResult_Clear, GameController.GetInstance().gameStageMgr.CurStageState);
+				Assert.Contains("TrainCenter_Result(Clone)/OccupyRewardInfo", screen);
 
-			// Back in the lobby, the Train Center again: the cabin is the player's, protected, and a ticket was spent.
-			screen = session.Run("tap UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nuntil [lobby]\nwait 2s\ntap LobbyUIManager.GoToTrainCenter()\nwait 1s\nshow\n");
-			Assert.Contains("Tab_Platinum/Seats  \"1/5\"", screen);
-			screen = session.Run("tap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
-			Assert.Contains("Rooms/Room_0/name  \"Trainee1\"", screen);
-			Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
-			Assert.Contains("Rooms/Room_1/name  \"Empty\"", screen);
-			Assert.Contains("Rooms/TrainTicket  \"4\"", screen);
+				// Back in the lobby, the Train Center again: the cabin is the player's, protected, and a ticket was spent.
+				screen = session.Run("tap UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nuntil [lobby]\nwait 2s\ntap LobbyUIManager.GoToTrainCenter()\nwait 1s\nshow\n");
+				Assert.Contains("Tab_Platinum/Seats  \"1/5\"", screen);
+				screen = session.Run("tap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+				Assert.Contains("Rooms/Room_0/name  \"Trainee1\"", screen);
+				Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
+				Assert.Contains("Rooms/Room_1/name  \"Empty\"", screen);
+				Assert.Contains("Rooms/TrainTicket  \"4\"", screen);
 
-			// No ticket left (a GM's cheat takes them): another cabin's button is refused with the
-			// ticket popup, whose OK resets the tickets for TrainTicketResetGem (50) gems.
-			screen = session.Run("touch 4\nwait 2\nconsole eMakeBattery 3 -5\nwait 2s\ntap Rooms/Room_1/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 1s\nshow\n");
-			Assert.Contains("Rooms/TrainTicket  \"0\"", screen);
-			Assert.Contains("TextTitle  \"탐사선 승차권이 부족합니다.\"", screen);
-			Assert.Contains("TextGem  \"50\"", screen);
-			screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
-			Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
-			Assert.Contains("_LabelTear  \"50\"", screen);
+				// Once the protection (PlunderSafeTime, 60 s) is over, another player plunders the cabin;
+				// the blacklist names the plunderer.
+				int left = 62 - (int)held.Elapsed.TotalSeconds;
+				if (left > 0) session.Run("wait " + left + "s\n");
+				S2C_RequestDuel duel = bob.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 1 }, (int)S2C_Protocol.S2C_RequestDuel);
+				Assert.Equal(DiscoveryShipResult.DSR_DuelPlayer, duel.res);
+				int crc = (int)new UUID(duel.certKey).CRC();
+				bob.Ask<S2C_EndDuel>((int)C2S_Protocol.C2S_EndDuel, new C2S_EndDuel { shipType = 1, cabinID = 1, winner_id = bob.Id, certCRC = crc }, (int)S2C_Protocol.S2C_EndDuel);
+				Assert.Equal(DiscoveryShipResult.DSR_OK, bob.Ask<S2C_PlunderShipCabin>((int)C2S_Protocol.C2S_PlunderShipCabin,
+					new C2S_PlunderShipCabin { shipType = 1, cabinID = 1, certCRC = crc }, (int)S2C_Protocol.S2C_PlunderShipCabin).res);
+				screen = session.Run("wait 1s\ntap UI_Window_TrainCenter_Ship.BlackList_Open()\nwait 2s\nshow\n");
+				Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
+				Assert.Contains("BlackList/List/Grid/Cell_0/Name  \"Bobby17\"", screen);
+				Assert.Contains("BlackList/List/Grid/Cell_0/Times  \"1\"", screen);
 
-			// Leaving the ship, then the Train Center.
-			session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
-			Assert.Equal(-1, LobbyManager.GetInstance().GetTrainCenter().GetShipType());
-			screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\nshow\n");
-			Assert.DoesNotContain("Window_TrainCenter", screen);
+				// A day later the occupation is over (MaxOccupyTime): the cabin is empty again and its
+				// time rewards (ten slots of 600 gold) are the player's.
+				session.Server.Admin("day 1");
+				screen = session.Run("tap UI_TrainCenter_BlackList.Event_Exit()\ntap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+				Assert.Contains("Rooms/Room_0/name  \"Empty\"", screen);
+
+				// No ticket left (a GM's cheat takes them; the player info that follows brings the gold):
+				// another cabin's button is refused with the ticket popup, whose OK resets the tickets for
+				// TrainTicketResetGem (50) gems.
+				screen = session.Run("touch 4\nwait 2\nconsole eMakeBattery 3 -5\nwait 2s\ntap Rooms/Room_1/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 1s\nshow\n");
+				Assert.Contains("_LabelGold  \"7000\"", screen);
+				Assert.Contains("Rooms/TrainTicket  \"0\"", screen);
+				Assert.Contains("TextTitle  \"탐사선 승차권이 부족합니다.\"", screen);
+				Assert.Contains("TextGem  \"50\"", screen);
+				screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+				Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
+				Assert.Contains("_LabelTear  \"50\"", screen);
+
+				// Leaving the ship, then the Train Center.
+				session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
+				Assert.Equal(-1, LobbyManager.GetInstance().GetTrainCenter().GetShipType());
+				screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\nshow\n");
+				Assert.DoesNotContain("Window_TrainCenter", screen);
+			}
+			finally
+			{
+				Server.DayOffset = 0;
+			}
 		}
 	}
 }
