@@ -25,7 +25,7 @@ public class TrainCenterTests
 				session.Server.SetGm("P-train", true);
 				session.Start(string.Format(Session.FirstStart, "Trainee1"));
 				string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
-				Assert.Contains("Title  \"GDE_TrainGrade_Platinum\"", screen);
+				Assert.Contains("Title  \"Platinum Ship\"", screen);
 				Assert.Contains("Rooms/Room_0/name  \"Empty\"", screen);
 				Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
 				screen = session.Run("tap Rooms/Room_0/UI_TrainCenter_ShipCabin.BtnEvent()\ntap UI_Window_PopUp.OnOk()\nuntil [TrainCenter_Guard]\nwait 2s\nshow\n");
@@ -61,6 +61,7 @@ public class TrainCenterTests
 				Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
 				Assert.Contains("BlackList/List/Grid/Cell_0/Name  \"Bobby17\"", screen);
 				Assert.Contains("BlackList/List/Grid/Cell_0/Times  \"1\"", screen);
+				Assert.Contains("BlackList/List/Grid/Cell_0/Location  \"비점령중\"", screen);   // the plunderer holds no cabin
 
 				// A day later the occupation is over (MaxOccupyTime): the cabin is empty again and its
 				// time rewards (ten slots of 600 gold) are the player's.

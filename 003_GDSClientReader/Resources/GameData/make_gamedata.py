@@ -413,6 +413,9 @@ LOC.update({'STAGE_NAME_20001': 'Duel Arena', 'STAGE_NAME_20002': 'Endless Trial
 stage(30001, 1, KeyID=30001, CheckAct=0, DungeonType='GDE_DungeonType_TrainCenter', Level_Index=301, Room_1=1, CompleteCondition=180)
 stage(30002, 1, KeyID=30002, CheckAct=0, DungeonType='GDE_DungeonType_TrainCenterPvP', Level_Index=302, Room_1=1, CompleteCondition=180)
 LOC.update({'STAGE_NAME_30001': 'Cabin Guards', 'STAGE_NAME_30002': 'Cabin Duel'})
+# The ship names: the ship window's title (by GDE_TrainGrade) and the blacklist's cabin place (by DiscoveryShipType).
+for grade, ship in [('Platinum', 'Platinum'), ('Diamond', 'Diamond'), ('Gold', 'Gold'), ('Silver', 'Silver'), ('Bronze', 'Bronze'), ('Individual', 'Private')]:
+    LOC['GDE_TrainGrade_' + grade] = LOC['DST_' + ship] = ship + ' Ship'
 table('Stage', 'KeyID:i StageID:i CheckAct:i DungeonType:h Name:s ' +
       ' '.join('Room_%d:i ClearPattern_%d:h ClearPattern_Num_%d:s' % (n, n, n) for n in range(1, 6)) +
       ' RecommendAttr:h Icon:s Level_Index:i Battery:i RewardDropID:i BossDrop_ID:i RecommandPlayerLv:i StageType:h '
