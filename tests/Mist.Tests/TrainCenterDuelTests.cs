@@ -28,9 +28,9 @@ public class TrainCenterDuelTests
 		using (Session session = new Session("P-raid"))
 		using (Peer bob = new Peer(session.Server, "P-raid-bob", "Bobby16"))
 		{
+			session.Start(string.Format(Session.FirstStart, "Raider1"));
 			Occupy(bob);
 			Stopwatch held = Stopwatch.StartNew();
-			session.Start(string.Format(Session.FirstStart, "Raider1"));
 			string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
 			Assert.Contains("Rooms/Room_0/name  \"Bobby16\"", screen);
 			Assert.Contains("Rooms/Room_0/state  \"SCS_Protection\"", screen);
