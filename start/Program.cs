@@ -45,6 +45,7 @@ namespace Start
 		public static void Setup()
 		{
 			RepoRoot = FindRepoRoot();
+			EndClient();
 			StandIn.Reset();
 			string resources = Environment.GetEnvironmentVariable("MIST_RESOURCES");
 			StandIn.ResourcesRoot = string.IsNullOrEmpty(resources) ? Path.Combine(RepoRoot, "003_GDSClientReader", "Resources") : resources;
@@ -57,6 +58,22 @@ namespace Start
 			UIScreen.ProgramAssembly = typeof(PatchManager).Assembly;
 			Scenes.Register();
 			StandIn.LoadScene("intro");
+		}
+
+		// A start after an earlier one in this process begins as a new process would: the earlier
+		// client's connections close (as LobbyManager.OnApplicationQuit closes them) and the state it
+		// keeps outside the scene's objects goes (the network manager, whose chat client still names
+		// the earlier chat server and whose grade is the earlier login's; the player data).
+		static void EndClient()
+		{
+			ClientNetworkManager net = ClientNetworkManager.GetInstance();
+			if (net != null)
+			{
+				if (net.chatClient != null) net.chatClient.Destroy();
+				net.Finalize();
+				typeof(ClientNetworkManager).GetField("gInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+			}
+			PlayerData.gPlayerData = null;
 		}
 
 		// Runs the commands in order; frames run only in 'wait'. Stops at "quit", at the end of the
