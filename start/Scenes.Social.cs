@@ -25,9 +25,9 @@ namespace Start
 			line.AddComponent<BoxCollider>();
 			var c = line.GetComponent<UI_Chat_Cell>();
 			c.categoryLabel = Add(line, "category", true, typeof(UILabel));
-			c.nameLabel = Add(line, "name", true, typeof(UILabel));
+			c.nameLabel = Add(line, "name", true, typeof(UILabel), typeof(BoxCollider)); // a name and an item take taps
 			c.mainLabel = Add(line, "main", true, typeof(UILabel));
-			c.itemlabel = Add(line, "item", true, typeof(UILabel));
+			c.itemlabel = Add(line, "item", true, typeof(UILabel), typeof(BoxCollider));
 			c.subLabel1 = Add(line, "sub1", true, typeof(UILabel));
 			c.subLabel2 = Add(line, "sub2", true, typeof(UILabel));
 			return line;
