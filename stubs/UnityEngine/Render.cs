@@ -437,6 +437,9 @@ namespace UnityEngine
 		public T Call<T>(string methodName, params object[] args)
 		{
 			if (m_className == GameActivity && methodName == "GetPermissionState" && typeof(T) == typeof(int)) return (T)(object)m_permissionState;
+			// The device's push registration: MIST_PUSH_ID (none: this device has no push).
+			if (m_className == GameActivity && methodName == "GetRegistrationId" && typeof(T) == typeof(string))
+				return (T)(object)(System.Environment.GetEnvironmentVariable("MIST_PUSH_ID") ?? string.Empty);
 			Missing(methodName);
 			return default(T);
 		}
