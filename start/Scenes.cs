@@ -315,6 +315,7 @@ namespace Start
 				return root;
 			});
 			StandIn.LeaveUnset(typeof(UI_MistResorceDownload), "PatchMgr"); // the script finds the scene's one
+			StandIn.LeaveUnset(typeof(UI_Lobby_SelectCharacter), "swipe"); // Awake adds its own (a second one, never set up, fails on touches)
 			SocialPrefabs.Register();
 			MailPrefabs.Register();
 			TrainCenterPrefabs.Register();
