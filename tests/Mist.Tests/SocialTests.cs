@@ -137,6 +137,13 @@ public class SocialTests : IClassFixture<SocialLobby>
 			Assert.Contains(lobby.Bob.Ask<S2C_LoadFriendList>(3504, null, 2504).friend_info_list, f => f.name == "Alice01");
 			Assert.DoesNotContain(carol.Ask<S2C_LoadFriendList>(3504, null, 2504).friend_info_list, f => f.name == "Alice01");
 
+			// A gift to Bob (3505): the sender gets the GiftFriendPoint constant's 10 friend points, and the
+			// row's gift button stays off for a day, so a second tap sends nothing.
+			string bobRow = Row(screen, "scroll_Friend", "Bobby01");
+			screen = Run("tap " + bobRow + "/UI_Cell_Friend_Game.Send_Gift()\nwait 2s\ntap " + bobRow + "/UI_Cell_Friend_Game.Send_Gift()\nwait 2s\nshow\n");
+			Assert.Contains("_LabelFriendPoint  \"10/1000\"", screen);
+			Assert.Equal(10, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_FriendPoint));
+
 			// Another player's details (3600 -> 2600) open from the friend's row; then the friend is deleted.
 			string daveRow = Row(screen, "scroll_Friend", "Dave001");
 			screen = Run("tap " + daveRow + "/UI_Cell_Friend_Game.Show_InfoDetail()\nwait 2s\nshow\n");
