@@ -37,6 +37,10 @@ public class AccountTests
 				screen = session.Run("tap Tabs/CheckBox_0\ntap UI_Window_AccountInfo.PressImgSelecButton()\ntap ui_imgselet/Img_2/UI_AccountInfo_ImgCell.ClickCell()\ntap UI_Window_AccountInfo.PressImgSelectPopup_OKButton()\nwait 1s\nshow\n");
 				Assert.Contains("ui_Main/texture_Main  texture:Portrait_Elly", screen);
 
+				// Account linking: the sign-in stand-in offers no channel link, and the page says so.
+				screen = session.Run("tap ui_Main/UI_AccountInfo_Main.Connect_EveryFenreto()\nwait 1s\nshow\ntap UI_Window_PopUp.OnOk()\n");
+				Assert.Contains("TextContent  \"Could not sign in.\"", screen);
+
 				// The other cheat classes: CheatItem sends its item (3900 eCreateItem); CheatUI opens a
 				// lobby window by its id (10, the mailbox) and CheatDebug shows the server's address, locally.
 				screen = session.Run("console PutItem GAT_ITEM 30045 1\nwait 2s\nconsole ToggleLobbyUI 10\nconsole ShowServerIP\nwait 1s\nshow\n");
