@@ -46,6 +46,7 @@ namespace Start
 		{
 			RepoRoot = FindRepoRoot();
 			EndClient();
+			StandIn.PersistentDataPath = null; // MIST_DATA is read again (the engine keeps the first one it read)
 			StandIn.Reset();
 			string resources = Environment.GetEnvironmentVariable("MIST_RESOURCES");
 			StandIn.ResourcesRoot = string.IsNullOrEmpty(resources) ? Path.Combine(RepoRoot, "003_GDSClientReader", "Resources") : resources;
