@@ -8,12 +8,28 @@ import os, zipfile
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, 'googleplay', 'resources', 'v1.0.17')
-VERSION = 2
+VERSION = 3
 
 def prefab(*scripts):
     return '# a prefab; the scripts on its root:\n' + ''.join(s + '\n' for s in scripts)
 
 BLANK = ''
+
+# A model's AnimationData (its serialized rows): for each attack animation its reach, its angle and the
+# moment of its blow (a fraction of the clip), as the animators set them in the editor.
+def anim_data(*attacks):
+    rows = ','.join('{"AnimName":"%s","AttackRange":%g,"AttackAngle":%g,"HitMark_1":%g}' % a for a in attacks)
+    return 'AnimationData {"CombatData":[%s]}' % rows
+def hero_anims(pre, skills, reach, angle):
+    return anim_data(*[('%s_combo_%d' % (pre, n), reach, angle, 0.3) for n in range(1, 5)]
+                     + [(a, reach, angle, 0.5) for a in skills])
+# A body whose feet are at its origin (2 high).
+STANDING = 'CharacterController {"center":{"x":0,"y":1,"z":0}}'
+# A monster's prefix for its animation names (MonsterAI.MonsterAniPrefix) and its basic attacks (two).
+def mob_model(prefix, reach, angle, *skills):
+    return prefab('MonsterAI {"MonsterAniPrefix":"%s"}' % prefix, 'Animation', 'NavMeshAgent', STANDING,
+                  anim_data(*[('%s_basic_attack_1_%d' % (prefix, n), reach, angle, 0.4) for n in (1, 2)]
+                            + [(a, reach, angle, 0.5) for a in skills]))
 BUNDLES = {
     'fonts': {'Kankin': BLANK},
     # Item icon atlases by main type (UI_BundleDataManager.GetItemIconAtlas).
@@ -25,13 +41,19 @@ BUNDLES = {
                   + ['UI_BossImage_Combat_' + n for n in ('Char_str', 'Char_gig', 'Char_dug', 'Goblin', 'GoblinArcher',
                                                            'GoblinChief', 'StoneGolem')]},
     # Monster models (Monster table Model; bundle "monster" + the first two digits) and props (EnvObject).
-    'monster10': {n: prefab('MonsterAI', 'Animation', 'NavMeshAgent', 'CharacterController') for n in ('101_Goblin', '101_GoblinArcher', '102_StoneGolem', '103_GoblinChief')},
+    'monster10': {'101_Goblin': mob_model('goblin', 2.5, 90), '101_GoblinArcher': mob_model('goblinarcher', 8, 30),
+                  '102_StoneGolem': mob_model('stonegolem', 3, 120), '103_GoblinChief': mob_model('goblinchief', 3, 120, 'goblinchief_skill_1')},
     'envobject': {'Barrel01': prefab()},
     'lobbycreatecharsceneroot': {'LobbyCreateCharSceneRoot': prefab('LobbyCreateCharacter')},
     # The heroes' models (PlayerUnit: a bundle per model, named like it in lower case).
-    'striker': {'Striker': prefab('Player', 'Animation', 'CharacterController')},
-    'dualgunner': {'DualGunner': prefab('Player', 'Animation', 'CharacterController')},
-    'heavysword': {'HeavySword': prefab('Player', 'Animation', 'CharacterController')},
+    # The blows: the combos (<pre>_combo_<n>), the skills and the executions of the PlayerHit table.
+    'striker': {'Striker': prefab('Player', 'Animation', STANDING, hero_anims('str', [
+        'str_skill_rush_1', 'str_skill_rush_2', 'str_skill_threehit_1', 'str_skill_threehit_2', 'str_skill_threehit_3',
+        'str_skill_shield', 'str_skill_execution_1', 'str_skill_execution_2'], 2.5, 120))},
+    'dualgunner': {'DualGunner': prefab('Player', 'Animation', STANDING, hero_anims('dug', [
+        'dug_skill_blackrain', 'dug_skill_multishot', 'dug_skill_confuse', 'dug_skill_execution'], 8, 60))},
+    'heavysword': {'HeavySword': prefab('Player', 'Animation', STANDING, hero_anims('gig', [
+        'gig_skill_cyclone', 'gig_skill_stuncry', 'gig_skill_steampack', 'gig_skill_execution'], 2.5, 120))},
     # The heroes' equipment models named by the Item table (body and weapon).
     'strikeritem': {n: prefab() for n in ('Str_B_000', 'Str_W_000')},
     'dualgunneritem': {n: prefab() for n in ('Dug_B_011_Black', 'Dug_W_011_Black')},

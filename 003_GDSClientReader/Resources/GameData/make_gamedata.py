@@ -4,6 +4,7 @@
 #   Bundles/gamebytes.unity3d         the same tables as a bundle (zip of <Table>.bytes)
 #   Bundles/monsterspawninfo.unity3d  per-level spawn XML (<SpawnIndex>_<easy|normal|hard>.xml)
 #   Bundles/monsterbrain.unity3d      monster brain XML (Brain_<BrainID>.xml)
+#   Bundles/playerinfo.unity3d        the heroes' combo lists (Combo<Class>.xml)
 #   stubs/CDN/localization/patch_localization.csv   the localization table PatchManager downloads
 # Table format (every GDS_*Mgr.LoadDataFromMemory): Int16 5098, Int16 version, Int32 row count, then
 # each row's columns in the reader's order, little-endian. Column types below:
@@ -214,6 +215,13 @@ for c, pre, key, _ in CLASSES:
         LOC['COMBO_DESC_%s_%d' % (key, n)] = 'Press ' + ' '.join(bind.upper()) + ' in a row.'
 table('PlayerCombo', 'ID:i Name:s ClassType:h ComboType:h Stamina:i ComboPoint:i Req_Lv:i DOT_Type:h DOT_DamageMul:f '
       'DOT_Duration_1:f DOT_Duration_2:f Desc_ID:s', rows)
+
+# The heroes' combo lists (ComboDefineManager.LoadComboInfoXml: playerinfo bundle, Character/ComboInfo/<file>.xml;
+# PlayerComboProcessor names the file by class): each combo's keys, animation and PlayerCombo row name.
+PLAYERINFO = {f + '.xml': '<?xml version="1.0" encoding="utf-8"?>\n<PlayerCombo>\n' + ''.join(
+    '  <SkillCombo KeyBind="%s" Animation="%s_combo_%d" SkillName="COMBO_%s_%d" DisplayOrder="%d" />\n' % (bind, pre.lower(), n, key, n, n)
+    for n, bind, _ in COMBOS) + '</PlayerCombo>\n'
+    for f, (_, pre, key, _) in zip(('ComboStriker', 'ComboShooter', 'ComboHeavySword'), CLASSES)}
 
 # Hit data by animation name: the combo animations (<pre>_combo_<n>), the skill animations, the executions.
 HITS = ['%s_combo_%d' % (pre.lower(), n) for _, pre, _, _ in CLASSES for n, _, _ in COMBOS]
@@ -632,7 +640,8 @@ def spawn_file(rooms):
     out = ['<?xml version="1.0" encoding="utf-8"?>', '<MonsterSpawnInfo>']
     for room, entries in rooms:
         out.append('  <SpawnGroup Name="Room %d" Pos_X="0" Pos_Y="0" Pos_Z="0">' % room)
-        out += ['    ' + e for e in entries]
+        # Positions are in the level's space, where room n stands at x = 100 n (start/Scenes.cs): given from the room's entrance.
+        out += ['    ' + re.sub(r'Pos_X="([-\d.]+)"', lambda m: 'Pos_X="%g"' % (float(m.group(1)) + 100 * room), e) for e in entries]
         out.append('  </SpawnGroup>')
     out.append('</MonsterSpawnInfo>')
     return '\n'.join(out) + '\n'
@@ -929,6 +938,7 @@ def main():
     write(os.path.join(HERE, 'Bundles', 'monsterspawninfo.unity3d'),
           zipped({k + '.xml': v.encode('utf-8') for k, v in SPAWN.items()}))
     write(os.path.join(HERE, 'Bundles', 'monsterbrain.unity3d'), zipped({k + '.xml': v.encode('utf-8') for k, v in BRAIN.items()}))
+    write(os.path.join(HERE, 'Bundles', 'playerinfo.unity3d'), zipped({k: v.encode('utf-8') for k, v in PLAYERINFO.items()}))
     out = io.StringIO()
     w = csv.writer(out, lineterminator='\n')
     w.writerow(['KEY', 'English'])
