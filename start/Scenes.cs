@@ -111,7 +111,11 @@ namespace Start
 				room.transform.position = new Vector3(100f * no, 0f, 0f);
 				GameObject root = Prefabs.Add(room, "RoomRoot", true);
 				Prefabs.Add(room, "RoomRoot/RoomEnter", true, typeof(RoomEnterance));
-				Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit)).transform.localPosition = new Vector3(0f, 0f, 20f);
+				// The exit: a trigger the hero walks into (RoomExit.OnTriggerEnter).
+				GameObject exit = Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit), typeof(BoxCollider));
+				exit.transform.localPosition = new Vector3(0f, 0f, 20f);
+				exit.GetComponent<BoxCollider>().isTrigger = true;
+				exit.GetComponent<BoxCollider>().size = new Vector3(4f, 2f, 2f);
 				// The room's floor: a wide solid slab whose top is at the room's height.
 				var floor = Prefabs.Add(room, "RoomRoot/Geometry", true, typeof(BoxCollider)).GetComponent<BoxCollider>();
 				floor.center = new Vector3(0f, -0.5f, 0f);
@@ -318,6 +322,7 @@ namespace Start
 			SocialPrefabs.Register();
 			MailPrefabs.Register();
 			TrainCenterPrefabs.Register();
+			StagePrefabs.Register();
 		}
 
 		static readonly (string name, Type script)[] s_windows =

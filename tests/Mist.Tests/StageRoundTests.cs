@@ -11,7 +11,7 @@ using Xunit;
 public class StageRoundTests
 {
 	// Loads a stage level as the start registers it, with no player data (level-test mode).
-	static GameController LoadLevel(string level)
+	internal static GameController LoadLevel(string level)
 	{
 		PlayerData.gPlayerData = null;
 		StandIn.Reset();

@@ -7,11 +7,21 @@ using Xunit;
 /// </summary>
 public class StageTests
 {
-	// The round's monsters fall (each through its own damage rule), then the hero walks on.
-	static void ClearRoom()
+	// Runs the stage's frames (not paced to the clock) until the round machine is in that state, for at most
+	// 'seconds' of game time.
+	static bool PlayUntil(StageManager stage, StateID state, int seconds)
 	{
-		foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
-		Start.Program.RunFrames(10);
+		Start.Program.RealTime = false;
+		try
+		{
+			for (int i = 0; i < seconds && stage.CurRoundFSM.GetStateId() != state; i++)
+			{
+				Start.Program.RunFrames(30);
+				System.Threading.Thread.Sleep(5); // the server's replies
+			}
+			return stage.CurRoundFSM.GetStateId() == state;
+		}
+		finally { Start.Program.RealTime = true; }
 	}
 
 	[Fact]
@@ -31,21 +41,32 @@ public class StageTests
 			StageManager stage = GameController.GetInstance().gameStageMgr;
 			Assert.Equal(StateID.eStateID_GameState_Normal_Running, stage.CurRoundFSM.GetStateId());
 
-			// The rounds: room 1's monsters fall, the hero goes through its exit into room 2's spawn
-			// area, and room 2's fall; the last round's clear sends C2S_EndGame and its reward reply
-			// brings the reward screen (the Ending state).
-			ClearRoom();
-			StageRoundTests.StepTo(GameObject.Find("Room 1").transform.Find("RoomRoot/RoomExit").position, 90);
-			StageRoundTests.StepTo(stage.GetMobSpawner().AllTrigger[0].transform.position, 60);
-			ClearRoom();
-			session.Run("wait 8s\n");
-			Assert.Equal(StateID.eStateID_GameState_Normal_Ending, stage.CurRoundFSM.GetStateId());
-			// The reward screen's way out (UI_Combat_Gotcha.GameToLobby): C2S_ReturnToLobby, the player's info, the lobby.
-			GameController.GetInstance().GoToLobby(PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.Clear);
-			screen = session.Run("wait 12s\nshow\n");
+			// The fight, by auto-combat (chosen at the entry): the hero beats room 1's monsters with its
+			// combos, goes through the exit into room 2's spawn area and beats those; the last round's
+			// clear sends C2S_EndGame, and the stage's result shows, then the reward screen (Ending).
+			Assert.True(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+			Assert.True(PlayUntil(stage, StateID.eStateID_GameState_Normal_Ending, 180));
+			Assert.Empty(StageRoundTests.LiveMonsters());
+
+			// The reward screen counts up the clear's gold and exp, then its OK goes to the reward pick
+			// (three cards); a pick sends C2S_SelectReward, and its reply opens the cards.
+			screen = session.Run("until StageResult_Reward(Clone)/Reward/OKBtn\nshow\n");
+			Assert.Contains("Reward/TotalGoldUI  \"500\"", screen);   // the stage's CompleteGold
+			Assert.Contains("StageResult_Reward(Clone)/Reward/OKBtn  [button]", screen);
+			screen = session.Run("tap StageResult_Reward(Clone)/Reward/OKBtn\nwait 2s\nshow\n");
+			Assert.Contains("Gacha(Clone)/Box_1", screen);
+			StageRewardData pick = PlayerData.gPlayerData.Get_GotchaReward(0);
+			screen = session.Run("tap Box_2/ColBox\nwait 3s\nshow\n");
+			Assert.Contains("btnObject/Btn_Continue  [button]", screen);
+			// Then the way on, and back to the lobby (C2S_ReturnToLobby, the player's info), with the
+			// new progress and currencies.
+			screen = session.Run("tap btnObject/Btn_Continue\nwait 1s\nshow\n");
+			Assert.Contains("gameBtnObject/Btn_Lobby  [button]", screen);
+			screen = session.Run("tap gameBtnObject/Btn_Lobby\nwait 12s\nuntil _LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("_LabelBattery  \"25/30\"", screen);   // the stage's 5
-			Assert.Contains("_LabelGold  \"1500\"", screen);       // and its CompleteGold 500
+			int gold = 1000 + 500 + (pick.Type == StageRewardType.Gold ? pick.Value : 0);
+			Assert.Contains("_LabelGold  \"" + gold + "\"", screen);
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(101, GDE_StageMode.GDE_StageMode_Easy));
 		}
 	}

@@ -203,7 +203,7 @@ table('PlayerLevelSkillEffect_Passive', 'ID:i EffectID:h EffectValue:i SkillLv:i
       'Description:s Icon:s', rows)
 
 # Combos (names are the SkillName of the playerinfo combo XML; ComboType digits: 1 = x, 2 = y)
-COMBOS = [(1, 'x', 1), (2, 'xx', 1), (3, 'xxx', 3), (4, 'xxy', 5)]
+COMBOS = [(1, 'x', 1), (2, 'xx', 1), (3, 'xxx', 1), (4, 'xxy', 5)]   # auto-combat's basic combo is xxx
 rows = []
 for c, pre, key, _ in CLASSES:
     for n, bind, req in COMBOS:

@@ -1,0 +1,97 @@
+// The start's prefabs for a stage's end: the reward panel (CheckStageResult_Reward: the auto-play and
+// manual-play reward screens, each with its reward row and OK button), the team level-up notice and
+// the reward pick (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown
+// after the pick). Registered after the rest (Prefabs.Register), so these win.
+using UnityEngine;
+using static Start.Prefabs;
+
+namespace Start
+{
+	static class StagePrefabs
+	{
+		const int RewardSlots = 6;
+
+		public static void Register()
+		{
+			StandIn.RegisterPrefab("Program/UI/Combat/StageResult_Reward", () =>
+			{
+				var root = new GameObject("StageResult_Reward", typeof(CheckStageResult_Reward));
+				var check = root.GetComponent<CheckStageResult_Reward>();
+				// Either screen's OK goes on to the reward pick (its GoToNextStage).
+				check.reward = Add(root, "Reward", false, typeof(UI_StageResult_Reward));
+				var reward = check.reward.GetComponent<UI_StageResult_Reward>();
+				reward.OKBtn = Button(check.reward, "OKBtn", "GoToNextStage");
+				reward.RewardItems = RewardItems(check.reward);
+				check.auto_reward = Add(root, "AutoReward", false, typeof(UI_StageResult_AutoReward));
+				var auto = check.auto_reward.GetComponent<UI_StageResult_AutoReward>();
+				auto.OKBtn = Button(check.auto_reward, "OKBtn", "GoToNextStage");
+				auto.RewardItems = RewardItems(check.auto_reward);
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Combat/Gacha", () =>
+			{
+				var root = new GameObject("Gacha", typeof(UI_Combat_Gotcha));
+				var gotcha = root.GetComponent<UI_Combat_Gotcha>();
+				Add(root, "background", true, typeof(UITexture));
+				Set(gotcha, "background", root.transform.FindChild("background").gameObject);
+				// The three cards, each with its flip animation and its particles before and after the
+				// pick; a card's collider picks it (Pick_1..3).
+				gotcha.GotchaBox = new UI_Gotcha_ItemBox[3];
+				for (int i = 0; i < 3; i++)
+				{
+					GameObject box = Add(root, "Box_" + (i + 1), true, typeof(UI_Gotcha_ItemBox), typeof(Animation));
+					gotcha.GotchaBox[i] = box.GetComponent<UI_Gotcha_ItemBox>();
+					gotcha.GotchaBox[i].BeforeSelectObj = Add(box, "BeforeSelect", true, typeof(UI_Combat_gacha_patricle_before));
+					gotcha.GotchaBox[i].AfterSelectObj = Add(box, "AfterSelect", false, typeof(UI_Combat_gacha_particle_after));
+					gotcha.GotchaBox[i].ColBox = Button(box, "ColBox", "Pick_" + (i + 1));
+					gotcha.GotchaBox[i].ItemName = Add(box, "ItemName", true, typeof(UILabel)).GetComponent<UILabel>();
+				}
+				gotcha.Btn_OneMore = Button(root, "Btn_OneMore", "RequestOneMore");
+				// After the pick: the way on (GoToLobby lays out the stage buttons), then back to the
+				// lobby, to this stage again or on to the next.
+				gotcha.btnObject = Add(root, "btnObject", true);
+				Button(gotcha.btnObject, "Btn_Continue", "GoToLobby");
+				gotcha.gameBtnObject = Add(root, "gameBtnObject", true);
+				Button(gotcha.gameBtnObject, "Btn_Lobby", "GameToLobby");
+				Button(gotcha.gameBtnObject, "Btn_Retry", "GoToCurrentStage");
+				Set(gotcha, "Btn_NextStage", Button(gotcha.gameBtnObject, "Btn_NextStage", "GoToNextStage"));
+				return root;
+			});
+			// The team level-up notice (after a stage's exp): a cell per news (battery, skills, opened
+			// contents), its close button.
+			StandIn.RegisterPrefab("Program/UI/Utility/TeamLvUpNotification", () =>
+			{
+				var root = new GameObject("TeamLvUpNotification", typeof(TeamLevelUpNotification));
+				var cells = new TeamLevelUp_Cell[4];
+				for (int i = 0; i < cells.Length; i++)
+				{
+					cells[i] = Add(root, "Cell_" + i, false, typeof(TeamLevelUp_Cell)).GetComponent<TeamLevelUp_Cell>();
+					cells[i].Icon = Add(root, "Cell_" + i + "/Icon", true, typeof(UISprite)).GetComponent<UISprite>();
+					cells[i].Text = Add(root, "Cell_" + i + "/Text", true, typeof(UILabel)).GetComponent<UILabel>();
+				}
+				Set(root.GetComponent<TeamLevelUpNotification>(), "cells", cells);
+				Button(root, "Btn_Close", "Close");
+				return root;
+			});
+		}
+
+		// A button (a collider) under 'parent' that calls the method of the script above it.
+		static GameObject Button(GameObject parent, string name, string method)
+		{
+			GameObject b = Add(parent, name, true, typeof(BoxCollider), typeof(ButtonMessage));
+			b.GetComponent<ButtonMessage>().Method = method;
+			return b;
+		}
+
+		// The reward row: an icon and a holder per dropped item, filled from the end.
+		static UI_StageResult_Reward_Items RewardItems(GameObject screen)
+		{
+			var items = Add(screen, "RewardItems", true, typeof(UI_StageResult_Reward_Items)).GetComponent<UI_StageResult_Reward_Items>();
+			items.Items = Icons(screen, "RewardItems/Icon", RewardSlots);
+			items.ItemHolders = new UI_StageResult_Reward_Items_Holder[RewardSlots];
+			for (int i = 0; i < RewardSlots; i++)
+				items.ItemHolders[i] = Add(screen, "RewardItems/Holder_" + i, false, typeof(UI_StageResult_Reward_Items_Holder)).GetComponent<UI_StageResult_Reward_Items_Holder>();
+			return items;
+		}
+	}
+}
