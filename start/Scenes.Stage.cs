@@ -1,7 +1,10 @@
-// The start's prefabs for a stage's end: the reward panel (CheckStageResult_Reward: the auto-play and
-// manual-play reward screens, each with its reward row and OK button), the team level-up notice and
-// the reward pick (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown
-// after the pick). Registered after the rest (Prefabs.Register), so these win.
+// The start's prefabs for the stages: the world map (story chapters), the dropped gold's coin, and a
+// stage's end: the reward panel (CheckStageResult_Reward: the auto-play and manual-play reward screens,
+// each with its reward row and OK button), the team level-up notice and the reward pick
+// (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown after the pick).
+// Registered after the rest (Prefabs.Register), so these win.
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 using static Start.Prefabs;
 
@@ -55,6 +58,58 @@ namespace Start
 				Button(gotcha.gameBtnObject, "Btn_Lobby", "GameToLobby");
 				Button(gotcha.gameBtnObject, "Btn_Retry", "GoToCurrentStage");
 				Set(gotcha, "Btn_NextStage", Button(gotcha.gameBtnObject, "Btn_NextStage", "GoToNextStage"));
+				return root;
+			});
+			// The stage's effect prefabs: the dropped gold's coin carries its particle system.
+			StandIn.RegisterPrefab("Effect/GameEffectPrefabMgr", () =>
+			{
+				var root = new GameObject("GameEffectPrefabMgr", typeof(GameEffectPrefabManager));
+				root.GetComponent<GameEffectPrefabManager>().Effect_DropCoin_1 = Add(root, "Effect_DropCoin_1", true);
+				Add(root, "Effect_DropCoin_1/Coin", true, typeof(NcParticleSystem));
+				return root;
+			});
+			// The world map (story chapters): the mode buttons (selected, selectable, locked per mode), a
+			// window per story chapter of the Act table, and the stage buttons that the shown chapter
+			// places (as many as its stages).
+			StandIn.RegisterPrefab("Program/UI/Lobby/Scenario_StageSelectPrefab", () =>
+			{
+				var root = new GameObject("Scenario_StageSelectPrefab", typeof(UI_Window_StageSelect));
+				var w = root.GetComponent<UI_Window_StageSelect>();
+				w.modeSelect = Add(root, "ModeSelect", true, typeof(UI_ModeSelect)).GetComponent<UI_ModeSelect>();
+				foreach (string mode in new[] { "Easy", "Normal", "Hard" })
+				{
+					var states = new GameObject[3];
+					for (int i = 0; i < 3; i++) states[i] = Button(root, "ModeSelect/" + mode + "_" + i, "OnClick" + mode);
+					Set(w.modeSelect, mode.ToLower() + "Button", states);
+				}
+				GameDB db = GameDB.GetInstance();
+				var chapters = new List<UI_WindowStageChapter>();
+				int stages = 0;
+				foreach (GDS_ClientDefine.GDS_Act act in db.DB_Act.DataList.Values)
+					foreach (int id in new[] { act.ChapterID_1, act.ChapterID_2 })
+					{
+						if (act.DungeonType != GDE_DungeonType.GDE_DungeonType_Story || id == 0) continue;
+						var chapter = Add(root, "Chapter_" + id, false, typeof(UI_WindowStageChapter)).GetComponent<UI_WindowStageChapter>();
+						chapter.ActID = act.ID;
+						chapter.ChapterID = id;
+						Set(chapter, "BackgroundColor", new[] { Color.white, Color.white, Color.white });
+						var ids = new List<GDS_ClientDefine.GDS_Stage>();
+						db.GetAllStageInChapter_ForInit(id, ref ids, GDE_StageMode.GDE_StageMode_Easy);
+						var places = new Transform[ids.Count];
+						for (int i = 0; i < places.Length; i++) places[i] = Add(root, "Chapter_" + id + "/Place_" + i, true).transform;
+						Set(chapter, "objButtonOffSet", places);
+						stages = Math.Max(stages, ids.Count);
+						chapters.Add(chapter);
+					}
+				w.StageWindow = chapters.ToArray();
+				var buttons = new GameObject[stages];
+				for (int i = 0; i < stages; i++)
+				{
+					// A stage button: its mode marks (easy, normal, hard).
+					buttons[i] = Add(root, "Stages/Stage_" + (i + 1), true, typeof(UI_ChapterStageButton), typeof(BoxCollider));
+					Set(buttons[i].GetComponent<UI_ChapterStageButton>(), "stageMode", new[] { Add(buttons[i], "Easy", false), Add(buttons[i], "Normal", false), Add(buttons[i], "Hard", false) });
+				}
+				Set(w, "StageButtonList", buttons);
 				return root;
 			});
 			// The team level-up notice (after a stage's exp): a cell per news (battery, skills, opened

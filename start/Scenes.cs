@@ -235,6 +235,13 @@ namespace Start
 				// The challenge overlays: the duel's start countdown and the infinite challenge's wave
 				// banner, each an animation with the label CombatUI finds by name.
 				var hud = root.GetComponent<CombatUI>();
+				// The attack buttons (UI_ComboButton): X, and Y, each press a combo's next key.
+				foreach (var (field, x) in new[] { ("btn_X", true), ("btn_Y", false) })
+				{
+					GameObject b = Add(root, field, true, typeof(UI_ComboButton), typeof(BoxCollider));
+					b.GetComponent<UI_ComboButton>().IsXComboKey = x;
+					Set(hud, field, b);
+				}
 				hud._StartPVP = Add(root, "_StartPVP", false, typeof(Animation)).GetComponent<Animation>();
 				Add(root, "_StartPVP/@StartCount_txt", true, typeof(UILabel));
 				Set(hud, "_StartWave", Add(root, "_StartWave", false, typeof(Animation)).GetComponent<Animation>());
@@ -292,7 +299,7 @@ namespace Start
 			StandIn.RegisterPrefab("Program/RoomCamera", () =>
 			{
 				var root = new GameObject("RoomCamera");
-				Add(root, "TargetCamera", true, typeof(Camera), typeof(TargetCamera));
+				Add(root, "TargetCamera", true, typeof(Camera), typeof(TargetCamera)).tag = "MainCamera";   // Camera.main in the stage
 				Add(root, "KillCamera", true, typeof(KillCamera));
 				Add(root, "ResultCamera", true, typeof(ResultCamera_Success));
 				return root;

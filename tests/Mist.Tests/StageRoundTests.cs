@@ -106,6 +106,45 @@ public class StageRoundTests
 	}
 
 	[Fact]
+	public void TheHerosComboHitsTheMonstersInReachAndTheyStrikeBack()
+	{
+		try
+		{
+			GameController gc = LoadLevel("Chapter01");
+			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			// The combos of the hero's class that its level allows (the playerinfo bundle's list).
+			Assert.Contains("xxx", AllCombos(hero));
+			float heroHp = hero.GetStatus().HP_Max;
+			float mobsHp = 0f;
+			foreach (MonsterAI mob in LiveMonsters()) mobsHp += mob.GetStatus().HP_Max;
+			// The HUD's X button tapped again and again, as the start's 'tap' does.
+			for (int i = 0; i < 20; i++)
+			{
+				Assert.True(UIScreen.Tap("btn_X"));
+				Start.Program.RunFrames(10);
+			}
+			float left = 0f;
+			foreach (MonsterAI mob in LiveMonsters()) left += mob.GetStatus().HP;
+			Assert.True(left < mobsHp);
+			Assert.True(hero.GetStatus().HP < heroHp);
+		}
+		finally
+		{
+			Start.Program.RealTime = true;
+			StandIn.EchoLog = true;
+			PlayerData.gPlayerData = null;
+			StandIn.Reset();
+		}
+	}
+
+	static List<string> AllCombos(Player hero)
+	{
+		List<string> combos = new List<string>();
+		hero.ComboProcessor.GetAllComboSequence(ref combos);
+		return combos;
+	}
+
+	[Fact]
 	public void ACriticalHitsByItsPerMilleRateAndMultipliesTheDamage()
 	{
 		for (int i = 0; i < 200; i++)

@@ -32,10 +32,13 @@ public class StageTests
 			string screen = session.Start(string.Format(Session.FirstStart, "Stager1"));
 			Assert.Contains("_LabelBattery  \"30/30\"", screen);
 
-			// Stage 1-1 (101), Easy, picked (UI_ChapterStageButton.OnClick's call); from its window the
-			// first play asks auto or manual, and auto enters (the battery check, C2S_EnterGame).
-			LobbyManager.GetInstance().GetLobbyUIMgr().SelectStage(101);
-			screen = session.Run("wait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
+			// The world map opens on the story's first chapter, its stages placed; stage 1-1 (101), Easy,
+			// is picked, and from its window the first play asks auto or manual, and auto enters (the
+			// battery check, C2S_EnterGame).
+			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\nshow\n");
+			Assert.Contains("label_ChapterName  \"Chapter 1 - The Mist Border\"", screen);
+			Assert.Contains("Stages/Stage_2  [button]", screen);
+			screen = session.Run("tap Stages/Stage_1\nwait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
 			Assert.Contains("[Chapter01]", screen);
 			Assert.Contains("_StageInfoUI/Stage  \"Goblin Outpost\"", screen);
 			StageManager stage = GameController.GetInstance().gameStageMgr;

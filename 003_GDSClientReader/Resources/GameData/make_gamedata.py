@@ -398,7 +398,7 @@ def stage(stage_id, mode, **kw):
     STAGE_ROWS.append(row)
 for m in (1, 2, 3):
     k = [1, 2, 4][m - 1]   # reward scale by mode
-    common = dict(CheckAct=1, DungeonType='GDE_DungeonType_Story', Level_Index=1, Battery=5, RewardDropID=1,
+    common = dict(CheckAct=1, DungeonType='GDE_DungeonType_Story', Level_Index=11, Battery=5, RewardDropID=1,
                   RecommandPlayerLv=[1, 10, 20][m - 1], Enter_Level=[1, 10, 20][m - 1], OccupyPointMax=100,
                   CompleteGold=500 * k, CompleteExp=100 * k, CompleteTeamExp=50 * k, CompletePoint=10,
                   OccupyCompleteItemType='GDE_RewardType_Item', OccupyCompleteItem=63001, OccupyCompleteItemCount=k,
@@ -438,9 +438,10 @@ table('StagePack', 'ID:i ' + ' '.join('Stage_%d:i' % n for n in range(1, 11)),
 CHAPTER = 'ID:i StagePack_ID_Easy:i StagePack_ID_Normal:i StagePack_ID_Hard:i Name:s UI_Order:i LevelName:s SpawnIndex:s ' \
           'ChapterImg:s Enable_Type:h Enable_Time:t Enable_Duration:i Reward_text:s ChapterIcon:i ChapterType:h'
 CHAPTERS = [
-    dict(ID=1, StagePack_ID_Easy=11, StagePack_ID_Normal=12, StagePack_ID_Hard=13, Name='CHAPTER_NAME_1', UI_Order=1,
+    # The story's first chapter is 11 (the world map opens on it: UI_Window_StageSelect.firstActiveID).
+    dict(ID=11, StagePack_ID_Easy=11, StagePack_ID_Normal=12, StagePack_ID_Hard=13, Name='CHAPTER_NAME_11', UI_Order=1,
          LevelName='Chapter01', SpawnIndex='Chapter01', ChapterImg='Chapter01', Enable_Type='GDE_Everyday',
-         Reward_text='CHAPTER_REWARD_1', ChapterIcon=1, ChapterType='GDE_ChapterType_None'),
+         Reward_text='CHAPTER_REWARD_11', ChapterIcon=1, ChapterType='GDE_ChapterType_None'),
     dict(ID=100, StagePack_ID_Easy=1001, Name='CHAPTER_NAME_100', UI_Order=0, LevelName='chapter_intro',
          SpawnIndex='Chapter_Intro', ChapterImg='Chapter_Intro', Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None'),
     dict(ID=101, StagePack_ID_Easy=1011, Name='CHAPTER_NAME_101', UI_Order=1, LevelName='Special01', SpawnIndex='Special01',
@@ -454,11 +455,11 @@ CHAPTERS += [dict(ID=300 + n, StagePack_ID_Easy=0, Name='CHAPTER_NAME_%d' % (300
                   ChapterImg=lv, Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None')
              for n, lv in ((1, 'TrainCenter_Guard'), (2, 'TrainCenter_Duel'))]
 table('Chapter', CHAPTER, CHAPTERS)
-LOC.update({'CHAPTER_NAME_1': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
-            'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_1': 'Gear and upgrade stones',
+LOC.update({'CHAPTER_NAME_11': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
+            'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_11': 'Gear and upgrade stones',
             'CHAPTER_REWARD_101': 'Polishing powder'})
 table('Act', 'ID:i ChapterID_1:i ChapterID_2:i DungeonType:h', [
-    dict(ID=1, ChapterID_1=1, DungeonType='GDE_DungeonType_Story'),
+    dict(ID=1, ChapterID_1=11, DungeonType='GDE_DungeonType_Story'),
     dict(ID=51, ChapterID_1=101, DungeonType='GDE_DungeonType_Special')])
 table('StartBuff', 'ID:i UnlimitedstNum:i UnlimitedstGold:i UnlimitedstText:s AutoChangeNum:i AutoChangeGold:i AutoChangeText:s '
       'IncattackNum:i IncattackGold:i IncattackText:s Gem:i',
