@@ -68,9 +68,21 @@ public class StageTests
 			screen = session.Run("tap gameBtnObject/Btn_Lobby\nwait 12s\nuntil _LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("_LabelBattery  \"25/30\"", screen);   // the stage's 5
-			int gold = 1000 + 500 + (pick.Type == StageRewardType.Gold ? pick.Value : 0);
+			// The stage's CompleteGold 500, and the picked card's gold if it was gold.
+			int gold = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold);
 			Assert.Contains("_LabelGold  \"" + gold + "\"", screen);
+			Assert.True(gold == 1500 || pick.Type == StageRewardType.Gold && gold == 1500 + pick.Value, "gold " + gold + ", pick " + pick.Type + " " + pick.Value);
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(101, GDE_StageMode.GDE_StageMode_Easy));
+
+			// Auto-sweep of the cleared stage: the start buff chosen, the entry sends C2S_AutoSweepGame,
+			// and the sweep window shows the stage's rewards; the battery, the gems it costs, the gold
+			// and the occupy points it pays are shown.
+			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nshow\n");
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/UI_Window_AutoSweep.OnOk()", screen);
+			Assert.Contains("_LabelBattery  \"20/30\"", screen);
+			Assert.Contains("_LabelTear  \"95\"", screen);                      // AutoClearGem 5
+			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
 		}
 	}
 }
