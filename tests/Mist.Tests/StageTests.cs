@@ -83,6 +83,23 @@ public class StageTests
 			Assert.Contains("_LabelTear  \"95\"", screen);                      // AutoClearGem 5
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
 			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
+			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
+			// the hero falls (its own damage rule), and the failure screen offers the free revive;
+			// continuing (C2S_ContinueGame) revives the hero in place and the stage runs on.
+			session.Run("tap UI_Window_AutoSweep.OnOk()\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nuntil _StageInfoUI/Stage\n");
+			stage = GameController.GetInstance().gameStageMgr;
+			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			((PlayerStatus)hero.GetStatus()).TakeDamage(1e6f, 1, 1, 1f, BeatableType.Beatable_Monster);
+			screen = session.Run("wait 3s\nuntil StageResult_Failed/\nshow\n");
+			Assert.False(hero.IsAlive());
+			Assert.Equal(StageManager.StageState.StageResult_Failed, stage.CurStageState);
+			Assert.Contains("TipText  \"Free revive\"", screen);
+			// The failure screen is the one with the stage's items when enough monsters fell, else the plain one.
+			string failed = screen.Contains("UI_Combat_ShowFailedResultItem.Recovery()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
+			session.Run("tap " + failed + ".Recovery()\nwait 3s\n");
+			Assert.True(hero.IsAlive());
+			Assert.Equal(StageManager.StageState.StageRunning, stage.CurStageState);
+			Assert.Equal(95, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));   // the revive was free
 		}
 	}
 }
