@@ -235,6 +235,8 @@ namespace Start
 				// The challenge overlays: the duel's start countdown and the infinite challenge's wave
 				// banner, each an animation with the label CombatUI finds by name.
 				var hud = root.GetComponent<CombatUI>();
+				// The stage clock (a widget, faded back in after a revive).
+				hud.CombatTimer = Add(root, "CombatTimer", true, typeof(UI_Combat_Time), typeof(UIWidget)).GetComponent<UI_Combat_Time>();
 				// The attack buttons (UI_ComboButton): X, and Y, each press a combo's next key.
 				foreach (var (field, x) in new[] { ("btn_X", true), ("btn_Y", false) })
 				{

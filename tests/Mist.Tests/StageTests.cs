@@ -84,8 +84,9 @@ public class StageTests
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
 			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
 			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
-			// the hero falls (its own damage rule), and the failure screen offers the free revive;
-			// continuing (C2S_ContinueGame) revives the hero in place and the stage runs on.
+			// the hero falls (its own damage rule), and the failure screen offers the revive, free while
+			// the player is in the tutorial's first steps (no C2S_ContinueGame then): the hero stands
+			// again in place, and the round runs on.
 			session.Run("tap UI_Window_AutoSweep.OnOk()\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nuntil _StageInfoUI/Stage\n");
 			stage = GameController.GetInstance().gameStageMgr;
 			Player hero = PlayerController.GetInstance().GetActivePlayer();
@@ -98,7 +99,8 @@ public class StageTests
 			string failed = screen.Contains("UI_Combat_ShowFailedResultItem.Recovery()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
 			session.Run("tap " + failed + ".Recovery()\nwait 3s\n");
 			Assert.True(hero.IsAlive());
-			Assert.Equal(StageManager.StageState.StageRunning, stage.CurStageState);
+			Assert.NotEqual(StageManager.StageState.StageResult_Failed, stage.CurStageState);   // fighting (or cleared) again
+			Assert.Equal(StateID.eStateID_GameState_Normal_Running, stage.CurRoundFSM.GetStateId());
 			Assert.Equal(95, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));   // the revive was free
 		}
 	}
