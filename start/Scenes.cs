@@ -111,7 +111,11 @@ namespace Start
 				room.transform.position = new Vector3(100f * no, 0f, 0f);
 				GameObject root = Prefabs.Add(room, "RoomRoot", true);
 				Prefabs.Add(room, "RoomRoot/RoomEnter", true, typeof(RoomEnterance));
-				Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit)).transform.localPosition = new Vector3(0f, 0f, 20f);
+				// The exit: a trigger the hero walks into (RoomExit.OnTriggerEnter).
+				GameObject exit = Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit), typeof(BoxCollider));
+				exit.transform.localPosition = new Vector3(0f, 0f, 20f);
+				exit.GetComponent<BoxCollider>().isTrigger = true;
+				exit.GetComponent<BoxCollider>().size = new Vector3(4f, 2f, 2f);
 				// The room's floor: a wide solid slab whose top is at the room's height.
 				var floor = Prefabs.Add(room, "RoomRoot/Geometry", true, typeof(BoxCollider)).GetComponent<BoxCollider>();
 				floor.center = new Vector3(0f, -0.5f, 0f);
@@ -231,6 +235,15 @@ namespace Start
 				// The challenge overlays: the duel's start countdown and the infinite challenge's wave
 				// banner, each an animation with the label CombatUI finds by name.
 				var hud = root.GetComponent<CombatUI>();
+				// The stage clock (a widget, faded back in after a revive).
+				hud.CombatTimer = Add(root, "CombatTimer", true, typeof(UI_Combat_Time), typeof(UIWidget)).GetComponent<UI_Combat_Time>();
+				// The attack buttons (UI_ComboButton): X, and Y, each press a combo's next key.
+				foreach (var (field, x) in new[] { ("btn_X", true), ("btn_Y", false) })
+				{
+					GameObject b = Add(root, field, true, typeof(UI_ComboButton), typeof(BoxCollider));
+					b.GetComponent<UI_ComboButton>().IsXComboKey = x;
+					Set(hud, field, b);
+				}
 				hud._StartPVP = Add(root, "_StartPVP", false, typeof(Animation)).GetComponent<Animation>();
 				Add(root, "_StartPVP/@StartCount_txt", true, typeof(UILabel));
 				Set(hud, "_StartWave", Add(root, "_StartWave", false, typeof(Animation)).GetComponent<Animation>());
@@ -288,7 +301,7 @@ namespace Start
 			StandIn.RegisterPrefab("Program/RoomCamera", () =>
 			{
 				var root = new GameObject("RoomCamera");
-				Add(root, "TargetCamera", true, typeof(Camera), typeof(TargetCamera));
+				Add(root, "TargetCamera", true, typeof(Camera), typeof(TargetCamera)).tag = "MainCamera";   // Camera.main in the stage
 				Add(root, "KillCamera", true, typeof(KillCamera));
 				Add(root, "ResultCamera", true, typeof(ResultCamera_Success));
 				return root;
@@ -320,6 +333,7 @@ namespace Start
 			MailPrefabs.Register();
 			TrainCenterPrefabs.Register();
 			ShopPrefabs.Register();
+			StagePrefabs.Register();
 		}
 
 		static readonly (string name, Type script)[] s_windows =

@@ -7,11 +7,21 @@ using Xunit;
 /// </summary>
 public class StageTests
 {
-	// The round's monsters fall (each through its own damage rule), then the hero walks on.
-	static void ClearRoom()
+	// Runs the stage's frames (not paced to the clock) until the round machine is in that state, for at most
+	// 'seconds' of game time.
+	static bool PlayUntil(StageManager stage, StateID state, int seconds)
 	{
-		foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
-		Start.Program.RunFrames(10);
+		Start.Program.RealTime = false;
+		try
+		{
+			for (int i = 0; i < seconds && stage.CurRoundFSM.GetStateId() != state; i++)
+			{
+				Start.Program.RunFrames(30);
+				System.Threading.Thread.Sleep(5); // the server's replies
+			}
+			return stage.CurRoundFSM.GetStateId() == state;
+		}
+		finally { Start.Program.RealTime = true; }
 	}
 
 	[Fact]
@@ -22,31 +32,76 @@ public class StageTests
 			string screen = session.Start(string.Format(Session.FirstStart, "Stager1"));
 			Assert.Contains("_LabelBattery  \"30/30\"", screen);
 
-			// Stage 1-1 (101), Easy, picked (UI_ChapterStageButton.OnClick's call); from its window the
-			// first play asks auto or manual, and auto enters (the battery check, C2S_EnterGame).
-			LobbyManager.GetInstance().GetLobbyUIMgr().SelectStage(101);
-			screen = session.Run("wait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
+			// The world map opens on the story's first chapter, its stages placed; stage 1-1 (101), Easy,
+			// is picked, and from its window the first play asks auto or manual, and auto enters (the
+			// battery check, C2S_EnterGame).
+			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\nshow\n");
+			Assert.Contains("label_ChapterName  \"Chapter 1 - The Mist Border\"", screen);
+			Assert.Contains("Stages/Stage_2  [button]", screen);
+			screen = session.Run("tap Stages/Stage_1\nwait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
 			Assert.Contains("[Chapter01]", screen);
 			Assert.Contains("_StageInfoUI/Stage  \"Goblin Outpost\"", screen);
 			StageManager stage = GameController.GetInstance().gameStageMgr;
 			Assert.Equal(StateID.eStateID_GameState_Normal_Running, stage.CurRoundFSM.GetStateId());
 
-			// The rounds: room 1's monsters fall, the hero goes through its exit into room 2's spawn
-			// area, and room 2's fall; the last round's clear sends C2S_EndGame and its reward reply
-			// brings the reward screen (the Ending state).
-			ClearRoom();
-			StageRoundTests.StepTo(GameObject.Find("Room 1").transform.Find("RoomRoot/RoomExit").position, 90);
-			StageRoundTests.StepTo(stage.GetMobSpawner().AllTrigger[0].transform.position, 60);
-			ClearRoom();
-			session.Run("wait 8s\n");
-			Assert.Equal(StateID.eStateID_GameState_Normal_Ending, stage.CurRoundFSM.GetStateId());
-			// The reward screen's way out (UI_Combat_Gotcha.GameToLobby): C2S_ReturnToLobby, the player's info, the lobby.
-			GameController.GetInstance().GoToLobby(PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.Clear);
-			screen = session.Run("wait 12s\nshow\n");
+			// The fight, by auto-combat (chosen at the entry): the hero beats room 1's monsters with its
+			// combos, goes through the exit into room 2's spawn area and beats those; the last round's
+			// clear sends C2S_EndGame, and the stage's result shows, then the reward screen (Ending).
+			Assert.True(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+			Assert.True(PlayUntil(stage, StateID.eStateID_GameState_Normal_Ending, 180));
+			Assert.Empty(StageRoundTests.LiveMonsters());
+
+			// The reward screen counts up the clear's gold and exp, then its OK goes to the reward pick
+			// (three cards); a pick sends C2S_SelectReward, and its reply opens the cards.
+			screen = session.Run("until StageResult_Reward(Clone)/Reward/OKBtn\nshow\n");
+			Assert.Contains("Reward/TotalGoldUI  \"500\"", screen);   // the stage's CompleteGold
+			Assert.Contains("StageResult_Reward(Clone)/Reward/OKBtn  [button]", screen);
+			screen = session.Run("tap StageResult_Reward(Clone)/Reward/OKBtn\nwait 2s\nshow\n");
+			Assert.Contains("Gacha(Clone)/Box_1", screen);
+			StageRewardData pick = PlayerData.gPlayerData.Get_GotchaReward(0);
+			screen = session.Run("tap Box_2/ColBox\nwait 3s\nshow\n");
+			Assert.Contains("btnObject/Btn_Continue  [button]", screen);
+			// Then the way on, and back to the lobby (C2S_ReturnToLobby, the player's info), with the
+			// new progress and currencies.
+			screen = session.Run("tap btnObject/Btn_Continue\nwait 1s\nshow\n");
+			Assert.Contains("gameBtnObject/Btn_Lobby  [button]", screen);
+			screen = session.Run("tap gameBtnObject/Btn_Lobby\nwait 12s\nuntil _LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("_LabelBattery  \"25/30\"", screen);   // the stage's 5
-			Assert.Contains("_LabelGold  \"1500\"", screen);       // and its CompleteGold 500
+			// The stage's CompleteGold 500, and the picked card's gold if it was gold.
+			int gold = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold);
+			Assert.Contains("_LabelGold  \"" + gold + "\"", screen);
+			Assert.True(gold == 1500 || pick.Type == StageRewardType.Gold && gold == 1500 + pick.Value, "gold " + gold + ", pick " + pick.Type + " " + pick.Value);
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(101, GDE_StageMode.GDE_StageMode_Easy));
+
+			// Auto-sweep of the cleared stage: the start buff chosen, the entry sends C2S_AutoSweepGame,
+			// and the sweep window shows the stage's rewards; the battery, the gems it costs, the gold
+			// and the occupy points it pays are shown.
+			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nshow\n");
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/UI_Window_AutoSweep.OnOk()", screen);
+			Assert.Contains("_LabelBattery  \"20/30\"", screen);
+			Assert.Contains("_LabelTear  \"95\"", screen);                      // AutoClearGem 5
+			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
+			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
+			// the hero falls (its own damage rule), and the failure screen offers the revive, free while
+			// the player is in the tutorial's first steps (no C2S_ContinueGame then): the hero stands
+			// again in place, and the round runs on.
+			session.Run("tap UI_Window_AutoSweep.OnOk()\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nuntil _StageInfoUI/Stage\n");
+			stage = GameController.GetInstance().gameStageMgr;
+			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			((PlayerStatus)hero.GetStatus()).TakeDamage(1e6f, 1, 1, 1f, BeatableType.Beatable_Monster);
+			screen = session.Run("wait 3s\nuntil StageResult_Failed/\nshow\n");
+			Assert.False(hero.IsAlive());
+			Assert.Equal(StageManager.StageState.StageResult_Failed, stage.CurStageState);
+			Assert.Contains("TipText  \"Free revive\"", screen);
+			// The failure screen is the one with the stage's items when enough monsters fell, else the plain one.
+			string failed = screen.Contains("UI_Combat_ShowFailedResultItem.Recovery()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
+			session.Run("tap " + failed + ".Recovery()\nwait 3s\n");
+			Assert.True(hero.IsAlive());
+			Assert.NotEqual(StageManager.StageState.StageResult_Failed, stage.CurStageState);   // fighting (or cleared) again
+			Assert.Equal(StateID.eStateID_GameState_Normal_Running, stage.CurRoundFSM.GetStateId());
+			Assert.Equal(95, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));   // the revive was free
 		}
 	}
 }

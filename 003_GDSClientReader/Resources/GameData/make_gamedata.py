@@ -4,6 +4,7 @@
 #   Bundles/gamebytes.unity3d         the same tables as a bundle (zip of <Table>.bytes)
 #   Bundles/monsterspawninfo.unity3d  per-level spawn XML (<SpawnIndex>_<easy|normal|hard>.xml)
 #   Bundles/monsterbrain.unity3d      monster brain XML (Brain_<BrainID>.xml)
+#   Bundles/playerinfo.unity3d        the heroes' combo lists (Combo<Class>.xml)
 #   stubs/CDN/localization/patch_localization.csv   the localization table PatchManager downloads
 # Table format (every GDS_*Mgr.LoadDataFromMemory): Int16 5098, Int16 version, Int32 row count, then
 # each row's columns in the reader's order, little-endian. Column types below:
@@ -203,7 +204,7 @@ table('PlayerLevelSkillEffect_Passive', 'ID:i EffectID:h EffectValue:i SkillLv:i
       'Description:s Icon:s', rows)
 
 # Combos (names are the SkillName of the playerinfo combo XML; ComboType digits: 1 = x, 2 = y)
-COMBOS = [(1, 'x', 1), (2, 'xx', 1), (3, 'xxx', 3), (4, 'xxy', 5)]
+COMBOS = [(1, 'x', 1), (2, 'xx', 1), (3, 'xxx', 1), (4, 'xxy', 5)]   # auto-combat's basic combo is xxx
 rows = []
 for c, pre, key, _ in CLASSES:
     for n, bind, req in COMBOS:
@@ -215,6 +216,13 @@ for c, pre, key, _ in CLASSES:
         LOC['COMBO_DESC_%s_%d' % (key, n)] = 'Press ' + ' '.join(bind.upper()) + ' in a row.'
 table('PlayerCombo', 'ID:i Name:s ClassType:h ComboType:h Stamina:i ComboPoint:i Req_Lv:i DOT_Type:h DOT_DamageMul:f '
       'DOT_Duration_1:f DOT_Duration_2:f Desc_ID:s', rows)
+
+# The heroes' combo lists (ComboDefineManager.LoadComboInfoXml: playerinfo bundle, Character/ComboInfo/<file>.xml;
+# PlayerComboProcessor names the file by class): each combo's keys, animation and PlayerCombo row name.
+PLAYERINFO = {f + '.xml': '<?xml version="1.0" encoding="utf-8"?>\n<PlayerCombo>\n' + ''.join(
+    '  <SkillCombo KeyBind="%s" Animation="%s_combo_%d" SkillName="COMBO_%s_%d" DisplayOrder="%d" />\n' % (bind, pre.lower(), n, key, n, n)
+    for n, bind, _ in COMBOS) + '</PlayerCombo>\n'
+    for f, (_, pre, key, _) in zip(('ComboStriker', 'ComboShooter', 'ComboHeavySword'), CLASSES)}
 
 # Hit data by animation name: the combo animations (<pre>_combo_<n>), the skill animations, the executions.
 HITS = ['%s_combo_%d' % (pre.lower(), n) for _, pre, _, _ in CLASSES for n, _, _ in COMBOS]
@@ -391,7 +399,7 @@ def stage(stage_id, mode, **kw):
     STAGE_ROWS.append(row)
 for m in (1, 2, 3):
     k = [1, 2, 4][m - 1]   # reward scale by mode
-    common = dict(CheckAct=1, DungeonType='GDE_DungeonType_Story', Level_Index=1, Battery=5, RewardDropID=1,
+    common = dict(CheckAct=1, DungeonType='GDE_DungeonType_Story', Level_Index=11, Battery=5, RewardDropID=1,
                   RecommandPlayerLv=[1, 10, 20][m - 1], Enter_Level=[1, 10, 20][m - 1], OccupyPointMax=100,
                   CompleteGold=500 * k, CompleteExp=100 * k, CompleteTeamExp=50 * k, CompletePoint=10,
                   OccupyCompleteItemType='GDE_RewardType_Item', OccupyCompleteItem=63001, OccupyCompleteItemCount=k,
@@ -434,9 +442,10 @@ table('StagePack', 'ID:i ' + ' '.join('Stage_%d:i' % n for n in range(1, 11)),
 CHAPTER = 'ID:i StagePack_ID_Easy:i StagePack_ID_Normal:i StagePack_ID_Hard:i Name:s UI_Order:i LevelName:s SpawnIndex:s ' \
           'ChapterImg:s Enable_Type:h Enable_Time:t Enable_Duration:i Reward_text:s ChapterIcon:i ChapterType:h'
 CHAPTERS = [
-    dict(ID=1, StagePack_ID_Easy=11, StagePack_ID_Normal=12, StagePack_ID_Hard=13, Name='CHAPTER_NAME_1', UI_Order=1,
+    # The story's first chapter is 11 (the world map opens on it: UI_Window_StageSelect.firstActiveID).
+    dict(ID=11, StagePack_ID_Easy=11, StagePack_ID_Normal=12, StagePack_ID_Hard=13, Name='CHAPTER_NAME_11', UI_Order=1,
          LevelName='Chapter01', SpawnIndex='Chapter01', ChapterImg='Chapter01', Enable_Type='GDE_Everyday',
-         Reward_text='CHAPTER_REWARD_1', ChapterIcon=1, ChapterType='GDE_ChapterType_None'),
+         Reward_text='CHAPTER_REWARD_11', ChapterIcon=1, ChapterType='GDE_ChapterType_None'),
     dict(ID=100, StagePack_ID_Easy=1001, Name='CHAPTER_NAME_100', UI_Order=0, LevelName='chapter_intro',
          SpawnIndex='Chapter_Intro', ChapterImg='Chapter_Intro', Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None'),
     dict(ID=101, StagePack_ID_Easy=1011, Name='CHAPTER_NAME_101', UI_Order=1, LevelName='Special01', SpawnIndex='Special01',
@@ -450,11 +459,11 @@ CHAPTERS += [dict(ID=300 + n, StagePack_ID_Easy=0, Name='CHAPTER_NAME_%d' % (300
                   ChapterImg=lv, Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None')
              for n, lv in ((1, 'TrainCenter_Guard'), (2, 'TrainCenter_Duel'))]
 table('Chapter', CHAPTER, CHAPTERS)
-LOC.update({'CHAPTER_NAME_1': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
-            'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_1': 'Gear and upgrade stones',
+LOC.update({'CHAPTER_NAME_11': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
+            'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_11': 'Gear and upgrade stones',
             'CHAPTER_REWARD_101': 'Polishing powder'})
 table('Act', 'ID:i ChapterID_1:i ChapterID_2:i DungeonType:h', [
-    dict(ID=1, ChapterID_1=1, DungeonType='GDE_DungeonType_Story'),
+    dict(ID=1, ChapterID_1=11, DungeonType='GDE_DungeonType_Story'),
     dict(ID=51, ChapterID_1=101, DungeonType='GDE_DungeonType_Special')])
 table('StartBuff', 'ID:i UnlimitedstNum:i UnlimitedstGold:i UnlimitedstText:s AutoChangeNum:i AutoChangeGold:i AutoChangeText:s '
       'IncattackNum:i IncattackGold:i IncattackText:s Gem:i',
@@ -637,7 +646,8 @@ def spawn_file(rooms):
     out = ['<?xml version="1.0" encoding="utf-8"?>', '<MonsterSpawnInfo>']
     for room, entries in rooms:
         out.append('  <SpawnGroup Name="Room %d" Pos_X="0" Pos_Y="0" Pos_Z="0">' % room)
-        out += ['    ' + e for e in entries]
+        # Positions are in the level's space, where room n stands at x = 100 n (start/Scenes.cs): given from the room's entrance.
+        out += ['    ' + re.sub(r'Pos_X="([-\d.]+)"', lambda m: 'Pos_X="%g"' % (float(m.group(1)) + 100 * room), e) for e in entries]
         out.append('  </SpawnGroup>')
     out.append('</MonsterSpawnInfo>')
     return '\n'.join(out) + '\n'
@@ -934,6 +944,7 @@ def main():
     write(os.path.join(HERE, 'Bundles', 'monsterspawninfo.unity3d'),
           zipped({k + '.xml': v.encode('utf-8') for k, v in SPAWN.items()}))
     write(os.path.join(HERE, 'Bundles', 'monsterbrain.unity3d'), zipped({k + '.xml': v.encode('utf-8') for k, v in BRAIN.items()}))
+    write(os.path.join(HERE, 'Bundles', 'playerinfo.unity3d'), zipped({k: v.encode('utf-8') for k, v in PLAYERINFO.items()}))
     out = io.StringIO()
     w = csv.writer(out, lineterminator='\n')
     w.writerow(['KEY', 'English'])
