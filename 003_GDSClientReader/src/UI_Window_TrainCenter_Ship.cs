@@ -30,7 +30,7 @@ public class UI_Window_TrainCenter_Ship : UI_WindowLobbyBase
 		
 		if( null != Title )
 		{
-			// The ship type is cast to a grade enum whose name is the localization key for the
+			// The ship type is converted to its grade, whose name is the localization key for the
 			// title.
 			GDE_TrainGrade eGrade = LobbyManager.GetInstance().GetTrainCenter().ConvertTrainGradetoDBData(LobbyManager.GetInstance().GetTrainCenter().GetShipType());			
 			

@@ -116,7 +116,6 @@ namespace UnityEngine
 			WWW.s_urlMap.Clear();
 			Camera.s_main = null;
 			QuitRequested = false;
-			s_persistent = null; // a new start reads $MIST_DATA again
 			PlayerPrefs.Reload();
 		}
 	}

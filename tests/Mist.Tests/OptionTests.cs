@@ -11,8 +11,8 @@ public class OptionTests
 		string dir = Path.Combine(Path.GetTempPath(), "mist-test-" + Guid.NewGuid().ToString("N"));
 		try
 		{
-			Environment.SetEnvironmentVariable("MIST_DATA", dir);
 			StandIn.Reset();
+			StandIn.PersistentDataPath = dir;
 			LocalDataManager options = MonoSingleton<LocalDataManager>.instance;
 			Assert.True(options.BGM_Enable_Get());
 			options.BGM_Enable_Set(false);
@@ -28,8 +28,8 @@ public class OptionTests
 		}
 		finally
 		{
-			Environment.SetEnvironmentVariable("MIST_DATA", null);
 			StandIn.Reset();
+			StandIn.PersistentDataPath = null;   // back to MIST_DATA
 			try { Directory.Delete(dir, true); } catch (IOException) { }
 		}
 	}
