@@ -23,7 +23,7 @@ public enum PlayerUnitID
     Player1 = 1,
     Player2 = 2,
     Max = 3,
-    GlobalUser = 4,     // another player's characters, shown from PlayerData.NetPlayerInfo
+    GlobalUser = Player1,   // another player's characters (the duel's opponent, the info window), from PlayerData.NetPlayerInfo
 }
 
 public enum NetPlayerAI_DatabaseID

@@ -286,6 +286,16 @@ public partial class ProtocolHandler
     public void AckEndChallengePVP(S2C_Challenge_Duel_End_Fight data)
     {
         pvp_end_info = data;
+        EndChallengeRound(StateID.eStateID_GameState_PVP_Ending);
+    }
+
+    // An end reply takes the stage's round machine from its Failed or Succeed state to Ending,
+    // which closes the statistics and opens the mode's result window.
+    static void EndChallengeRound(StateID ending)
+    {
+        StageManager stageMgr = GameController.IsValid() ? GameController.GetInstance().gameStageMgr : null;
+        if (stageMgr != null && stageMgr.CurRoundFSM != null && stageMgr.CurRoundFSM.GetStateId() != ending)
+            stageMgr.CurRoundFSM.SetNextState(ending);
     }
 
     //-------------------------------------------------------------------------
@@ -333,6 +343,7 @@ public partial class ProtocolHandler
     public void AckEndChallengeIfC(S2C_Challenge_TimeAttack_End_Stage data)
     {
         ifc_end_info = data;
+        EndChallengeRound(StateID.eStateID_GameState_InfiniteChallenge_Ending);
     }
 
     //-------------------------------------------------------------------------
@@ -368,11 +379,11 @@ public partial class ProtocolHandler
     }
 
     // The reward items go to the inventory here; the result window shows them and applies
-    // player_asset. The raid result is opened by this reply.
+    // player_asset. The raid result is opened by the Ending state this reply leads to.
     public void AckEndChallengeRaid(S2C_Challenge_SoloRaid_End_Stage data)
     {
         raid_end_info = data;
         ApplyItems(data.create_item_list);
-        GameController.GetInstance().OpenRaidReward();
+        EndChallengeRound(StateID.eStateID_GameState_BossRaid_Ending);
     }
 }

@@ -1,12 +1,32 @@
+using System;
 using System.Collections.Generic;
 using Xunit;
 
-/// <summary>
-/// The challenge hub as a player uses it: from the lobby to the PvP duel against the opponent the
-/// server builds, fought in the duel level under PVPFSM until the duel's time limit runs out.
-/// </summary>
-public class ChallengeTests
+/// <summary>One lobby for the challenge tests: a new player raised to team level 10 (the hub opens at 3).</summary>
+public sealed class ChallengeLobby : IDisposable
 {
+	public const string Name = "Duelist1";
+	public readonly Session Session = new Session("P-duel");
+
+	public ChallengeLobby()
+	{
+		// The server raises the new account before its player info.
+		Session.Start(string.Format(Session.FirstStart, Name).Replace("tap UI_Window_CreateCharacter.Btn_Choose()",
+			"server level P-duel 10\ntap UI_Window_CreateCharacter.Btn_Choose()"));
+	}
+
+	public void Dispose() { Session.Dispose(); }
+}
+
+/// <summary>
+/// The challenge hub as a player uses it: each mode entered from the hub, its round machine run to
+/// its end, the result sent and shown, back in the lobby.
+/// </summary>
+public class ChallengeTests : IClassFixture<ChallengeLobby>
+{
+	readonly ChallengeLobby lobby;
+	public ChallengeTests(ChallengeLobby lobby) { this.lobby = lobby; }
+
 	static string FsmState()
 	{
 		if (!GameController.IsValid() || GameController.GetInstance().gameStageMgr == null) return "";
@@ -14,33 +34,75 @@ public class ChallengeTests
 		return sm.CurRoundFSM == null ? "" : sm.CurRoundFSM.GetStateId().ToString();
 	}
 
-	[Fact]
-	public void DuelFromTheHubRunsUnderPvpFsmUntilTimeOver()
+	/// <summary>
+	/// Runs frames, a second's worth at a time (or one at a time), until the round machine reaches
+	/// 'until' or the seconds run out, noting the states it passes. Fast: frames back to back (the start's clock,
+	/// not the wall's), for a fight with no server round trip in it.
+	/// </summary>
+	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false)
 	{
-		using (Session session = new Session("P-duel"))
+		bool real = Start.Program.RealTime;
+		Start.Program.RealTime = !fast && real;
+		try
 		{
-			// The hub opens at team level 3 (OpenContents): the server raises the new account before its player info.
-			session.Start(string.Format(Session.FirstStart, "Duelist1").Replace("tap UI_Window_CreateCharacter.Btn_Choose()",
-				"server level P-duel 10\ntap UI_Window_CreateCharacter.Btn_Choose()"));
-			string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
-			Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-
-			screen = session.Run("tap UI_Window_ChallengePVPMain.GoPVP()\nwait 1s\nshow\n");
-			Assert.Contains("Challenge_PVPReadyPrefab(Clone)/P1_Name  \"Duelist1 Lv.1\"", screen);
-			Assert.Equal(1, PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count);
-			Assert.False(string.IsNullOrEmpty(PlayerData.gPlayerData.NetPlayerName));
-
-			// The ready countdown, the start time (3607), then the fight until the time limit.
-			var seen = new List<string>();
-			for (int i = 0; i < 50 && !seen.Contains("eStateID_GameState_PVP_Ending"); i++)
+			for (int i = 0; i < (frames ? seconds / UnityEngine.StandIn.FixedDelta : seconds) && !seen.Contains(until); i++)
 			{
-				screen = session.Run("wait 1s\nshow\n");
+				lobby.Session.Run(frames ? "wait 1\n" : "wait 1s\n");
 				string st = FsmState();
 				if (st.Length > 0 && !seen.Contains(st)) seen.Add(st);
 			}
-			Assert.Contains("eStateID_GameState_PVP_Running", seen);
-			// No blow lands in the stand-in level, so the duel is lost at its time limit (Duel BattleMaxTime, 20 s).
-			Assert.Contains("eStateID_GameState_PVP_Failed", seen);
 		}
+		finally { Start.Program.RealTime = real; }
+	}
+
+	static Player Fighter(PlayerUnitID id)
+	{
+		PlayerUnit unit = PlayerController.GetInstance().GetPlayerUnit(id);
+		return unit != null ? unit.GetActivePlayer() : null;
+	}
+
+	[Fact]
+	public void DuelFromTheHubRunsUnderPvpFsmToItsResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengePVPMain.GoPVP()\nwait 1s\nshow\n");
+		Assert.Contains("Challenge_PVPReadyPrefab(Clone)/P1_Name  \"" + ChallengeLobby.Name + " Lv.1\"", screen);
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count);
+		Assert.False(string.IsNullOrEmpty(PlayerData.gPlayerData.NetPlayerName));
+
+		// The ready countdown and the start time (3607); the opponent, built from the server's
+		// battle info, stands in the arena and its AI (NetPlayerAIFSM) goes for the player.
+		var seen = new List<string>();
+		Follow(seen, 40, "eStateID_GameState_PVP_Running");
+		Assert.Contains("eStateID_GameState_PVP_Running", seen);
+		Player me = Fighter(PlayerUnitID.Avatar), foe = Fighter(PlayerUnitID.Player1);
+		Assert.NotNull(foe);
+		float gap = UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition());
+		Follow(seen, 10, "", fast: true);
+		Assert.True(UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()) < gap);
+
+		// No blow lands (the heroes' combo files are not in the stand-in bundles), so the duel runs
+		// to its time limit (Duel BattleMaxTime, 180 s): time over, lost, the end sent (3608) and
+		// its reply leading to the result window.
+		Follow(seen, 165, "eStateID_GameState_PVP_Failed", fast: true);
+		Follow(seen, 30, "eStateID_GameState_PVP_Failed", fast: true, frames: true);
+		Follow(seen, 20, "eStateID_GameState_PVP_Ending");
+		Assert.Equal(new[] { "eStateID_GameState_PVP_Ready", "eStateID_GameState_PVP_Running", "eStateID_GameState_PVP_TimeOver",
+			"eStateID_GameState_PVP_Failed", "eStateID_GameState_PVP_Ending" }, seen);
+		Mist.Common.S2C_Challenge_Duel_End_Fight end = GameController.GetInstance().GetProtocolHandler().pvp_end_info;
+		Assert.NotNull(end);
+		Assert.Equal(5, end.curr_score);   // Duel PointsLose
+		screen = session.Run("wait 4s\nshow\n");
+		Assert.Contains("PVPResult(Clone)/MySucceedAcquirePoint  \"5\"", screen);
+		Assert.Contains("PVPResult(Clone)/MySucceedFightPoint  \"5\"", screen);
+
+		// Back to the lobby from the result.
+		screen = session.Run("tap UI_Window_ChallengePVPResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+		Assert.True(LobbyManager.IsValid());
 	}
 }

@@ -544,7 +544,7 @@ table('ChallengeReward', 'ID:i ModeType:h RewardDate:i RewardTime:t ' + ' '.join
     'RankType_%d:b MaxRank_%d:i RewardGem_%d:i RewardChallengeMoney_%d:i' % (n, n, n, n) for n in range(1, 17)),
     [challenge(1, 'GDE_Challenge_Duel'), challenge(2, 'GDE_Challenge_TimeAttack'), challenge(3, 'GDE_Challenge_SoloRaid')])
 table('Duel', 'ID:i DuelType:h BattleMaxTime:i PointsWin:i PointsLose:i SuccessiveCount:i SuccessiveGem:i',
-      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=20, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
+      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=180, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
 GRADES = ['Platinum', 'Diamond', 'Gold', 'Silver', 'Bronze', 'Individual']
 rows = []
 for g, name in enumerate(GRADES):

@@ -1,0 +1,91 @@
+// The start's prefabs for the challenge modes. The three mode windows (duel, infinite challenge, solo
+// raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
+// UI_Tab each (its "on" mark and name), which the windows select by path. The duel's result: the rank
+// arrows that it sizes and whose sprite it sets (a UISprite each). The duel opponent's AI data
+// (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
+// behaviours by class and by who is ahead in health, when hard pressed or its foe is down, and
+// its timings.
+// Registered after the rest (Prefabs.Register), so these win.
+using System;
+using UnityEngine;
+using static Start.Prefabs;
+
+namespace Start
+{
+	static class ChallengePrefabs
+	{
+		// Weights in the order space out, defense, escape, read face, attack.
+		static NetPlayerAI_BehaviorRatioData Ratio(float spaceOut, float defense, float escape, float readFace, float attack)
+		{
+			return new NetPlayerAI_BehaviorRatioData { SpaceOutRatio = spaceOut, DefenseRatio = defense, EscapeRatio = escape, ReadFaceRatio = readFace, AttackRatio = attack };
+		}
+
+		// Mostly attacking; when behind in health it reads, defends and escapes more; the gunner keeps its distance.
+		static NetPlayerAIData NetPlayerAI()
+		{
+			NetPlayerAI_CharBehaviorData Class(GDE_ClassType type, NetPlayerAI_BehaviorRatioData high, NetPlayerAI_BehaviorRatioData low)
+			{
+				return new NetPlayerAI_CharBehaviorData { ClassType = type, ratioDatas_High = high, ratioDatas_Low = low };
+			}
+			return new NetPlayerAIData
+			{
+				data_CheckHpForChangeChar = new NetPlayerAI_Data_ChangeChar { UnderHpRatio = 0.3f, ChangeCoolTime = 60f },
+				data_SelectBehavior = new NetPlayerAI_SelectBehaviorData
+				{
+					charDatas = new[]
+					{
+						Class(GDE_ClassType.GDE_Class_Striker, Ratio(5, 5, 0, 10, 80), Ratio(10, 15, 10, 15, 50)),
+						Class(GDE_ClassType.GDE_Class_Shooter, Ratio(15, 5, 10, 10, 60), Ratio(20, 10, 20, 10, 40)),
+						Class(GDE_ClassType.GDE_Class_Giantic, Ratio(5, 10, 0, 5, 80), Ratio(5, 25, 5, 15, 50)),
+					},
+					EnemyDownData = new NetPlayerAI_EnemyDownBehaviorData { UnderHpRatio = 0.3f, ratioDatas = Ratio(10, 20, 30, 10, 30) },
+					atkCntOVerDatas = new[] { new NetPlayerAI_AtkCountOverBehaviorData { AtkCountOver = 3f, ratioDatas = Ratio(0, 30, 40, 10, 20) } },
+				},
+				data_Chase = new NetPlayerAI_Data_ChaseData { MaxChaseTime = 5f },
+				data_Atk = new NetPlayerAI_AtkRatioData { SkillRatio = 0.3f },
+				ReadFaceData = new NetPlayerAI_ReadFaceData { MinTime = 1f, MaxTime = 2f },
+				EscapeData = new NetPlayerAI_EscapeData { MinTime = 1f, MaxTime = 2f, Distance = 6f },
+				data_SpaceOut = new NetPlayerAI_SpaceOutData { MinTime = 1f, MaxTime = 2f },
+			};
+		}
+
+		public static void Register()
+		{
+			foreach (var (name, script) in new[] { ("Challenge_PVPPrefab", typeof(UI_Window_ChallengePVPMain)),
+				("Challenge_IfCPrefab", typeof(UI_Window_ChallengeIfCMain)), ("Challenge_RaidPrefab", typeof(UI_Window_ChallengeRaidMain)) })
+			{
+				Type t = script;
+				StandIn.RegisterPrefab("Program/UI/Lobby/" + name, () =>
+				{
+					var root = new GameObject(name, t);
+					var tabs = Add(root, "MainWidget/Ranking/Tabs", true, typeof(UI_Tabs)).GetComponent<UI_Tabs>();
+					tabs.Tabs = new System.Collections.Generic.List<UI_Tab>();
+					for (int i = 0; i < 2; i++)
+					{
+						string path = "MainWidget/Ranking/Tabs/Tab" + i;
+						var tab = Add(root, path, true, typeof(UI_Tab)).GetComponent<UI_Tab>();
+						tab.ID = i;
+						tab.On = Add(root, path + "/On", false, typeof(UISprite));
+						tab.name = Add(root, path + "/Name", true, typeof(UILabel)).GetComponent<UILabel>();
+						tabs.Tabs.Add(tab);
+					}
+					return root;
+				});
+			}
+			StandIn.RegisterPrefab("Program/AI/NetPlayerAIDatabase", () =>
+			{
+				var root = new GameObject("NetPlayerAIDatabase", typeof(NetPlayerAIDatabase));
+				root.GetComponent<NetPlayerAIDatabase>().AiData = new[] { NetPlayerAI() };
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Combat/PVPResult", () =>
+			{
+				var root = new GameObject("PVPResult", typeof(UI_Window_ChallengePVPResult));
+				var w = root.GetComponent<UI_Window_ChallengePVPResult>();
+				w.SuccessArrow = Add(root, "RootSucceed/SuccessArrow", true, typeof(UISprite));
+				w.FailArrow = Add(root, "RootFailed/FailArrow", true, typeof(UISprite));
+				return root;
+			});
+		}
+	}
+}
