@@ -105,4 +105,33 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.StartsWith("[lobby]", screen);
 		Assert.True(LobbyManager.IsValid());
 	}
+
+	[Fact]
+	public void BossRaidFromTheHubRunsUnderBossRaidFsmToItsTimeLimitAndResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 2s\nshow\n");
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count);
+		Assert.Contains("CombatBossFrame/CharImg  texture:UI_BossImage_Combat_GoblinChief", screen);
+
+		// The boss stands (no blow lands either way): the raid's time limit (the stage's
+		// CompleteCondition) ends it, the damage is sent (3617) and the reply leads to the result.
+		var seen = new List<string>();
+		Follow(seen, 40, "eStateID_GameState_BossRaid_Running");
+		Follow(seen, 30, "eStateID_GameState_BossRaid_Failed", fast: true, frames: true);
+		Follow(seen, 20, "eStateID_GameState_BossRaid_Ending");
+		Assert.Equal(new[] { "eStateID_GameState_BossRaid_TimeOver", "eStateID_GameState_BossRaid_Failed", "eStateID_GameState_BossRaid_Ending" },
+			seen.GetRange(seen.IndexOf("eStateID_GameState_BossRaid_Running") + 1, 3));
+		Mist.Common.S2C_Challenge_SoloRaid_End_Stage end = GameController.GetInstance().GetProtocolHandler().raid_end_info;
+		Assert.NotNull(end);
+		Assert.Equal(-1, end.rank);   // no damage: unranked
+		screen = session.Run("wait 4s\nshow\n");
+		Assert.Contains("RaidResult(Clone)/Rank  \" - \"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengeRaidResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+	}
 }
