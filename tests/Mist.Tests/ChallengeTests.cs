@@ -134,4 +134,31 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		screen = session.Run("tap UI_Window_ChallengeRaidResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);
 	}
+
+	[Fact]
+	public void EnteringWithNoTriesLeftIsRefusedWithItsMessageAndTheResetBuysThemBack()
+	{
+		Session session = lobby.Session;
+		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
+		int used = pi.Challenge_SoloRaid_Count, gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+		session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\n");
+
+		// The day's entries used up (SoloRaidDailyEnterMaxCount): the window refuses before asking the server.
+		pi.Challenge_SoloRaid_Count = GameDB.GetInstance().SoloRaidDailyEnterMaxCount;
+		string screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 1s\nshow\n");
+		Assert.Contains("No entries left today. Reset them to enter again.", screen);
+		Assert.StartsWith("[lobby]", screen);
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\n");
+
+		// The reset (3619): confirmed, the server sets the count back to 0 for
+		// SoloRaidEnterMaxCountResetGem gems (nothing to pay when the server had no entry used).
+		int price = GameDB.GetInstance().FindConstance("SoloRaidEnterMaxCountResetGem");
+		screen = session.Run("tap UI_Window_ChallengeRaidMain.TryResetCount()\nwait 1s\nshow\n");
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", price), screen);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Equal(0, pi.Challenge_SoloRaid_Count);
+		Assert.Equal(gems - (used > 0 ? price : 0), PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+	}
 }

@@ -812,7 +812,7 @@ LOC.update({
     'NEWAREA_OPEN_STORY_1': 'The mist border lies ahead.', 'NEWAREA_OPEN_STORY_2': 'A new land appears.',
     'POP_TITLE_CHALLENGE': 'Challenge', 'POP_DESC_CHALLENGE_LOCK': 'The challenge is closed now.',
     'POP_DESC_CHALLENGE_GOTO_LOBBY': 'Return to the lobby?', 'POP_NAME_CHALLENGERESETINFO': 'Challenge',
-    'POP_DESC_CHALLENGERESETINFO': 'The weekly ranking has been reset.', 'POP_CHALLENGERESET_NAME': 'Reset Entries',
+    'POP_DESC_CHALLENGERESETINFO': 'No entries left today. Reset them to enter again.', 'POP_CHALLENGERESET_NAME': 'Reset Entries',
     'POP_CHALLENGERESET_COMFIRM': 'Reset your entries for {0} gems?', 'POP_DESC_DUEL_RESET': 'Reset your duel entries?',
     'POP_TITLE_PVP': 'Duel', 'POP_DESC_PVP_GOTO_LOBBY': 'Leave the duel?', 'POP_TITLE_PVP_VICTORY_REWARD': 'Win Streak',
     'POP_EXPLIAN_PVP_VICTORY_REWARD': 'You earned a win streak reward.', 'PVP_DESC_SUCCESSIVE_VICTORY_GIVE': '{0} gems for a win streak',
