@@ -161,4 +161,47 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
 	}
+
+	[Fact]
+	public void InfiniteChallengeFromTheHubRunsWaveAfterWaveToItsTimeLimitAndResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		session.Run("tap UI_Window_ChallengeIfCMain.GoReady()\nwait 2s\n");
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count);
+
+		// Wave after wave: each wave's monsters fall, the machine pauses (NextWave) and the next
+		// round's room brings the next wave, a larger one from the third on.
+		var seen = new List<string>();
+		var waves = new List<int>();
+		Follow(seen, 40, "eStateID_GameState_InfiniteChallenge_Running");
+		for (int w = 0; w < 3; w++)
+		{
+			waves.Add(StageRoundTests.LiveMonsters().Count);
+			foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
+			seen.Remove("eStateID_GameState_InfiniteChallenge_Running");
+			Follow(seen, 10, "eStateID_GameState_InfiniteChallenge_Running", fast: true);
+			Assert.Contains("eStateID_GameState_InfiniteChallenge_NextWave", seen);
+			Assert.Contains("eStateID_GameState_InfiniteChallenge_Running", seen);
+		}
+		Assert.Equal(new[] { 3, 3, 4 }, waves);
+		Assert.Equal(3, GameController.GetInstance().gameStageMgr.RoundIdx);
+
+		// The fourth wave outlasts the time limit (the stage's CompleteCondition): the run ends,
+		// its score is sent (3612) and the reply leads to the result window.
+		Follow(seen, 320, "eStateID_GameState_InfiniteChallenge_Succeed", fast: true);
+		Follow(seen, 20, "eStateID_GameState_InfiniteChallenge_Ending");
+		Assert.Contains("eStateID_GameState_InfiniteChallenge_Ending", seen);
+		ProtocolHandler net = GameController.GetInstance().GetProtocolHandler();
+		Assert.NotNull(net.ifc_end_info);
+		Assert.Equal(0, net.ifc_end_info.rank);   // the only score this week
+		screen = session.Run("wait 4s\nshow\n");
+		System.IO.File.WriteAllText("/tmp/h15/ifc3.screen", screen + string.Join("\n", seen) + " wave " + net.currWave);
+		Assert.Contains("IfCResult(Clone)/Wave  \"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+	}
 }

@@ -404,7 +404,8 @@ stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=1
 # The challenge hub's three stages (one each; the client finds them by DungeonType, the easy mode).
 stage(20001, 1, KeyID=20001, CheckAct=0, DungeonType='GDE_DungeonType_Duel', Level_Index=201, Room_1=1, ModePoint=20,
       CompleteCondition=20)
-stage(20002, 1, KeyID=20002, CheckAct=0, DungeonType='GDE_DungeonType_TimeAttack', Level_Index=202, Room_1=1, ModePoint=15,
+stage(20002, 1, KeyID=20002, CheckAct=0, DungeonType='GDE_DungeonType_TimeAttack', Level_Index=202, Room_1=1, Room_2=2, Room_3=3,
+      Room_4=4, Room_5=5, ModePoint=15,
       CompleteGold=200, CompleteCondition=300)
 stage(20003, 1, KeyID=20003, CheckAct=0, DungeonType='GDE_DungeonType_SoloRaid', Level_Index=203, Room_1=1, ModePoint=25,
       BossDrop_ID=3, StageBossImg=1003, CompleteCondition=20)
@@ -649,9 +650,10 @@ for m, _, suffix in MODES:
 SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)]),
                                       (2, [mob(1101, 6, 1, lv=6), mob(1101, 6, -1, lv=6)])])
 # The challenge levels: the duel's arena is empty (the opponent is the NetPlayer); the infinite challenge's
-# waves are placed by its FSM from room 1's mobs; the raid is the goblin chief alone.
+# waves are its rooms in turn (one room a round), each a little stronger; the raid is the goblin chief alone.
 SPAWN['Challenge_Duel_easy'] = spawn_file([(1, [])])
-SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(1, [mob(1001, 5, 1), mob(1001, 5, -1), mob(1002, 7, 0)])])
+SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(w, [mob(1001, 5, 1, lv=w), mob(1001, 5, -1, lv=w)] + [mob(1002, 7, 2 * k, lv=w) for k in range(1 + w // 3)])
+                                                 for w in range(1, 6)])
 SPAWN['Challenge_SoloRaid_easy'] = spawn_file([(1, [mob(1003, 8, 0, lv=10)])])
 # The Train Center: an empty cabin is won by beating its guard; a held cabin's arena is empty (the occupant is the NetPlayer).
 SPAWN['TrainCenter_Guard_easy'] = spawn_file([(1, [mob(1001, 5, 0)])])
