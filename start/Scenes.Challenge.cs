@@ -1,7 +1,8 @@
 // The start's prefabs for the challenge modes. The three mode windows (duel, infinite challenge, solo
 // raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
 // UI_Tab each (its "on" mark and name), which the windows select by path. The duel's result: the rank
-// arrows that it sizes and whose sprite it sets (a UISprite each). The duel opponent's AI data
+// arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
+// raid's results: their rank change mark (ObjDiff, a UISprite). The duel opponent's AI data
 // (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
 // behaviours by class and by who is ahead in health, when hard pressed or its foe is down, and
 // its timings.
@@ -76,6 +77,18 @@ namespace Start
 			{
 				var root = new GameObject("NetPlayerAIDatabase", typeof(NetPlayerAIDatabase));
 				root.GetComponent<NetPlayerAIDatabase>().AiData = new[] { NetPlayerAI() };
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Combat/IfCResult", () =>
+			{
+				var root = new GameObject("IfCResult", typeof(UI_Window_ChallengeIfCResult));
+				root.GetComponent<UI_Window_ChallengeIfCResult>().ObjDiff = Add(root, "ObjDiff", true, typeof(UISprite));
+				return root;
+			});
+			StandIn.RegisterPrefab("Program/UI/Combat/RaidResult", () =>
+			{
+				var root = new GameObject("RaidResult", typeof(UI_Window_ChallengeRaidResult));
+				root.GetComponent<UI_Window_ChallengeRaidResult>().ObjDiff = Add(root, "ObjDiff", true, typeof(UISprite));
 				return root;
 			});
 			StandIn.RegisterPrefab("Program/UI/Combat/PVPResult", () =>

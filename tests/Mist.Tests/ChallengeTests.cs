@@ -129,7 +129,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotNull(end);
 		Assert.Equal(-1, end.rank);   // no damage: unranked
 		screen = session.Run("wait 4s\nshow\n");
-		Assert.Contains("RaidResult(Clone)/Rank  \" - \"", screen);
+		Assert.Contains("RaidResult(Clone)/Damage  \"0\"", screen);
 
 		screen = session.Run("tap UI_Window_ChallengeRaidResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);
@@ -198,8 +198,10 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotNull(net.ifc_end_info);
 		Assert.Equal(0, net.ifc_end_info.rank);   // the only score this week
 		screen = session.Run("wait 4s\nshow\n");
-		System.IO.File.WriteAllText("/tmp/h15/ifc3.screen", screen + string.Join("\n", seen) + " wave " + net.currWave);
-		Assert.Contains("IfCResult(Clone)/Wave  \"", screen);
+		Assert.Equal(4, net.currWave);
+		Assert.Contains("IfCResult(Clone)/Rank  \"1\"", screen);
+		Assert.Contains("IfCResult(Clone)/Wave  \"4\"", screen);
+		Assert.Contains("IfCResult(Clone)/Gold  \"200\"", screen);   // the stage's CompleteGold
 
 		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);
