@@ -39,7 +39,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	/// 'until' or the seconds run out, noting the states it passes. Fast: frames back to back (the start's clock,
 	/// not the wall's), for a fight with no server round trip in it.
 	/// </summary>
-	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false)
+	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false, List<string> ai = null)
 	{
 		bool real = Start.Program.RealTime;
 		Start.Program.RealTime = !fast && real;
@@ -50,9 +50,20 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 				lobby.Session.Run(frames ? "wait 1\n" : "wait 1s\n");
 				string st = FsmState();
 				if (st.Length > 0 && !seen.Contains(st)) seen.Add(st);
+				if (ai != null && !ai.Contains(st = OpponentAiState())) ai.Add(st);
 			}
 		}
 		finally { Start.Program.RealTime = real; }
+	}
+
+	// The state of the duel opponent's AI (AutoCombatManager runs the NetPlayer's NetPlayerAIFSM).
+	static string OpponentAiState()
+	{
+		const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+		if (!MonoSingleton<AutoCombatManager>.IsValid()) return "";
+		var fsm = typeof(AutoCombatManager).GetField("CurPvPAIFSM", Own).GetValue(MonoSingleton<AutoCombatManager>.instance) as NetPlayerAIFSM;
+		var machine = fsm == null ? null : typeof(AIFSM).GetField("UnityFSMSystem", Own).GetValue(fsm) as FSMSystem<Character>;
+		return machine == null ? "" : machine.CurrentStateID.ToString();
 	}
 
 	static Player Fighter(PlayerUnitID id)
@@ -82,13 +93,20 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Player me = Fighter(PlayerUnitID.Avatar), foe = Fighter(PlayerUnitID.Player1);
 		Assert.NotNull(foe);
 		float gap = UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition());
-		Follow(seen, 10, "", fast: true);
+		var ai = new List<string>();
+		Follow(seen, 30, "", fast: true, frames: true, ai: ai);
 		Assert.True(UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()) < gap);
+		// Its behaviour is drawn by the weights of its data (NetPlayerAIDatabase): mostly chasing
+		// and attacking, at times one of the others (reading, spacing out, escaping, defending).
+		Assert.Contains("eStateID_NetPlayerAI_Chase", ai);
+		Assert.Contains("eStateID_NetPlayerAI_Combat", ai);
+		Assert.Contains(ai, s => s == "eStateID_NetPlayerAI_ReadFace" || s == "eStateID_NetPlayerAI_SpaceOut"
+			|| s == "eStateID_NetPlayerAI_Escape" || s == "eStateID_NetPlayerAI_Defense");
 
 		// No blow lands (the heroes' combo files are not in the stand-in bundles), so the duel runs
 		// to its time limit (Duel BattleMaxTime, 180 s): time over, lost, the end sent (3608) and
 		// its reply leading to the result window.
-		Follow(seen, 165, "eStateID_GameState_PVP_Failed", fast: true);
+		Follow(seen, 140, "eStateID_GameState_PVP_Failed", fast: true);
 		Follow(seen, 30, "eStateID_GameState_PVP_Failed", fast: true, frames: true);
 		Follow(seen, 20, "eStateID_GameState_PVP_Ending");
 		Assert.Equal(new[] { "eStateID_GameState_PVP_Ready", "eStateID_GameState_PVP_Running", "eStateID_GameState_PVP_TimeOver",
