@@ -110,7 +110,10 @@ namespace Start
 				var room = new GameObject("Room " + no);
 				room.transform.position = new Vector3(100f * no, 0f, 0f);
 				GameObject root = Prefabs.Add(room, "RoomRoot", true);
-				Prefabs.Add(room, "RoomRoot/RoomEnter", true, typeof(RoomEnterance));
+				var enter = Prefabs.Add(room, "RoomRoot/RoomEnter", true, typeof(RoomEnterance)).GetComponent<RoomEnterance>();
+				// The entrance's other place (StageManager.GetEnterRoomPos 0): where a duel's opponent stands, facing the player.
+				enter.OtherPositions = new[] { Prefabs.Add(room, "RoomRoot/RoomEnter/Other_1", true) };
+				enter.OtherPositions[0].transform.localPosition = new Vector3(0f, 0f, 10f);
 				Prefabs.Add(room, "RoomRoot/RoomExit", true, typeof(RoomExit)).transform.localPosition = new Vector3(0f, 0f, 20f);
 				// The room's floor: a wide solid slab whose top is at the room's height.
 				var floor = Prefabs.Add(room, "RoomRoot/Geometry", true, typeof(BoxCollider)).GetComponent<BoxCollider>();

@@ -817,7 +817,7 @@ LOC.update({
     'POP_DESC_CHALLENGERESETINFO': 'No entries left today. Reset them to enter again.', 'POP_CHALLENGERESET_NAME': 'Reset Entries',
     'POP_CHALLENGERESET_COMFIRM': 'Reset your entries for {0} gems?', 'POP_DESC_DUEL_RESET': 'Reset your duel entries?',
     'POP_TITLE_PVP': 'Duel', 'POP_DESC_PVP_GOTO_LOBBY': 'Leave the duel?', 'POP_TITLE_PVP_VICTORY_REWARD': 'Win Streak',
-    'POP_EXPLIAN_PVP_VICTORY_REWARD': 'You earned a win streak reward.', 'PVP_DESC_SUCCESSIVE_VICTORY_GIVE': '{0} gems for a win streak',
+    'POP_EXPLIAN_PVP_VICTORY_REWARD': 'You earned a win streak reward.', 'PVP_DESC_SUCCESSIVE_VICTORY_GIVE': 'Gems for every {0} wins in a row',
     'POP_TITLE_FRIENDPOINT_FULL': 'Friend Points', 'POP_DESC_FRIENDPOINT_FULL': 'Your friend points are full.',
     'POP_TITLE_FRIENDPOINT_BUY_FAIL': 'Friend Points', 'POP_DESC_FRIENDPOINT_BUY_FAIL': 'Not enough friend points.',
     'POP_POINTSHOP_BUY_FAIL': 'Purchase Failed', 'POP_POINTSHOP_BUY_FAIL_EXPLIAN': 'You do not have enough points.',
