@@ -1,12 +1,32 @@
+using System;
 using System.Collections.Generic;
 using Xunit;
 
-/// <summary>
-/// The challenge hub as a player uses it: from the lobby to the PvP duel against the opponent the
-/// server builds, fought in the duel level under PVPFSM until the duel's time limit runs out.
-/// </summary>
-public class ChallengeTests
+/// <summary>One lobby for the challenge tests: a new player raised to team level 10 (the hub opens at 3).</summary>
+public sealed class ChallengeLobby : IDisposable
 {
+	public const string Name = "Duelist1";
+	public readonly Session Session = new Session("P-duel");
+
+	public ChallengeLobby()
+	{
+		// The server raises the new account before its player info.
+		Session.Start(string.Format(Session.FirstStart, Name).Replace("tap UI_Window_CreateCharacter.Btn_Choose()",
+			"server level P-duel 10\ntap UI_Window_CreateCharacter.Btn_Choose()"));
+	}
+
+	public void Dispose() { Session.Dispose(); }
+}
+
+/// <summary>
+/// The challenge hub as a player uses it: each mode entered from the hub, its round machine run to
+/// its end, the result sent and shown, back in the lobby.
+/// </summary>
+public class ChallengeTests : IClassFixture<ChallengeLobby>
+{
+	readonly ChallengeLobby lobby;
+	public ChallengeTests(ChallengeLobby lobby) { this.lobby = lobby; }
+
 	static string FsmState()
 	{
 		if (!GameController.IsValid() || GameController.GetInstance().gameStageMgr == null) return "";
@@ -14,33 +34,194 @@ public class ChallengeTests
 		return sm.CurRoundFSM == null ? "" : sm.CurRoundFSM.GetStateId().ToString();
 	}
 
-	[Fact]
-	public void DuelFromTheHubRunsUnderPvpFsmUntilTimeOver()
+	/// <summary>
+	/// Runs frames, a second's worth at a time (or one at a time), until the round machine reaches
+	/// 'until' or the seconds run out, noting the states it passes. Fast: frames back to back (the start's clock,
+	/// not the wall's), for a fight with no server round trip in it.
+	/// </summary>
+	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false, List<string> ai = null)
 	{
-		using (Session session = new Session("P-duel"))
+		bool real = Start.Program.RealTime;
+		Start.Program.RealTime = !fast && real;
+		try
 		{
-			// The hub opens at team level 3 (OpenContents): the server raises the new account before its player info.
-			session.Start(string.Format(Session.FirstStart, "Duelist1").Replace("tap UI_Window_CreateCharacter.Btn_Choose()",
-				"server level P-duel 10\ntap UI_Window_CreateCharacter.Btn_Choose()"));
-			string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
-			Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-
-			screen = session.Run("tap UI_Window_ChallengePVPMain.GoPVP()\nwait 1s\nshow\n");
-			Assert.Contains("Challenge_PVPReadyPrefab(Clone)/P1_Name  \"Duelist1 Lv.1\"", screen);
-			Assert.Equal(1, PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count);
-			Assert.False(string.IsNullOrEmpty(PlayerData.gPlayerData.NetPlayerName));
-
-			// The ready countdown, the start time (3607), then the fight until the time limit.
-			var seen = new List<string>();
-			for (int i = 0; i < 50 && !seen.Contains("eStateID_GameState_PVP_Ending"); i++)
+			for (int i = 0; i < (frames ? seconds / UnityEngine.StandIn.FixedDelta : seconds) && !seen.Contains(until); i++)
 			{
-				screen = session.Run("wait 1s\nshow\n");
+				lobby.Session.Run(frames ? "wait 1\n" : "wait 1s\n");
 				string st = FsmState();
 				if (st.Length > 0 && !seen.Contains(st)) seen.Add(st);
+				if (ai != null && !ai.Contains(st = OpponentAiState())) ai.Add(st);
 			}
-			Assert.Contains("eStateID_GameState_PVP_Running", seen);
-			// No blow lands in the stand-in level, so the duel is lost at its time limit (Duel BattleMaxTime, 20 s).
-			Assert.Contains("eStateID_GameState_PVP_Failed", seen);
 		}
+		finally { Start.Program.RealTime = real; }
+	}
+
+	// The state of the duel opponent's AI (AutoCombatManager runs the NetPlayer's NetPlayerAIFSM).
+	static string OpponentAiState()
+	{
+		const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+		if (!MonoSingleton<AutoCombatManager>.IsValid()) return "";
+		var fsm = typeof(AutoCombatManager).GetField("CurPvPAIFSM", Own).GetValue(MonoSingleton<AutoCombatManager>.instance) as NetPlayerAIFSM;
+		var machine = fsm == null ? null : typeof(AIFSM).GetField("UnityFSMSystem", Own).GetValue(fsm) as FSMSystem<Character>;
+		return machine == null ? "" : machine.CurrentStateID.ToString();
+	}
+
+	static Player Fighter(PlayerUnitID id)
+	{
+		PlayerUnit unit = PlayerController.GetInstance().GetPlayerUnit(id);
+		return unit != null ? unit.GetActivePlayer() : null;
+	}
+
+	[Fact]
+	public void DuelFromTheHubRunsUnderPvpFsmToItsResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengePVPMain.GoPVP()\nwait 1s\nshow\n");
+		Assert.Contains("Challenge_PVPReadyPrefab(Clone)/P1_Name  \"" + ChallengeLobby.Name + " Lv.1\"", screen);
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count);
+		Assert.False(string.IsNullOrEmpty(PlayerData.gPlayerData.NetPlayerName));
+
+		// The ready countdown and the start time (3607); the opponent, built from the server's
+		// battle info, stands in the arena and its AI (NetPlayerAIFSM) goes for the player.
+		var seen = new List<string>();
+		Follow(seen, 40, "eStateID_GameState_PVP_Running");
+		Assert.Contains("eStateID_GameState_PVP_Running", seen);
+		Player me = Fighter(PlayerUnitID.Avatar), foe = Fighter(PlayerUnitID.Player1);
+		Assert.NotNull(foe);
+		float gap = UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition());
+		var ai = new List<string>();
+		Follow(seen, 30, "", fast: true, frames: true, ai: ai);
+		Assert.True(UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()) < gap);
+		// Its behaviour is drawn by the weights of its data (NetPlayerAIDatabase): mostly chasing
+		// and attacking, at times one of the others (reading, spacing out, escaping, defending).
+		Assert.Contains("eStateID_NetPlayerAI_Chase", ai);
+		Assert.Contains("eStateID_NetPlayerAI_Combat", ai);
+		Assert.Contains(ai, s => s == "eStateID_NetPlayerAI_ReadFace" || s == "eStateID_NetPlayerAI_SpaceOut"
+			|| s == "eStateID_NetPlayerAI_Escape" || s == "eStateID_NetPlayerAI_Defense");
+
+		// No blow lands (the heroes' combo files are not in the stand-in bundles), so the duel runs
+		// to its time limit (Duel BattleMaxTime, 180 s): time over, lost, the end sent (3608) and
+		// its reply leading to the result window.
+		Follow(seen, 140, "eStateID_GameState_PVP_Failed", fast: true);
+		Follow(seen, 30, "eStateID_GameState_PVP_Failed", fast: true, frames: true);
+		Follow(seen, 20, "eStateID_GameState_PVP_Ending");
+		Assert.Equal(new[] { "eStateID_GameState_PVP_Ready", "eStateID_GameState_PVP_Running", "eStateID_GameState_PVP_TimeOver",
+			"eStateID_GameState_PVP_Failed", "eStateID_GameState_PVP_Ending" }, seen);
+		Mist.Common.S2C_Challenge_Duel_End_Fight end = GameController.GetInstance().GetProtocolHandler().pvp_end_info;
+		Assert.NotNull(end);
+		Assert.Equal(5, end.curr_score);   // Duel PointsLose
+		screen = session.Run("wait 4s\nshow\n");
+		Assert.Contains("PVPResult(Clone)/MySucceedAcquirePoint  \"5\"", screen);
+		Assert.Contains("PVPResult(Clone)/MySucceedFightPoint  \"5\"", screen);
+
+		// Back to the lobby from the result.
+		screen = session.Run("tap UI_Window_ChallengePVPResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+		Assert.True(LobbyManager.IsValid());
+	}
+
+	[Fact]
+	public void BossRaidFromTheHubRunsUnderBossRaidFsmToItsTimeLimitAndResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 2s\nshow\n");
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count);
+		Assert.Contains("CombatBossFrame/CharImg  texture:UI_BossImage_Combat_GoblinChief", screen);
+
+		// The boss stands (no blow lands either way): the raid's time limit (the stage's
+		// CompleteCondition) ends it, the damage is sent (3617) and the reply leads to the result.
+		var seen = new List<string>();
+		Follow(seen, 40, "eStateID_GameState_BossRaid_Running");
+		Follow(seen, 30, "eStateID_GameState_BossRaid_Failed", fast: true, frames: true);
+		Follow(seen, 20, "eStateID_GameState_BossRaid_Ending");
+		Assert.Equal(new[] { "eStateID_GameState_BossRaid_TimeOver", "eStateID_GameState_BossRaid_Failed", "eStateID_GameState_BossRaid_Ending" },
+			seen.GetRange(seen.IndexOf("eStateID_GameState_BossRaid_Running") + 1, 3));
+		Mist.Common.S2C_Challenge_SoloRaid_End_Stage end = GameController.GetInstance().GetProtocolHandler().raid_end_info;
+		Assert.NotNull(end);
+		Assert.Equal(-1, end.rank);   // no damage: unranked
+		screen = session.Run("wait 4s\nshow\n");
+		Assert.Contains("RaidResult(Clone)/Damage  \"0\"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengeRaidResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+	}
+
+	[Fact]
+	public void EnteringWithNoTriesLeftIsRefusedWithItsMessageAndTheResetBuysThemBack()
+	{
+		Session session = lobby.Session;
+		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
+		int used = pi.Challenge_SoloRaid_Count, gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+		session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\n");
+
+		// The day's entries used up (SoloRaidDailyEnterMaxCount): the window refuses before asking the server.
+		pi.Challenge_SoloRaid_Count = GameDB.GetInstance().SoloRaidDailyEnterMaxCount;
+		string screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 1s\nshow\n");
+		Assert.Contains("No entries left today. Reset them to enter again.", screen);
+		Assert.StartsWith("[lobby]", screen);
+		session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\n");
+
+		// The reset (3619): confirmed, the server sets the count back to 0 for
+		// SoloRaidEnterMaxCountResetGem gems (nothing to pay when the server had no entry used).
+		int price = GameDB.GetInstance().FindConstance("SoloRaidEnterMaxCountResetGem");
+		screen = session.Run("tap UI_Window_ChallengeRaidMain.TryResetCount()\nwait 1s\nshow\n");
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", price), screen);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Equal(0, pi.Challenge_SoloRaid_Count);
+		Assert.Equal(gems - (used > 0 ? price : 0), PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+	}
+
+	[Fact]
+	public void InfiniteChallengeFromTheHubRunsWaveAfterWaveToItsTimeLimitAndResult()
+	{
+		Session session = lobby.Session;
+		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		session.Run("tap UI_Window_ChallengeIfCMain.GoReady()\nwait 2s\n");
+		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count);
+
+		// Wave after wave: each wave's monsters fall, the machine pauses (NextWave) and the next
+		// round's room brings the next wave, a larger one from the third on.
+		var seen = new List<string>();
+		var waves = new List<int>();
+		Follow(seen, 40, "eStateID_GameState_InfiniteChallenge_Running");
+		for (int w = 0; w < 3; w++)
+		{
+			waves.Add(StageRoundTests.LiveMonsters().Count);
+			foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
+			seen.Remove("eStateID_GameState_InfiniteChallenge_Running");
+			Follow(seen, 10, "eStateID_GameState_InfiniteChallenge_Running", fast: true);
+			Assert.Contains("eStateID_GameState_InfiniteChallenge_NextWave", seen);
+			Assert.Contains("eStateID_GameState_InfiniteChallenge_Running", seen);
+		}
+		Assert.Equal(new[] { 3, 3, 4 }, waves);
+		Assert.Equal(3, GameController.GetInstance().gameStageMgr.RoundIdx);
+
+		// The fourth wave outlasts the time limit (the stage's CompleteCondition): the run ends,
+		// its score is sent (3612) and the reply leads to the result window.
+		Follow(seen, 320, "eStateID_GameState_InfiniteChallenge_Succeed", fast: true);
+		Follow(seen, 20, "eStateID_GameState_InfiniteChallenge_Ending");
+		Assert.Contains("eStateID_GameState_InfiniteChallenge_Ending", seen);
+		ProtocolHandler net = GameController.GetInstance().GetProtocolHandler();
+		Assert.NotNull(net.ifc_end_info);
+		Assert.Equal(0, net.ifc_end_info.rank);   // the only score this week
+		screen = session.Run("wait 4s\nshow\n");
+		Assert.Equal(4, net.currWave);
+		Assert.Contains("IfCResult(Clone)/Rank  \"1\"", screen);
+		Assert.Contains("IfCResult(Clone)/Wave  \"4\"", screen);
+		Assert.Contains("IfCResult(Clone)/Gold  \"200\"", screen);   // the stage's CompleteGold
+
+		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
 	}
 }

@@ -413,7 +413,8 @@ stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=1
 # The challenge hub's three stages (one each; the client finds them by DungeonType, the easy mode).
 stage(20001, 1, KeyID=20001, CheckAct=0, DungeonType='GDE_DungeonType_Duel', Level_Index=201, Room_1=1, ModePoint=20,
       CompleteCondition=20)
-stage(20002, 1, KeyID=20002, CheckAct=0, DungeonType='GDE_DungeonType_TimeAttack', Level_Index=202, Room_1=1, ModePoint=15,
+stage(20002, 1, KeyID=20002, CheckAct=0, DungeonType='GDE_DungeonType_TimeAttack', Level_Index=202, Room_1=1, Room_2=2, Room_3=3,
+      Room_4=4, Room_5=5, ModePoint=15,
       CompleteGold=200, CompleteCondition=300)
 stage(20003, 1, KeyID=20003, CheckAct=0, DungeonType='GDE_DungeonType_SoloRaid', Level_Index=203, Room_1=1, ModePoint=25,
       BossDrop_ID=3, StageBossImg=1003, CompleteCondition=20)
@@ -558,7 +559,7 @@ table('ChallengeReward', 'ID:i ModeType:h RewardDate:i RewardTime:t ' + ' '.join
     'RankType_%d:b MaxRank_%d:i RewardGem_%d:i RewardChallengeMoney_%d:i' % (n, n, n, n) for n in range(1, 17)),
     [challenge(1, 'GDE_Challenge_Duel'), challenge(2, 'GDE_Challenge_TimeAttack'), challenge(3, 'GDE_Challenge_SoloRaid')])
 table('Duel', 'ID:i DuelType:h BattleMaxTime:i PointsWin:i PointsLose:i SuccessiveCount:i SuccessiveGem:i',
-      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=20, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
+      [dict(ID=1, DuelType='GDE_DuelType_Individual', BattleMaxTime=180, PointsWin=20, PointsLose=5, SuccessiveCount=3, SuccessiveGem=10)])
 GRADES = ['Platinum', 'Diamond', 'Gold', 'Silver', 'Bronze', 'Individual']
 rows = []
 for g, name in enumerate(GRADES):
@@ -664,9 +665,10 @@ for m, _, suffix in MODES:
 SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)]),
                                       (2, [mob(1101, 6, 1, lv=6), mob(1101, 6, -1, lv=6)])])
 # The challenge levels: the duel's arena is empty (the opponent is the NetPlayer); the infinite challenge's
-# waves are placed by its FSM from room 1's mobs; the raid is the goblin chief alone.
+# waves are its rooms in turn (one room a round), each a little stronger; the raid is the goblin chief alone.
 SPAWN['Challenge_Duel_easy'] = spawn_file([(1, [])])
-SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(1, [mob(1001, 5, 1), mob(1001, 5, -1), mob(1002, 7, 0)])])
+SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(w, [mob(1001, 5, 1, lv=w), mob(1001, 5, -1, lv=w)] + [mob(1002, 7, 2 * k, lv=w) for k in range(1 + w // 3)])
+                                                 for w in range(1, 6)])
 SPAWN['Challenge_SoloRaid_easy'] = spawn_file([(1, [mob(1003, 8, 0, lv=10)])])
 # The Train Center: an empty cabin is won by beating its guard; a held cabin's arena is empty (the occupant is the NetPlayer).
 SPAWN['TrainCenter_Guard_easy'] = spawn_file([(1, [mob(1001, 5, 0)])])
@@ -827,10 +829,10 @@ LOC.update({
     'NEWAREA_OPEN_STORY_1': 'The mist border lies ahead.', 'NEWAREA_OPEN_STORY_2': 'A new land appears.',
     'POP_TITLE_CHALLENGE': 'Challenge', 'POP_DESC_CHALLENGE_LOCK': 'The challenge is closed now.',
     'POP_DESC_CHALLENGE_GOTO_LOBBY': 'Return to the lobby?', 'POP_NAME_CHALLENGERESETINFO': 'Challenge',
-    'POP_DESC_CHALLENGERESETINFO': 'The weekly ranking has been reset.', 'POP_CHALLENGERESET_NAME': 'Reset Entries',
+    'POP_DESC_CHALLENGERESETINFO': 'No entries left today. Reset them to enter again.', 'POP_CHALLENGERESET_NAME': 'Reset Entries',
     'POP_CHALLENGERESET_COMFIRM': 'Reset your entries for {0} gems?', 'POP_DESC_DUEL_RESET': 'Reset your duel entries?',
     'POP_TITLE_PVP': 'Duel', 'POP_DESC_PVP_GOTO_LOBBY': 'Leave the duel?', 'POP_TITLE_PVP_VICTORY_REWARD': 'Win Streak',
-    'POP_EXPLIAN_PVP_VICTORY_REWARD': 'You earned a win streak reward.', 'PVP_DESC_SUCCESSIVE_VICTORY_GIVE': '{0} gems for a win streak',
+    'POP_EXPLIAN_PVP_VICTORY_REWARD': 'You earned a win streak reward.', 'PVP_DESC_SUCCESSIVE_VICTORY_GIVE': 'Gems for every {0} wins in a row',
     'POP_TITLE_FRIENDPOINT_FULL': 'Friend Points', 'POP_DESC_FRIENDPOINT_FULL': 'Your friend points are full.',
     'POP_TITLE_FRIENDPOINT_BUY_FAIL': 'Friend Points', 'POP_DESC_FRIENDPOINT_BUY_FAIL': 'Not enough friend points.',
     'POP_POINTSHOP_BUY_FAIL': 'Purchase Failed', 'POP_POINTSHOP_BUY_FAIL_EXPLIAN': 'You do not have enough points.',
