@@ -374,6 +374,7 @@ namespace Start
 					tabs.Tabs.Add(tab);
 				}
 				root.GetComponent<UI_WindowSkillUp>().char_tabs = tabs;
+				InventoryPrefabs.Skill(root);
 			},
 			// Account info: the sign-in marks (two on/off pairs each for Netmarble and Facebook), a
 			// check box per LanguageCode and the tab bar.
@@ -641,7 +642,8 @@ namespace Start
 				{
 					System.Reflection.MethodInfo m = mb.GetType().GetMethod(Method);
 					if (m == null) continue;
-					m.Invoke(mb, m.GetParameters().Length == 1 ? new object[] { gameObject } : new object[0]);
+					Type arg = m.GetParameters().Length == 1 ? m.GetParameters()[0].ParameterType : null; // the button, or its script of that type
+					m.Invoke(mb, arg == null ? new object[0] : new object[] { arg == typeof(GameObject) ? gameObject : (object)gameObject.GetComponent(arg.Name) });
 					return;
 				}
 		}
