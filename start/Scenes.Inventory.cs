@@ -1,4 +1,5 @@
 // Stand-ins for the inventory job's prefab parts (see Scenes.cs): the skill window's views.
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Start
@@ -59,12 +60,80 @@ namespace Start
 			var marks = new GameObject[4];
 			for (int i = 0; i < 4; i++) marks[i] = Prefabs.Add(root, "CharTabs/Tab_" + i + "/New", false);
 			Prefabs.Set(w, "newObj", marks);
-			w.charTips = new GameObject[2];
+			w.charTips = Tips(root);
+		}
+
+		// The combo list: a class tab per hero, the grid (in its scroll view) that the window fills
+		// with a cell per combo, the cell prefab, and the tip buttons.
+		internal static void Combo(GameObject root)
+		{
+			var w = root.GetComponent<UI_ComboListWindow>();
+			w.char_tabs = CharTabs(root, 3);
+			w.charTips = Tips(root);
+			w.ComboParentGrid = Prefabs.Add(root, "ScrollView/Grid", true, typeof(UIGrid), typeof(UIScrollView));
+			StandIn.RegisterPrefab("Program/UI/Lobby/Combo_Cell", () =>
+			{
+				var cell = new GameObject("Combo_Cell", typeof(UI_Combo_Cell));
+				cell.GetComponent<UI_Combo_Cell>().ComboGuide = Prefabs.ComboGuide(cell);
+				return cell;
+			});
+			w._comboCell = Resources.Load<GameObject>("Program/UI/Lobby/Combo_Cell");
+		}
+
+		// The metaforce window: a class tab per hero, the four skill circles (named metaforce<i>,
+		// which a tap reports to the window), the detail with its gauge, and the four level-up
+		// animations (hidden).
+		internal static void MetaForce(GameObject root)
+		{
+			var w = root.GetComponent<UI_Window_MetaForce>();
+			w.char_tabs = CharTabs(root, 3);
+			w.charTips = Tips(root);
+			w.metaCircle = new List<MetaForceCircle>();
+			for (int i = 0; i < 4; i++)
+			{
+				GameObject circle = Prefabs.Add(root, "Circles/metaforce" + i, true, typeof(MetaForceCircle), typeof(BoxCollider), typeof(ButtonMessage));
+				circle.GetComponent<ButtonMessage>().Method = "OnClickMetafoce";
+				circle.GetComponent<MetaForceCircle>().forceBackground = Prefabs.Add(circle, "Focus", false);
+				w.metaCircle.Add(circle.GetComponent<MetaForceCircle>());
+			}
+			w.metaForceDetail = Prefabs.Add(root, "metaForceDetail", true, typeof(MetaForceDetail)).GetComponent<MetaForceDetail>();
+			w.metaForceDetail.gauge = Prefabs.Add(root, "metaForceDetail/gauge", true, typeof(UIProgressBar)).GetComponent<UIProgressBar>();
+			var anims = new Animation[4];
+			for (int i = 0; i < 4; i++) anims[i] = Prefabs.Add(root, "metaForceDetail/LevelUp_" + i, false, typeof(Animation)).GetComponent<Animation>();
+			Prefabs.Set(w.metaForceDetail, "metaforceAnim", anims);
+		}
+
+		// The class tabs of the hero windows (as the skill window's, Scenes.cs): n tabs, each with its
+		// normal, chosen and disabled look and name, selecting itself and telling the window.
+		static UI_TabButtonS CharTabs(GameObject root, int n)
+		{
+			var tabs = Prefabs.Add(root, "CharTabs", true, typeof(UI_TabButtonS)).GetComponent<UI_TabButtonS>();
+			tabs.Tabs = new List<UI_TabButton>();
+			for (int i = 0; i < n; i++)
+			{
+				var tab = Prefabs.Add(root, "CharTabs/Tab_" + i, true, typeof(UI_CharTab), typeof(BoxCollider), typeof(ButtonMessage)).GetComponent<UI_CharTab>();
+				tab.ID = i;
+				tab.GetComponent<ButtonMessage>().Method = "SelectTabEvent";
+				tab.NormalObject = Prefabs.Add(root, "CharTabs/Tab_" + i + "/Normal", true);
+				tab.SelectObject = Prefabs.Add(root, "CharTabs/Tab_" + i + "/Select", false);
+				tab.DisableObject = Prefabs.Add(root, "CharTabs/Tab_" + i + "/Disable", false);
+				foreach (string state in new[] { "Normal", "Select", "Disable" })
+					Prefabs.Add(root, "CharTabs/Tab_" + i + "/" + state + "/charName", true, typeof(UILabel));
+				tabs.Tabs.Add(tab);
+			}
+			return tabs;
+		}
+
+		// The tip buttons of the second and third class tab (tipBtn0, tipBtn1), shown while that hero is not owned.
+		static GameObject[] Tips(GameObject root)
+		{
+			var tips = new GameObject[2];
 			for (int i = 0; i < 2; i++)
 			{
-				w.charTips[i] = Prefabs.Add(root, "CharTabs/Tab_" + (i + 1) + "/tipBtn" + i, false, typeof(BoxCollider), typeof(ButtonMessage));
-				w.charTips[i].GetComponent<ButtonMessage>().Method = "OnCharacterTips";
+				tips[i] = Prefabs.Add(root, "CharTabs/Tab_" + (i + 1) + "/tipBtn" + i, false, typeof(BoxCollider), typeof(ButtonMessage));
+				tips[i].GetComponent<ButtonMessage>().Method = "OnCharacterTips";
 			}
+			return tips;
 		}
 	}
 }

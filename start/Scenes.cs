@@ -376,6 +376,8 @@ namespace Start
 				root.GetComponent<UI_WindowSkillUp>().char_tabs = tabs;
 				InventoryPrefabs.Skill(root);
 			},
+			["Window_ComboPrefab"] = InventoryPrefabs.Combo,
+			["Window_MetaForce"] = InventoryPrefabs.MetaForce,
 			// Account info: the sign-in marks (two on/off pairs each for Netmarble and Facebook), a
 			// check box per LanguageCode and the tab bar.
 			["Window_AccountInfo"] = root =>
