@@ -63,6 +63,17 @@ namespace Start
 			w.charTips = Tips(root);
 		}
 
+		// The bag's item list: a UIScrollView2 of five cells a line, each cell opening its item.
+		internal static void Bag(GameObject root)
+		{
+			var view = Prefabs.Add(root, "ScrollView2", true, typeof(UIPanel), typeof(UIScrollView2)).GetComponent<UIScrollView2>();
+			Prefabs.Add(root, "ScrollView2/Grid", true, typeof(UIGrid));
+			view.ItemTemplate = Prefabs.Add(root, "ScrollView2/Grid/Cell", false, typeof(UI_InvenItem_Cell), typeof(BoxCollider), typeof(ButtonMessage));
+			view.ItemTemplate.GetComponent<ButtonMessage>().Method = "clickCell";
+			view.Columns = 5;
+			root.GetComponent<UI_InventoryBag>().ScrollView2 = view;
+		}
+
 		// The combo list: a class tab per hero, the grid (in its scroll view) that the window fills
 		// with a cell per combo, the cell prefab, and the tip buttons.
 		internal static void Combo(GameObject root)

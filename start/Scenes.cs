@@ -433,8 +433,9 @@ namespace Start
 			["Window_InventoryPrefab"] = root =>
 			{
 				var bag = root.GetComponent<UI_InventoryBag>();
-				bag.goCostumeShopMode = Add(root, "CostumeShopMode", false);
-				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", true, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
+				// (the shop is the mode's object: the bag refreshes it while it is active itself)
+				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", false, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
+				bag.goCostumeShopMode = bag.wnd_CostumeShop.gameObject;
 				Set(bag.wnd_CostumeShop, "ScrollView", Add(root, "CostumeShopMode/CostumeShop/ScrollView", true, typeof(UIScrollView)).GetComponent<UIScrollView>());
 				Add(root, "CostumeShopMode/CostumeShop/ScrollView/Grid", true, typeof(UIGrid));
 				StandIn.RegisterPrefab("Program/UI/Lobby/CostumeShop_Cell", () => new GameObject("CostumeShop_Cell", typeof(UI_CostumeShop_Cell)));
@@ -447,6 +448,7 @@ namespace Start
 					subs[i] = Add(root, "Btns_Sort/Btn_" + (UI_InventoryBag.Sort)i, false, typeof(UI_Btn_Sort)).GetComponent<UI_Btn_Sort>();
 				Set(sort, "Btn_Sub", subs);
 				Set(bag, "Btn_Sort", sort);
+				InventoryPrefabs.Bag(root);
 			},
 			// The item acquisition window's two kinds of single-item view (their field type is abstract).
 			["Window_ItemAcqisitionPrefab"] = root =>
