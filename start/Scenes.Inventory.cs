@@ -74,6 +74,52 @@ namespace Start
 			root.GetComponent<UI_InventoryBag>().ScrollView2 = view;
 		}
 
+		// The item windows' sub-option lists (UI_ItemInfo_Sub): a line and its label for each of the
+		// four sub-options an item may have.
+		internal static UI_ItemInfo_Sub SubInfo(GameObject root, string path)
+		{
+			var sub = Prefabs.Add(root, path, true, typeof(UI_ItemInfo_Sub)).GetComponent<UI_ItemInfo_Sub>();
+			var lines = new GameObject[4];
+			var labels = new UILabel[4];
+			for (int i = 0; i < 4; i++)
+			{
+				lines[i] = Prefabs.Add(root, path + "/SubAvil_" + i, false);
+				labels[i] = Prefabs.Add(lines[i], "Label", true, typeof(UILabel)).GetComponent<UILabel>();
+			}
+			Prefabs.Set(sub, "go_SubAvils", lines);
+			Prefabs.Set(sub, "label_SubAvils", labels);
+			return sub;
+		}
+
+		internal static void InvenItemDesc(GameObject root) { root.GetComponent<UI_Window_InvenItemDesc>().cItemInfo_Sub = SubInfo(root, "cItemInfo_Sub"); }
+		internal static void EquipItemDesc(GameObject root) { root.GetComponent<UI_Window_EquipItemDesc>().cItemInfo_Sub = SubInfo(root, "cItemInfo_Sub"); }
+		internal static void SubOptionChange(GameObject root)
+		{
+			var w = root.GetComponent<UI_Window_SubOptionChange>();
+			Prefabs.Set(w, "Info_Sub", SubInfo(root, "Info_Sub"));
+			Prefabs.Set(w, "Info_Sub_Result", SubInfo(root, "Info_Sub_Result"));
+		}
+
+		// The evolution window's sub-option lists, its success effect (hidden until it plays: the animation whose clip
+		// length the result waits for) and the result's OK button.
+		internal static void Evolution(GameObject root)
+		{
+			var w = root.GetComponent<UI_Window_Evolution>();
+			w.itemInfo_Cur_Sub = SubInfo(root, "itemInfo_Cur_Sub");
+			w.itemInfo_Evolution_Sub = SubInfo(root, "itemInfo_Evolution_Sub");
+			w.obj_Driecting = Prefabs.Add(root, "obj_Driecting", false);
+			Prefabs.Add(root, "obj_Driecting/Anim_Evolution", true, typeof(Animation));
+			GameObject ok = Prefabs.Add(root, "Btn_Evolution_ResultOK", false, typeof(BoxCollider), typeof(ButtonMessage));
+			ok.GetComponent<ButtonMessage>().Method = "Click_ResultOK";
+			Prefabs.Set(w, "Btn_Evolution_ResultOK", ok);
+		}
+
+		// The act-up window's failure text (a label object the window names by GameObject).
+		internal static void ActUp(GameObject root)
+		{
+			Prefabs.Set(root.GetComponent<UI_Window_ItemActUp>(), "fail_text", Prefabs.Add(root, "FailedObj/fail_text", true, typeof(UILabel)));
+		}
+
 		// The combo list: a class tab per hero, the grid (in its scroll view) that the window fills
 		// with a cell per combo, the cell prefab, and the tip buttons.
 		internal static void Combo(GameObject root)

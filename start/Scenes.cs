@@ -378,6 +378,11 @@ namespace Start
 			},
 			["Window_ComboPrefab"] = InventoryPrefabs.Combo,
 			["Window_MetaForce"] = InventoryPrefabs.MetaForce,
+			["Window_ItemEvolutionPrefab"] = InventoryPrefabs.Evolution,
+			["Window_ItemInfo_InvenPrefab"] = InventoryPrefabs.InvenItemDesc,
+			["Window_ItemInfo_SlotPrefab"] = InventoryPrefabs.EquipItemDesc,
+			["Window_SubOptionChange"] = InventoryPrefabs.SubOptionChange,
+			["Window_ItemPrefermentPrefab"] = InventoryPrefabs.ActUp,
 			// Account info: the sign-in marks (two on/off pairs each for Netmarble and Facebook), a
 			// check box per LanguageCode and the tab bar.
 			["Window_AccountInfo"] = root =>
@@ -454,7 +459,9 @@ namespace Start
 			["Window_ItemAcqisitionPrefab"] = root =>
 			{
 				var w = root.GetComponent<UI_Window_ItemAcquisition>();
-				Set(w, "itemAcq_Equip", Add(root, "itemAcq_Equip", false, typeof(UI_ItemAcq_EquipItem)).GetComponent<UI_ItemAcq_EquipItem>());
+				var equip = Add(root, "itemAcq_Equip", false, typeof(UI_ItemAcq_EquipItem)).GetComponent<UI_ItemAcq_EquipItem>();
+				Set(equip, "info_Sub", InventoryPrefabs.SubInfo(root, "itemAcq_Equip/info_Sub"));
+				Set(w, "itemAcq_Equip", equip);
 				Set(w, "itemAcq_Etc", Add(root, "itemAcq_Etc", false, typeof(UI_ItemAcq_Etc)).GetComponent<UI_ItemAcq_Etc>());
 			},
 			// The chat's filter drop-down: a main button and its sub-buttons (named ButtonSort<i>), with colliders.
