@@ -63,7 +63,7 @@ namespace Start
 			w.charTips = Tips(root);
 		}
 
-		// The bag's item list: a UIScrollView2 of five cells a line, each cell opening its item.
+		// The bag's item list: a UIScrollView2 of five cells a line, each cell opening its item; its modes.
 		internal static void Bag(GameObject root)
 		{
 			var view = Prefabs.Add(root, "ScrollView2", true, typeof(UIPanel), typeof(UIScrollView2)).GetComponent<UIScrollView2>();
@@ -71,7 +71,14 @@ namespace Start
 			view.ItemTemplate = Prefabs.Add(root, "ScrollView2/Grid/Cell", false, typeof(UI_InvenItem_Cell), typeof(BoxCollider), typeof(ButtonMessage));
 			view.ItemTemplate.GetComponent<ButtonMessage>().Method = "clickCell";
 			view.Columns = 5;
-			root.GetComponent<UI_InventoryBag>().ScrollView2 = view;
+			var bag = root.GetComponent<UI_InventoryBag>();
+			bag.ScrollView2 = view;
+			// The modes with a filter tab bar (found by name), hidden until their mode is chosen.
+			bag.goNormalMode = Prefabs.Add(root, "goNormalMode", false);
+			bag.goAllSellMode = Prefabs.Add(root, "goAllSellMode", false);
+			bag.goCostumeMode = Prefabs.Add(root, "goCostumeMode", false);
+			foreach (GameObject mode in new[] { bag.goNormalMode, bag.goAllSellMode, bag.goCostumeMode })
+				Prefabs.Add(mode, "FilterTaps", true, typeof(UI_Tabs));
 		}
 
 		// The item windows' sub-option lists (UI_ItemInfo_Sub): a line and its label for each of the
