@@ -128,4 +128,210 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Equal(passiveLevel + 1, Pd.Skill_FindMyPassive(passive.Serial).Level);
 		Assert.Equal(gold - 1000 * (passiveLevel + 1), Gold);
 	}
+
+	[Fact]
+	public void TheBagOpensABookThatIsUsedAndTheRestSold()
+	{
+		Make((20002, 3));
+		ItemInfo book = Newest(20002);
+		CharacterInfo hero = Pd.CharacterSlot_FindCharacter((int)Hero);
+		long exp = hero.Exp;
+		string screen = OpenFromBag(book.Serial);
+		Assert.Contains("label_ItemName  \"" + Localization.Get(GameDB.GetInstance().FindItem(20002).Name) + "\"", screen);
+
+		// A short press uses one: the hero gets its exp.
+		lobby.Session.Run("tap UI_Window_InvenItemDesc.UseItem_Press()\nwait 2\ntap UI_Window_InvenItemDesc.UseItem_Release()\nwait 2s\n");
+		Assert.Equal(exp + GameDB.GetInstance().FindItem(20002).ItemUse, Pd.CharacterSlot_FindCharacter((int)Hero).Exp);
+		Assert.Equal(2, Pd.Inven_FindItem(book.Serial).StackCount);
+
+		// Selling asks first, with the price of the whole stack, then pays it.
+		int gold = Gold, price = 2 * GameDB.GetInstance().FindItem(20002).ItemPriceVender;
+		OpenFromBag(book.Serial);
+		screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.SellItemConfirm()\nwait 1\nshow\n");
+		Assert.Contains(price.ToString(), screen);
+		lobby.Session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Null(Pd.Inven_FindItem(book.Serial));
+		Assert.Equal(gold + price, Gold);
+	}
+
+	[Fact]
+	public void EvolutionTurnsAFullBladeIntoTheNextGradeForGoldAndStones()
+	{
+		Make((30041, 1), (62001, 55), (63001, 3));
+		lobby.Session.Run("console eMakeCurrency 1 10000\nwait 2s\n");
+		ItemInfo blade = Newest(30041);
+		List<ulong> powder = new List<ulong>();
+		for (int i = 0; i < 55; i++) powder.Add(Newest(62001).Serial);
+		Net.Send_LevelUpItem(blade.Serial, powder);   // 55 x 100 exp: the top of its exp table
+		lobby.Session.Run("wait 2s\n");
+		int gold = Gold, stones = Stack(63001).StackCount;
+
+		Ui.GoToItemEvolution(blade.Serial);
+		string screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 3s\nshow\n");
+		Assert.Equal(30042, Pd.Inven_FindItem(blade.Serial).itemTypeID);
+		Assert.Equal(gold - 5000, Gold);
+		Assert.Equal(stones - 3, Stack(63001) == null ? 0 : Stack(63001).StackCount);
+		Assert.Contains("Btn_Evolution_ResultOK", screen);
+		Assert.Contains("itemInfo_Evolution_Main/label_ItemName  \"" + Localization.Get(GameDB.GetInstance().FindItem(30042).Name) + "\"", screen);
+		lobby.Session.Run("tap UI_Window_Evolution.Click_ResultOK()\nwait 1\ntap LobbyUIManager.GoToMain()\n");
+	}
+
+	[Fact]
+	public void GemsRerollTheMainAndSubOptionsAndChangeTheClass()
+	{
+		Make((30042, 1), (31041, 1));
+		lobby.Session.Run("console eMakeCurrency 2 500\nwait 2s\n");
+		ItemInfo blade = Newest(30042), pistols = Newest(31041);
+
+		// Quality: the window's price, asked first, then a new main value in the option's range.
+		OpenFromBag(blade.Serial);
+		string screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.GoChangeMainOption()\nwait 1\nshow\n");
+		int gems = Gems, price = int.Parse(Label(screen, "Window_MainOptionChange(Clone)/label_BtnPrice"));
+		string[] range = Label(screen, "Window_MainOptionChange(Clone)/label_ResultValue").Split(" ~ ");   // the values it may roll
+		lobby.Session.Run("tap UI_Window_ItemQualityChange.Try_ChangeQuailty()\nwait 1\ntap UI_Window_PopUp.OnOk()\nwait 3s\n");
+		Assert.Equal(gems - price, Gems);
+		float main = Pd.Inven_FindItem(blade.Serial).mainAvil.value;
+		Assert.InRange(main, float.Parse(range[0]), float.Parse(range[1]));
+
+		// Sub-options: re-rolled for the window's price, as many as before.
+		OpenFromBag(blade.Serial);
+		screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.GoChangeSubOption()\nwait 1\nshow\n");
+		gems = Gems;
+		price = int.Parse(Label(screen, "Window_SubOptionChange(Clone)/label_BtnPrice"));
+		int subs = Pd.Inven_FindItem(blade.Serial).Cnt_SubAvil;
+		lobby.Session.Run("tap UI_Window_SubOptionChange.Try_ChangeQuailty()\nwait 1\ntap UI_Window_PopUp.OnOk()\nwait 3s\n");
+		Assert.Equal(gems - price, Gems);
+		Assert.Equal(subs, Pd.Inven_FindItem(blade.Serial).Cnt_SubAvil);
+
+		// Another class's weapon becomes this hero's (its first alternative) for its gems.
+		OpenFromBag(pistols.Serial);
+		gems = Gems;
+		lobby.Session.Run("tap UI_Window_InvenItemDesc.ChangeItem()\nwait 1\ntap UI_ItemChangeInfo.SelectItem1()\ntap UI_ItemChangeInfo.OnOk()\nwait 1\n"
+			+ "tap UI_Window_PopUp.OnOk()\nwait 4s\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Equal(GameDB.GetInstance().FindItem(31041).OtherItem1, Pd.Inven_FindItem(pistols.Serial).itemTypeID);
+		Assert.Equal(gems - GameDB.GetInstance().FindItem(31041).ItemChangeGem, Gems);
+	}
+
+	[Fact]
+	public void ActUpRaisesTheLegendaryBladeForItsStonesAndGold()
+	{
+		Make((30045, 1), (64301, 5));
+		lobby.Session.Run("console eMakeCurrency 1 60000\nwait 2s\n");
+		ItemInfo blade = Newest(30045);
+		int gold = Gold;
+		OpenFromBag(blade.Serial);
+		string screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.GoItemActUp()\nwait 1\nshow\n");
+		int price = int.Parse(Label(screen, "Window_ItemPrefermentPrefab(Clone)/Label_Price"));
+		screen = lobby.Session.Run("tap UI_Window_ItemActUp.MaxMatItemCount()\ntap UI_Window_ItemActUp.Try_ItemActuUp()\nwait 1\n"
+			+ "tap UI_Window_PopUp.OnOk()\nwait 6s\nshow\n");
+		Assert.Equal(30046, Pd.Inven_FindItem(blade.Serial).itemTypeID);
+		Assert.Equal(gold - price, Gold);
+		Assert.Null(Newest(64301));
+		Assert.Contains("itemAcq_Equip/info_Main/label_ItemName  \"" + Localization.Get(GameDB.GetInstance().FindItem(30046).Name) + "\"", screen);
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\nwait 1\n");
+	}
+
+	[Fact]
+	public void TheMetaforceWindowLearnsWithCrystalsAndTheComboListShowsTheHerosCombos()
+	{
+		Make((70101, 10));
+		MetaForceInfo agility = Pd.MetaForce_FindInfoByID(Hero, (GDE_MetaForceSkill)0);
+		int level = agility == null ? 0 : agility.level, crystals = Newest(70101).StackCount;
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyUIManager.GoToMetaForce()\nwait 1\nshow\n");
+		Assert.Contains("metaforce0/nowForceLevel  \"" + level + "/60\"", screen);
+		screen = lobby.Session.Run("tap metaForceDetail/MetaForceDetail.OnNotifyLearnClickEvent()\nwait 3s\nshow\n");
+		Assert.Equal(level + 1, Pd.MetaForce_FindInfoByID(Hero, (GDE_MetaForceSkill)0).level);
+		Assert.True(Newest(70101) == null || Newest(70101).StackCount < crystals);
+		Assert.Contains("metaforce0/nowForceLevel  \"" + (level + 1) + "/60\"", screen);
+
+		// The combo tab: a cell per combo of the hero's class (the table's placeholder kinds left out).
+		screen = lobby.Session.Run("tap LobbyUIManager.GoToCombo()\nwait 1\nshow\n");
+		List<GDS_ClientDefine.GDS_PlayerCombo> combos = new List<GDS_ClientDefine.GDS_PlayerCombo>();
+		GameDB.GetInstance().FindClassComboList(ref combos, Hero);
+		int shown = combos.FindAll(c => c.ComboType != GDE_ComboType.GDE_Combo_NONE && c.ComboType != GDE_ComboType.GDE_Combo_xx).Count;
+		Assert.True(shown > 0);
+		Assert.Equal(shown, Ui.GetWindow(DefineLobbyUI.LobbyWindowID.ComboList).GetComponentsInChildren<UI_Combo_Cell>().Length);
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\n");
+	}
+
+	[Fact]
+	public void TheCostumeBagHidesTheCostumeWeaponAndKeepsTheChoice()
+	{
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyUIManager.GoToInventory_Costume()\nwait 1\n");
+		int slot = Pd.FindSlot_ByClass(Hero);
+		bool hidden = Pd.GetCostumeHideInfo(slot).isHideWeapon;
+		lobby.Session.Run("tap UI_Btns_HideCostume.OnClickHideWeapon()\nwait 1\n");
+		Assert.Equal(!hidden, Pd.GetCostumeHideInfo(slot).isHideWeapon);
+		lobby.Session.Run("tap UI_Btns_HideCostume.OnClickHideWeapon()\nwait 1\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Equal(hidden, Pd.GetCostumeHideInfo(slot).isHideWeapon);
+	}
+
+	// The text of the label at the end of 'path' on a shown screen.
+	static string Label(string screen, string path)
+	{
+		foreach (string line in screen.Split('\n'))
+		{
+			int at = line.IndexOf(path + "  \"");
+			if (at >= 0) return line.Substring(at + path.Length + 3).TrimEnd('"');
+		}
+		throw new Xunit.Sdk.XunitException("no label " + path);
+	}
+
+	static int Gems { get { return Pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem); } }
+
+	// The newest item of a type (the one a cheat just made).
+	static ItemInfo Newest(int typeId)
+	{
+		List<ulong> all = new List<ulong>();
+		Pd.Inven_GetAllItemSerial(ref all);
+		ItemInfo found = null;
+		foreach (ulong s in all)
+			if (Pd.Inven_FindItem(s).itemTypeID == typeId && (found == null || s > found.Serial)) found = Pd.Inven_FindItem(s);
+		return found;
+	}
+
+	// Items made by the console's cheat (type 6: an item of that ID), then a wait for the reply.
+	string Make(params (int id, int count)[] items)
+	{
+		string commands = "";
+		foreach (var (id, count) in items) commands += "console eCreateItem 6 " + id + " " + count + "\nwait 1s\n";
+		return lobby.Session.Run(commands + "wait 1s\n");
+	}
+
+	// Opens an item from the bag as a player would: the bag, then a tap on that item's cell.
+	string OpenFromBag(ulong serial)
+	{
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\nwait 1\n");
+		Ui.GoToInventory_Bag(0UL, 0UL);
+		lobby.Session.Run("wait 1\n");
+		string cell = null;
+		foreach (UI_InvenItem_Cell c in Ui.GetWindow(DefineLobbyUI.LobbyWindowID.Inventory).GetComponentsInChildren<UI_InvenItem_Cell>())
+			if (c.ItemSerial == serial) cell = c.name;
+		Assert.NotNull(cell);
+		return lobby.Session.Run("tap Window_InventoryPrefab(Clone)/ScrollView2/Grid/" + cell + "\nwait 1s\nshow\n");
+	}
+
+	[Fact]
+	public void TheSkillWindowShowsTheHerosSkillsAndItsGoldButtonRaisesTheChosenEffect()
+	{
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyUIManager.GoToSkill()\nwait 1s\nshow\n");
+		GDS_ClientDefine.GDS_Player hero = GameDB.GetInstance().FindPlayer(Hero);
+		Assert.Contains(Localization.Get(GameDB.GetInstance().FindPlayerActiveSkill(hero.ActiveSkill_1).Name), screen);
+		UI_WindowSkillUp window = Ui.GetWindow(DefineLobbyUI.LobbyWindowID.Skill) as UI_WindowSkillUp;
+		GDE_SK_Active effect = GameDB.GetInstance().FindPlayerActiveSkill(hero.ActiveSkill_1).SkillLevelEffect_1;
+		CharacterActiveSkill skill = Pd.Skill_FindMyActive(effect);
+		int level = skill.Level, gold = Gold, price = int.Parse(window.ActiveSkillEffectInfo.UpGrade_GoldValue.text);
+		Assert.Contains("SubSkill_1/Lv  \"" + level + " / 15\"", screen);
+
+		screen = lobby.Session.Run("tap Effects/Detail/UI_ActiveSkillEffect_Info.OnUpGradeByGold()\nwait 2s\nshow\n");
+		Assert.Equal(level + 1, Pd.Skill_FindMyActive(effect).Level);
+		Assert.Equal(gold - price, Gold);
+		Assert.Contains("SubSkill_1/Lv  \"" + (level + 1) + " / 15\"", screen);
+
+		// The common tab: the six passives, the first one's details.
+		screen = lobby.Session.Run("tap CharTabs/Tab_3\nwait 1\nshow\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Contains("Passives/Slot_6/Lv", screen);
+		Assert.Contains("Passives/Detail/Name  \"" + Localization.Get(GameDB.GetInstance().FindLevelUpSkillEffect_UserPassive(GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack, 1).Title) + "\"", screen);
+	}
 }
+
