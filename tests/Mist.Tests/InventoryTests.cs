@@ -155,19 +155,29 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 	}
 
 	[Fact]
-	public void EvolutionTurnsAFullBladeIntoTheNextGradeForGoldAndStones()
+	public void EvolutionRefusesWithoutStonesThenTurnsAFullBladeIntoTheNextGrade()
 	{
-		Make((30041, 1), (62001, 55), (63001, 3));
+		Make((30041, 1), (62001, 55));
 		lobby.Session.Run("console eMakeCurrency 1 10000\nwait 2s\n");
 		ItemInfo blade = Newest(30041);
 		List<ulong> powder = new List<ulong>();
 		for (int i = 0; i < 55; i++) powder.Add(Newest(62001).Serial);
 		Net.Send_LevelUpItem(blade.Serial, powder);   // 55 x 100 exp: the top of its exp table
+		if (Stack(63001) != null) Net.Send_SellItems(new List<ulong> { Stack(63001).Serial });
 		lobby.Session.Run("wait 2s\n");
-		int gold = Gold, stones = Stack(63001).StackCount;
 
+		// Without its three stones the window refuses with its message and sends nothing.
+		int gold = Gold;
 		Ui.GoToItemEvolution(blade.Serial);
-		string screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 3s\nshow\n");
+		string screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 2s\nshow\ntap UI_Window_PopUp.OnOk()\n");
+		Assert.Contains(Localization.Get("POP_DESC_ITEM_NONE_UPGRADE"), screen);
+		Assert.Equal(30041, Pd.Inven_FindItem(blade.Serial).itemTypeID);
+		Assert.Equal(gold, Gold);
+
+		Make((63001, 3));
+		int stones = Stack(63001).StackCount;
+		Ui.GoToItemEvolution(blade.Serial);
+		screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 3s\nshow\n");
 		Assert.Equal(30042, Pd.Inven_FindItem(blade.Serial).itemTypeID);
 		Assert.Equal(gold - 5000, Gold);
 		Assert.Equal(stones - 3, Stack(63001) == null ? 0 : Stack(63001).StackCount);
