@@ -65,6 +65,11 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		lobby.Session.Run("wait 1s\n");
 		Assert.Equal((int)Hero, Pd.Inven_FindItem(weapon.Serial).OwnerCharacterID);
 		Assert.Equal(armed, Attack());
+
+		// The equipment window's stat panel (UI_PlayerStat_Info) shows the calculator's attack.
+		Ui.GoToInventory_Bag(0UL, 0UL);
+		string screen = lobby.Session.Run("wait 1\nshow\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Contains("stat_window/AP_Value_Simple  \"" + UI_Helper.MakeUnitString(UI_Helper.UnitType.None, armed) + "\"", screen);
 	}
 
 	[Fact]
