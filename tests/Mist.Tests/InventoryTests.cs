@@ -343,6 +343,14 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Equal(gold - price, Gold);
 		Assert.Contains("SubSkill_1/Lv  \"" + (level + 1) + " / 15\"", screen);
 
+		// The gem button asks first (the window's popup), then spends the shown gems.
+		lobby.Session.Run("console eMakeCurrency 2 100\nwait 2s\n");
+		int gems = Gems, gemPrice = int.Parse(window.ActiveSkillEffectInfo.UpGrade_GemValue.text);
+		Assert.True(gemPrice > 0);
+		lobby.Session.Run("tap Effects/Detail/UI_ActiveSkillEffect_Info.OnUpGradeByGem()\nwait 1\ntap UI_WindowSkillUp_PopUp.OnOk()\nwait 2s\n");
+		Assert.Equal(level + 2, Pd.Skill_FindMyActive(effect).Level);
+		Assert.Equal(gems - gemPrice, Gems);
+
 		// The common tab: the six passives, the first one's details.
 		screen = lobby.Session.Run("tap CharTabs/Tab_3\nwait 1\nshow\ntap LobbyUIManager.GoToMain()\n");
 		Assert.Contains("Passives/Slot_6/Lv", screen);

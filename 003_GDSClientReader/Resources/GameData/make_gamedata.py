@@ -180,7 +180,7 @@ for e, member in ACTIVE:
     c, slot = (e - 1) // 9 + 1, ((e - 1) % 9) // 3 + 1
     for lv in range(1, 16):
         rows.append(dict(ID=e * 1000 + lv, EffectID=e, EffectValue=round(active_effect_value(member, lv), 2), SkillLv=lv,
-                         ReqLv=SKILL_ACQUIRE_LV[slot] + 2 * (lv - 1), ReqGold=500 * lv, ReqGem=0,
+                         ReqLv=SKILL_ACQUIRE_LV[slot] + 2 * (lv - 1), ReqGold=500 * lv, ReqGem=10 * lv,
                          Title='SKILL_EFFECT_TITLE_%d' % e, Description='SKILL_EFFECT_DESC_%d' % e,
                          Icon='SkillEffect_%d' % e, ClassType=CLASSES[c - 1][3]))
     label = re.sub(r'(?<=[a-z])(?=[A-Z])', ' ', member.split('_', 5)[-1]).replace('Excution', 'Execution')
@@ -195,7 +195,7 @@ rows = []
 for e, (label, step) in PASSIVE.items():
     for lv in range(1, 31):
         rows.append(dict(ID=e * 1000 + lv, EffectID=e, EffectValue=step * lv, SkillLv=lv, ReqLv=lv + 1, ReqGold=1000 * lv,
-                         ReqGem=0, Title='PASSIVE_TITLE_%d' % e, Description='PASSIVE_DESC_%d' % e, Icon='Passive_%d' % e))
+                         ReqGem=10 * lv, Title='PASSIVE_TITLE_%d' % e, Description='PASSIVE_DESC_%d' % e, Icon='Passive_%d' % e))
     LOC['PASSIVE_TITLE_%d' % e] = label
     LOC['PASSIVE_DESC_%d' % e] = label + ' +{0}'
 table('PlayerLevelSkillEffect_Passive', 'ID:i EffectID:h EffectValue:i SkillLv:i ReqLv:i ReqGold:i ReqGem:i Title:s '
