@@ -135,6 +135,21 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 	}
 
 	[Fact]
+	public void ABladeFromTheBagIsComparedWithTheWornOneAndEquippedInItsPlace()
+	{
+		Make((30041, 1));
+		ItemInfo spare = Newest(30041), worn = Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon);
+		string screen = OpenFromBag(spare.Serial);
+		Assert.Contains("Window_ItemInfo_SlotPrefab(Clone)", screen);   // the worn one beside it
+		lobby.Session.Run("tap UI_Window_InvenItemDesc.EquipItem()\nwait 2s\n");
+		Assert.Equal(spare.Serial, Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon).Serial);
+		Assert.Equal(0, Pd.Inven_FindItem(worn.Serial).OwnerCharacterID);
+		Net.Send_EquipItem(worn.Serial, (int)Hero);
+		lobby.Session.Run("wait 1s\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Equal(worn.Serial, Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon).Serial);
+	}
+
+	[Fact]
 	public void TheBagOpensABookThatIsUsedAndTheRestSold()
 	{
 		Make((20002, 3));
