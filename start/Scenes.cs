@@ -640,7 +640,8 @@ namespace Start
 
 	/// <summary>
 	/// A prefab button whose click calls Method on the nearest script above it that has one, with the
-	/// button itself as the argument when the method takes one (as the prefabs' buttons do).
+	/// button itself (or its script of the type the method takes) as the argument when the method
+	/// takes one (as the prefabs' buttons do).
 	/// </summary>
 	public sealed class ButtonMessage : MonoBehaviour
 	{
