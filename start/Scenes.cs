@@ -394,7 +394,15 @@ namespace Start
 					tabs.Tabs.Add(tab);
 				}
 				root.GetComponent<UI_WindowSkillUp>().char_tabs = tabs;
+				InventoryPrefabs.Skill(root);
 			},
+			["Window_ComboPrefab"] = InventoryPrefabs.Combo,
+			["Window_MetaForce"] = InventoryPrefabs.MetaForce,
+			["Window_ItemEvolutionPrefab"] = InventoryPrefabs.Evolution,
+			["Window_ItemInfo_InvenPrefab"] = InventoryPrefabs.InvenItemDesc,
+			["Window_ItemInfo_SlotPrefab"] = InventoryPrefabs.EquipItemDesc,
+			["Window_SubOptionChange"] = InventoryPrefabs.SubOptionChange,
+			["Window_ItemPrefermentPrefab"] = InventoryPrefabs.ActUp,
 			// Account info: the sign-in marks (two on/off pairs each for Netmarble and Facebook), a
 			// check box per LanguageCode and the tab bar.
 			["Window_AccountInfo"] = root =>
@@ -451,8 +459,9 @@ namespace Start
 			["Window_InventoryPrefab"] = root =>
 			{
 				var bag = root.GetComponent<UI_InventoryBag>();
-				bag.goCostumeShopMode = Add(root, "CostumeShopMode", false);
-				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", true, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
+				// (the shop is the mode's object: the bag refreshes it while it is active itself)
+				bag.wnd_CostumeShop = Add(root, "CostumeShopMode/CostumeShop", false, typeof(UI_CostumeShop)).GetComponent<UI_CostumeShop>();
+				bag.goCostumeShopMode = bag.wnd_CostumeShop.gameObject;
 				Set(bag.wnd_CostumeShop, "ScrollView", Add(root, "CostumeShopMode/CostumeShop/ScrollView", true, typeof(UIScrollView)).GetComponent<UIScrollView>());
 				Add(root, "CostumeShopMode/CostumeShop/ScrollView/Grid", true, typeof(UIGrid));
 				Add(root, "CostumeShopMode/CostumeShop/FilterTaps", true, typeof(UI_Tabs));
@@ -466,12 +475,15 @@ namespace Start
 					subs[i] = Add(root, "Btns_Sort/Btn_" + (UI_InventoryBag.Sort)i, false, typeof(UI_Btn_Sort)).GetComponent<UI_Btn_Sort>();
 				Set(sort, "Btn_Sub", subs);
 				Set(bag, "Btn_Sort", sort);
+				InventoryPrefabs.Bag(root);
 			},
 			// The item acquisition window's two kinds of single-item view (their field type is abstract).
 			["Window_ItemAcqisitionPrefab"] = root =>
 			{
 				var w = root.GetComponent<UI_Window_ItemAcquisition>();
-				Set(w, "itemAcq_Equip", Add(root, "itemAcq_Equip", false, typeof(UI_ItemAcq_EquipItem)).GetComponent<UI_ItemAcq_EquipItem>());
+				var equip = Add(root, "itemAcq_Equip", false, typeof(UI_ItemAcq_EquipItem)).GetComponent<UI_ItemAcq_EquipItem>();
+				Set(equip, "info_Sub", InventoryPrefabs.SubInfo(root, "itemAcq_Equip/info_Sub"));
+				Set(w, "itemAcq_Equip", equip);
 				Set(w, "itemAcq_Etc", Add(root, "itemAcq_Etc", false, typeof(UI_ItemAcq_Etc)).GetComponent<UI_ItemAcq_Etc>());
 			},
 			// The chat's filter drop-down: a main button and its sub-buttons (named ButtonSort<i>), with colliders.
@@ -650,7 +662,8 @@ namespace Start
 
 	/// <summary>
 	/// A prefab button whose click calls Method on the nearest script above it that has one, with the
-	/// button itself as the argument when the method takes one (as the prefabs' buttons do).
+	/// button itself (or its script of the type the method takes) as the argument when the method
+	/// takes one (as the prefabs' buttons do).
 	/// </summary>
 	public sealed class ButtonMessage : MonoBehaviour
 	{
@@ -663,7 +676,8 @@ namespace Start
 				{
 					System.Reflection.MethodInfo m = mb.GetType().GetMethod(Method);
 					if (m == null) continue;
-					m.Invoke(mb, m.GetParameters().Length == 1 ? new object[] { gameObject } : new object[0]);
+					Type arg = m.GetParameters().Length == 1 ? m.GetParameters()[0].ParameterType : null; // the button, or its script of that type
+					m.Invoke(mb, arg == null ? new object[0] : new object[] { arg == typeof(GameObject) ? gameObject : (object)gameObject.GetComponent(arg.Name) });
 					return;
 				}
 		}
