@@ -192,7 +192,7 @@ public class UI_InventoryBag : UI_WindowLobbyBase
         RefreshAllItems();
         RefreshAllItems_For_CharacterChange();
 
-        if (wnd_CostumeShop.gameObject.activeInHierarchy)
+        if (wnd_CostumeShop.gameObject.activeSelf)
         {
             wnd_CostumeShop.Refresh();
         }
