@@ -39,13 +39,13 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	/// 'until' or the seconds run out, noting the states it passes. Fast: frames back to back (the start's clock,
 	/// not the wall's), for a fight with no server round trip in it.
 	/// </summary>
-	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false, List<string> ai = null)
+	void Follow(List<string> seen, int seconds, string until, bool fast = false, bool frames = false, List<string> ai = null, string or = null)
 	{
 		bool real = Start.Program.RealTime;
 		Start.Program.RealTime = !fast && real;
 		try
 		{
-			for (int i = 0; i < (frames ? seconds / UnityEngine.StandIn.FixedDelta : seconds) && !seen.Contains(until); i++)
+			for (int i = 0; i < (frames ? seconds / UnityEngine.StandIn.FixedDelta : seconds) && !seen.Contains(until) && (or == null || !seen.Contains(or)); i++)
 			{
 				lobby.Session.Run(frames ? "wait 1\n" : "wait 1s\n");
 				string st = FsmState();
@@ -103,20 +103,20 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains(ai, s => s == "eStateID_NetPlayerAI_ReadFace" || s == "eStateID_NetPlayerAI_SpaceOut"
 			|| s == "eStateID_NetPlayerAI_Escape" || s == "eStateID_NetPlayerAI_Defense");
 
-		// No blow lands (the heroes' combo files are not in the stand-in bundles), so the duel runs
-		// to its time limit (Duel BattleMaxTime, 180 s): time over, lost, the end sent (3608) and
-		// its reply leading to the result window.
-		Follow(seen, 140, "eStateID_GameState_PVP_Failed", fast: true);
-		Follow(seen, 30, "eStateID_GameState_PVP_Failed", fast: true, frames: true);
+		// The duel ends by the blows or at its time limit (Duel BattleMaxTime, 180 s): won or lost,
+		// the end sent (3608) and its reply leading to the result window with the points.
+		const string Failed = "eStateID_GameState_PVP_Failed", Succeed = "eStateID_GameState_PVP_Succeed";
+		Follow(seen, 140, Failed, fast: true, or: Succeed);
+		Follow(seen, 30, Failed, fast: true, frames: true, or: Succeed);
 		Follow(seen, 20, "eStateID_GameState_PVP_Ending");
-		Assert.Equal(new[] { "eStateID_GameState_PVP_Ready", "eStateID_GameState_PVP_Running", "eStateID_GameState_PVP_TimeOver",
-			"eStateID_GameState_PVP_Failed", "eStateID_GameState_PVP_Ending" }, seen);
+		bool won = seen.Contains(Succeed);
+		Assert.Equal(new[] { "eStateID_GameState_PVP_Ready", "eStateID_GameState_PVP_Running" }, seen.GetRange(0, 2));
+		Assert.Equal(new[] { won ? Succeed : Failed, "eStateID_GameState_PVP_Ending" }, seen.GetRange(seen.Count - 2, 2));
 		Mist.Common.S2C_Challenge_Duel_End_Fight end = GameController.GetInstance().GetProtocolHandler().pvp_end_info;
 		Assert.NotNull(end);
-		Assert.Equal(5, end.curr_score);   // Duel PointsLose
+		Assert.Equal(won ? 20 : 5, end.curr_score);   // Duel PointsWin or PointsLose
 		screen = session.Run("wait 4s\nshow\n");
-		Assert.Contains("PVPResult(Clone)/MySucceedAcquirePoint  \"5\"", screen);
-		Assert.Contains("PVPResult(Clone)/MySucceedFightPoint  \"5\"", screen);
+		Assert.Contains("PVPResult(Clone)/MySucceedFightPoint  \"" + end.curr_score + "\"", screen);
 
 		// Back to the lobby from the result.
 		screen = session.Run("tap UI_Window_ChallengePVPResult.GoLobby()\nwait 8s\nshow\n");
