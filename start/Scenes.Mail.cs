@@ -45,8 +45,7 @@ namespace Start
 			UILabel[] on = new UILabel[2], off = new UILabel[2];
 			for (int i = 0; i < 2; i++)
 			{
-				GameObject tab = tabs[i] = Add(root, "Tabs/Tab" + i, true, typeof(BoxCollider), typeof(UIButton));
-				tab.GetComponent<UIButton>().onClick.Add(new EventDelegate(() => w.OnClickBtnTab(tab)));
+				tabs[i] = Add(root, "Tabs/Tab" + i, true, typeof(BoxCollider), typeof(MissionTab));
 				active[i] = Add(root, "Tabs/Tab" + i + "/Active", true, typeof(UISprite)).GetComponent<UISprite>();
 				on[i] = Add(root, "Tabs/Tab" + i + "/LabelOn", true, typeof(UILabel)).GetComponent<UILabel>();
 				off[i] = Add(root, "Tabs/Tab" + i + "/LabelOff", true, typeof(UILabel)).GetComponent<UILabel>();
@@ -69,6 +68,13 @@ namespace Start
 			view.CellSize = new Vector2(600f, 100f);
 			w.MissionScrollList = view;
 			return root;
+		}
+
+		// A tab's click as the prefab linked it (its button's onClick: the window's OnClickBtnTab with the
+		// tab itself); a script, since Instantiate copies no EventDelegate lists.
+		sealed class MissionTab : MonoBehaviour
+		{
+			void OnClick() { GetComponentInParent<UI_Window_Mission>().OnClickBtnTab(gameObject); }
 		}
 
 		static GameObject MailBox()

@@ -318,6 +318,7 @@ namespace Start
 			SocialPrefabs.Register();
 			MailPrefabs.Register();
 			TrainCenterPrefabs.Register();
+			TutorialPrefabs.Register();
 		}
 
 		static readonly (string name, Type script)[] s_windows =
