@@ -2,7 +2,8 @@
 // on (ActiveTutorial, as the game ships it), and its TutorialPanel: the panel that lifts a focused
 // object, its back and front covers, the focus mark and the step label (the skip prompt). The steps
 // come from the TutorialStep table; a dialogue step shows UI_DialogueBox (its prefab here too: the box
-// on its own UIPanel), whose next button ends it.
+// on its own UIPanel), whose next button ends it. Also the team level-up notice, and the locks of
+// content that opens with the team level.
 // Registered after the rest (Prefabs.Register), so it wins.
 using UnityEngine;
 using static Start.Prefabs;
@@ -40,6 +41,38 @@ namespace Start
 				Set(box, "Btn_Next", Add(root, "MainWidget/Btn_Next", true));
 				return root;
 			});
+			// The team level-up notice: the new level, and the cells it fills in order (the battery
+			// cap, a skill to raise, each content opened at this level), each an icon and a text.
+			StandIn.RegisterPrefab("Program/UI/Utility/TeamLvUpNotification", () =>
+			{
+				var root = new GameObject("TeamLvUpNotification", typeof(TeamLevelUpNotification));
+				var n = root.GetComponent<TeamLevelUpNotification>();
+				Set(n, "label_TeamLv", Add(root, "label_TeamLv", true, typeof(UILabel)).GetComponent<UILabel>());
+				var cells = new TeamLevelUp_Cell[LevelUpCells];
+				for (int i = 0; i < cells.Length; i++)
+				{
+					cells[i] = Add(root, "Cells/Cell_" + i, false, typeof(TeamLevelUp_Cell)).GetComponent<TeamLevelUp_Cell>();
+					cells[i].Icon = Add(root, "Cells/Cell_" + i + "/Icon", true, typeof(UISprite)).GetComponent<UISprite>();
+					cells[i].Text = Add(root, "Cells/Cell_" + i + "/Text", true, typeof(UILabel)).GetComponent<UILabel>();
+				}
+				cells[0].Text.text = "Max energy up"; // the battery cell keeps what the prefab shows
+				Set(n, "cells", cells);
+				n.NotifyAnim = root.AddComponent<Animation>();
+				return root;
+			});
+		}
+
+		const int LevelUpCells = 4;
+
+		// A lock of content opened by team level (UI_OpenContents): its open and closed looks.
+		internal static UI_OpenContents OpenContents(GameObject root, string path, GDE_OpenContents contents)
+		{
+			var lk = Add(root, path, true, typeof(UI_OpenContents)).GetComponent<UI_OpenContents>();
+			lk.OpenContents = contents;
+			lk.Open = Add(root, path + "/Open", false);
+			lk.Close = Add(root, path + "/Close", true, typeof(UISprite));
+			lk.Close.GetComponent<UISprite>().spriteName = "Lock";
+			return lk;
 		}
 	}
 }

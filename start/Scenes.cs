@@ -196,6 +196,7 @@ namespace Start
 				Add(root, "TopRightAnchor/TopRight", true);
 				Add(root, "Global_ButtonPrefab", true, typeof(UI_Window_Global_Button));
 				ui.AbilityButton = Add(root, "Ability_ButtonPrefab", true, typeof(UI_Ability_Button)).GetComponent<UI_Ability_Button>();
+				ui.AbilityButton.MetaforceOpen = TutorialPrefabs.OpenContents(root, "Ability_ButtonPrefab/MetaforceOpen", GDE_OpenContents.GDE_OpenContents_Metaforce);
 				var select = Add(root, "RotateCharacter/SelectCharacter", true, typeof(UI_Lobby_SelectCharacter)).GetComponent<UI_Lobby_SelectCharacter>();
 				select.charInfo = new GameObject[3];
 				for (int i = 0; i < 3; i++) select.charInfo[i] = Add(root, "RotateCharacter/SelectCharacter/CharInfo_" + (i + 1), true, typeof(LobbyCharacterInfo));

@@ -601,6 +601,7 @@ public partial class ProtocolHandler
                     mission.refresh_data = true;
             }
         }
+        int level = PlayerData.gPlayerData.PlayerInfo.AccountLv;
         PlayerData.gPlayerData.SetPlayerAccountExp(data.curr_team_exp);
         List<AcqInfo> acq = ApplyRewards(data.reward_info, data.create_item);
 
@@ -608,7 +609,12 @@ public partial class ProtocolHandler
         if (wnd != null && wnd.IsOpen())
             wnd.RefreshList();
         RefreshLobby();
-        ShowAcquisition("TITLE_MISSION_REWARD", acq);
+        // The mission's team exp may raise the team level: the level-locked contents open, and the
+        // team level-up notice follows the reward popup.
+        bool levelUp = PlayerData.gPlayerData.PlayerInfo.AccountLv > level;
+        if (levelUp && LobbyManager.IsValid())
+            LobbyManager.GetInstance().RefreshOpenContents();
+        ShowAcquisition("TITLE_MISSION_REWARD", acq, levelUp ? (EventDelegate.Callback)MonoSingleton<UI_Manager>.instance.Open_LevelUpInfomation : null);
     }
 
     public void Send_DailyLoginReward(int loginCount)

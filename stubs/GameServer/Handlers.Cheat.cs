@@ -24,7 +24,7 @@
 //   eLoginReward   p1 the login day, p2 the GDE_DailyLogin kind (0 keeps it); today's reward untaken
 //   eLevelupMeta   p1 hero class (0 = every hero), p2 levels (1): each metaforce of the hero
 //   eSetDailyCount p1 GDE_DungeonType (Duel, TimeAttack, SoloRaid), p2 the day's entry count
-//   eCompleteMission p1 mission id (0 = all): complete, reward not taken
+//   eCompleteMission p1 mission id (0 = all): complete, reward not taken (pushed: 2660)
 // ResetPlayerDB puts the account back to a new one's state (name kept) and kicks its game
 // connections with KickType_DataChange, as the client's data no longer matches.
 using System;
@@ -299,6 +299,7 @@ namespace GameServer
 		[Cheat(EnumCheatType.eCompleteMission)]
 		void CheatCompleteMission(Session s, C2S_Cheat c)
 		{
+			S2C_Update_Mission_Info push = new S2C_Update_Mission_Info();
 			foreach (GDS_Mission row in GameData.Table<GDS_MissionMgr>().DataList.Values)
 			{
 				if (c.param1 != 0 && row.ID != c.param1) continue;
@@ -307,7 +308,11 @@ namespace GameServer
 				info.param = row.Count;
 				info.is_complete = true;
 				info.update_time = Now;
+				push.mission_info_list.Add(info);
 			}
+			// The player info that the client asks for after a cheat doesn't update its missions: the
+			// changed ones are pushed (2660), as a feature's progress is.
+			if (push.mission_info_list.Count > 0) s.Send(S2C_Protocol.S2C_Update_Mission_Info, push);
 		}
 	}
 }

@@ -1,0 +1,117 @@
+using System;
+using GDS_ClientDefine;
+using Xunit;
+
+/// <summary>
+/// One lobby for the lobby tutorial, the missions and the team level-up: a new player (a GM, for the
+/// console's mission cheat) just arrived, and the lobby tutorial plays on this first visit.
+/// </summary>
+public sealed class MissionLobby : IDisposable
+{
+	public const string Pid = "P-mission13";
+	public readonly Session Session = new Session(Pid);
+
+	/// <summary>
+	/// What gets a new player past the lobby tutorial (TutorialStep rows 1..3): each line's next
+	/// button once its text is all typed, then the reward popup of the last step.
+	/// </summary>
+	public const string PastTheTutorial = @"
+until journey begins.""
+tap UI_DialogueBox.PressNextBtn()
+until pick a story stage.""
+tap UI_DialogueBox.PressNextBtn()
+until to get you started.""
+tap UI_DialogueBox.PressNextBtn()
+until UI_ItemAcq_Etc.Click_Next()
+tap UI_ItemAcq_Etc.Click_Next()
+";
+
+	// What the lobby tutorial showed and did on the way (the fixture goes past it, so that the tests
+	// may run in any order).
+	public readonly string TutorialStart, TutorialEnd;
+	public readonly int StepAtStart, GemsBefore;
+
+	public MissionLobby()
+	{
+		Session.Server.SetGm(Pid, true);
+		Session.Start(string.Format(Session.FirstStart, "Quester13"));
+		TutorialStart = Session.Run("wait 1s\nshow\n");
+		StepAtStart = PlayerData.gPlayerData.PlayerInfo.tutorialStep;
+		GemsBefore = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+		TutorialEnd = Session.Run(PastTheTutorial.Replace("tap UI_ItemAcq_Etc.Click_Next()\n", "show\ntap UI_ItemAcq_Etc.Click_Next()\nwait 1s\n"));
+	}
+
+	public void Dispose() { Session.Dispose(); }
+}
+
+public class MissionTests : IClassFixture<MissionLobby>
+{
+	readonly MissionLobby lobby;
+	public MissionTests(MissionLobby lobby) { this.lobby = lobby; }
+
+	static PlayerData Pd { get { return PlayerData.gPlayerData; } }
+	static int Gold { get { return Pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold); } }
+	static int Gems { get { return Pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem); } }
+	string Run(string commands) { return lobby.Session.Run(commands); }
+
+	[Fact]
+	public void TheLobbyTutorialLeadsANewPlayerSavesEachStepAndPaysItsLastOne()
+	{
+		// The tutorial controller starts on the first lobby visit, at step 1: its dialogue is up.
+		Assert.Contains("label_Dial  \"Welcome to the lobby!", lobby.TutorialStart);
+		Assert.Equal(1, lobby.StepAtStart);
+
+		// Each next button saves its step (3021 -> 2021); the last one pays 50 gems and says so.
+		Assert.Contains("label_Title  \"Tutorial Complete\"", lobby.TutorialEnd);
+		Assert.Equal(3, Pd.PlayerInfo.tutorialStep);
+		Assert.Equal(lobby.GemsBefore + 50, Gems);
+		Assert.False(TutorialController.GetInstance().IsPlaying);
+		Assert.DoesNotContain("label_Dial", Run("show\n"));
+		int gems = Gems;
+
+		// A step already saved gives nothing again.
+		LobbyManager.GetInstance().GetProtocolHandler().Send_SaveTutorial(3);
+		Run("wait 1s\n");
+		Assert.Equal(gems, Gems);
+	}
+
+	[Fact]
+	public void TheMissionTabsSwitchTheListAndAMissionsRewardRaisesTheTeamLevel()
+	{
+		string screen = Run("tap LobbyUIManager.GoToMission()\nwait 1s\nshow\n");
+		Assert.Contains("Mission_0/Label_MissionName  \"Daily Adventure\"", screen);
+		screen = Run("tap Window_Mission(Clone)/Tabs/Tab1\nwait 1s\nshow\n");
+		Assert.Contains("Mission_0/Label_MissionName  \"First Steps\"", screen);
+		Assert.DoesNotContain("Daily Adventure", screen);
+		screen = Run("tap Window_Mission(Clone)/Tabs/Tab0\nwait 1s\nshow\n");
+		Assert.Contains("Mission_0/Label_MissionName  \"Daily Adventure\"", screen);
+
+		// A GM's console completes missions 1 (daily) and 3 (quest); the server pushes them (2660).
+		Run("touch 4\nconsole eCompleteMission 1\nconsole eCompleteMission 3\nwait 2s\n");
+		Assert.True(MissionManager.GetInstance().Find_MissionInfo(1).is_complete);
+		int gold = Gold;
+		Assert.Equal(1, Pd.PlayerInfo.AccountLv);
+
+		// The daily one's reward (3661 -> 2661): 1000 gold and 20 team exp, shown in the reward popup.
+		screen = Run("show\n");
+		Assert.Contains("Mission_0/Label_MissionProgress  \"1 / 1\"", screen);
+		screen = Run("tap Mission_0/UI_MissionItemRenderer.OnNotifyEventRecieveReward()\nwait 1s\nshow\n");
+		Assert.Equal(gold + 1000, Gold);
+		Assert.Contains("label_Title  \"Mission Reward\"", screen);
+		Assert.True(MissionManager.GetInstance().Find_MissionInfo(1).is_reward);
+		Run("tap UI_ItemAcq_Etc.Click_Next()\n");
+
+		// Taken once: a second request is refused and changes nothing.
+		LobbyManager.GetInstance().GetProtocolHandler().Send_MissionReward(1);
+		Run("wait 1s\n");
+		Assert.Equal(gold + 1000, Gold);
+
+		// The quest's 30 team exp reach 50: team level 2, which opens the Metaforce. The team level-up
+		// notice follows the reward popup, listing what opened.
+		screen = Run("tap Window_Mission(Clone)/Tabs/Tab1\nwait 1s\ntap Mission_0/UI_MissionItemRenderer.OnNotifyEventRecieveReward()\nwait 1s\ntap UI_ItemAcq_Etc.Click_Next()\nwait 1s\nshow\n");
+		Assert.Equal(2, Pd.PlayerInfo.AccountLv);
+		Assert.Contains("label_TeamLv  \"Level Up 2\"", screen);
+		Assert.Contains("Text  \"" + Localization.Get("LEVELUP_MAX_METAFORCE") + "\"", screen);
+		Assert.True(LobbyManager.GetInstance().GetLobbyUIMgr().AbilityButton.MetaforceOpen.IsEnter());
+	}
+}
