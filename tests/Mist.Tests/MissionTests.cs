@@ -34,7 +34,10 @@ tap UI_ItemAcq_Etc.Click_Next()
 	public MissionLobby()
 	{
 		Session.Server.SetGm(Pid, true);
-		Session.Start(string.Format(Session.FirstStart, "Quester13"));
+		// The first start up to the lobby, without the lines past the tutorial if it has them.
+		string start = Session.FirstStart;
+		int cut = start.IndexOf("until journey begins.");
+		Session.Start(string.Format(cut < 0 ? start : start.Substring(0, cut), "Quester13"));
 		TutorialStart = Session.Run("wait 1s\nshow\n");
 		StepAtStart = PlayerData.gPlayerData.PlayerInfo.tutorialStep;
 		GemsBefore = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
