@@ -573,7 +573,9 @@ public partial class ProtocolHandler
 
     public void Process_UpdateMissionInfo(S2C_Update_Mission_Info data)
     {
-        if (data.mission_info_list == null || !MissionManager.IsValid()) return;
+        // The manager is made on first use (from the mission table): a player whose player info had no
+        // mission yet has none until the mission window opens, and a push must not be lost then.
+        if (data.mission_info_list == null) return;
         for (int i = 0; i < data.mission_info_list.Count; i++)
             MissionManager.GetInstance().Update_MissionInfo(data.mission_info_list[i]);
         RefreshLobby();

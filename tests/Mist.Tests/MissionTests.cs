@@ -81,23 +81,22 @@ public class MissionTests : IClassFixture<MissionLobby>
 	[Fact]
 	public void TheMissionTabsSwitchTheListAndAMissionsRewardRaisesTheTeamLevel()
 	{
+		// A GM's console completes missions 1 (daily) and 3 (quest); the server pushes them (2660)
+		// before the mission window was ever opened.
+		Run("touch 4\nconsole eCompleteMission 1\nconsole eCompleteMission 3\nwait 2s\n");
+		Assert.Equal(1, Pd.PlayerInfo.AccountLv);
+
 		string screen = Run("tap LobbyUIManager.GoToMission()\nwait 1s\nshow\n");
 		Assert.Contains("Mission_0/Label_MissionName  \"Daily Adventure\"", screen);
+		Assert.Contains("Mission_0/Label_MissionProgress  \"1 / 1\"", screen);
 		screen = Run("tap Window_Mission(Clone)/Tabs/Tab1\nwait 1s\nshow\n");
 		Assert.Contains("Mission_0/Label_MissionName  \"First Steps\"", screen);
 		Assert.DoesNotContain("Daily Adventure", screen);
 		screen = Run("tap Window_Mission(Clone)/Tabs/Tab0\nwait 1s\nshow\n");
 		Assert.Contains("Mission_0/Label_MissionName  \"Daily Adventure\"", screen);
-
-		// A GM's console completes missions 1 (daily) and 3 (quest); the server pushes them (2660).
-		Run("touch 4\nconsole eCompleteMission 1\nconsole eCompleteMission 3\nwait 2s\n");
-		Assert.True(MissionManager.GetInstance().Find_MissionInfo(1).is_complete);
 		int gold = Gold;
-		Assert.Equal(1, Pd.PlayerInfo.AccountLv);
 
 		// The daily one's reward (3661 -> 2661): 1000 gold and 20 team exp, shown in the reward popup.
-		screen = Run("show\n");
-		Assert.Contains("Mission_0/Label_MissionProgress  \"1 / 1\"", screen);
 		screen = Run("tap Mission_0/UI_MissionItemRenderer.OnNotifyEventRecieveReward()\nwait 1s\nshow\n");
 		Assert.Equal(gold + 1000, Gold);
 		Assert.Contains("label_Title  \"Mission Reward\"", screen);
