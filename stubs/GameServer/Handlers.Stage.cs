@@ -105,6 +105,12 @@ namespace GameServer
 				{
 					bool firstClear = StageRecord(a, run.StageId) == null;
 					StageClear(a, stage, r.RewardItems);
+					if (stage.DungeonType == GDE_DungeonType.GDE_DungeonType_Story)
+					{
+						// The story missions count the clear: any story stage, and this stage's key.
+						MissionEvent(a, GDE_MissionType.GDE_MissionType_StageStory, GDE_MissionTargetType.GDE_MissionTargetType_None, 0, 1);
+						MissionEvent(a, GDE_MissionType.GDE_MissionType_StageStory, GDE_MissionTargetType.GDE_MissionTargetType_StageKeyID, stage.KeyID, 1);
+					}
 					a.Set(Price.Gold, a.Get(Price.Gold) + run.Gold);
 					GDS_Stage easy = StageRow(run.StageId, (int)GDE_StageMode.GDE_StageMode_Easy);
 					if (firstClear && run.Manual && easy != null && easy.ManualCompleteItemCount > 0)
