@@ -2,8 +2,8 @@
 // on (ActiveTutorial, as the game ships it), and its TutorialPanel: the panel that lifts a focused
 // object, its back and front covers, the focus mark and the step label (the skip prompt). The steps
 // come from the TutorialStep table; a dialogue step shows UI_DialogueBox (its prefab here too: the box
-// on its own UIPanel), whose next button ends it. Also the team level-up notice, and the locks of
-// content that opens with the team level.
+// on its own UIPanel), whose next button ends it. Also the unlock notices: the team level-up notice,
+// the locks of content that opens with the team level, and the new act's popup.
 // Registered after the rest (Prefabs.Register), so it wins.
 using UnityEngine;
 using static Start.Prefabs;
@@ -41,6 +41,7 @@ namespace Start
 				Set(box, "Btn_Next", Add(root, "MainWidget/Btn_Next", true));
 				return root;
 			});
+			ActOpen();
 			// The team level-up notice: the new level, and the cells it fills in order (the battery
 			// cap, a skill to raise, each content opened at this level), each an icon and a text.
 			StandIn.RegisterPrefab("Program/UI/Utility/TeamLvUpNotification", () =>
@@ -63,6 +64,27 @@ namespace Start
 		}
 
 		const int LevelUpCells = 4;
+
+		// The new act's popup (a story clear that opens a chapter): the boss picture, the title, the
+		// story, and the contents it opens (the world mission first, with its hard-mode label).
+		static void ActOpen()
+		{
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_ActOpenPrefab", () =>
+			{
+				var root = new GameObject("Window_ActOpenPrefab", typeof(UI_Window_ActOpenPopup));
+				var w = root.GetComponent<UI_Window_ActOpenPopup>();
+				Set(w, "tex_BossImg", Add(root, "tex_BossImg", true, typeof(UITexture)).GetComponent<UITexture>());
+				foreach (string label in new[] { "label_Title", "label_Story" })
+					Set(w, label, Add(root, label, true, typeof(UILabel)).GetComponent<UILabel>());
+				Set(w, "CloseCol", Add(root, "CloseCol", true, typeof(BoxCollider)).GetComponent<BoxCollider>());
+				var contents = new GameObject[3];
+				string[] names = { "World", "Exclusive", "Abyss" };
+				for (int i = 0; i < contents.Length; i++) contents[i] = Add(root, "OpenContents/" + names[i], true);
+				Set(w, "label_OpenDiff", Add(root, "OpenContents/World/label_OpenDiff", true, typeof(UILabel)).GetComponent<UILabel>());
+				Set(w, "go_OpenContents", contents);
+				return root;
+			});
+		}
 
 		// A lock of content opened by team level (UI_OpenContents): its open and closed looks.
 		internal static UI_OpenContents OpenContents(GameObject root, string path, GDE_OpenContents contents)

@@ -1115,8 +1115,29 @@ public partial class ProtocolHandler
         List<ItemInfo> drops = ApplyItems(data.RewardItems);
         GameController gc = GameController.GetInstance();
         gc.SetStage_DropReward(drops);
+        if (data.is_success)
+            RecordStageClear(PlayerData.gPlayerData.SelectedStageID, PlayerData.gPlayerData.SelectedStageMode);
         if (data.is_success && gc.gameStageMgr.CurStageState != StageManager.StageState.StageResult_Clear)
             gc.gameStageMgr.OnSucceed();
+    }
+
+    // The clear of the played stage in the player's records at once (the player info of the return
+    // comes after the lobby's start checks, which read the last clear: a new act's popup).
+    static void RecordStageClear(int stageId, GDE_StageMode mode)
+    {
+        PlayerData pd = PlayerData.gPlayerData;
+        if (pd == null || stageId <= 0) return;
+        byte bit = (byte)(mode == GDE_StageMode.GDE_StageMode_Hard ? 4 : mode == GDE_StageMode.GDE_StageMode_Normal ? 2 : 1);
+        StageClearInfo sc = pd.FindStageClearInfo(stageId);
+        if (sc == null)
+        {
+            sc = new StageClearInfo();
+            sc.StageID = stageId;
+            pd.StageClearInfo.Add(sc);
+        }
+        sc.StageClear |= bit;
+        if (stageId > pd.LastClearStageID)
+            pd.LastClearStageID = stageId;
     }
 
     static void GoToLobbyAfterError()

@@ -1,5 +1,6 @@
 using System;
 using GDS_ClientDefine;
+using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -69,7 +70,9 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.Equal(3, Pd.PlayerInfo.tutorialStep);
 		Assert.Equal(lobby.GemsBefore + 50, Gems);
 		Assert.False(TutorialController.GetInstance().IsPlaying);
-		Assert.DoesNotContain("label_Dial", Run("show\n"));
+		string screen = Run("show\n");
+		Assert.DoesNotContain("journey begins.", screen);
+		Assert.DoesNotContain("to get you started.", screen);
 		int gems = Gems;
 
 		// A step already saved gives nothing again.
@@ -79,7 +82,7 @@ public class MissionTests : IClassFixture<MissionLobby>
 	}
 
 	[Fact]
-	public void TheMissionTabsSwitchTheListAndAMissionsRewardRaisesTheTeamLevel()
+	public void TheMissionTabsSwitchTheListAMissionsRewardRaisesTheTeamLevelAndAClearOpensTheNextAct()
 	{
 		// A GM's console completes missions 1 (daily) and 3 (quest); the server pushes them (2660)
 		// before the mission window was ever opened.
@@ -103,11 +106,6 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.True(MissionManager.GetInstance().Find_MissionInfo(1).is_reward);
 		Run("tap UI_ItemAcq_Etc.Click_Next()\n");
 
-		// Taken once: a second request is refused and changes nothing.
-		LobbyManager.GetInstance().GetProtocolHandler().Send_MissionReward(1);
-		Run("wait 1s\n");
-		Assert.Equal(gold + 1000, Gold);
-
 		// The quest's 30 team exp reach 50: team level 2, which opens the Metaforce. The team level-up
 		// notice follows the reward popup, listing what opened.
 		screen = Run("tap Window_Mission(Clone)/Tabs/Tab1\nwait 1s\ntap Mission_0/UI_MissionItemRenderer.OnNotifyEventRecieveReward()\nwait 1s\ntap UI_ItemAcq_Etc.Click_Next()\nwait 1s\nshow\n");
@@ -115,5 +113,41 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.Contains("label_TeamLv  \"Level Up 2\"", screen);
 		Assert.Contains("Text  \"" + Localization.Get("LEVELUP_MAX_METAFORCE") + "\"", screen);
 		Assert.True(LobbyManager.GetInstance().GetLobbyUIMgr().AbilityButton.MetaforceOpen.IsEnter());
+
+		// The unlock of a new act: stage 101 cleared by a GM's cheat, 102 (the chapter's last) played
+		// and cleared; back in the lobby the next stage is chapter 2's, and act 2's popup opens.
+		Run("tap TeamLevelUpNotification.Close()\ntap UI_Window_Mission.CloseWindow()\nwait 1s\n");
+		Run("touch 4\nconsole eCompleteStage 101\nwait 2s\n");
+		LobbyManager.GetInstance().GetLobbyUIMgr().SelectStage(102);
+		screen = Run("wait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
+		Assert.Contains("_StageInfoUI/Stage  \"The Chief's Camp\"", screen);
+		StageManager stage = GameController.GetInstance().gameStageMgr;
+		ClearRoom();
+		StageRoundTests.StepTo(GameObject.Find("Room 1").transform.Find("RoomRoot/RoomExit").position, 90);
+		Run("wait 1s\n");
+		ClearRoom();
+		Run("wait 8s\n");
+		Assert.Equal(StateID.eStateID_GameState_Normal_Ending, stage.CurRoundFSM.GetStateId());
+		GameController.GetInstance().GoToLobby(PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.Clear);
+
+		screen = Run("wait 12s\nshow\n");
+		Assert.Contains("[lobby]", screen);
+		Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Act 2 Opened!\"", screen);
+		Assert.Equal(2, Pd.OpenedChapterID);
+
+		// A mission's reward is taken once: a second request is refused (the client's server-error
+		// popup) and changes nothing.
+		gold = Gold;
+		LobbyManager.GetInstance().GetProtocolHandler().Send_MissionReward(1);
+		screen = Run("wait 1s\nshow\n");
+		Assert.Equal(gold, Gold);
+		Assert.Contains("NetUI_ErrorResult/Content  \"Server error (27).\"", screen);   // NR_RewardStateError
+	}
+
+	// The round's monsters fall (each through its own damage rule), then the hero walks on.
+	static void ClearRoom()
+	{
+		foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
+		Start.Program.RunFrames(10);
 	}
 }

@@ -397,6 +397,7 @@ for m in (1, 2, 3):
                   StageBossImg=1003, AutoClearGem=5, AddDropRate=100, AddDropID=1, ManualCompleteItemCount=1)
     stage(101, m, Room_1=1, Room_2=2, BossDrop_ID=1, **common)
     stage(102, m, Room_1=1, Room_2=3, BossDrop_ID=2, Chapter_Boss=True, **common)
+    stage(201, m, Room_1=1, Room_2=2, BossDrop_ID=1, **common)   # chapter 2's first stage (opens on 102's clear)
 stage(10000, 1, CheckAct=0, DungeonType='GDE_DungeonType_Tutorial', Level_Index=100, Room_1=1, CompleteCondition=600)
 stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=101, Room_1=1, Room_2=2, Battery=1,
       RewardDropID=2, BossDrop_ID=0, OccupyPointMax=100, CompleteGold=300, CompleteExp=80, CompleteTeamExp=40,
@@ -421,11 +422,13 @@ table('Stage', 'KeyID:i StageID:i CheckAct:i DungeonType:h Name:s ' +
       'OccupyCompleteItem_2:i OccupyCompleteItemCount_2:i OccupyCompleteItemType_3:h OccupyCompleteItem_3:i '
       'OccupyCompleteItemCount_3:i StageBossImg:i ModePoint:i FirstReward:i Enter_Level:i LoadingImg:s StartBuffGold_HP:i '
       'StartBuffGold_AutoSkill:i AutoClearGem:i AddDropRate:i AddDropID:i Chapter_Boss:b ManualCompleteItemCount:i', STAGE_ROWS)
+LOC.update({'STAGE_NAME_201': 'Misty Ford'})
 LOC.update({'STAGE_NAME_101': 'Goblin Outpost', 'STAGE_NAME_102': "The Chief's Camp", 'STAGE_NAME_10000': 'Prologue',
             'STAGE_NAME_10101': 'Golem Quarry'})
 
 table('StagePack', 'ID:i ' + ' '.join('Stage_%d:i' % n for n in range(1, 11)),
       [dict(ID=10 + m, Stage_1=1010 + m, Stage_2=1020 + m) for m in (1, 2, 3)] +
+      [dict(ID=20 + m, Stage_1=2010 + m) for m in (1, 2, 3)] +
       [dict(ID=1001, Stage_1=100001), dict(ID=1011, Stage_1=101011)])
 CHAPTER = 'ID:i StagePack_ID_Easy:i StagePack_ID_Normal:i StagePack_ID_Hard:i Name:s UI_Order:i LevelName:s SpawnIndex:s ' \
           'ChapterImg:s Enable_Type:h Enable_Time:t Enable_Duration:i Reward_text:s ChapterIcon:i ChapterType:h'
@@ -433,6 +436,9 @@ CHAPTERS = [
     dict(ID=1, StagePack_ID_Easy=11, StagePack_ID_Normal=12, StagePack_ID_Hard=13, Name='CHAPTER_NAME_1', UI_Order=1,
          LevelName='Chapter01', SpawnIndex='Chapter01', ChapterImg='Chapter01', Enable_Type='GDE_Everyday',
          Reward_text='CHAPTER_REWARD_1', ChapterIcon=1, ChapterType='GDE_ChapterType_None'),
+    dict(ID=2, StagePack_ID_Easy=21, StagePack_ID_Normal=22, StagePack_ID_Hard=23, Name='CHAPTER_NAME_2', UI_Order=2,
+         LevelName='Chapter01', SpawnIndex='Chapter01', ChapterImg='Chapter02', Enable_Type='GDE_Everyday',
+         Reward_text='CHAPTER_REWARD_1', ChapterIcon=2, ChapterType='GDE_ChapterType_None'),
     dict(ID=100, StagePack_ID_Easy=1001, Name='CHAPTER_NAME_100', UI_Order=0, LevelName='chapter_intro',
          SpawnIndex='Chapter_Intro', ChapterImg='Chapter_Intro', Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None'),
     dict(ID=101, StagePack_ID_Easy=1011, Name='CHAPTER_NAME_101', UI_Order=1, LevelName='Special01', SpawnIndex='Special01',
@@ -446,11 +452,12 @@ CHAPTERS += [dict(ID=300 + n, StagePack_ID_Easy=0, Name='CHAPTER_NAME_%d' % (300
                   ChapterImg=lv, Enable_Type='GDE_Everyday', ChapterType='GDE_ChapterType_None')
              for n, lv in ((1, 'TrainCenter_Guard'), (2, 'TrainCenter_Duel'))]
 table('Chapter', CHAPTER, CHAPTERS)
+LOC.update({'CHAPTER_NAME_2': 'Chapter 2 - The Misty Ford'})
 LOC.update({'CHAPTER_NAME_1': 'Chapter 1 - The Mist Border', 'CHAPTER_NAME_100': 'Prologue',
             'CHAPTER_NAME_101': 'Polishing Grounds', 'CHAPTER_REWARD_1': 'Gear and upgrade stones',
             'CHAPTER_REWARD_101': 'Polishing powder'})
 table('Act', 'ID:i ChapterID_1:i ChapterID_2:i DungeonType:h', [
-    dict(ID=1, ChapterID_1=1, DungeonType='GDE_DungeonType_Story'),
+    dict(ID=1, ChapterID_1=1, ChapterID_2=2, DungeonType='GDE_DungeonType_Story'),
     dict(ID=51, ChapterID_1=101, DungeonType='GDE_DungeonType_Special')])
 table('StartBuff', 'ID:i UnlimitedstNum:i UnlimitedstGold:i UnlimitedstText:s AutoChangeNum:i AutoChangeGold:i AutoChangeText:s '
       'IncattackNum:i IncattackGold:i IncattackText:s Gem:i',
