@@ -130,7 +130,7 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.Equal(StateID.eStateID_GameState_Normal_Ending, stage.CurRoundFSM.GetStateId());
 		GameController.GetInstance().GoToLobby(PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.Clear);
 
-		screen = Run("wait 12s\nshow\n");
+		screen = Run("wait 12s\nuntil Act 2 Opened!\nshow\n");
 		Assert.Contains("[lobby]", screen);
 		Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Act 2 Opened!\"", screen);
 		Assert.Equal(2, Pd.OpenedChapterID);
