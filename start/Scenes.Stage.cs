@@ -112,22 +112,6 @@ namespace Start
 				Set(w, "StageButtonList", buttons);
 				return root;
 			});
-			// The team level-up notice (after a stage's exp): a cell per news (battery, skills, opened
-			// contents), its close button.
-			StandIn.RegisterPrefab("Program/UI/Utility/TeamLvUpNotification", () =>
-			{
-				var root = new GameObject("TeamLvUpNotification", typeof(TeamLevelUpNotification));
-				var cells = new TeamLevelUp_Cell[4];
-				for (int i = 0; i < cells.Length; i++)
-				{
-					cells[i] = Add(root, "Cell_" + i, false, typeof(TeamLevelUp_Cell)).GetComponent<TeamLevelUp_Cell>();
-					cells[i].Icon = Add(root, "Cell_" + i + "/Icon", true, typeof(UISprite)).GetComponent<UISprite>();
-					cells[i].Text = Add(root, "Cell_" + i + "/Text", true, typeof(UILabel)).GetComponent<UILabel>();
-				}
-				Set(root.GetComponent<TeamLevelUpNotification>(), "cells", cells);
-				Button(root, "Btn_Close", "Close");
-				return root;
-			});
 		}
 
 		// A button (a collider) under 'parent' that calls the method of the script above it.

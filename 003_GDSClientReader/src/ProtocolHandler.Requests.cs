@@ -573,7 +573,9 @@ public partial class ProtocolHandler
 
     public void Process_UpdateMissionInfo(S2C_Update_Mission_Info data)
     {
-        if (data.mission_info_list == null || !MissionManager.IsValid()) return;
+        // The manager is made on first use (from the mission table): a player whose player info had no
+        // mission yet has none until the mission window opens, and a push must not be lost then.
+        if (data.mission_info_list == null) return;
         for (int i = 0; i < data.mission_info_list.Count; i++)
             MissionManager.GetInstance().Update_MissionInfo(data.mission_info_list[i]);
         RefreshLobby();
@@ -601,6 +603,7 @@ public partial class ProtocolHandler
                     mission.refresh_data = true;
             }
         }
+        int level = PlayerData.gPlayerData.PlayerInfo.AccountLv;
         PlayerData.gPlayerData.SetPlayerAccountExp(data.curr_team_exp);
         List<AcqInfo> acq = ApplyRewards(data.reward_info, data.create_item);
 
@@ -608,7 +611,12 @@ public partial class ProtocolHandler
         if (wnd != null && wnd.IsOpen())
             wnd.RefreshList();
         RefreshLobby();
-        ShowAcquisition("TITLE_MISSION_REWARD", acq);
+        // The mission's team exp may raise the team level: the level-locked contents open, and the
+        // team level-up notice follows the reward popup.
+        bool levelUp = PlayerData.gPlayerData.PlayerInfo.AccountLv > level;
+        if (levelUp && LobbyManager.IsValid())
+            LobbyManager.GetInstance().RefreshOpenContents();
+        ShowAcquisition("TITLE_MISSION_REWARD", acq, levelUp ? (EventDelegate.Callback)MonoSingleton<UI_Manager>.instance.Open_LevelUpInfomation : null);
     }
 
     public void Send_DailyLoginReward(int loginCount)
@@ -1107,8 +1115,29 @@ public partial class ProtocolHandler
         List<ItemInfo> drops = ApplyItems(data.RewardItems);
         GameController gc = GameController.GetInstance();
         gc.SetStage_DropReward(drops);
+        if (data.is_success)
+            RecordStageClear(PlayerData.gPlayerData.SelectedStageID, PlayerData.gPlayerData.SelectedStageMode);
         if (data.is_success && gc.gameStageMgr.CurStageState != StageManager.StageState.StageResult_Clear)
             gc.gameStageMgr.OnSucceed();
+    }
+
+    // The clear of the played stage in the player's records at once (the player info of the return
+    // comes after the lobby's start checks, which read the last clear: a new act's popup).
+    static void RecordStageClear(int stageId, GDE_StageMode mode)
+    {
+        PlayerData pd = PlayerData.gPlayerData;
+        if (pd == null || stageId <= 0) return;
+        byte bit = (byte)(mode == GDE_StageMode.GDE_StageMode_Hard ? 4 : mode == GDE_StageMode.GDE_StageMode_Normal ? 2 : 1);
+        StageClearInfo sc = pd.FindStageClearInfo(stageId);
+        if (sc == null)
+        {
+            sc = new StageClearInfo();
+            sc.StageID = stageId;
+            pd.StageClearInfo.Add(sc);
+        }
+        sc.StageClear |= bit;
+        if (stageId > pd.LastClearStageID)
+            pd.LastClearStageID = stageId;
     }
 
     static void GoToLobbyAfterError()

@@ -59,7 +59,7 @@ public sealed class Session : IDisposable
 		return screen.ToString();
 	}
 
-	/// <summary>A new user's first start, as the README's example: up to the lobby's main screen.</summary>
+	/// <summary>A new user's first start, as the README's example: up to the lobby's main screen and through its tutorial.</summary>
 	public const string FirstStart = @"
 wait 8s
 until UI_GuestLogin_AccountConnection.OnGuest_Click()
@@ -87,6 +87,14 @@ tap UI_Window_CreateCharacter.Btn_Choose()
 wait 5s
 until _labelName
 show
+until journey begins.""
+tap UI_DialogueBox.PressNextBtn()
+until pick a story stage.""
+tap UI_DialogueBox.PressNextBtn()
+until to get you started.""
+tap UI_DialogueBox.PressNextBtn()
+until UI_ItemAcq_Etc.Click_Next()
+tap UI_ItemAcq_Etc.Click_Next()
 ";
 
 	public void Dispose()
