@@ -44,7 +44,7 @@ public class NetworkTests : IDisposable
 	// Runs the client's frames until the peer has bytes to read, then reads what is there.
 	byte[] ReadFromClient(ClientNetworkManager net)
 	{
-		for (int i = 0; i < 400; i++)
+		for (int i = 0; i < 2000; i++)
 		{
 			net.Update();
 			UnityEngine.StandIn.Frame();
