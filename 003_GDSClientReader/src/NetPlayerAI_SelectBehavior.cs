@@ -16,6 +16,7 @@ public class NetPlayerAI_SelectBehavior : Common_AttackBase
 
     public override void SetData()
     {
+        _charData = null;   // chosen afresh on each entry, by who is ahead now
         NetPlayerAIData refData = GetAIData<NetPlayerAIData>();
         if( null != refData 
             && null != refData.data_SelectBehavior 
