@@ -2,7 +2,7 @@
 // raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
 // UI_Tab each (its "on" mark and name), which the windows select by path. The duel's result: the rank
 // arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
-// raid's results: their rank change mark (ObjDiff, a UISprite). The duel opponent's AI data
+// raid's results: their rank change mark (ObjDiff, a UISprite). The weekly reward list's rows. The duel opponent's AI data
 // (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
 // behaviours by class and by who is ahead in health, when hard pressed or its foe is down, and
 // its timings.
@@ -77,6 +77,22 @@ namespace Start
 			{
 				var root = new GameObject("NetPlayerAIDatabase", typeof(NetPlayerAIDatabase));
 				root.GetComponent<NetPlayerAIDatabase>().AiData = new[] { NetPlayerAI() };
+				return root;
+			});
+			// The weekly reward list: a row (its rank text, gems and challenge money) for each of the
+			// ChallengeReward table's three tiers.
+			StandIn.RegisterPrefab("Program/UI/Lobby/Challenge_WeeklyRewardPrefab", () =>
+			{
+				var root = new GameObject("Challenge_WeeklyRewardPrefab", typeof(UI_Window_ChallengeWeeklyReward));
+				var rows = new RewardInfo[3];
+				for (int i = 0; i < rows.Length; i++)
+				{
+					string row = "MainWidget/Reward" + (i + 1) + "/";
+					rows[i] = new RewardInfo { Desc = Add(root, row + "Desc", true, typeof(UILabel)).GetComponent<UILabel>(),
+						Num = Add(root, row + "Num", true, typeof(UILabel)).GetComponent<UILabel>(),
+						ChallengeMoney = Add(root, row + "ChallengeMoney", true, typeof(UILabel)).GetComponent<UILabel>() };
+				}
+				root.GetComponent<UI_Window_ChallengeWeeklyReward>().AllInfos = rows;
 				return root;
 			});
 			StandIn.RegisterPrefab("Program/UI/Combat/IfCResult", () =>

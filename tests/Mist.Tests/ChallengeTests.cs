@@ -181,6 +181,48 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	}
 
 	[Fact]
+	public void TheWeeklyRewardsShowAndTheDuelAndInfiniteChallengeResetsBuyTheTriesBack()
+	{
+		Session session = lobby.Session;
+		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
+		int gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+
+		// The duel's tries used up: its window shows the reset in place of the entry.
+		pi.Challenge_PVP_Count = GameDB.GetInstance().DuelDailyEnterMaxCount;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+		Assert.DoesNotContain("Challenge_PVPPrefab(Clone)/label_EnterCount", screen);
+
+		// Its weekly rewards (the ChallengeReward row of the duel): gems and challenge money by rank tier.
+		screen = session.Run("tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
+		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/Num  \"100\"", screen);
+		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/ChallengeMoney  \"300\"", screen);
+		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward3/Num  \"20\"", screen);
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
+
+		// The duel's reset (3619), confirmed: the count back to 0 (no gems taken: the server had no entry used).
+		screen = session.Run("tap UI_Window_ChallengePVPMain.TryResetCount()\nwait 1s\nshow\n");
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", GameDB.GetInstance().FindConstance("DuelEnterMaxCountResetGem")), screen);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Equal(0, pi.Challenge_PVP_Count);
+		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
+
+		// The infinite challenge: the same, its own row and price.
+		pi.Challenge_TimeAttack_Count = GameDB.GetInstance().TimeAttackDailyEnterMaxCount;
+		session.Run("tap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\n");
+		screen = session.Run("tap UI_Window_ChallengeIfCMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
+		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward2/ChallengeMoney  \"200\"", screen);
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
+		screen = session.Run("tap UI_Window_ChallengeIfCMain.TryResetCount()\nwait 1s\nshow\n");
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", GameDB.GetInstance().FindConstance("TimeAttackEnterMaxCountResetGem")), screen);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Equal(0, pi.Challenge_TimeAttack_Count);
+		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
+		Assert.Equal(gems, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+	}
+
+	[Fact]
 	public void InfiniteChallengeFromTheHubRunsWaveAfterWaveToItsTimeLimitAndResult()
 	{
 		Session session = lobby.Session;
