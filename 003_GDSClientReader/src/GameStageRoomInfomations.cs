@@ -30,6 +30,16 @@ public class GameStageRoomInfomations
 	}
 	
 	/// <summary>
+	/// Orders the stage's rooms again and again until there are as many as rounds (the infinite
+	/// challenge's 25 waves go round its five rooms); a stage with its rooms for each round is left as it is.
+	/// </summary>
+	public void RepeatRoomOrders(int rounds)
+	{
+		for (int i = 0; StageRoomOrders.Count > 0 && StageRoomOrders.Count < rounds; i++)
+			StageRoomOrders.Add(StageRoomOrders[i]);
+	}
+
+	/// <summary>
 	/// -1 for rounds outside the ordered list.
 	/// </summary>
 	public int GetRoomNoByRound(int Round)

@@ -216,6 +216,7 @@ public class StageManager
             RoundMax = 25;
         else
             RoundMax = gameStageRoomInfomations.GetMaxRound();
+        gameStageRoomInfomations.RepeatRoomOrders(RoundMax + 1);
         if (RoundMax < 0)
         {
             return;

@@ -186,11 +186,16 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Session session = lobby.Session;
 		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
 		int gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+		int duelPrice = GameDB.GetInstance().FindConstance("DuelEnterMaxCountResetGem"), ifcPrice = GameDB.GetInstance().FindConstance("TimeAttackEnterMaxCountResetGem");
+		// A reset costs its gems only when the server had an entry used (the other tests' runs).
+		int cost = (pi.Challenge_PVP_Count > 0 ? duelPrice : 0) + (pi.Challenge_TimeAttack_Count > 0 ? ifcPrice : 0);
 
 		// The duel's tries used up: its window shows the reset in place of the entry.
 		pi.Challenge_PVP_Count = GameDB.GetInstance().DuelDailyEnterMaxCount;
 		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
-		Assert.DoesNotContain("Challenge_PVPPrefab(Clone)/label_EnterCount", screen);
+		var duel = UnityEngine.Object.FindObjectsOfType<UI_Window_ChallengePVPMain>()[0];
+		Assert.True(duel.go_BtnResetCount.activeSelf);
+		Assert.False(duel.go_BtnEnter.activeSelf);
 
 		// Its weekly rewards (the ChallengeReward row of the duel): gems and challenge money by rank tier.
 		screen = session.Run("tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
@@ -199,9 +204,9 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward3/Num  \"20\"", screen);
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
 
-		// The duel's reset (3619), confirmed: the count back to 0 (no gems taken: the server had no entry used).
+		// The duel's reset (3619), confirmed: the count back to 0.
 		screen = session.Run("tap UI_Window_ChallengePVPMain.TryResetCount()\nwait 1s\nshow\n");
-		Assert.Contains(string.Format("Reset your entries for {0} gems?", GameDB.GetInstance().FindConstance("DuelEnterMaxCountResetGem")), screen);
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", duelPrice), screen);
 		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 		Assert.Equal(0, pi.Challenge_PVP_Count);
 		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
@@ -214,11 +219,11 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward2/ChallengeMoney  \"200\"", screen);
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
 		screen = session.Run("tap UI_Window_ChallengeIfCMain.TryResetCount()\nwait 1s\nshow\n");
-		Assert.Contains(string.Format("Reset your entries for {0} gems?", GameDB.GetInstance().FindConstance("TimeAttackEnterMaxCountResetGem")), screen);
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", ifcPrice), screen);
 		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 		Assert.Equal(0, pi.Challenge_TimeAttack_Count);
 		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-		Assert.Equal(gems, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		Assert.Equal(gems - cost, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
 	}
 
@@ -233,11 +238,12 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count);
 
 		// Wave after wave: each wave's monsters fall, the machine pauses (NextWave) and the next
-		// round's room brings the next wave, a larger one from the third on.
+		// round's room brings the next wave, a larger one from the third on; past the stage's five
+		// rooms (its 25 rounds) the first room brings the sixth.
 		var seen = new List<string>();
 		var waves = new List<int>();
 		Follow(seen, 40, "eStateID_GameState_InfiniteChallenge_Running");
-		for (int w = 0; w < 3; w++)
+		for (int w = 0; w < 6; w++)
 		{
 			waves.Add(StageRoundTests.LiveMonsters().Count);
 			foreach (MonsterAI mob in StageRoundTests.LiveMonsters()) StageRoundTests.Kill(mob);
@@ -246,10 +252,10 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 			Assert.Contains("eStateID_GameState_InfiniteChallenge_NextWave", seen);
 			Assert.Contains("eStateID_GameState_InfiniteChallenge_Running", seen);
 		}
-		Assert.Equal(new[] { 3, 3, 4 }, waves);
-		Assert.Equal(3, GameController.GetInstance().gameStageMgr.RoundIdx);
+		Assert.Equal(new[] { 3, 3, 4, 4, 4, 3 }, waves);
+		Assert.Equal(6, GameController.GetInstance().gameStageMgr.RoundIdx);
 
-		// The fourth wave outlasts the time limit (the stage's CompleteCondition): the run ends,
+		// The seventh wave outlasts the time limit (the stage's CompleteCondition): the run ends,
 		// its score is sent (3612) and the reply leads to the result window.
 		Follow(seen, 320, "eStateID_GameState_InfiniteChallenge_Succeed", fast: true);
 		Follow(seen, 20, "eStateID_GameState_InfiniteChallenge_Ending");
@@ -258,9 +264,9 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotNull(net.ifc_end_info);
 		Assert.Equal(0, net.ifc_end_info.rank);   // the only score this week
 		screen = session.Run("wait 4s\nshow\n");
-		Assert.Equal(4, net.currWave);
+		Assert.Equal(7, net.currWave);
 		Assert.Contains("IfCResult(Clone)/Rank  \"1\"", screen);
-		Assert.Contains("IfCResult(Clone)/Wave  \"4\"", screen);
+		Assert.Contains("IfCResult(Clone)/Wave  \"7\"", screen);
 		Assert.Contains("IfCResult(Clone)/Gold  \"200\"", screen);   // the stage's CompleteGold
 
 		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
