@@ -10,7 +10,8 @@ public sealed class ChallengeLobby : IDisposable
 
 	public ChallengeLobby()
 	{
-		// The server raises the new account before its player info.
+		// The server raises the new account before its player info; the account is a GM (the cheat test).
+		Session.Server.SetGm("P-duel", true);
 		Session.Start(string.Format(Session.FirstStart, Name).Replace("tap UI_Window_CreateCharacter.Btn_Choose()",
 			"server level P-duel 10\ntap UI_Window_CreateCharacter.Btn_Choose()"));
 	}
@@ -222,6 +223,48 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains("IfCResult(Clone)/Gold  \"200\"", screen);   // the stage's CompleteGold
 
 		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
+		Assert.StartsWith("[lobby]", screen);
+	}
+
+	[Fact]
+	public void AGmsStageCheatsRunInAnInfiniteChallenge()
+	{
+		Session session = lobby.Session;
+		session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\ntap UI_Window_ChallengeIfCMain.GoReady()\nwait 2s\n");
+		var seen = new List<string>();
+		Follow(seen, 40, "eStateID_GameState_InfiniteChallenge_Running");
+		StageManager stage = GameController.GetInstance().gameStageMgr;
+		Assert.Equal(0, stage.RoundIdx);
+		Assert.NotEmpty(StageRoundTests.LiveMonsters());
+
+		// CheatChallenge.GotoWave: the wave's monsters die at once and, a second later, the wave is
+		// set running again with its triggers re-armed. This stage's waves are its rounds (its rooms
+		// have no area triggers), so the cleared wave leads on to the next round's.
+		string screen = session.Run("touch 4\nconsole GotoWave 3\nwait 1\n");
+		Assert.DoesNotContain("console: not run", screen);
+		Assert.Empty(StageRoundTests.LiveMonsters());
+		for (int s = 0; s < 10 && (stage.RoundIdx == 0 || FsmState() != "eStateID_GameState_InfiniteChallenge_Running"); s++) session.Run("wait 1s\n");
+		Assert.Equal(1, stage.RoundIdx);
+		Assert.Equal("eStateID_GameState_InfiniteChallenge_Running", FsmState());
+		Assert.NotEmpty(StageRoundTests.LiveMonsters());
+
+		// CheatAutoCombat: the hero's own AI takes over, and the same line gives it back.
+		session.Run("console AutoCombat\nwait 1\n");
+		Assert.True(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+		session.Run("console AutoCombat\nwait 1\n");
+		Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+
+		// CheatPlayerAbility.PlayerUp: its hp and attack powers are added to the hero's live status.
+		Status_Base hero = Fighter(PlayerUnitID.Avatar).GetStatus();
+		float hp = hero.HP_Max, ap = hero.AP_Min;
+		session.Run("console PlayerUp 9999 5000 0\nwait 1\n");
+		Assert.Equal(hp + 9999, hero.HP_Max);
+		Assert.Equal(ap + 5000, hero.AP_Min);
+
+		// The run goes on to its time limit and its result, back to the lobby.
+		Follow(seen, 320, "eStateID_GameState_InfiniteChallenge_Succeed", fast: true);
+		Follow(seen, 20, "eStateID_GameState_InfiniteChallenge_Ending");
+		screen = session.Run("wait 4s\ntap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);
 	}
 }
