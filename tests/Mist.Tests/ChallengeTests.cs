@@ -260,6 +260,9 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		session.Run("console PlayerUp 9999 5000 0\nwait 1\n");
 		Assert.Equal(hp + 9999, hero.HP_Max);
 		Assert.Equal(ap + 5000, hero.AP_Min);
+		// Left on, the powers changed this class's later duel (its opponent no longer closed in): they come off the same way.
+		session.Run("console PlayerUp -9999 -5000 0\nwait 1\n");
+		Assert.Equal(hp, hero.HP_Max);
 
 		// The run goes on to its time limit and its result, back to the lobby.
 		Follow(seen, 320, "eStateID_GameState_InfiniteChallenge_Succeed", fast: true);
