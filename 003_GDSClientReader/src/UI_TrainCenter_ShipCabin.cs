@@ -126,6 +126,7 @@ public class UI_TrainCenter_ShipCabin : MonoBehaviour
 		{
 			PlayerData.gPlayerData.TrainCenter_ShipType = (int)_CabinInfo.shipType;		// 배 종류
 			PlayerData.gPlayerData.TrainCenter_CabinID	= _CabinInfo.cabinID;			// 호실
+			PlayerData.gPlayerData.NetPlayerName		= _CabinInfo.occupantName;		// the details show it (UI_OtherStatusPlayerStat_Name_Lv)
 			LobbyManager.GetInstance().GetProtocolHandler().Send_TrainCenter_GetOccupantInfo( _CabinInfo.occupantId );
 		}
 	}

@@ -6,30 +6,32 @@ using Xunit;
 
 /// <summary>
 /// The Train Center's fight against a cabin's occupant (another player, Peer) from the lobby: the
-/// occupant's info, the plunder tab, the duel under TrainCenter_PvPFSM, and the plunder.
+/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder and the seizure.
 /// </summary>
 public class TrainCenterDuelTests
 {
-	// The occupant takes cabin 1 of the Platinum ship (type 1) as its client would: the fight, its end, the occupation.
-	static void Occupy(Peer p)
+	// The occupant takes a cabin of the Platinum ship (type 1) as its client would: the fight, its end, the occupation.
+	static void Occupy(Peer p, int cabin)
 	{
-		S2C_RequestDuel duel = p.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 1 }, (int)S2C_Protocol.S2C_RequestDuel);
+		S2C_RequestDuel duel = p.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = cabin }, (int)S2C_Protocol.S2C_RequestDuel);
 		Assert.Equal(DiscoveryShipResult.DSR_DuelAI, duel.res);
 		int crc = (int)new UUID(duel.certKey).CRC();
 		Assert.Equal(DiscoveryShipResult.DSR_OK, p.Ask<S2C_EndDuel>((int)C2S_Protocol.C2S_EndDuel,
-			new C2S_EndDuel { shipType = 1, cabinID = 1, winner_id = p.Id, certCRC = crc }, (int)S2C_Protocol.S2C_EndDuel).res);
+			new C2S_EndDuel { shipType = 1, cabinID = cabin, winner_id = p.Id, certCRC = crc }, (int)S2C_Protocol.S2C_EndDuel).res);
 		Assert.Equal(DiscoveryShipResult.DSR_OK, p.Ask<S2C_OccupyShipCabin>((int)C2S_Protocol.C2S_OccupyShipCabin,
-			new C2S_OccupyShipCabin { shipType = 1, cabinID = 1, certCRC = crc }, (int)S2C_Protocol.S2C_OccupyShipCabin).res);
+			new C2S_OccupyShipCabin { shipType = 1, cabinID = cabin, certCRC = crc }, (int)S2C_Protocol.S2C_OccupyShipCabin).res);
 	}
 
 	[Fact]
-	public void APlunderDuelWonAgainstTheOccupantTakesTheGoldAndNamesThePlundererInTheBlacklist()
+	public void DuelsWonAgainstOccupantsPlunderOneCabinAndSeizeAnother()
 	{
 		using (Session session = new Session("P-raid"))
 		using (Peer bob = new Peer(session.Server, "P-raid-bob", "Bobby16"))
+		using (Peer carol = new Peer(session.Server, "P-raid-carol", "Carol16"))
 		{
 			session.Start(string.Format(Session.FirstStart, "Raider1"));
-			Occupy(bob);
+			Occupy(bob, 1);
+			Occupy(carol, 2);
 			Stopwatch held = Stopwatch.StartNew();
 			string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
 			Assert.Contains("Rooms/Room_0/name  \"Bobby16\"", screen);
@@ -39,6 +41,7 @@ public class TrainCenterDuelTests
 			screen = session.Run("tap Rooms/Room_0/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\nshow\n");
 			Assert.Contains("RoomDetailInfo/Tabs/Plunder  [button]", screen);
 			Assert.Equal(bob.Id, PlayerData.gPlayerData.NetPlayerInfo.player_id);
+			Assert.Equal("Bobby16", PlayerData.gPlayerData.NetPlayerName);
 
 			// Once the occupation's protection (PlunderSafeTime, 60 s) is over: the plunder tab, the fight
 			// (C2S_RequestDuel → DSR_DuelPlayer) and the duel stage with the occupant as the net player.
@@ -62,6 +65,20 @@ public class TrainCenterDuelTests
 			// Back in the lobby: the table's PlunderGold (1000) added to the first 1000.
 			screen = session.Run("tap UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nuntil [lobby]\nwait 2s\nshow\n");
 			Assert.Contains("_LabelGold  \"2000\"", screen);
+
+			// The seize tab (the details' first) on Carol's cabin, unprotected by now: the duel won, the
+			// seize sent (C2S_SeizeShipCabin), and the ship's list names the player in her cabin.
+			screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\n" +
+				"tap Rooms/Room_1/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Seize\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\nshow\n");
+			Assert.Equal(PlayerData.ETrainCenter_FightType.eTrainCenter_Seize, PlayerData.gPlayerData.TrainCenter_FightType);
+			Assert.Equal(carol.Id, PlayerData.gPlayerData.NetPlayerInfo.player_id);
+			stage = GameController.GetInstance().gameStageMgr;
+			net = PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Player1);
+			net.GetActivePlayer().GetPlayerStatus_UseOnlyPlayerState().TakeDamage(1e7f, 1, 1, 1f, BeatableType.Beatable_Player);
+			session.Run("until UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\ntap UI_Window_TrainCenter_Result.Event_GotoLobby()\nwait 2s\nuntil [lobby]\nwait 2s\n");
+			Assert.Equal(StageManager.StageState.StageResult_Clear, stage.CurStageState);
+			screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+			Assert.Contains("Rooms/Room_1/name  \"Raider1\"", screen);
 		}
 	}
 }
