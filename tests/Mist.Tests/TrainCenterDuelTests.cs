@@ -6,7 +6,7 @@ using Xunit;
 
 /// <summary>
 /// The Train Center's fight against a cabin's occupant (another player, Peer) from the lobby: the
-/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder and the seizure.
+/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder, the seizure and a lost duel.
 /// </summary>
 public class TrainCenterDuelTests
 {
@@ -23,15 +23,17 @@ public class TrainCenterDuelTests
 	}
 
 	[Fact]
-	public void DuelsWonAgainstOccupantsPlunderOneCabinAndSeizeAnother()
+	public void DuelsWonAgainstOccupantsPlunderOrSeizeTheirCabinsAndALostDuelLeavesTheCabin()
 	{
 		using (Session session = new Session("P-raid"))
 		using (Peer bob = new Peer(session.Server, "P-raid-bob", "Bobby16"))
 		using (Peer carol = new Peer(session.Server, "P-raid-carol", "Carol16"))
+		using (Peer dave = new Peer(session.Server, "P-raid-dave", "Dave16"))
 		{
 			session.Start(string.Format(Session.FirstStart, "Raider1"));
 			Occupy(bob, 1);
 			Occupy(carol, 2);
+			Occupy(dave, 3);
 			Stopwatch held = Stopwatch.StartNew();
 			string screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
 			Assert.Contains("Rooms/Room_0/name  \"Bobby16\"", screen);
@@ -79,6 +81,19 @@ public class TrainCenterDuelTests
 			Assert.Equal(StageManager.StageState.StageResult_Clear, stage.CurStageState);
 			screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
 			Assert.Contains("Rooms/Room_1/name  \"Raider1\"", screen);
+
+			// A duel lost on Dave's cabin: the player falls, the Failed state reports the loss (C2S_EndDuel
+			// naming the occupant the winner) and the fight is over: Dave still holds the cabin, and
+			// another player may fight for it.
+			session.Run("tap Rooms/Room_2/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\n");
+			stage = GameController.GetInstance().gameStageMgr;
+			PlayerUnit me = PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar);
+			me.GetActivePlayer().GetPlayerStatus_UseOnlyPlayerState().TakeDamage(1e7f, 1, 1, 1f, BeatableType.Beatable_NetPlayer);
+			session.Run("wait 8s\n");
+			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
+			S2C_RequestDuel next = carol.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 3 }, (int)S2C_Protocol.S2C_RequestDuel);
+			Assert.Equal(DiscoveryShipResult.DSR_DuelPlayer, next.res);
+			Assert.Equal(dave.Id, next.occupant.player_id);
 		}
 	}
 }
