@@ -77,9 +77,10 @@ public class TrainCenterTests
 				Assert.Contains("Rooms/TrainTicket  \"0\"", screen);
 				Assert.Contains("TextTitle  \"탐사선 승차권이 부족합니다.\"", screen);
 				Assert.Contains("TextGem  \"50\"", screen);
+				int gems = int.Parse(System.Text.RegularExpressions.Regex.Match(screen, "_LabelTear  \"(\\d+)\"").Groups[1].Value);
 				screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 				Assert.Contains("Rooms/TrainTicket  \"5\"", screen);
-				Assert.Contains("_LabelTear  \"50\"", screen);
+				Assert.Contains("_LabelTear  \"" + (gems - 50) + "\"", screen);
 
 				// Leaving the ship, then the Train Center.
 				session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
