@@ -51,6 +51,20 @@ namespace Start
 				Set(w, "objSoldButton", Add(root, "SoldButton", false));
 				return root;
 			});
+			// The in-combat shop (the gems' tab only): its grid of item cells and its confirm popup, which
+			// belongs to no lobby shop.
+			StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () => new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell)));
+			StandIn.LeaveUnset(typeof(UI_Window_Shop_PopUp), "ShopMain");
+			StandIn.RegisterPrefab("Program/UI/Combat/Window_InGameShopPrefab", () =>
+			{
+				var root = new GameObject("Window_InGameShopPrefab", typeof(UI_Window_InGameShop));
+				var w = root.GetComponent<UI_Window_InGameShop>();
+				w.Tabs = new UI_Window_Shop_Tab[0];
+				w.ShopParentGrid = new[] { Add(root, "ScrollView/Grid", true, typeof(UIGrid)) };
+				w.ShopSlotPrefab = Resources.Load<GameObject>("Program/UI/Lobby/Shop_Cell");
+				w.PopUp = Add(root, "PopUp", false, typeof(UI_Window_Shop_PopUp)).GetComponent<UI_Window_Shop_PopUp>();
+				return root;
+			});
 		}
 
 		// The shop's costume tab: a cell per hero class, which takes the player to the bag's costume shop.

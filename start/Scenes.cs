@@ -453,7 +453,8 @@ namespace Start
 					tabs.Add(tab);
 				}
 				w.Tabs = tabs.ToArray();
-				StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () => new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell)));
+				w.PopUp = Add(root, "PopUp", false, typeof(UI_Window_Shop_PopUp)).GetComponent<UI_Window_Shop_PopUp>();
+				w.PopUp.ShopMain = w;
 				w.pref_ShopSlot = Resources.Load<GameObject>("Program/UI/Lobby/Shop_Cell");
 				ShopPrefabs.CostumeTab(root, w);
 			},
@@ -557,7 +558,6 @@ namespace Start
 			("Program/UI/Combat/StageResult_Reward", typeof(CheckStageResult_Reward)),
 			("Program/UI/Combat/StageResult_RewardSpecial", typeof(UI_StageResult_SpecialReward)),
 			("Program/UI/Combat/TrainCenter_Result", typeof(UI_Window_TrainCenter_Result)),
-			("Program/UI/Combat/Window_InGameShopPrefab", typeof(UI_Window_InGameShop)),
 			("Program/gameJoystick", typeof(EasyJoystick)),
 			// The stage's damage-text and gold pools (a pool registers under its name less "Pool_").
 			("Program/Pooling/Pool_TextBubble", typeof(PathologicalGames.SpawnPool)),
