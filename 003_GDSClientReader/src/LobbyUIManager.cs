@@ -563,6 +563,7 @@ public class LobbyUIManager : MonoBehaviour
                         }
 					}
 					CheckHotTimeEvent();
+					if (MonthGamUI != null) MonthGamUI.Init();   // the monthly gem mark, shown while the package runs
 				}					
 			}
 		}

@@ -209,11 +209,22 @@ public class ShopTests : IClassFixture<ShopSession>
 			NetmarbleS.IAP.IAP.getRemainTransactions((r, purchases) => remaining = purchases.Count);
 			session.Run("wait 2\ntap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
 			Assert.Equal(0, remaining);
+
+			// A start on the next day: the login's daily gems of the running package (currency_per_month)
+			// show in their popup, then the lobby shows the package's mark with its days left.
+			session.Run("server day 1\n");
+			gems = Gems;
+			screen = session.Start("wait 8s\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nuntil _labelName\nshow\n");
+			Assert.Contains("Window_PopUpPrefab/TextContent  \"" + string.Format(Localization.Get("DESC_PACKAGE_MONTHGEM"), Gems - gems) + "\"", screen);
+			Assert.True(Gems > gems);
+			screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+			Assert.Contains("MonthGamUI/label_RemainDay  \"D-29\"", screen);
 		}
 		finally
 		{
 			NetmarbleS.IAP.IAP.StandInPaid = false;
 			NetmarbleS.IAP.IAP.StandInSkus.Clear();
+			session.Run("server day 0\n");
 		}
 	}
 }
