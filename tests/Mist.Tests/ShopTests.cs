@@ -14,8 +14,13 @@ public sealed class ShopSession : IDisposable
 	public ShopSession()
 	{
 		Session.Server.SetGm(Pid, true);
-		Lobby = Session.Start(string.Format(Session.FirstStart, "Shopper1"));
+		Session.Start(string.Format(Session.FirstStart, "Shopper1"));
+		// A returning player's start: the lobby's entry checks run with the tutorial done, and load the
+		// package shop (which then watches the windows that offer its packages when they close).
+		Lobby = Session.Start(Again);
 	}
+
+	public const string Again = "wait 8s\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nuntil _labelName\nshow\n";
 
 	public void Dispose()
 	{
@@ -214,7 +219,7 @@ public class ShopTests : IClassFixture<ShopSession>
 			// show in their popup, then the lobby shows the package's mark with its days left.
 			session.Run("server day 1\n");
 			gems = Gems;
-			screen = session.Start("wait 8s\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 10s\nuntil _labelName\nshow\n");
+			screen = session.Start(ShopSession.Again);
 			Assert.Contains("Window_PopUpPrefab/TextContent  \"" + string.Format(Localization.Get("DESC_PACKAGE_MONTHGEM"), Gems - gems) + "\"", screen);
 			Assert.True(Gems > gems);
 			screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
