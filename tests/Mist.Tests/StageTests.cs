@@ -31,6 +31,7 @@ public class StageTests
 		{
 			string screen = session.Start(string.Format(Session.FirstStart, "Stager1"));
 			Assert.Contains("_LabelBattery  \"30/30\"", screen);
+			int gems0 = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
 
 			// The world map opens on the story's first chapter, its stages placed; stage 1-1 (101), Easy,
 			// is picked, and from its window the first play asks auto or manual, and auto enters (the
@@ -59,7 +60,9 @@ public class StageTests
 			screen = session.Run("tap StageResult_Reward(Clone)/Reward/OKBtn\nwait 2s\nshow\n");
 			Assert.Contains("Gacha(Clone)/Box_1", screen);
 			StageRewardData pick = PlayerData.gPlayerData.Get_GotchaReward(0);
-			screen = session.Run("tap Box_2/ColBox\nwait 3s\nshow\n");
+			// The cards take a pick only once laid out (their colliders on): a tap before that hits nothing.
+			screen = session.Run("until Box_2/ColBox\ntap Box_2/ColBox\nwait 3s\nshow\n");
+			Assert.DoesNotContain("nothing to tap", screen);
 			Assert.Contains("btnObject/Btn_Continue  [button]", screen);
 			// Then the way on, and back to the lobby (C2S_ReturnToLobby, the player's info), with the
 			// new progress and currencies.
@@ -69,9 +72,11 @@ public class StageTests
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("_LabelBattery  \"25/30\"", screen);   // the stage's 5
 			// The stage's CompleteGold 500, and the picked card's gold if it was gold.
-			int gold = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold);
+			int gold = 1500 + (pick.Type == StageRewardType.Gold ? pick.Value : 0);
+			Assert.Equal(gold, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold));
 			Assert.Contains("_LabelGold  \"" + gold + "\"", screen);
-			Assert.True(gold == 1500 || pick.Type == StageRewardType.Gold && gold == 1500 + pick.Value, "gold " + gold + ", pick " + pick.Type + " " + pick.Value);
+			int gems = gems0 + (pick.Type == StageRewardType.Tear ? pick.Value : 0);
+			Assert.Equal(gems, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(101, GDE_StageMode.GDE_StageMode_Easy));
 
 			// Auto-sweep of the cleared stage: the start buff chosen, the entry sends C2S_AutoSweepGame,
@@ -80,13 +85,13 @@ public class StageTests
 			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nshow\n");
 			Assert.Contains("Window_AutoSweepPrefab(Clone)/UI_Window_AutoSweep.OnOk()", screen);
 			Assert.Contains("_LabelBattery  \"20/30\"", screen);
-			Assert.Contains("_LabelTear  \"95\"", screen);                      // AutoClearGem 5
+			Assert.Contains("_LabelTear  \"" + (gems - 5) + "\"", screen);      // AutoClearGem 5
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
 			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
 			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
-			// the hero falls (its own damage rule), and the failure screen offers the revive, free while
-			// the player is in the tutorial's first steps (no C2S_ContinueGame then): the hero stands
-			// again in place, and the round runs on.
+			// the hero falls (its own damage rule), and the failure screen offers the revive for the
+			// RevivalGem 10 (the lobby tutorial is past TutorialFreeGemStep), C2S_ContinueGame: the hero
+			// stands again in place, and the round runs on.
 			session.Run("tap UI_Window_AutoSweep.OnOk()\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nuntil _StageInfoUI/Stage\n");
 			stage = GameController.GetInstance().gameStageMgr;
 			Player hero = PlayerController.GetInstance().GetActivePlayer();
@@ -94,14 +99,23 @@ public class StageTests
 			screen = session.Run("wait 3s\nuntil StageResult_Failed/\nshow\n");
 			Assert.False(hero.IsAlive());
 			Assert.Equal(StageManager.StageState.StageResult_Failed, stage.CurStageState);
-			Assert.Contains("TipText  \"Free revive\"", screen);
+			Assert.DoesNotContain("TipText  \"Free revive\"", screen);
 			// The failure screen is the one with the stage's items when enough monsters fell, else the plain one.
 			string failed = screen.Contains("UI_Combat_ShowFailedResultItem.Recovery()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
 			session.Run("tap " + failed + ".Recovery()\nwait 3s\n");
 			Assert.True(hero.IsAlive());
 			Assert.NotEqual(StageManager.StageState.StageResult_Failed, stage.CurStageState);   // fighting (or cleared) again
 			Assert.Equal(StateID.eStateID_GameState_Normal_Running, stage.CurRoundFSM.GetStateId());
-			Assert.Equal(95, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));   // the revive was free
+			Assert.Equal(gems - 5 - 10, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+
+			// The hero falls again, and the player leaves for the world map (C2S_EndGame lost, then the
+			// return): the lobby shows the failure guide of the story's stages (FailContents 101-199).
+			((PlayerStatus)hero.GetStatus()).TakeDamage(1e6f, 1, 1, 1f, BeatableType.Beatable_Monster);
+			screen = session.Run("wait 3s\nuntil StageResult_Failed/\nshow\n");
+			failed = screen.Contains("UI_Combat_ShowFailedResultItem.GotoWorldMap()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
+			screen = session.Run("tap " + failed + ".GotoWorldMap()\nwait 12s\nuntil _LabelGold\nshow\n");
+			Assert.Contains("[lobby]", screen);
+			Assert.Contains("Window_FailContents(Clone)/_labelDesc  \"Equip better gear from your inventory.\"", screen);
 		}
 	}
 }
