@@ -252,6 +252,7 @@ namespace Start
 				Add(root, "_StartPVP/@StartCount_txt", true, typeof(UILabel));
 				Set(hud, "_StartWave", Add(root, "_StartWave", false, typeof(Animation)).GetComponent<Animation>());
 				Add(root, "_StartWave/@Text_wave", true, typeof(UILabel));
+				PlayerChangePrefabs.Build(root);   // the party swap buttons
 				return root;
 			});
 			// The heroes' info window of the loading screen: the two tab buttons with their labels, the

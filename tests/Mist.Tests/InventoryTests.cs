@@ -371,5 +371,37 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Contains("Passives/Slot_6/Lv", screen);
 		Assert.Contains("Passives/Detail/Name  \"" + Localization.Get(GameDB.GetInstance().FindLevelUpSkillEffect_UserPassive(GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack, 1).Title) + "\"", screen);
 	}
-}
 
+	[Fact]
+	public void InAStageTheSwapButtonMakesAnotherHeroTheActiveOne()
+	{
+		// The other heroes (the GM cheat), then stage 1-1 played by hand: a swap button for each hero
+		// but the active one.
+		lobby.Session.Run("console eGetAllHero\nwait 3s\n");
+		Assert.Equal(3, Pd.CharacterSlot.Count);
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_WindowStageDescription.CheckClearStage()\n"
+			+ "tap UI_RewardAuto_Popup.SelectManualPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nuntil PlayerChange/Change_\nshow\n");
+		PlayerController pc = PlayerController.GetInstance();
+		Assert.Equal(3, pc.GetPlayerCount());
+		int first = pc.GetActivePlayerSlotNo(), next = (first + 1) % 3;
+		GDE_ClassType left = pc.GetActivePlayerClassType(), picked = pc.GetPlayer(next).GetPlayerClassType();
+		Assert.DoesNotContain("PlayerChange/Change_" + first + "  [button]", screen);
+		Assert.Contains("PlayerChange/Change_" + next + "  [button]", screen);
+
+		// The tap swaps: the picked hero fights in the one who left's place, whose button takes the
+		// slot with its swap cooldown counting down; tapping it back during the cooldown does nothing.
+		screen = lobby.Session.Run("tap PlayerChange/Change_" + next + "\nwait 1s\nshow\n");
+		Assert.Equal(picked, pc.GetActivePlayerClassType());
+		Assert.Equal(next, pc.GetActivePlayerSlotNo());
+		Assert.DoesNotContain("PlayerChange/Change_" + next + "  [button]", screen);
+		Assert.Contains("PlayerChange/Change_" + first + "  [button]", screen);
+		Assert.True(pc.GetCoolTime(left) > 0f);
+		Assert.Matches("PlayerChange/Change_" + first + "/Inactive/Count  \"[1-9][0-9]*\"", screen);
+		lobby.Session.Run("tap PlayerChange/Change_" + first + "\nwait 1\n");
+		Assert.Equal(picked, pc.GetActivePlayerClassType());
+
+		// Back to the lobby through the stage's menu.
+		screen = lobby.Session.Run("tap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()\ntap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()\nwait 8s\nuntil _LabelGold\nshow\n");
+		Assert.Contains("[lobby]", screen);
+	}
+}
