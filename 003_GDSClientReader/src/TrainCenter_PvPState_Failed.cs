@@ -54,6 +54,7 @@ public class TrainCenter_PvPState_Failed<T> : NormalState_Base<T>
 		if(GameController.IsValid())
 		{
 			GameController.GetInstance().gameStatDataManager.GameEnd();
+			GetStageManager().OnFailed();
 			GameController.GetInstance().GetProtocolHandler().Send_TrainCenter_EndDuel(false, (int)GameController.GetInstance().gameStatDataManager.PlayTime);
 		}
 	}

@@ -6,7 +6,7 @@ using Xunit;
 
 /// <summary>
 /// The Train Center's fight against a cabin's occupant (another player, Peer) from the lobby: the
-/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder, the seizure and a lost duel.
+/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder, the seizure and a lost duel back to the lobby.
 /// </summary>
 public class TrainCenterDuelTests
 {
@@ -83,17 +83,26 @@ public class TrainCenterDuelTests
 			Assert.Contains("Rooms/Room_1/name  \"Raider1\"", screen);
 
 			// A duel lost on Dave's cabin: the player falls, the Failed state reports the loss (C2S_EndDuel
-			// naming the occupant the winner) and the fight is over: Dave still holds the cabin, and
-			// another player may fight for it.
+			// naming the occupant the winner) and the stage's failure screen follows, with the Train
+			// Center's button back to the lobby. Dave still holds the cabin, and another may fight for it.
 			session.Run("tap Rooms/Room_2/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\n");
 			stage = GameController.GetInstance().gameStageMgr;
 			PlayerUnit me = PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar);
 			me.GetActivePlayer().GetPlayerStatus_UseOnlyPlayerState().TakeDamage(1e7f, 1, 1, 1f, BeatableType.Beatable_NetPlayer);
-			session.Run("wait 8s\n");
+			screen = session.Run("until UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nshow\n");
 			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
+			Assert.Equal(StageManager.StageState.StageResult_Failed, stage.CurStageState);
+			Assert.Contains("ContentText  \"Stage Failed\"", screen);
 			S2C_RequestDuel next = carol.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 3 }, (int)S2C_Protocol.S2C_RequestDuel);
 			Assert.Equal(DiscoveryShipResult.DSR_DuelPlayer, next.res);
 			Assert.Equal(dave.Id, next.occupant.player_id);
+
+			// The failure screen's button leads back to the lobby (nothing won), and the ship's list
+			// still names Dave in his cabin.
+			screen = session.Run("tap UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nuntil [lobby]\nwait 2s\nshow\n");
+			Assert.Contains("_LabelGold  \"2000\"", screen);
+			screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
+			Assert.Contains("Rooms/Room_2/name  \"Dave16\"", screen);
 		}
 	}
 }
