@@ -30,6 +30,7 @@ public class TrainCenterDuelTests
 		using (Peer carol = new Peer(session.Server, "P-raid-carol", "Carol16"))
 		using (Peer dave = new Peer(session.Server, "P-raid-dave", "Dave16"))
 		{
+			session.Server.SetGm("P-raid", true);   // for the time-out's PlayerUp
 			session.Start(string.Format(Session.FirstStart, "Raider1"));
 			Occupy(bob, 1);
 			Occupy(carol, 2);
@@ -84,7 +85,7 @@ public class TrainCenterDuelTests
 
 			// A duel lost on Dave's cabin: the player falls, the Failed state reports the loss (C2S_EndDuel
 			// naming the occupant the winner) and the stage's failure screen follows, with the Train
-			// Center's button back to the lobby. Dave still holds the cabin, and another may fight for it.
+			// Center's button back to the lobby.
 			session.Run("tap Rooms/Room_2/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\n");
 			stage = GameController.GetInstance().gameStageMgr;
 			PlayerUnit me = PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar);
@@ -93,9 +94,6 @@ public class TrainCenterDuelTests
 			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
 			Assert.Equal(StageManager.StageState.StageResult_Failed, stage.CurStageState);
 			Assert.Contains("ContentText  \"Stage Failed\"", screen);
-			S2C_RequestDuel next = carol.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 3 }, (int)S2C_Protocol.S2C_RequestDuel);
-			Assert.Equal(DiscoveryShipResult.DSR_DuelPlayer, next.res);
-			Assert.Equal(dave.Id, next.occupant.player_id);
 
 			// The failure screen's button leads back to the lobby (nothing won), and the ship's list
 			// still names Dave in his cabin.
@@ -103,6 +101,31 @@ public class TrainCenterDuelTests
 			Assert.Contains("_LabelGold  \"2000\"", screen);
 			screen = session.Run("tap LobbyUIManager.GoToTrainCenter()\nwait 1s\ntap UI_Window_TrainCenter.GoToShip()\nwait 1s\nshow\n");
 			Assert.Contains("Rooms/Room_2/name  \"Dave16\"", screen);
+
+			// A duel run out of time (the row's BattleTime, 180 s, on the start's clock): the player
+			// made too tough to fall (the GM's PlayerUp) and not striking, both stand at the end, and
+			// the time-out counts as a loss, with the failure screen's time-over text.
+			session.Run("tap Rooms/Room_2/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\ntouch 4\nconsole PlayerUp 1000000 0 0\nwait 1\n");
+			stage = GameController.GetInstance().gameStageMgr;
+			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Running, stage.CurRoundFSM.GetStateId());
+			Start.Program.RealTime = false;
+			try
+			{
+				for (int i = 0; i < 190 && stage.CurRoundFSM.GetStateId() == StateID.eStateID_GameState_TrainCenter_PvP_Running; i++)
+					session.Run("wait 1s\n");
+			}
+			finally { Start.Program.RealTime = true; }
+			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
+			Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar).GetActivePlayer().IsAlive());
+			Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Player1).GetActivePlayer().IsAlive());
+			screen = session.Run("until UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nshow\n");
+			Assert.Contains("ContentText  \"Time Over\"", screen);
+			session.Run("tap UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nuntil [lobby]\n");
+
+			// Both fights lost: Dave still holds the cabin, and another player may fight for it.
+			S2C_RequestDuel next = carol.Ask<S2C_RequestDuel>((int)C2S_Protocol.C2S_RequestDuel, new C2S_RequestDuel { shipType = 1, cabinID = 3 }, (int)S2C_Protocol.S2C_RequestDuel);
+			Assert.Equal(DiscoveryShipResult.DSR_DuelPlayer, next.res);
+			Assert.Equal(dave.Id, next.occupant.player_id);
 		}
 	}
 }
