@@ -44,7 +44,8 @@
 // metaforce).
 // With no such account it is a stand-in from the fixed roster below (the game's Name_DuelDummy table
 // is neither loaded by GameDB nor shipped): a roster name and class, the player's own team level, hero
-// exp and skill levels, no items, and a negative player id.
+// exp and skill levels, no items, and a negative player id. Its team holds the three shipped classes,
+// the roster's leading (its AI data switches heroes when hard pressed; a GM's cheat picks one).
 // Request 3600 (another player's info) is the friends part's (Handlers.Social.cs), whose friend list
 // gets its challenge scores from FillFriendScores here; 3606 is not sent by the client.
 using System;
@@ -624,13 +625,14 @@ namespace GameServer
 			return best.Count == 0 ? null : best[ChallengeRandom.Next(best.Count)];
 		}
 
-		/// <summary>Roster entry i at the player's own strength: its class with the player's level, hero exp and skill levels.</summary>
+		/// <summary>Roster entry i at the player's own strength: its class first with the player's level, hero exp and skill levels.</summary>
 		PlayerBattleInfo DuelDummy(Account me, int i)
 		{
 			PlayerBattleInfo mine = BattleInfo(me);
 			HeroInfoArgs hero = me.Info.heroInfos.Find(h => h.h_herotype == me.Stats.last_selected_hero_id) ?? me.Info.heroInfos.Find(h => true);
 			PlayerBattleInfo b = new PlayerBattleInfo { player_id = -1 - i, player_level = me.Stats.level, last_sel_hero_type = DuelDummies[i].Class };
-			b.hero_infos.Add(new PlayerBattleInfo.HeroInfo { hero_type = DuelDummies[i].Class, hero_exp = hero != null ? hero.h_experience : 0 });
+			for (int c = 0; c < 3; c++)
+				b.hero_infos.Add(new PlayerBattleInfo.HeroInfo { hero_type = (DuelDummies[i].Class - 1 + c) % 3 + 1, hero_exp = hero != null ? hero.h_experience : 0 });
 			b.passive_sk_infos.AddRange(mine.passive_sk_infos);
 			b.active_sk_infos.AddRange(mine.active_sk_infos);
 			return b;

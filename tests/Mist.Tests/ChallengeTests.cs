@@ -57,14 +57,30 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		finally { Start.Program.RealTime = real; }
 	}
 
-	// The state of the duel opponent's AI (AutoCombatManager runs the NetPlayer's NetPlayerAIFSM).
+	const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+	// The duel opponent's AI (AutoCombatManager runs the NetPlayer's NetPlayerAIFSM).
+	static NetPlayerAIFSM OpponentAi()
+	{
+		if (!MonoSingleton<AutoCombatManager>.IsValid()) return null;
+		return typeof(AutoCombatManager).GetField("CurPvPAIFSM", Own).GetValue(MonoSingleton<AutoCombatManager>.instance) as NetPlayerAIFSM;
+	}
+
+	// The state of the duel opponent's AI.
 	static string OpponentAiState()
 	{
-		const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-		if (!MonoSingleton<AutoCombatManager>.IsValid()) return "";
-		var fsm = typeof(AutoCombatManager).GetField("CurPvPAIFSM", Own).GetValue(MonoSingleton<AutoCombatManager>.instance) as NetPlayerAIFSM;
+		var fsm = OpponentAi();
 		var machine = fsm == null ? null : typeof(AIFSM).GetField("UnityFSMSystem", Own).GetValue(fsm) as FSMSystem<Character>;
 		return machine == null ? "" : machine.CurrentStateID.ToString();
+	}
+
+	// A cheat line for the GM's DevConsole, opened by a four-finger touch if it is closed (an earlier test may have left it open).
+	string Cheat(string line)
+	{
+		string screen = lobby.Session.Run("console " + line + "\nwait 1\n");
+		if (screen.Contains("console: not run")) screen = lobby.Session.Run("touch 4\nconsole " + line + "\nwait 1\n");
+		Assert.DoesNotContain("console: not run", screen);
+		return screen;
 	}
 
 	static Player Fighter(PlayerUnitID id)
@@ -95,14 +111,31 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotNull(foe);
 		float gap = UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition());
 		var ai = new List<string>();
-		Follow(seen, 30, "", fast: true, frames: true, ai: ai);
-		Assert.True(UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()) < gap);
+		// It closes in (at some moment: it also steps back at times, by its data).
+		float closest = gap;
+		for (int s = 0; s < 30; s++)
+		{
+			Follow(seen, 1, "", fast: true, frames: true, ai: ai);
+			closest = Math.Min(closest, UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()));
+		}
+		Assert.True(closest < gap);
 		// Its behaviour is drawn by the weights of its data (NetPlayerAIDatabase): mostly chasing
 		// and attacking, at times one of the others (reading, spacing out, escaping, defending).
 		Assert.Contains("eStateID_NetPlayerAI_Chase", ai);
 		Assert.Contains("eStateID_NetPlayerAI_Combat", ai);
 		Assert.Contains(ai, s => s == "eStateID_NetPlayerAI_ReadFace" || s == "eStateID_NetPlayerAI_SpaceOut"
 			|| s == "eStateID_NetPlayerAI_Escape" || s == "eStateID_NetPlayerAI_Defense");
+
+		// CheatAutoCombat's duel lines (they act only while the opponent's AI runs): the opponent (a
+		// team of three) changes to the named class, and its AI to the named entry of its data (none
+		// past the data's one entry, then back to it).
+		GDE_ClassType other = Fighter(PlayerUnitID.Player1).GetPlayerClassType() == GDE_ClassType.GDE_Class_Striker ? GDE_ClassType.GDE_Class_Shooter : GDE_ClassType.GDE_Class_Striker;
+		Cheat("AutoCombatPVPChangePlayer " + (int)other);
+		Assert.Equal(other, Fighter(PlayerUnitID.Player1).GetPlayerClassType());
+		Cheat("AutoCombatPVPChangeAI 1");
+		Assert.Null(OpponentAi().GetAIData());
+		Cheat("AutoCombatPVPChangeAI 0");
+		Assert.NotNull(OpponentAi().GetAIData());
 
 		// The duel ends by the blows or at its time limit (Duel BattleMaxTime, 180 s): won or lost,
 		// the end sent (3608) and its reply leading to the result window with the points.
@@ -288,8 +321,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		// CheatChallenge.GotoWave: the wave's monsters die at once and, a second later, the wave is
 		// set running again with its triggers re-armed. This stage's waves are its rounds (its rooms
 		// have no area triggers), so the cleared wave leads on to the next round's.
-		string screen = session.Run("touch 4\nconsole GotoWave 3\nwait 1\n");
-		Assert.DoesNotContain("console: not run", screen);
+		string screen = Cheat("GotoWave 3");
 		Assert.Empty(StageRoundTests.LiveMonsters());
 		for (int s = 0; s < 10 && (stage.RoundIdx == 0 || FsmState() != "eStateID_GameState_InfiniteChallenge_Running"); s++) session.Run("wait 1s\n");
 		Assert.Equal(1, stage.RoundIdx);
@@ -297,9 +329,9 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotEmpty(StageRoundTests.LiveMonsters());
 
 		// CheatAutoCombat: the hero's own AI takes over, and the same line gives it back.
-		session.Run("console AutoCombat\nwait 1\n");
+		Cheat("AutoCombat");
 		Assert.True(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
-		session.Run("console AutoCombat\nwait 1\n");
+		Cheat("AutoCombat");
 		Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
 
 		// CheatPlayerAbility.PlayerUp: its hp and attack powers are added to the hero's live status.
