@@ -319,8 +319,9 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.NotEmpty(StageRoundTests.LiveMonsters());
 
 		// CheatChallenge.GotoWave: the wave's monsters die at once and, a second later, the wave is
-		// set running again with its triggers re-armed. This stage's waves are its rounds (its rooms
-		// have no area triggers), so the cleared wave leads on to the next round's.
+		// set running again with the room's area triggers below the named one marked done and the
+		// rest re-armed. It never changes the round, and this stage's waves are its rounds (a room
+		// each, RoundMax 25): the cleared wave leads on to the next round's, whatever wave is named.
 		string screen = Cheat("GotoWave 3");
 		Assert.Empty(StageRoundTests.LiveMonsters());
 		for (int s = 0; s < 10 && (stage.RoundIdx == 0 || FsmState() != "eStateID_GameState_InfiniteChallenge_Running"); s++) session.Run("wait 1s\n");
