@@ -1,13 +1,16 @@
 // The start's prefabs for the challenge modes. The three mode windows (duel, infinite challenge, solo
 // raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
-// UI_Tab each (its "on" mark and name), which the windows select by path. The duel's result: the rank
-// arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
+// UI_Tab each (its "on" mark and name), which the windows select by path; and its two rank lists
+// (all, friends), whose rows' button asks for the player's details (OnDetailInfo), and the details
+// window. The duel's
+// result: the rank arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
 // raid's results: their rank change mark (ObjDiff, a UISprite). The weekly reward list's rows. The duel opponent's AI data
 // (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
 // behaviours by class and by who is ahead in health, when hard pressed or its foe is down, and
 // its timings.
 // Registered after the rest (Prefabs.Register), so these win.
 using System;
+using System.Linq;
 using UnityEngine;
 using static Start.Prefabs;
 
@@ -50,10 +53,30 @@ namespace Start
 			};
 		}
 
+		// A rank list (UIScrollView2) at 'path' whose rows are clones of a row carrying the mode's cell,
+		// with the labels (its score's among them) and the textures that the cell fills.
+		static UIScrollView2 RankList(GameObject root, string path, Type cell, string[] scores)
+		{
+			var view = Add(root, path, true, typeof(UIPanel), typeof(UIScrollView2)).GetComponent<UIScrollView2>();
+			Add(root, path + "/Grid", true, typeof(UIGrid));
+			GameObject row = Add(root, path + "/Grid/Cell", false, cell);
+			var c = row.GetComponent<UI_Challenge_CellBase>();
+			foreach (string label in new[] { "label_Rank", "label_Name" }.Concat(scores))
+				Set(c, label, Add(row, label, true, typeof(UILabel)).GetComponent<UILabel>());
+			Set(c, "sprite_Rank", Add(row, "sprite_Rank", true, typeof(UISprite)).GetComponent<UISprite>());
+			foreach (string texture in new[] { "char_texture", "char_edge" })
+				Set(c, texture, Add(row, texture, true, typeof(UITexture)).GetComponent<UITexture>());
+			view.ItemTemplate = row;
+			view.CellSize = new Vector2(600f, 100f);
+			return view;
+		}
+
 		public static void Register()
 		{
-			foreach (var (name, script) in new[] { ("Challenge_PVPPrefab", typeof(UI_Window_ChallengePVPMain)),
-				("Challenge_IfCPrefab", typeof(UI_Window_ChallengeIfCMain)), ("Challenge_RaidPrefab", typeof(UI_Window_ChallengeRaidMain)) })
+			string[] score = { "label_Score" }, waveTime = { "label_Wave", "label_Time" };
+			foreach (var (name, script, cell, friends, labels) in new[] { ("Challenge_PVPPrefab", typeof(UI_Window_ChallengePVPMain), typeof(UI_Challenge_Cell_PVP), "FriendScroll", score),
+				("Challenge_IfCPrefab", typeof(UI_Window_ChallengeIfCMain), typeof(UI_Challenge_Cell_IfC), "FriendScollView", waveTime),
+				("Challenge_RaidPrefab", typeof(UI_Window_ChallengeRaidMain), typeof(UI_Challenge_Cell_Raid), "FriendScollView", score) })
 			{
 				Type t = script;
 				StandIn.RegisterPrefab("Program/UI/Lobby/" + name, () =>
@@ -70,9 +93,32 @@ namespace Start
 						tab.name = Add(root, path + "/Name", true, typeof(UILabel)).GetComponent<UILabel>();
 						tabs.Tabs.Add(tab);
 					}
+					Set(root.GetComponent<UI_WindowLobbyBase>(), "ScrollView2", RankList(root, "MainWidget/Ranking/All", cell, labels));
+					Set(root.GetComponent<UI_WindowLobbyBase>(), friends, RankList(root, "MainWidget/Ranking/Friends", cell, labels));
 					return root;
 				});
 			}
+			// Another player's details (the rank rows', friends' and chat's): the name and level labels,
+			// the stat labels, a slot per hero (its "On" mark) and the two arrows between them.
+			StandIn.RegisterPrefab("Program/UI/Lobby/Challenge_OtherStatus", () =>
+			{
+				var root = new GameObject("Challenge_OtherStatus", typeof(UI_Window_OtherStatus));
+				var w = root.GetComponent<UI_Window_OtherStatus>();
+				w.PlayerInfo_Main = Add(root, "PlayerInfo_Main", true, typeof(UI_OtherStatusPlayerStat_Name_Lv)).GetComponent<UI_OtherStatusPlayerStat_Name_Lv>();
+				foreach (string label in new[] { "Name", "Lv", "percent", "CharName" })
+					Set(w.PlayerInfo_Main, label, Add(root, "PlayerInfo_Main/" + label, true, typeof(UILabel)).GetComponent<UILabel>());
+				w.PlayerStat_Window = Add(root, "PlayerStat_Window", true, typeof(UI_OtherStatusPlayerStat_Info)).GetComponent<UI_OtherStatusPlayerStat_Info>();
+				foreach (string label in new[] { "AP_Value_Simple", "DP_Value_Simple", "HP_Value_Simple", "ST_Value_Simple" })
+					Set(w.PlayerStat_Window, label, Add(root, "PlayerStat_Window/" + label, true, typeof(UILabel)).GetComponent<UILabel>());
+				w.SlotChar = new GameObject[3];
+				for (int i = 0; i < w.SlotChar.Length; i++)
+				{
+					w.SlotChar[i] = Add(root, "SlotWindow/Slot_" + (i + 1), false);
+					Add(root, "SlotWindow/Slot_" + (i + 1) + "/On", false, typeof(UISprite));
+				}
+				w.Btn_Arrows = new[] { Add(root, "SlotWindow/Prev", false, typeof(BoxCollider)), Add(root, "SlotWindow/Next", false, typeof(BoxCollider)) };
+				return root;
+			});
 			StandIn.RegisterPrefab("Program/AI/NetPlayerAIDatabase", () =>
 			{
 				var root = new GameObject("NetPlayerAIDatabase", typeof(NetPlayerAIDatabase));

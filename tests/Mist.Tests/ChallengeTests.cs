@@ -126,6 +126,35 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	}
 
 	[Fact]
+	public void AnotherPlayersInfoOpensFromItsRowOfTheDuelRanking()
+	{
+		Session session = lobby.Session;
+		using (Peer rival = new Peer(session.Server, "P-duel-rival", "Rival01"))
+		{
+			// Another player, at the duel's level, wins a duel this week: the ranking lists it.
+			session.Run("server level P-duel-rival 10\n");
+			var start = rival.Ask<Mist.Common.S2C_Challenge_Duel_Start_Fight>(3607, new Mist.Common.C2S_Challenge_Duel_Start_Fight
+				{ stage_key_id = GameDB.GetInstance().FindStage(GDE_DungeonType.GDE_DungeonType_Duel).KeyID }, 2607);
+			Assert.Equal(Mist.Common.NetResult.NR_OK, start.res);
+			rival.Ask<Mist.Common.S2C_Challenge_Duel_End_Fight>(3608, new Mist.Common.C2S_Challenge_Duel_End_Fight { cert_key = (int)new Mist.Common.UUID(start.cert_key).CRC(), is_win = true }, 2608);
+
+			string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+			string row = System.Text.RegularExpressions.Regex.Match(screen, @"(Ranking/All/Grid/Cell_\d+)/label_Name  ""Rival01""").Groups[1].Value;
+			Assert.True(row.Length > 0, "Rival01 not in the ranking");
+			Assert.Contains(row + "/label_Score  \"20\"", screen);   // Duel PointsWin
+
+			// Its row's button asks for its details (3600 -> 2600): the server answers with that
+			// account's heroes, and the details window shows its name, hero and stats.
+			screen = session.Run("tap " + row + "/UI_Challenge_Cell_PVP.OnDetailInfo()\nwait 2s\nshow\n");
+			Assert.Equal(rival.Id, PlayerData.gPlayerData.NetPlayerInfo.player_id);
+			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/Name  \"Rival01\"", screen);
+			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/CharName  \"Elly\"", screen);   // its hero, class 2
+			Assert.Matches("PlayerStat_Window/HP_Value_Simple  \"[1-9]", screen);
+			session.Run("tap UI_Window_OtherStatus.CloseWindow()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+		}
+	}
+
+	[Fact]
 	public void BossRaidFromTheHubRunsUnderBossRaidFsmToItsTimeLimitAndResult()
 	{
 		Session session = lobby.Session;
