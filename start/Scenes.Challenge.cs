@@ -1,8 +1,8 @@
 // The start's prefabs for the challenge modes. The three mode windows (duel, infinite challenge, solo
 // raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
 // UI_Tab each (its "on" mark and name), which the windows select by path; and its two rank lists
-// (all, friends), whose rows' button asks for the player's details (OnDetailInfo), and the details
-// window. The duel's
+// (all, friends), whose rows' button asks for the player's details (OnDetailInfo); the infinite
+// challenge's and the raid's start buffs (as the stage window's); and the details window. The duel's
 // result: the rank arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
 // raid's results: their rank change mark (ObjDiff, a UISprite). The weekly reward list's rows. The duel opponent's AI data
 // (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
@@ -95,6 +95,7 @@ namespace Start
 					}
 					Set(root.GetComponent<UI_WindowLobbyBase>(), "ScrollView2", RankList(root, "MainWidget/Ranking/All", cell, labels));
 					Set(root.GetComponent<UI_WindowLobbyBase>(), friends, RankList(root, "MainWidget/Ranking/Friends", cell, labels));
+					if (t != typeof(UI_Window_ChallengePVPMain)) Set(root.GetComponent<UI_WindowLobbyBase>(), "StartBuff", StartBuff(root));
 					return root;
 				});
 			}

@@ -29,10 +29,11 @@
 //     with Rewards.cs GiveItem;
 //   challenge money gains get a running hot-time event 14 (ET_ChallengeStageMoney) bonus;
 //   weekly rewards: ChallengeReward of the mode; weeks start at its RewardTime and repeat every 7
-//     days (UTC). At the first challenge request after a week ends, every account ranked in that week
-//     is mailed the gems and challenge money of the first tier it falls in (RankType true: rank <=
-//     MaxRank; false: within the top MaxRank percent) as a GDE_Mail_Week_* mail whose title is the
-//     rank (the client formats MAIL_DESC_WEEK_* with it), and the records start the new week empty.
+//     days (UTC, by the server's clock, which Admin.cs 'day' moves). At the first challenge request
+//     after a week ends, every account ranked in that week is mailed the gems and challenge money
+//     of the first tier it falls in (RankType true: rank <= MaxRank; false: within the top MaxRank
+//     percent) as a GDE_Mail_Week_* mail whose title is the rank (the client formats
+//     MAIL_DESC_WEEK_* with it), and the records start the new week empty.
 // Reward mails go through Handlers.Mail.cs SendMail (attachments: currency rewards, taken in the box).
 //
 // Entry counts are reset at the first challenge request of a new day (UTC, the day the 2007 reply's
@@ -509,12 +510,12 @@ namespace GameServer
 			return null;
 		}
 
-		/// <summary>Weeks counted from the mode's ChallengeReward RewardTime (UTC), 7 days each; 0 without a row.</summary>
+		/// <summary>Weeks of the server's clock counted from the mode's ChallengeReward RewardTime (UTC), 7 days each; 0 without a row.</summary>
 		static int ChallengeWeek(ChallengeKind k)
 		{
 			GDS_ChallengeReward row = ChallengeRewardRow(k);
 			if (row == null) return 0;
-			return (int)Math.Floor((DateTime.UtcNow - row.RewardTime).TotalDays / 7) + 1;
+			return (int)Math.Floor((DateTimeOffset.FromUnixTimeSeconds(Now).UtcDateTime - row.RewardTime).TotalDays / 7) + 1;
 		}
 
 		/// <summary>The account's record of this week, added empty if missing (ChallengeUpkeep has settled older ones).</summary>

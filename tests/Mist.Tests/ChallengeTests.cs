@@ -126,31 +126,34 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	}
 
 	[Fact]
-	public void AnotherPlayersInfoOpensFromItsRowOfTheDuelRanking()
+	public void AnotherPlayersInfoOpensFromItsRowOfTheRaidRanking()
 	{
 		Session session = lobby.Session;
-		using (Peer rival = new Peer(session.Server, "P-duel-rival", "Rival01"))
+		using (Peer rival = new Peer(session.Server, "P-raid-rival", "Rival01"))
 		{
-			// Another player, at the duel's level, wins a duel this week: the ranking lists it.
-			session.Run("server level P-duel-rival 10\n");
-			var start = rival.Ask<Mist.Common.S2C_Challenge_Duel_Start_Fight>(3607, new Mist.Common.C2S_Challenge_Duel_Start_Fight
-				{ stage_key_id = GameDB.GetInstance().FindStage(GDE_DungeonType.GDE_DungeonType_Duel).KeyID }, 2607);
+			// Another player, at the raid's level, deals the boss damage this week: the raid ranking
+			// (empty until then: this class's raids land no blow; a window adds only pages after the
+			// ranks it holds) lists it with its damage.
+			session.Run("server level P-raid-rival 10\n");
+			var start = rival.Ask<Mist.Common.S2C_Challenge_SoloRaid_Start_Stage>(3616, new Mist.Common.C2S_Challenge_SoloRaid_Start_Stage
+				{ stage_key_id = GameDB.GetInstance().FindStage(GDE_DungeonType.GDE_DungeonType_SoloRaid).KeyID }, 2616);
 			Assert.Equal(Mist.Common.NetResult.NR_OK, start.res);
-			rival.Ask<Mist.Common.S2C_Challenge_Duel_End_Fight>(3608, new Mist.Common.C2S_Challenge_Duel_End_Fight { cert_key = (int)new Mist.Common.UUID(start.cert_key).CRC(), is_win = true }, 2608);
+			Assert.Equal(Mist.Common.NetResult.NR_OK, rival.Ask<Mist.Common.S2C_Challenge_SoloRaid_End_Stage>(3617,
+				new Mist.Common.C2S_Challenge_SoloRaid_End_Stage { cert_key = (int)new Mist.Common.UUID(start.cert_key).CRC(), score = 4321 }, 2617).res);
 
-			string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+			string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\nshow\n");
 			string row = System.Text.RegularExpressions.Regex.Match(screen, @"(Ranking/All/Grid/Cell_\d+)/label_Name  ""Rival01""").Groups[1].Value;
 			Assert.True(row.Length > 0, "Rival01 not in the ranking");
-			Assert.Contains(row + "/label_Score  \"20\"", screen);   // Duel PointsWin
+			Assert.Contains(row + "/label_Score  \"4321\"", screen);
 
 			// Its row's button asks for its details (3600 -> 2600): the server answers with that
 			// account's heroes, and the details window shows its name, hero and stats.
-			screen = session.Run("tap " + row + "/UI_Challenge_Cell_PVP.OnDetailInfo()\nwait 2s\nshow\n");
+			screen = session.Run("tap " + row + "/UI_Challenge_Cell_Raid.OnDetailInfo()\nwait 2s\nshow\n");
 			Assert.Equal(rival.Id, PlayerData.gPlayerData.NetPlayerInfo.player_id);
 			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/Name  \"Rival01\"", screen);
 			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/CharName  \"Elly\"", screen);   // its hero, class 2
 			Assert.Matches("PlayerStat_Window/HP_Value_Simple  \"[1-9]", screen);
-			session.Run("tap UI_Window_OtherStatus.CloseWindow()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+			session.Run("tap UI_Window_OtherStatus.CloseWindow()\nwait 1s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
 		}
 	}
 
@@ -301,6 +304,33 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 
 		screen = session.Run("tap UI_Window_ChallengeIfCResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);
+
+		// The week turns (the server's clock a week ahead): the next challenge request (the hub's
+		// window asks for the player's standing) settles the ended week, and the player, first in it,
+		// is mailed the ChallengeReward row's first tier (100 gems, 300 challenge money).
+		PlayerData pd = PlayerData.gPlayerData;
+		int gems = pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem), money = pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_ChallengeMoney);
+		try
+		{
+			session.Run("server day 7\ntap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\n"
+				+ "tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
+			screen = session.Run("tap LobbyUIManager.GoToMail()\nwait 2s\nshow\n");
+			string row = System.Text.RegularExpressions.Regex.Match(screen, @"Grid/(Mail_\d+)/label_Sender  ""Infinite Challenge""").Groups[1].Value;
+			Assert.True(row.Length > 0, "no weekly mail");
+			Assert.Contains(row + "/label_Content  \"Weekly Challenge Reward\"", screen);
+
+			// Opened, it names the rank and holds the tier's reward, which its button takes.
+			screen = session.Run("tap " + row + "/MailInfoCell.Event_OpenMail()\nwait 2s\nshow\n");
+			Assert.Contains("mailViewer/label_Content  \"Rank 1 in this week's challenge.\"", screen);
+			Assert.Contains("mailViewer/Attachments/Item_1/label_StackCount  \"100\"", screen);
+			Assert.Contains("mailViewer/Attachments/Item_2/label_StackCount  \"300\"", screen);
+			screen = session.Run("tap UI_MailViewer.Event_ReciveItems()\nwait 2s\nshow\n");
+			Assert.Equal(gems + 100, pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+			Assert.Equal(money + 300, pd.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_ChallengeMoney));
+			Assert.DoesNotContain("\"Infinite Challenge\"", screen);
+			session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\n");
+		}
+		finally { session.Run("server day 0\n"); }
 	}
 
 	[Fact]
