@@ -2,12 +2,12 @@
 // raid): each has its ranking's two tabs (all, friends) at MainWidget/Ranking/Tabs, a UI_Tabs with a
 // UI_Tab each (its "on" mark and name), which the windows select by path; and its two rank lists
 // (all, friends), whose rows' button asks for the player's details (OnDetailInfo); the infinite
-// challenge's and the raid's start buffs (as the stage window's); and the details window. The duel's
-// result: the rank arrows that it sizes and whose sprite it sets (a UISprite each); the infinite challenge's and the
-// raid's results: their rank change mark (ObjDiff, a UISprite). The weekly reward list's rows. The duel opponent's AI data
-// (NetPlayerAIDatabase, entry 0 = NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its
-// behaviours by class and by who is ahead in health, when hard pressed or its foe is down, and
-// its timings.
+// challenge's and the raid's start buffs (as the stage window's). Another player's details window.
+// The duel's result: the rank arrows that it sizes and whose sprite it sets (a UISprite each); the
+// infinite challenge's and the raid's results: their rank change mark (ObjDiff, a UISprite). The
+// weekly reward list's rows. The duel opponent's AI data (NetPlayerAIDatabase, entry 0 =
+// NetPlayerAI_DatabaseID.NetPlayerAI_01): the weights of its behaviours by class and by who is ahead
+// in health, when hard pressed or its foe is down, and its timings.
 // Registered after the rest (Prefabs.Register), so these win.
 using System;
 using System.Linq;

@@ -261,7 +261,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	}
 
 	[Fact]
-	public void InfiniteChallengeFromTheHubRunsWaveAfterWaveToItsTimeLimitAndResult()
+	public void InfiniteChallengeFromTheHubRunsWaveAfterWaveToItsResultAndTheWeeksEndMailsItsReward()
 	{
 		Session session = lobby.Session;
 		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count;
