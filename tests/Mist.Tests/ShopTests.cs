@@ -157,6 +157,22 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Equal(stones + 3 + 5, Count(63001));
 		Assert.Equal(0, Gems);
 		Assert.Equal(1u, PlayerData.gPlayerData.Find_PackagePaidInfo(3).purchasecount);
+
+		// Opened again in the same period: the window shows its sold button instead of the buy button,
+		// and a purchase sent anyway is refused by the server (NR_NotEnoughTimeToSpecialOfferBuy): the
+		// client's server-error popup, whose OK resets the game to the title.
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, 100);
+		session.Run("tap LobbyUIManager.GoToAccountInfo()\nwait 2s\ntap LobbyUIManager.GoToSpecialOffer()\nwait 2s\n");
+		UI_Window_SpecialOffer offer = Array.Find(UnityEngine.Object.FindObjectsOfType<UI_Window_SpecialOffer>(), _ => true);
+		Assert.False(offer.transform.Find("BuyButton").gameObject.activeSelf);
+		Assert.True(offer.transform.Find("SoldButton").gameObject.activeSelf);
+		screen = session.Run("tap UI_Window_SpecialOffer.BuyItemConfirm()\nwait 1s\ntap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Contains("NetUI_ErrorResult/Content  \"Server error (" + (int)Mist.Common.NetResult.NR_NotEnoughTimeToSpecialOfferBuy + ").\"", screen);
+		screen = session.Run("tap NetUI_ErrorResult.OnConfirm()\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nuntil _labelName\nwait 2s\nshow\n");
+		Assert.Contains("[lobby]", screen);
+		Assert.Equal(gold + 5000 + 20000, Gold);
+		Assert.Equal(stones + 3 + 5, Count(63001));
+		Assert.Equal(100, Gems);
 	}
 
 	// The contents shops list their rows (3670 → 2670): the challenge shop refuses without challenge
@@ -184,6 +200,35 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.DoesNotContain("Window_TrainCenter_Shop(Clone)/Items/Item_0/Open/Name", screen);   // its sold-out face instead
 		Assert.True(Array.Find(UnityEngine.Object.FindObjectsOfType<UI_Window_TrainCenter_Shop>(), _ => true).ItemList[0].SoldCell.gameObject.activeInHierarchy);
 		session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+	}
+
+	// The challenge shop's reset button → its confirm popup → ResetShop (3671 → 2671): refused with
+	// its message while the gems are short of ChallengeShopResetCost; paid for, the list comes back
+	// with the row bought today open again.
+	[Fact]
+	public void TheChallengeShopIsResetForGems()
+	{
+		int cost = GameDB.GetInstance().ChallengeShopResetCost;
+		SetCurrency(GDE_PriceType.GDE_PriceType_ChallengeMoney, GameDB.GetInstance().FindShopItem(7001).Price);
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, cost - 1);
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeShop()\nwait 2s\ntap Challenge_ShopPrefab(Clone)/Items/Item_0/UI_Challenge_Shop_Cell.BtnClick()\nwait 2s\n"
+			+ "tap UI_Window_ItemAcquisition.CloseWindow()\nwait 1s\nshow\n");
+		Assert.Contains("Challenge_ShopPrefab(Clone)/Items/Item_0/Sold/Name  \"Upgrade Stone\"", screen);
+		Assert.Contains("Challenge_ShopPrefab(Clone)/labelResetCost  \"" + cost + "\"", screen);
+
+		screen = session.Run("tap UI_Window_ChallengeShop.ResetShopData()\nwait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_EXPLIAN_LACKGEM") + "\"", screen);
+		session.Run("tap UI_Window_PopUp.OnCancel()\nwait 1s\n");
+		Assert.Equal(cost - 1, Gems);
+
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, cost);
+		screen = session.Run("tap UI_Window_ChallengeShop.ResetShopData()\nwait 1s\nshow\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("DESC_POINTSHOP_RESET_BTN") + "\"", screen);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Equal(0, Gems);
+		Assert.Contains("Challenge_ShopPrefab(Clone)/Items/Item_0/Open/Name  \"Upgrade Stone\"", screen);
+		Assert.DoesNotContain("Challenge_ShopPrefab(Clone)/Items/Item_0/Sold/Name", screen);
+		session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\n");
 	}
 
 	// With this test's own store set to paid (the stand-in's default stays unpaid), the monthly gem
