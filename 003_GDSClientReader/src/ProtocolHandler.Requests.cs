@@ -1200,7 +1200,6 @@ public partial class ProtocolHandler
         PlayerData pd = PlayerData.gPlayerData;
         ApplyCurrency(data.player_asset);
         ApplyItems(data.RewardItems);
-        pd.ChangeStageChallengePoint(data.StageID, (GDE_StageMode)data.Difficulty, data.TotalPoint);
         if (data.activeskillinfo != null)
         {
             for (int i = 0; i < data.activeskillinfo.Count; i++)
@@ -1211,11 +1210,13 @@ public partial class ProtocolHandler
             }
         }
         LobbyUIManager ui = LobbyUI;
+        // The sweep window adds the sweep's occupy points to the held ones itself (UI_Window_AutoSweep),
+        // so the server's new total is set after it has opened, not before (that counted them twice).
         if (ui != null)
-        {
             ui.GotoAutoSweep(data);
+        pd.ChangeStageChallengePoint(data.StageID, (GDE_StageMode)data.Difficulty, data.TotalPoint);
+        if (ui != null)
             ui.RefreshAllOpenWindow();
-        }
     }
 
     public void Send_GetOccupyItem(int stageID, int index)

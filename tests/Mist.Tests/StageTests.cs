@@ -29,6 +29,7 @@ public class StageTests
 	{
 		using (Session session = new Session("P-stage"))
 		{
+			session.Server.SetGm("P-stage", true);   // the battery cheat for the occupy reward below
 			string screen = session.Start(string.Format(Session.FirstStart, "Stager1"));
 			Assert.Contains("_LabelBattery  \"30/30\"", screen);
 			int gems0 = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
@@ -87,7 +88,9 @@ public class StageTests
 			Assert.Contains("_LabelBattery  \"20/30\"", screen);
 			Assert.Contains("_LabelTear  \"" + (gems - 5) + "\"", screen);      // AutoClearGem 5
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
-			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
+			// The points: the played clear's 10 and this sweep's 10 (CompletePoint), counted once.
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"20/100\"", screen);
+			Assert.Equal(20, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
 			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
 			// the hero falls (its own damage rule), and the failure screen offers the revive for the
 			// RevivalGem 10 (the lobby tutorial is past TutorialFreeGemStep), C2S_ContinueGame: the hero
@@ -116,6 +119,23 @@ public class StageTests
 			screen = session.Run("tap " + failed + ".GotoWorldMap()\nwait 12s\nuntil _LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("Window_FailContents(Clone)/_labelDesc  \"Equip better gear from your inventory.\"", screen);
+
+			// The occupy reward: stage 1-1 swept until its points reach OccupyPointMax 100 (the battery
+			// for it by the GM cheat), then the window's reward button claims the stage's one reward
+			// (C2S_GetOccupyItem): the Upgrade Stone given, the points spent.
+			session.Run("tap UI_Window_FailContents.OnClickOK()\nwait 1s\nuntil _LabelGold\ntouch 4\nconsole eMakeBattery 1 40\nwait 1s\n"
+				+ "tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\n");
+			for (int i = 0; i < 8; i++)
+				screen = session.Run("tap UI_WindowStageDescription.CheckClearStage()\nuntil UI_Window_AutoSweep.OnOk()\ntap UI_Window_AutoSweep.OnOk()\nwait 1s\nshow\n");
+			Assert.Equal(100, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyPoint  \"100/100\"", screen);
+			int stones = PlayerData.gPlayerData.Inven_FindItemStackCount(63001);
+			screen = session.Run("tap UI_WindowStageDescription.ReceiveRewardPopup()\nwait 2s\nshow\n");
+			Assert.Equal(stones + 1, PlayerData.gPlayerData.Inven_FindItemStackCount(63001));
+			Assert.Equal(0, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
+			// The window shows the spent points and counts down to the next daily reset.
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyPoint  \"0/100\"", screen);
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyTimeLabel  \"", screen);
 		}
 	}
 }
