@@ -112,10 +112,11 @@ namespace Start
 				Set(w, "StageButtonList", buttons);
 				return root;
 			});
+			SpecialStagePrefabs.Register();
 		}
 
 		// A button (a collider) under 'parent' that calls the method of the script above it.
-		static GameObject Button(GameObject parent, string name, string method)
+		internal static GameObject Button(GameObject parent, string name, string method)
 		{
 			GameObject b = Add(parent, name, true, typeof(BoxCollider), typeof(ButtonMessage));
 			b.GetComponent<ButtonMessage>().Method = method;
@@ -123,13 +124,13 @@ namespace Start
 		}
 
 		// The reward row: an icon and a holder per dropped item, filled from the end.
-		static UI_StageResult_Reward_Items RewardItems(GameObject screen)
+		internal static UI_StageResult_Reward_Items RewardItems(GameObject screen, string name = "RewardItems")
 		{
-			var items = Add(screen, "RewardItems", true, typeof(UI_StageResult_Reward_Items)).GetComponent<UI_StageResult_Reward_Items>();
-			items.Items = Icons(screen, "RewardItems/Icon", RewardSlots);
+			var items = Add(screen, name, true, typeof(UI_StageResult_Reward_Items)).GetComponent<UI_StageResult_Reward_Items>();
+			items.Items = Icons(screen, name + "/Icon", RewardSlots);
 			items.ItemHolders = new UI_StageResult_Reward_Items_Holder[RewardSlots];
 			for (int i = 0; i < RewardSlots; i++)
-				items.ItemHolders[i] = Add(screen, "RewardItems/Holder_" + i, false, typeof(UI_StageResult_Reward_Items_Holder)).GetComponent<UI_StageResult_Reward_Items_Holder>();
+				items.ItemHolders[i] = Add(screen, name + "/Holder_" + i, false, typeof(UI_StageResult_Reward_Items_Holder)).GetComponent<UI_StageResult_Reward_Items_Holder>();
 			return items;
 		}
 	}

@@ -525,7 +525,11 @@ namespace Start
 		{
 			var w = root.GetComponent<UI_Window_SpecialStageDescription>();
 			w.StartBuff = StartBuff(root);
+			w.RewardObject = Add(root, "Reward", true, typeof(UIScrollView));   // the reward icons scroll in it
 			Set(w, "rewardIcons", Icons(root, "Reward/Icon", 24));
+			// The description label sits two levels below its clipped scroll view.
+			Add(root, "DescScroll", true, typeof(UIPanel), typeof(UIScrollView));
+			w.StageDescription = Add(root, "DescScroll/Grid/StageDescription", true, typeof(UILabel)).GetComponent<UILabel>();
 		},
 		// The hero's description label scrolls inside a panel; four stat bars (attack, defence, HP, stamina).
 			["Window_CreateCharacterPrefab"] = root =>

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -20,6 +22,29 @@ public class StageTests
 				System.Threading.Thread.Sleep(5); // the server's replies
 			}
 			return stage.CurRoundFSM.GetStateId() == state;
+		}
+		finally { Start.Program.RealTime = true; }
+	}
+
+	// Plays the stage's room by hand, its frames not paced to the clock: the stick toward the nearest
+	// monster until in reach, then the X button, until the round machine ends (or 'steps' inputs).
+	static bool FightByHand(Session session, StageManager stage, int steps)
+	{
+		Start.Program.RealTime = false;
+		try
+		{
+			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			for (int i = 0; i < steps && stage.CurRoundFSM.GetStateId() != StateID.eStateID_GameState_Normal_Ending; i++)
+			{
+				List<MonsterAI> mobs = StageRoundTests.LiveMonsters();
+				Vector3 d = mobs.Count > 0 ? mobs[0].transform.position - hero.transform.position : Vector3.zero;
+				d.y = 0f;
+				if (d.magnitude > 2f)
+					session.Run(string.Format(CultureInfo.InvariantCulture, "joystick {0} {1}\nwait 5\n", d.x / d.magnitude, d.z / d.magnitude));
+				else
+					session.Run("joystick 0 0\n" + (mobs.Count > 0 ? "tap btn_X\n" : "") + "wait 10\n");
+			}
+			return stage.CurRoundFSM.GetStateId() == StateID.eStateID_GameState_Normal_Ending;
 		}
 		finally { Start.Program.RealTime = true; }
 	}
@@ -136,6 +161,33 @@ public class StageTests
 			// The window shows the spent points and counts down to the next daily reset.
 			Assert.Contains("Scenario_StageDescription(Clone)/OccupyPoint  \"0/100\"", screen);
 			Assert.Contains("Scenario_StageDescription(Clone)/OccupyTimeLabel  \"", screen);
+
+			// A special stage: the lobby's special button opens the special map, its chapter's card the
+			// chapter's stages, and stage 1 (10101) its window; the entry (C2S_EnterGame) costs its one
+			// special battery and loads the chapter's level, Special01. A first play is by hand (auto
+			// needs a clear): the hero walks up to the monsters and hits until the room is clear; the end
+			// (C2S_EndGame) shows the materials won, and the exit goes back to the lobby.
+			int special = PlayerData.gPlayerData.PlayerInfo.SpecialBattery;
+			int powder = PlayerData.gPlayerData.Inven_FindItemStackCount(62001);
+			screen = session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\nuntil UI_LobbyBtn.Btn_CombatSpecialEnter()\ntap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\n"
+				+ "tap Special_ChapterCell(Clone)\nwait 1s\nshow\n");
+			Assert.Contains("Special_StageMapPrefab(Clone)/label_ChapterName  \"Polishing Grounds\"", screen);
+			screen = session.Run("tap StageChapter/Stage_1\nwait 1s\nshow\n");
+			Assert.Contains("Special_StageDescription(Clone)/StageName  \"Golem Quarry\"", screen);
+			Assert.Contains("Special_StageDescription(Clone)/NeedBattery  \"-1\"", screen);
+			screen = session.Run("tap UI_Window_SpecialStageDescription.GotoCombatZone()\nwait 5s\nuntil _StageInfoUI/Stage\nshow\n");
+			Assert.Contains("[Special01]", screen);
+			Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+			stage = GameController.GetInstance().gameStageMgr;
+			Assert.True(FightByHand(session, stage, 600));
+			Assert.Empty(StageRoundTests.LiveMonsters());
+			screen = session.Run("until StageResult_RewardSpecial(Clone)/Btn_Exit\nshow\n");
+			Assert.Contains("RewardMaterials/Holder_5/Item/ItemIcon  sprite:Item_62001", screen);   // the AddDrop's polishing powder
+			screen = session.Run("tap StageResult_RewardSpecial(Clone)/Btn_Exit\nwait 12s\nuntil _LabelGold\nshow\n");
+			Assert.Contains("[lobby]", screen);
+			Assert.Equal(special - 1, PlayerData.gPlayerData.PlayerInfo.SpecialBattery);
+			Assert.True(PlayerData.gPlayerData.Inven_FindItemStackCount(62001) > powder);
+			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfo(10101));
 		}
 	}
 }

@@ -353,7 +353,7 @@ table('MonsterStatus', 'ID:i MobDPS:f MobDmgRNG:i MobAttackSPD:f MobMoveSPD:f Mo
     dict(ID=2, MobDPS=15.0, MobDmgRNG=200, MobAttackSPD=1.0, MobMoveSPD=3.0, Base_MHP=200, Base_Critical=50, Base_CriticalDamage=1.5),
     dict(ID=3, MobDPS=40.0, MobDmgRNG=200, MobAttackSPD=0.8, MobMoveSPD=2.5, MobDamageReduction=100, Base_MHP=3000,
          Base_Critical=100, Base_CriticalDamage=1.5, Execution_Rate=50, Interrupt_Rate=50),
-    dict(ID=4, MobDPS=30.0, MobDmgRNG=100, MobAttackSPD=0.7, MobMoveSPD=2.0, MobDamageReduction=200, Base_MHP=1500,
+    dict(ID=4, MobDPS=15.0, MobDmgRNG=100, MobAttackSPD=0.7, MobMoveSPD=2.0, MobDamageReduction=100, Base_MHP=600,
          Base_Critical=50, Base_CriticalDamage=1.5),
 ])
 table('MonsterSkill', 'ID:i Name:s Hit_1_SkillType:h Hit_1_Param_1:f Hit_1_Param_2:f Hit_1_Param_3:f Hit_2_SkillType:h '
@@ -408,7 +408,7 @@ for m in (1, 2, 3):
     stage(102, m, Room_1=1, Room_2=3, BossDrop_ID=2, Chapter_Boss=True, **common)
     stage(201, m, Room_1=1, Room_2=2, BossDrop_ID=1, **common)   # chapter 2's first stage (opens on 102's clear)
 stage(10000, 1, CheckAct=0, DungeonType='GDE_DungeonType_Tutorial', Level_Index=100, Room_1=1, CompleteCondition=600)
-stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=101, Room_1=1, Room_2=2, Battery=1,
+stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=101, Room_1=1, Battery=1,
       RewardDropID=2, BossDrop_ID=0, OccupyPointMax=100, CompleteGold=300, CompleteExp=80, CompleteTeamExp=40,
       CompletePoint=10, StageBossImg=1101, AutoClearGem=5, AddDropRate=1000, AddDropID=2, ManualCompleteItemCount=1)
 # The challenge hub's three stages (one each; the client finds them by DungeonType, the easy mode).
@@ -669,8 +669,7 @@ for m, _, suffix in MODES:
         (1, [mob(1001, 4, 1, lv=lv), mob(1001, 4, -1, lv=lv), mob(1002, 7, 0, lv=lv)]),
         (2, [area(1, 5, 0), mob(1001, 8, 1, 1, lv), mob(1001, 8, -1, 1, lv), mob(1002, 10, 0, 1, lv)]),
         (3, [mob(1003, 8, 0, lv=lv + 2), mob(1001, 6, 2, lv=lv), mob(1001, 6, -2, lv=lv)])])
-SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)]),
-                                      (2, [mob(1101, 6, 1, lv=6), mob(1101, 6, -1, lv=6)])])
+SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)])])   # one room: a first play is by hand
 # The challenge levels: the duel's arena is empty (the opponent is the NetPlayer); the infinite challenge's
 # waves are its rooms in turn (one room a round), each a little stronger; the raid is the goblin chief alone.
 SPAWN['Challenge_Duel_easy'] = spawn_file([(1, [])])
