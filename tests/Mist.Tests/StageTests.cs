@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -24,11 +26,35 @@ public class StageTests
 		finally { Start.Program.RealTime = true; }
 	}
 
+	// Plays the stage's room by hand, its frames not paced to the clock: the stick toward the nearest
+	// monster until in reach, then the X button, until the round machine ends (or 'steps' inputs).
+	static bool FightByHand(Session session, StageManager stage, int steps)
+	{
+		Start.Program.RealTime = false;
+		try
+		{
+			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			for (int i = 0; i < steps && stage.CurRoundFSM.GetStateId() != StateID.eStateID_GameState_Normal_Ending; i++)
+			{
+				List<MonsterAI> mobs = StageRoundTests.LiveMonsters();
+				Vector3 d = mobs.Count > 0 ? mobs[0].transform.position - hero.transform.position : Vector3.zero;
+				d.y = 0f;
+				if (d.magnitude > 2f)
+					session.Run(string.Format(CultureInfo.InvariantCulture, "joystick {0} {1}\nwait 5\n", d.x / d.magnitude, d.z / d.magnitude));
+				else
+					session.Run("joystick 0 0\n" + (mobs.Count > 0 ? "tap btn_X\n" : "") + "wait 10\n");
+			}
+			return stage.CurRoundFSM.GetStateId() == StateID.eStateID_GameState_Normal_Ending;
+		}
+		finally { Start.Program.RealTime = true; }
+	}
+
 	[Fact]
 	public void AStoryStagePlaysFromTheEntryToTheReturnToTheLobby()
 	{
 		using (Session session = new Session("P-stage"))
 		{
+			session.Server.SetGm("P-stage", true);   // the battery cheat for the occupy reward below
 			string screen = session.Start(string.Format(Session.FirstStart, "Stager1"));
 			Assert.Contains("_LabelBattery  \"30/30\"", screen);
 			int gems0 = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
@@ -87,7 +113,9 @@ public class StageTests
 			Assert.Contains("_LabelBattery  \"20/30\"", screen);
 			Assert.Contains("_LabelTear  \"" + (gems - 5) + "\"", screen);      // AutoClearGem 5
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
-			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"30/100\"", screen);
+			// The points: the played clear's 10 and this sweep's 10 (CompletePoint), counted once.
+			Assert.Contains("Window_AutoSweepPrefab(Clone)/label_OccupyPoint  \"20/100\"", screen);
+			Assert.Equal(20, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
 			// A defeat: the stage entered again (a cleared stage enters at once, the sweep buff let go),
 			// the hero falls (its own damage rule), and the failure screen offers the revive for the
 			// RevivalGem 10 (the lobby tutorial is past TutorialFreeGemStep), C2S_ContinueGame: the hero
@@ -116,6 +144,50 @@ public class StageTests
 			screen = session.Run("tap " + failed + ".GotoWorldMap()\nwait 12s\nuntil _LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("Window_FailContents(Clone)/_labelDesc  \"Equip better gear from your inventory.\"", screen);
+
+			// The occupy reward: stage 1-1 swept until its points reach OccupyPointMax 100 (the battery
+			// for it by the GM cheat), then the window's reward button claims the stage's one reward
+			// (C2S_GetOccupyItem): the Upgrade Stone given, the points spent.
+			session.Run("tap UI_Window_FailContents.OnClickOK()\nwait 1s\nuntil _LabelGold\ntouch 4\nconsole eMakeBattery 1 40\nwait 1s\n"
+				+ "tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\n");
+			for (int i = 0; i < 8; i++)
+				screen = session.Run("tap UI_WindowStageDescription.CheckClearStage()\nuntil UI_Window_AutoSweep.OnOk()\ntap UI_Window_AutoSweep.OnOk()\nwait 1s\nshow\n");
+			Assert.Equal(100, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyPoint  \"100/100\"", screen);
+			int stones = PlayerData.gPlayerData.Inven_FindItemStackCount(63001);
+			screen = session.Run("tap UI_WindowStageDescription.ReceiveRewardPopup()\nwait 2s\nshow\n");
+			Assert.Equal(stones + 1, PlayerData.gPlayerData.Inven_FindItemStackCount(63001));
+			Assert.Equal(0, PlayerData.gPlayerData.FindStageClearInfo(101).TotalPoint);
+			// The window shows the spent points and counts down to the next daily reset.
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyPoint  \"0/100\"", screen);
+			Assert.Contains("Scenario_StageDescription(Clone)/OccupyTimeLabel  \"", screen);
+
+			// A special stage: the lobby's special button opens the special map, its chapter's card the
+			// chapter's stages, and stage 1 (10101) its window; the entry (C2S_EnterGame) costs its one
+			// special battery and loads the chapter's level, Special01. A first play is by hand (auto
+			// needs a clear): the hero walks up to the monsters and hits until the room is clear; the end
+			// (C2S_EndGame) shows the materials won, and the exit goes back to the lobby.
+			int special = PlayerData.gPlayerData.PlayerInfo.SpecialBattery;
+			int powder = PlayerData.gPlayerData.Inven_FindItemStackCount(62001);
+			screen = session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\nuntil UI_LobbyBtn.Btn_CombatSpecialEnter()\ntap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\n"
+				+ "tap Special_ChapterCell(Clone)\nwait 1s\nshow\n");
+			Assert.Contains("Special_StageMapPrefab(Clone)/label_ChapterName  \"Polishing Grounds\"", screen);
+			screen = session.Run("tap StageChapter/Stage_1\nwait 1s\nshow\n");
+			Assert.Contains("Special_StageDescription(Clone)/StageName  \"Golem Quarry\"", screen);
+			Assert.Contains("Special_StageDescription(Clone)/NeedBattery  \"-1\"", screen);
+			screen = session.Run("tap UI_Window_SpecialStageDescription.GotoCombatZone()\nwait 5s\nuntil _StageInfoUI/Stage\nshow\n");
+			Assert.Contains("[Special01]", screen);
+			Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
+			stage = GameController.GetInstance().gameStageMgr;
+			Assert.True(FightByHand(session, stage, 600));
+			Assert.Empty(StageRoundTests.LiveMonsters());
+			screen = session.Run("until StageResult_RewardSpecial(Clone)/Btn_Exit\nshow\n");
+			Assert.Contains("RewardMaterials/Holder_5/Item/ItemIcon  sprite:Item_62001", screen);   // the AddDrop's polishing powder
+			screen = session.Run("tap StageResult_RewardSpecial(Clone)/Btn_Exit\nwait 12s\nuntil _LabelGold\nshow\n");
+			Assert.Contains("[lobby]", screen);
+			Assert.Equal(special - 1, PlayerData.gPlayerData.PlayerInfo.SpecialBattery);
+			Assert.True(PlayerData.gPlayerData.Inven_FindItemStackCount(62001) > powder);
+			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfo(10101));
 		}
 	}
 }
