@@ -1318,34 +1318,6 @@ public class ClientNetworkManager
 		_AddPair(C2S_Protocol.C2S_UseItem, S2C_Protocol.S2C_UseItem);  // Use Item
 
 		_AddNoWaitProtocol(C2S_Protocol.C2S_NotifyNewMail);  // Mailbox
-
-
-		
-		
-
-		
-		
-
-
-		
-		
-
-
-		//Point Shop
-
-		//BackPack
-
-		// Spend Ruby
-
-		// Skin
-
-
-        // Raid Ranking
-
-        // 월드맵에서 주점으로 이동
-
-        // 코스튬
-
 	}
 	
 	/// <summary>
@@ -1536,7 +1508,7 @@ public class ClientNetworkManager
 		while (left > 0)
 		{
 			int next;
-			// The same data, offset and length go to the reader on every pass, and the reader's
+			// Each pass gives the reader the bytes not read yet (left, from offset), and the reader's
 			// leftover count drives the loop. The offset becomes length - next, which assumes the
 			// leftover bytes sit at the end of the buffer.
 			var commandInfo = FindCommand(data, offset, left, out next);

@@ -19,7 +19,7 @@ public class Set_EmergencyNoticeInfo : GameCommand<S2C_EmergencyNotice>
 
     protected override void Run(TcpClientSession session, S2C_EmergencyNotice args)
     {
-        // A null message is ignored; the lobby itself is not null checked.
+        // A null message is ignored, and so is one that comes while there is no lobby.
         if(args != null && LobbyManager.IsValid())
         {
             LobbyManager.GetInstance().GetProtocolHandler().Process_GetEmergencyNoticeInfo(args);

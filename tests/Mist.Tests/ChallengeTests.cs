@@ -220,76 +220,42 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 	}
 
 	[Fact]
-	public void EnteringWithNoTriesLeftIsRefusedWithItsMessageAndTheResetBuysThemBack()
+	public void TheWeeklyRewardsShowAndEntriesUsedUpAreRefusedUntilTheirPaidReset()
 	{
 		Session session = lobby.Session;
 		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
-		int used = pi.Challenge_SoloRaid_Count, gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
-		session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\n");
+		int max = GameDB.GetInstance().SoloRaidDailyEnterMaxCount, price = GameDB.GetInstance().FindConstance("SoloRaidEnterMaxCountResetGem");
+		// The GM's cheat uses up the day's raid entries on the server (eSetDailyCount); the client
+		// asks for its player info again and takes the count from it.
+		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_SoloRaid + " " + max);
 
-		// The day's entries used up (SoloRaidDailyEnterMaxCount): the window refuses before asking the server.
-		pi.Challenge_SoloRaid_Count = GameDB.GetInstance().SoloRaidDailyEnterMaxCount;
-		string screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 1s\nshow\n");
-		Assert.Contains("No entries left today. Reset them to enter again.", screen);
-		Assert.StartsWith("[lobby]", screen);
-		session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\n");
-
-		// The reset (3619): confirmed, the server sets the count back to 0 for
-		// SoloRaidEnterMaxCountResetGem gems (nothing to pay when the server had no entry used).
-		int price = GameDB.GetInstance().FindConstance("SoloRaidEnterMaxCountResetGem");
-		screen = session.Run("tap UI_Window_ChallengeRaidMain.TryResetCount()\nwait 1s\nshow\n");
-		Assert.Contains(string.Format("Reset your entries for {0} gems?", price), screen);
-		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
-		Assert.Equal(0, pi.Challenge_SoloRaid_Count);
-		Assert.Equal(gems - (used > 0 ? price : 0), PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
-		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
-	}
-
-	[Fact]
-	public void TheWeeklyRewardsShowAndTheDuelAndInfiniteChallengeResetsBuyTheTriesBack()
-	{
-		Session session = lobby.Session;
-		NetworkData.PlayerInfo pi = PlayerData.gPlayerData.PlayerInfo;
-		int gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
-		int duelPrice = GameDB.GetInstance().FindConstance("DuelEnterMaxCountResetGem"), ifcPrice = GameDB.GetInstance().FindConstance("TimeAttackEnterMaxCountResetGem");
-		// A reset costs its gems only when the server had an entry used (the other tests' runs).
-		int cost = (pi.Challenge_PVP_Count > 0 ? duelPrice : 0) + (pi.Challenge_TimeAttack_Count > 0 ? ifcPrice : 0);
-
-		// The duel's tries used up: its window shows the reset in place of the entry.
-		pi.Challenge_PVP_Count = GameDB.GetInstance().DuelDailyEnterMaxCount;
-		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
-		var duel = UnityEngine.Object.FindObjectsOfType<UI_Window_ChallengePVPMain>()[0];
-		Assert.True(duel.go_BtnResetCount.activeSelf);
-		Assert.False(duel.go_BtnEnter.activeSelf);
-
-		// Its weekly rewards (the ChallengeReward row of the duel): gems and challenge money by rank tier.
-		screen = session.Run("tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
+		// The weekly rewards (the mode's ChallengeReward row): gems and challenge money by rank tier.
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\n"
+			+ "tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/Num  \"100\"", screen);
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/ChallengeMoney  \"300\"", screen);
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward3/Num  \"20\"", screen);
-		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
-
-		// The duel's reset (3619), confirmed: the count back to 0.
-		screen = session.Run("tap UI_Window_ChallengePVPMain.TryResetCount()\nwait 1s\nshow\n");
-		Assert.Contains(string.Format("Reset your entries for {0} gems?", duelPrice), screen);
-		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
-		Assert.Equal(0, pi.Challenge_PVP_Count);
-		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
-
-		// The infinite challenge: the same, its own row and price.
-		pi.Challenge_TimeAttack_Count = GameDB.GetInstance().TimeAttackDailyEnterMaxCount;
-		session.Run("tap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\n");
-		screen = session.Run("tap UI_Window_ChallengeIfCMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
+		screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\n"
+			+ "tap UI_Window_ChallengeIfCMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward2/ChallengeMoney  \"200\"", screen);
-		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\n");
-		screen = session.Run("tap UI_Window_ChallengeIfCMain.TryResetCount()\nwait 1s\nshow\n");
-		Assert.Contains(string.Format("Reset your entries for {0} gems?", ifcPrice), screen);
+
+		// The raid's entries used up (SoloRaidDailyEnterMaxCount): the window refuses before asking the server.
+		screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\n"
+			+ "tap UI_Window_ChallengeRaidMain.GoReady()\nwait 1s\nshow\n");
+		Assert.Equal(max, pi.Challenge_SoloRaid_Count);
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(0/" + max + ")\"", screen);
+		Assert.Contains("No entries left today. Reset them to enter again.", screen);
+		Assert.StartsWith("[lobby]", screen);
+
+		// The reset (3619, the three windows' shared request), confirmed: the server sets the count
+		// back to 0 and takes SoloRaidEnterMaxCountResetGem gems.
+		int gems = PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem);
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\ntap UI_Window_ChallengeRaidMain.TryResetCount()\nwait 1s\nshow\n");
+		Assert.Contains(string.Format("Reset your entries for {0} gems?", price), screen);
 		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
-		Assert.Equal(0, pi.Challenge_TimeAttack_Count);
-		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(5/5)\"", screen);
-		Assert.Equal(gems - cost, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		Assert.Equal(0, pi.Challenge_SoloRaid_Count);
+		Assert.Equal(gems - price, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
+		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(" + max + "/" + max + ")\"", screen);
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
 	}
 
