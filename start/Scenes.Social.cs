@@ -43,8 +43,8 @@ namespace Start
 			return view;
 		}
 
-		// Friends: the game-friends and add-friends tabs, three lists, the search popup with its input
-		// and its one result row.
+		// Friends: the game-friends and add-friends tabs, three lists, the search popup with its input,
+		// its one result row and its no-result notice.
 		static GameObject Friend()
 		{
 			var root = new GameObject("Window_FriendPrefab", typeof(UI_Window_Friend));
@@ -60,6 +60,8 @@ namespace Start
 			var search = Add(root, "ui_SearchFriend", false, typeof(UI_SearchFriend)).GetComponent<UI_SearchFriend>();
 			Set(search, "label_NickName", Add(root, "ui_SearchFriend/label_NickName", true, typeof(UILabel), typeof(UIInput)).GetComponent<UILabel>());
 			Set(search, "UI_Friend", Add(root, "ui_SearchFriend/UI_Friend", false, typeof(UI_Cell_Friend_Recommend)).GetComponent<UI_Cell_Friend_Recommend>());
+			Set(search, "go_Fail", Add(root, "ui_SearchFriend/go_Fail", false));
+			Add(root, "ui_SearchFriend/go_Fail/label_Fail", true, typeof(UILabel)).GetComponent<UILabel>().text = "No player has that ID."; // what the prefab shows
 			Set(w, "ui_SearchFriend", search);
 			return root;
 		}

@@ -199,7 +199,9 @@ namespace Start
 				var ui = root.GetComponent<LobbyUIManager>();
 				Add(root, "BackgroundUI", false);
 				ui.LobbyButton = Add(root, "LobbyPrefab", true, typeof(UI_LobbyBtn)).GetComponent<UI_LobbyBtn>();
-				Add(root, "TopAnchor/TopBarPrefab", true, typeof(UI_TobBarWindow));
+				var top = Add(root, "TopAnchor/TopBarPrefab", true, typeof(UI_TobBarWindow)).GetComponent<UI_TobBarWindow>();
+				top.NewMailEffect = Add(root, "TopAnchor/TopBarPrefab/NewMailEffect", false);   // the unread-mail badge, its count inside
+				top._LabelMailCount = Add(root, "TopAnchor/TopBarPrefab/NewMailEffect/_LabelMailCount", true, typeof(UILabel)).GetComponent<UILabel>();
 				Add(root, "TopRightAnchor/TopRight", true);
 				Add(root, "Global_ButtonPrefab", true, typeof(UI_Window_Global_Button));
 				ui.AbilityButton = Add(root, "Ability_ButtonPrefab", true, typeof(UI_Ability_Button)).GetComponent<UI_Ability_Button>();

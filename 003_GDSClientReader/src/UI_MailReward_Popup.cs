@@ -2,7 +2,7 @@ using UnityEngine;
 using Mist.Common;
 
 /// <summary>
-/// Shows the icon and name of a received item reward. Only item-type rewards change the icon.
+/// Shows the icon and name of a received item or currency reward. Other rewards leave the icon as it was.
 /// </summary>
 public class UI_MailReward_Popup : MonoBehaviour {
 
@@ -23,10 +23,12 @@ public class UI_MailReward_Popup : MonoBehaviour {
                 this.gameObject.SetActive(true);
                 UpdateItemIcon(data.reward_info[i]);
             }
+            else if (data.reward_info[i].type == (byte)GDE_RewardType.GDE_RewardType_Curruncy)
+                UpdateCurrencyIcon(data.reward_info[i]);
         }
 
-        // The popup is shown even when no item reward was found; it then keeps the icon and text
-        // from its last use.
+        // The popup is shown even when no item or currency reward was found; it then keeps the icon
+        // and text from its last use.
         this.gameObject.SetActive(true);
     }
 
@@ -44,6 +46,8 @@ public class UI_MailReward_Popup : MonoBehaviour {
                     this.gameObject.SetActive(true);
                     UpdateItemIcon(data.mail_attach_info_list[i].reward_info[x]);
                 }
+                else if (data.mail_attach_info_list[i].reward_info[x].type == (byte)GDE_RewardType.GDE_RewardType_Curruncy)
+                    UpdateCurrencyIcon(data.mail_attach_info_list[i].reward_info[x]);
             }
         }
 
@@ -61,6 +65,15 @@ public class UI_MailReward_Popup : MonoBehaviour {
             itemIcon.SetItemIcon(pGItem.ID);
             label_RewardDesc.text = Localization.Get(pGItem.Name);
         }
+    }
+
+    // A currency reward: its icon, and its name for gold and gems (the shop tabs' names).
+    public void UpdateCurrencyIcon(TotalRewardInfo reward)
+    {
+        GDE_PriceType type = (GDE_PriceType)reward.param1;
+        itemIcon.SetCurrencyIcon(type);
+        label_RewardDesc.text = type == GDE_PriceType.GDE_PriceType_Gold ? Localization.Get("NAME_SHOPTAB_GOLD")
+            : type == GDE_PriceType.GDE_PriceType_Gem || type == GDE_PriceType.GDE_PriceType_CashGem ? Localization.Get("NAME_SHOPTAB_GEM") : "";
     }
 
     public void ClosePopup()

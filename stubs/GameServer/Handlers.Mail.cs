@@ -5,8 +5,9 @@
 // rewards). Each mail keeps its attachments as TotalRewardInfo {type, param1, param2 = the count}, as the
 // viewer shows them. The list goes newest first, PageSize mails a page: serial 0 asks for the newest
 // page, a serial for the page after it. Opening a mail marks it read. Taking a mail's attachments gives
-// them (Rewards.cs) and removes the mail; taking all does so for every mail with attachments. A mail
-// past its expiry date is dropped when the box is next read.
+// them (Rewards.cs) and removes the mail; taking all does so for every mail with attachments, but leaves
+// a mail whose friend points would fill MaxFriendPoint. A mail past its expiry date is dropped when the box is
+// next read.
 using System.Collections.Generic;
 using Mist.Common;
 
@@ -162,7 +163,9 @@ namespace GameServer
 		void GetAllMailItem(Session s)
 		{
 			Account a = s.Account;
-			List<Mail> taken = Box(a).FindAll(m => m.Attachments.Count > 0 && CheckAll(m.Attachments) == NetResult.NR_OK);
+			// As the viewer refuses a single take that would fill the friend points (MaxFriendPoint), such a mail stays.
+			int points = a.Get(Price.FriendPoint);
+			List<Mail> taken = Box(a).FindAll(m => m.Attachments.Count > 0 && CheckAll(m.Attachments) == NetResult.NR_OK && UnderFriendCap(m, ref points));
 			S2C_GetAllMailItem r = new S2C_GetAllMailItem { res = taken.Count == 0 ? NetResult.NR_RewardStateError : NetResult.NR_OK };
 			Granted items = new Granted();
 			foreach (Mail m in taken)
@@ -180,6 +183,17 @@ namespace GameServer
 			r.create_item_array.AddRange(items.Items);
 			r.unread_mail_count = Unread(a);
 			s.Send(S2C_Protocol.S2C_GetAllMailItem, r);
+		}
+
+		/// <summary>True if a mail's friend points (if any) keep 'points' below MaxFriendPoint; then adds them.</summary>
+		static bool UnderFriendCap(Mail m, ref int points)
+		{
+			int add = 0;
+			foreach (TotalRewardInfo at in m.Attachments)
+				if (at.type == (int)GDE_RewardType.GDE_RewardType_Curruncy && at.param1 == (int)Price.FriendPoint) add += at.param2;
+			if (add > 0 && points + add >= SocialConstant("MaxFriendPoint")) return false;
+			points += add;
+			return true;
 		}
 
 		[Handles(C2S_Protocol.C2S_DeleteMail)]

@@ -56,13 +56,15 @@ public static class UIScreen
 	}
 
 	// Types 'text' into the input at 'path' (on that object or below it): the input is selected,
-	// its value set (onChange runs) and the text submitted (onSubmit runs). False if none is found.
+	// its text cleared and 'text' typed in (onChange runs; its label shows the text even when the
+	// input held it already) and the text submitted (onSubmit runs). False if none is found.
 	public static bool Type(string path, string text)
 	{
 		GameObject go = Find(path, g => g.GetComponentInChildren<UIInput>() != null);
 		UIInput input = go != null ? go.GetComponentInChildren<UIInput>() : null;
 		if (input == null) return false;
 		UICamera.Select(input.gameObject);
+		input.value = "";
 		input.value = text;
 		input.Submit();
 		return true;

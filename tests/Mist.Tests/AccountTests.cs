@@ -62,8 +62,11 @@ public class AccountTests
 				Assert.StartsWith("[intro]", screen);
 				Assert.Equal("Korea", Localization.language);
 				Assert.Equal(UI_AccountInfo_Language.LanguageCode.Korea, MonoSingleton<LocalDataManager>.instance.Language_Get());
-				screen = session.Run("until UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 8s\nuntil _labelName\nwait 6s\nshow\n");
+				screen = session.Run("until UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 8s\nuntil _labelName\nwait 6s\nshow\n"
+					+ "tap LobbyUIManager.GoToAccountInfo()\ntap Tabs/CheckBox_1\nwait 2\nshow\ntap UI_Window_AccountInfo.CloseWindow()\n");
 				Assert.Contains("[lobby]", screen);
+				Assert.Contains("_labelName  \"스타펠\"", screen);   // the table's Korea column
+				Assert.Contains("ui_GameInfo/GameVersion  \"1.0.17 (대한민국)\"", screen);
 				Assert.False(Push.GamePush);
 				Assert.True(Push.NoticePush);
 
@@ -76,8 +79,9 @@ public class AccountTests
 				// the cheats are gone.
 				session.Server.SetGm("P-acct", false);
 				screen = session.Start("wait 8s\nuntil UI_MistTitleTouch.OnClickEvent()\ntap UI_MistTitleTouch.OnClickEvent()\nwait 8s\n"
-					+ "until UI_Window_CreateCharacter.Btn_Choose()\ntap UI_Window_CreateCharacter.Btn_Choose()\nwait 5s\nuntil _labelName\ntouch 4\nconsole eMakeCurrency 1 500\nwait 1s\n");
+					+ "until UI_Window_CreateCharacter.Btn_Choose()\ntap UI_Window_CreateCharacter.Btn_Choose()\nwait 5s\nuntil _labelName\nshow\ntouch 4\nconsole eMakeCurrency 1 500\nwait 1s\n");
 				Assert.Contains("console: not run", screen);
+				Assert.Contains("_labelName  \"스타펠\"", screen);   // the language is kept
 				Assert.Equal(1000, Gold);
 				Assert.Equal(0, PlayerData.gPlayerData.Inven_FindItemStackCount(30045));
 			}

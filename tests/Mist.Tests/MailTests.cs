@@ -28,34 +28,42 @@ public class MailTests : IClassFixture<MailLobby>
 	static long Serial(string said) { return long.Parse(Regex.Match(said, @"mail (\d+) sent").Groups[1].Value); }
 
 	[Fact]
-	public void AMailsItemsReachThePlayerAndTheMailGoesWhileAMailWithoutItemsIsRefusedThenDeleted()
+	public void AMailsItemsReachThePlayerAndTheMailGoesWhileAMailWithoutItemsIsRefusedThenDeletedAndTakingAllStopsAtTheFriendPointCap()
 	{
 		// The operator's typed line mails the player; the new-mail notice (2435) reaches the lobby.
 		long gift = Serial(lobby.Session.Run("server mail " + MailLobby.Name + " 1 1 500 Gold gift\n"));
 		long letter = Serial(lobby.Session.Run("server mail " + MailLobby.Name + " 0 Hello\n"));
-		Wait();
+		int gold = Gold;
+		string screen = lobby.Session.Run("until _LabelMailCount  \"2\"\nshow\n");
+		Assert.Contains("TopBarPrefab/NewMailEffect/_LabelMailCount  \"2\"", screen);
 		Assert.True(Pd.HasNewMail);
 		Assert.Equal(2, Pd.unread_mail_count);
 
-		Net.Send_LoadMail(0);
-		Wait();
-		Assert.NotNull(Pd.Mail_Find(gift));
-		Assert.NotNull(Pd.Mail_Find(letter));
-
-		int gold = Gold;
-		Net.Send_GetMailItem(new S2C_GetMailDetailInfo { mail_serial_id = gift });
-		Wait();
+		// The top bar's badge opens the box (newest first); the gift's receive button takes the gold and
+		// the reward popup names it.
+		screen = lobby.Session.Run("tap UI_TobBarWindow.Btn_MailBox()\nuntil Mail_1/MailInfoCell\ntap Mail_1/MailInfoCell.Event_OpenMail()\n"
+			+ "until UI_MailViewer.Event_ReciveItems()\ntap UI_MailViewer.Event_ReciveItems()\nuntil label_RewardDesc\nshow\ntap UI_MailReward_Popup.ClosePopup()\n");
+		Assert.Contains("mailReward/label_RewardDesc  \"Gold\"", screen);
 		Assert.Equal(gold + 500, Gold);
 		Assert.Null(Pd.Mail_Find(gift));
 
-		// Nothing to take: refused, the mail stays; the viewer's button deletes such a mail instead.
+		// Nothing to take: refused, the mail stays (checked once its viewer is open); the viewer's button
+		// deletes such a mail instead, and with the box empty the top bar's mail count is gone.
 		Net.Send_GetMailItem(new S2C_GetMailDetailInfo { mail_serial_id = letter });
-		Wait();
+		lobby.Session.Run("tap Mail_0/MailInfoCell.Event_OpenMail()\nuntil UI_MailViewer.Event_ReciveItems()\n");
 		Assert.Equal(gold + 500, Gold);
 		Assert.NotNull(Pd.Mail_Find(letter));
-		Net.Send_DeleteMailItem(letter);
-		Wait();
+		screen = lobby.Session.Run("tap UI_MailViewer.Event_ReciveItems()\nwait 1s\nshow\n");
 		Assert.Null(Pd.Mail_Find(letter));
+		Assert.DoesNotContain("_LabelMailCount", screen);
+
+		// Taking all stops below MaxFriendPoint (1000), as a single take would: the oldest mail stays.
+		foreach (int points in new[] { 500, 400, 300 })
+			lobby.Session.Run("server mail " + MailLobby.Name + " 1 11 " + points + " Friend points\n");
+		screen = lobby.Session.Run("until _LabelMailCount  \"3\"\ntap UI_Window_MailBox.CloseWindow()\ntap UI_TobBarWindow.Btn_MailBox()\nuntil Mail_2/MailInfoCell\n"
+			+ "tap UI_MailList.NotifyEvent_MailReciveAll()\nuntil _LabelMailCount  \"1\"\nshow\ntap UI_MailReward_Popup.ClosePopup()\ntap UI_Window_MailBox.CloseWindow()\n");
+		Assert.Contains("_LabelFriendPoint  \"700/1000\"", screen);
+		Assert.Contains("_LabelMailCount  \"1\"", screen);
 	}
 
 	[Fact]

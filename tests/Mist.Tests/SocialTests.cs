@@ -94,10 +94,19 @@ public class SocialTests : IClassFixture<SocialLobby>
 		}
 
 		// Found by name and invited again: the server refuses (already friends) and the window shows it.
-		string shown = Run("tap UI_Window_Friend.Open_Wnd_SearchFriend()\ntype ui_SearchFriend/label_NickName Bobby01\ntap UI_SearchFriend.Find_NickName()\nwait 2s\n"
+		string shown = Run("tap UI_Window_Friend.Open_Wnd_SearchFriend()\ntype ui_SearchFriend/label_NickName Bobby01\ntap UI_SearchFriend.Find_NickName()\nuntil UI_Friend/label_NickName\n"
 			+ "tap ui_SearchFriend/UI_Friend/UI_Cell_Friend_Recommend.Invite_Friend()\ntap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 		Assert.Contains("ui_SearchFriend/UI_Friend/label_NickName  \"Bobby01\"", shown);
 		Assert.Contains("NetUI_ErrorResult/Content  \"Server error (" + (int)NetResult.NR_AlreadyFriend + ").\"", shown);
+
+		// The search popup opened again shows its hint; the same name typed again is what is searched. A
+		// name nobody has gets the popup's notice.
+		shown = Run("tap UI_SearchFriend.Close()\ntap UI_Window_Friend.Open_Wnd_SearchFriend()\ntype ui_SearchFriend/label_NickName Bobby01\ntap UI_SearchFriend.Find_NickName()\n"
+			+ "until UI_Friend/label_NickName\nshow\n");
+		Assert.Contains("ui_SearchFriend/UI_Friend/label_NickName  \"Bobby01\"", shown);
+		shown = Run("tap UI_SearchFriend.Close()\ntap UI_Window_Friend.Open_Wnd_SearchFriend()\ntype ui_SearchFriend/label_NickName Nobody01\n"
+			+ "tap UI_SearchFriend.Find_NickName()\nuntil go_Fail\nshow\n");
+		Assert.Contains("ui_SearchFriend/go_Fail/label_Fail  \"No player has that ID.\"", shown);
 	}
 
 	[Fact]

@@ -7,7 +7,9 @@ public class StartTests
 	{
 		using (Session session = new Session("P-start"))
 		{
-			string screen = session.Start(string.Format(Session.FirstStart, "Hero01x"));
+			// The title, before the patch brings the localization table, reads the one shipped in Resources.
+			string screen = session.Start(string.Format(Session.FirstStart, "Hero01x").Replace("tap UI_MistTitleTouch", "show\ntap UI_MistTitleTouch"));
+			Assert.Contains("screen_touch  \"Touch the screen\"", screen);
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("TopBarPrefab/_LabelGold  \"1000\"", screen);
 			Assert.Contains("TopBarPrefab/_LabelTear  \"100\"", screen);

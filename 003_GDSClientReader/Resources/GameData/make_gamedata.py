@@ -687,8 +687,9 @@ BRAIN = {'Brain_1': brain([('Attack', '', 0)]),
 
 # ---------------------------------------------------------------------------------------------
 # Localization: the keys the screens use (literal Localization.Get keys, the key patterns of UI_Helper and the
-# windows, and the text keys named by the rows above). Only English: the NGUI table falls back to the first
-# column for any other language. "{n}" only where the code formats the text with that many values.
+# windows, and the text keys named by the rows above). English, and Korean (KOREA, the language tab's "Korea") for
+# the lobby's and the account info's texts: the NGUI table falls back to the first column for any other language
+# or key. "{n}" only where the code formats the text with that many values.
 LOC.update({
     # classes and enum names (UI_Helper)
     'NAME_STARFELL': 'Starfell', 'NAME_ELLY': 'Elly', 'NAME_GORDON': 'Gordon', 'NAME_WEAPONMASTER': 'Weapon Master',
@@ -929,6 +930,18 @@ LOC.update({
     'BLOCKTYPE_INVALIDCONN': 'Invalid connection', 'BLOCKTYPE_ETC': 'Other',
 })
 
+# The second language's column: the lobby's heroes and top bar, the account info window and its language tab.
+KOREA = {
+    'NAME_STARFELL': '스타펠', 'NAME_ELLY': '엘리', 'NAME_GORDON': '고든', 'GETCHARACTER_INFORMATION': '획득 방법: {0}',
+    'TOOLTIP_GETCHARACTER_1': '첫 번째 영웅', 'TOOLTIP_GETCHARACTER_2': '스테이지 1-1 클리어', 'TOOLTIP_GETCHARACTER_3': '스테이지 1-2 클리어',
+    'RESET_TIMER_1': '{0}시간 {1}분', 'RESET_TIMER_2': '{0}:{1:00}',
+    'COUNTRY_KR': '대한민국', 'COUNTRY_US': '미국', 'COUNTRY_JP': '일본', 'COUNTRY_TW': '대만', 'COUNTRY_CN': '중국',
+    'COUNTRY_GLOBAL': '글로벌', 'COUNTRY_ALL': '글로벌', 'CSCODE_COPY': '클립보드에 복사했습니다.',
+    'LANGUAGE_CHANGE': '언어', 'DESC_LANGUAGE_CHANGE': '언어가 변경되었습니다.',
+    'FENRETO_APPPUSH_AGREE': '푸시 메시지 수신에 동의했습니다 ({0}-{1}-{2}).',
+    'FENRETO_APPPUSH_REFUSAL': '푸시 메시지 수신을 거부했습니다 ({0}-{1}-{2}).',
+}
+
 # ---------------------------------------------------------------------------------------------
 def write(path, data):
     os.makedirs(os.path.dirname(path), exist_ok=True)
@@ -955,9 +968,9 @@ def main():
     write(os.path.join(HERE, 'Bundles', 'playerinfo.unity3d'), zipped({k: v.encode('utf-8') for k, v in PLAYERINFO.items()}))
     out = io.StringIO()
     w = csv.writer(out, lineterminator='\n')
-    w.writerow(['KEY', 'English'])
+    w.writerow(['KEY', 'English', 'Korea'])
     for k in sorted(LOC):
-        w.writerow([k, LOC[k]])
+        w.writerow([k, LOC[k], KOREA.get(k, '')])
     write(LOC_OUT, out.getvalue().encode('utf-8'))
     print('localization: %d keys' % len(LOC))
 
