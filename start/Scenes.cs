@@ -562,7 +562,6 @@ namespace Start
 			("Program/UI/Combat/StageResult", typeof(UI_Combat_StageResult)),
 			("Program/UI/Combat/StageResult_Reward", typeof(CheckStageResult_Reward)),
 			("Program/UI/Combat/StageResult_RewardSpecial", typeof(UI_StageResult_SpecialReward)),
-			("Program/UI/Combat/TrainCenter_Result", typeof(UI_Window_TrainCenter_Result)),
 			("Program/gameJoystick", typeof(EasyJoystick)),
 			// The stage's damage-text and gold pools (a pool registers under its name less "Pool_").
 			("Program/Pooling/Pool_TextBubble", typeof(PathologicalGames.SpawnPool)),

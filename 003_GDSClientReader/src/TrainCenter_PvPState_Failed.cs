@@ -42,8 +42,6 @@ public class TrainCenter_PvPState_Failed<T> : NormalState_Base<T>
 		NextTimer -= Time.deltaTime;
 		if(NextTimer <= 0f)
 		{
-			// Reset the timer before OnEnd.
-			ResetTime();
 			OnEnd();
 		}
 		

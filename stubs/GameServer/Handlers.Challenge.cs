@@ -280,7 +280,6 @@ namespace GameServer
 			if (r.res == NetResult.NR_OK)
 			{
 				GameDBCommonDefine.TimeAttackScore score = new GameDBCommonDefine.TimeAttackScore { score = req.score };
-				score.wave_score = (byte)Math.Min((int)score.wave_score, GameDBCommonDefine.MaxChallengeTimeAttackWave);
 				score.mob_count = (byte)Math.Min((int)score.mob_count, GameDBCommonDefine.MaxChallengeTimeAttackMobCount);
 				ChallengeRecord rec = ChallengeRecordOf(a, k);
 				rec.Score = Math.Max(rec.Score, score.score);

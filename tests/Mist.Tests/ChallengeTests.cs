@@ -165,8 +165,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		using (Peer rival = new Peer(session.Server, "P-raid-rival", "Rival01"))
 		{
 			// Another player, at the raid's level, deals the boss damage this week: the raid ranking
-			// (empty until then: this class's raids land no blow; a window adds only pages after the
-			// ranks it holds) lists it with its damage.
+			// (a window adds only pages after the ranks it holds) lists it with its damage.
 			session.Run("server level P-raid-rival 10\n");
 			var start = rival.Ask<Mist.Common.S2C_Challenge_SoloRaid_Start_Stage>(3616, new Mist.Common.C2S_Challenge_SoloRaid_Start_Stage
 				{ stage_key_id = GameDB.GetInstance().FindStage(GDE_DungeonType.GDE_DungeonType_SoloRaid).KeyID }, 2616);
@@ -201,19 +200,33 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count);
 		Assert.Contains("CombatBossFrame/CharImg  texture:UI_BossImage_Combat_GoblinChief", screen);
 
-		// The boss stands (no blow lands either way): the raid's time limit (the stage's
-		// CompleteCondition) ends it, the damage is sent (3617) and the reply leads to the result.
+		// The hero on auto-combat (the combat screen's button) goes for the boss, whose HP falls; the
+		// button again (auto x2, then off: the choice carries over to the next fight) stops it. The
+		// raid's time limit (the stage's CompleteCondition) ends it, the damage dealt is sent (3617)
+		// and ranked, and the reply leads to the result, which shows it.
 		var seen = new List<string>();
 		Follow(seen, 40, "eStateID_GameState_BossRaid_Running");
+		session.Run("tap AutoCombat/UI_AutoCombat.OnClick()\n");
+		Follow(seen, 5, "", fast: true, frames: true);
+		Assert.Matches("CombatBossFrame/Text  \"\\d{1,2}\\.\\d%\"", session.Run("show\n"));
+		session.Run("tap AutoCombat/UI_AutoCombat.OnClick()\ntap AutoCombat/UI_AutoCombat.OnClick()\n");
+		Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
 		Follow(seen, 30, "eStateID_GameState_BossRaid_Failed", fast: true, frames: true);
 		Follow(seen, 20, "eStateID_GameState_BossRaid_Ending");
 		Assert.Equal(new[] { "eStateID_GameState_BossRaid_TimeOver", "eStateID_GameState_BossRaid_Failed", "eStateID_GameState_BossRaid_Ending" },
 			seen.GetRange(seen.IndexOf("eStateID_GameState_BossRaid_Running") + 1, 3));
+		int damage = GameController.GetInstance().BossRaidCurrTotalDamage;
+		Assert.True(damage > 0);
 		Mist.Common.S2C_Challenge_SoloRaid_End_Stage end = GameController.GetInstance().GetProtocolHandler().raid_end_info;
 		Assert.NotNull(end);
-		Assert.Equal(-1, end.rank);   // no damage: unranked
-		screen = session.Run("wait 4s\nshow\n");
-		Assert.Contains("RaidResult(Clone)/Damage  \"0\"", screen);
+		Assert.Equal(damage, end.add_score);
+		Assert.True(end.rank >= 0);   // ranked by its damage
+		// The result counts up to it in three seconds of the game's clock, which the time-out's
+		// camera slows (KillCamera's 0.03): frames on the start's clock.
+		Start.Program.RealTime = false;
+		try { screen = session.Run("wait 101s\nshow\n"); }
+		finally { Start.Program.RealTime = true; }
+		Assert.Contains("RaidResult(Clone)/Damage  \"" + damage + "\"", screen);
 
 		screen = session.Run("tap UI_Window_ChallengeRaidResult.GoLobby()\nwait 8s\nshow\n");
 		Assert.StartsWith("[lobby]", screen);

@@ -6,7 +6,7 @@ using Xunit;
 
 /// <summary>
 /// The Train Center's fight against a cabin's occupant (another player, Peer) from the lobby: the
-/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder, the seizure and a lost duel back to the lobby.
+/// occupant's info, the plunder and seize tabs, the duel under TrainCenter_PvPFSM, the plunder, the seizure and a lost duel (reported once) back to the lobby.
 /// </summary>
 public class TrainCenterDuelTests
 {
@@ -104,22 +104,30 @@ public class TrainCenterDuelTests
 
 			// A duel run out of time (the row's BattleTime, 180 s, on the start's clock): the player
 			// made too tough to fall (the GM's PlayerUp) and not striking, both stand at the end, and
-			// the time-out counts as a loss, with the failure screen's time-over text.
+			// the time-out counts as a loss, with the failure screen's time-over text. The loss is
+			// reported once (C2S_EndDuel): the failure screen stays up long past the Failed state's
+			// five seconds and no repeat comes back refused (DSR_NotDuelStatus).
 			session.Run("tap Rooms/Room_2/UI_TrainCenter_ShipCabin.BtnEvent()\nwait 2s\ntap RoomDetailInfo/Tabs/Plunder\ntap UI_TrainCenter_RoomDetailInfo.GotoFight()\nuntil [TrainCenter_Duel]\nwait 3s\ntouch 4\nconsole PlayerUp 1000000 0 0\nwait 1\n");
 			stage = GameController.GetInstance().gameStageMgr;
 			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Running, stage.CurRoundFSM.GetStateId());
+			int refused = 0;
+			Action<string> log = line => { if (line.Contains("Process_TrainCenter_EndDuel")) System.Threading.Interlocked.Increment(ref refused); };
+			UnityEngine.StandIn.Log += log;
 			Start.Program.RealTime = false;
 			try
 			{
 				for (int i = 0; i < 190 && stage.CurRoundFSM.GetStateId() == StateID.eStateID_GameState_TrainCenter_PvP_Running; i++)
 					session.Run("wait 1s\n");
+				Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
+				Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar).GetActivePlayer().IsAlive());
+				Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Player1).GetActivePlayer().IsAlive());
+				session.Run("wait 20s\n");
+				Start.Program.RealTime = true;
+				screen = session.Run("until UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nshow\n");
 			}
-			finally { Start.Program.RealTime = true; }
-			Assert.Equal(StateID.eStateID_GameState_TrainCenter_PvP_Failed, stage.CurRoundFSM.GetStateId());
-			Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Avatar).GetActivePlayer().IsAlive());
-			Assert.True(PlayerController.GetInstance().GetPlayerUnit(PlayerUnitID.Player1).GetActivePlayer().IsAlive());
-			screen = session.Run("until UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nshow\n");
+			finally { Start.Program.RealTime = true; UnityEngine.StandIn.Log -= log; }
 			Assert.Contains("ContentText  \"Time Over\"", screen);
+			Assert.Equal(0, refused);
 			session.Run("tap UI_Combat_ShowFailedResult.TrainCenterLose()\nwait 2s\nuntil [lobby]\n");
 
 			// Both fights lost: Dave still holds the cabin, and another player may fight for it.

@@ -344,6 +344,9 @@ table('Monster', 'ID:i Name:s Model:s SightRange:f AttackType:h Icon:s BrainID:i
          Icon='GoblinChief', BrainID=2, Grade='GDE_MobGrade_Boss', StatusID=3, DropID=2, Lv=3, Exp=100),
     dict(ID=1101, Name='MOB_NAME_1101', Model='102_StoneGolem', SightRange=8.0, AttackType='GDE_NearAttack',
          Icon='StoneGolem', BrainID=1, Grade='GDE_MobGrade_Elite', StatusID=4, DropID=1, Lv=5, Exp=40),
+    # The raid's boss: the goblin chief under the one ID whose damage the client adds to the raid's total (MonsterStatus).
+    dict(ID=99009, Name='MOB_NAME_1003', Model='103_GoblinChief', SightRange=12.0, AttackType='GDE_NearAttack',
+         Icon='GoblinChief', BrainID=2, Grade='GDE_MobGrade_Boss', StatusID=3, DropID=2, Lv=3, Exp=100),
 ])
 LOC.update({'MOB_NAME_1001': 'Goblin', 'MOB_NAME_1002': 'Goblin Archer', 'MOB_NAME_1003': 'Goblin Chief',
             'MOB_NAME_1101': 'Stone Golem'})
@@ -573,8 +576,8 @@ for g, name in enumerate(GRADES):
     r = dict(ID=g + 1, ProbeType='GDE_TrainGrade_' + name, MaxRoom=[5, 10, 20, 40, 80, 100][g], MaxOccupyTime=480,
              StageID=30001, PvPStageID=30002,
              BattleTime=180, PlunderSafeTime=60, PlunderMax=3, PlunderGold=1000)
-    for n in range(1, 11):
-        r['TimeReward_%d' % n], r['TimeRewardNum_%d' % n] = 'GDE_RewardType_Curruncy', 100 * (6 - g)
+    for n in range(1, 11):   # items, as the ship info window lists them: upgrade stones and polishing powder in turn
+        r['TimeReward_%d' % n], r['TimeRewardNum_%d' % n] = 'GDE_RewardType_Item', (62001, 63001)[n % 2]
     rows.append(r)
 table('TrainCenter', 'ID:i ProbeType:h MaxRoom:i MaxOccupyTime:i StageID:i PvPStageID:i ' +
       ' '.join('TimeReward_%d:h TimeRewardNum_%d:i' % (n, n) for n in range(1, 11)) +
@@ -671,11 +674,11 @@ for m, _, suffix in MODES:
         (3, [mob(1003, 8, 0, lv=lv + 2), mob(1001, 6, 2, lv=lv), mob(1001, 6, -2, lv=lv)])])
 SPAWN['Special01_easy'] = spawn_file([(1, [mob(1101, 5, 0, lv=5), mob(1001, 4, 2, lv=5)])])   # one room: a first play is by hand
 # The challenge levels: the duel's arena is empty (the opponent is the NetPlayer); the infinite challenge's
-# waves are its rooms in turn (one room a round), each a little stronger; the raid is the goblin chief alone.
+# waves are its rooms in turn (one room a round), each a little stronger; the raid is its boss (99009) alone.
 SPAWN['Challenge_Duel_easy'] = spawn_file([(1, [])])
 SPAWN['Challenge_TimeAttack_easy'] = spawn_file([(w, [mob(1001, 5, 1, lv=w), mob(1001, 5, -1, lv=w)] + [mob(1002, 7, 2 * k, lv=w) for k in range(1 + w // 3)])
                                                  for w in range(1, 6)])
-SPAWN['Challenge_SoloRaid_easy'] = spawn_file([(1, [mob(1003, 8, 0, lv=10)])])
+SPAWN['Challenge_SoloRaid_easy'] = spawn_file([(1, [mob(99009, 8, 0, lv=10)])])
 # The Train Center: an empty cabin is won by beating its guard; a held cabin's arena is empty (the occupant is the NetPlayer).
 SPAWN['TrainCenter_Guard_easy'] = spawn_file([(1, [mob(1001, 5, 0)])])
 SPAWN['TrainCenter_Duel_easy'] = spawn_file([(1, [])])
