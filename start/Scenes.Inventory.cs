@@ -81,6 +81,47 @@ namespace Start
 				Prefabs.Add(mode, "FilterTaps", true, typeof(UI_Tabs));
 		}
 
+		// The equipment window: the worn slots, each naming its part, under the equipment view, and
+		// the two costume slots under the costume view; each slot's "Animation" child plays its
+		// ItemEquipON when an item goes on (hidden until then).
+		internal static void EquipSlot(GameObject root)
+		{
+			var w = root.GetComponent<UI_EquipSlotWindow>();
+			w.EquipSlot = Prefabs.Add(root, "EquipSlot", true);
+			w.CostumeSlot = Prefabs.Add(root, "CostumeSlot", false);
+			foreach (var (field, part) in new[] { ("Head", GDE_EquipSlot.GDE_EquipSlot_Helmet), ("Body", GDE_EquipSlot.GDE_EquipSlot_Armor),
+				("Weapon", GDE_EquipSlot.GDE_EquipSlot_Weapon), ("Neck", GDE_EquipSlot.GDE_EquipSlot_Necklace), ("Bracelet", GDE_EquipSlot.GDE_EquipSlot_Wrist),
+				("Ring", GDE_EquipSlot.GDE_EquipSlot_Ring), ("Glove", GDE_EquipSlot.GDE_EquipSlot_Glove), ("Shose", GDE_EquipSlot.GDE_EquipSlot_Shoes),
+				("Costume_Weapon", GDE_EquipSlot.GDE_EquipSlot_CostumeWeapon), ("Costume_Dress", GDE_EquipSlot.GDE_EquipSlot_CostumeDress) })
+			{
+				string view = part >= GDE_EquipSlot.GDE_EquipSlot_CostumeWeapon ? "CostumeSlot/" : "EquipSlot/";
+				var slot = Prefabs.Add(root, view + field, true, typeof(UI_EquipSlot)).GetComponent<UI_EquipSlot>();
+				slot.PartSlot = part;
+				Prefabs.Add(slot.gameObject, "Animation", false, typeof(Animation));
+				Prefabs.Set(w, field, slot);
+			}
+		}
+
+		// The lobby's bag button (its onClick: LobbyManager.GoItemManagement, which opens the bag for
+		// the chosen hero, the lead one when none is chosen).
+		internal sealed class BagButton : MonoBehaviour
+		{
+			void OnClick() { LobbyManager.GetInstance().GoItemManagement(); }
+		}
+
+		// The level-up window's success effect (hidden until it plays), with the item's icon and one
+		// per material: its clip holds its end (ClampForever), so the window sees the clip pass its
+		// end while the gauge fills.
+		internal static void LevelUpAnim(GameObject root)
+		{
+			var w = root.GetComponent<UI_ItemLevelUpWindow>();
+			w.Anim_LevelUp = Prefabs.Add(root, "Anim_LevelUp", false, typeof(Animation)).GetComponent<Animation>();
+			w.Anim_LevelUp.clip = new AnimationClip { name = "Anim_LevelUp" };
+			w.Anim_LevelUp.wrapMode = WrapMode.ClampForever;
+			w.Icon_MainAnim = Prefabs.Add(root, "Anim_LevelUp/Icon_Main", false, typeof(UI_ItemIcon)).GetComponent<UI_ItemIcon>();
+			w.Icon_LevelUpAnim = new List<UI_ItemIcon>(Prefabs.Icons(root, "Anim_LevelUp/Icon", 5));
+		}
+
 		// The item windows' sub-option lists (UI_ItemInfo_Sub): a line and its label for each of the
 		// four sub-options an item may have.
 		internal static UI_ItemInfo_Sub SubInfo(GameObject root, string path)

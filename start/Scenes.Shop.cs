@@ -51,9 +51,20 @@ namespace Start
 				Set(w, "objSoldButton", Add(root, "SoldButton", false));
 				return root;
 			});
+			// A shop's item cell: its price on the normal face, or on the sale face beside the price
+			// before the sale (shown for a sale tag).
+			StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () =>
+			{
+				var cell = new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell));
+				var c = cell.GetComponent<UI_Window_Shop_Cell>();
+				c.NonSaleObject = Add(cell, "NonSale", true);
+				c.SaleObject = Add(cell, "Sale", false);
+				c.Price = new[] { Label(cell, "NonSale/Price"), Label(cell, "Sale/Price") };
+				c.Sale_Price = Label(cell, "Sale/Sale_Price");
+				return cell;
+			});
 			// The in-combat shop (the gems' tab only): its grid of item cells and its confirm popup, which
 			// belongs to no lobby shop.
-			StandIn.RegisterPrefab("Program/UI/Lobby/Shop_Cell", () => new GameObject("Shop_Cell", typeof(UI_Window_Shop_Cell)));
 			StandIn.LeaveUnset(typeof(UI_Window_Shop_PopUp), "ShopMain");
 			StandIn.RegisterPrefab("Program/UI/Combat/Window_InGameShopPrefab", () =>
 			{

@@ -199,6 +199,7 @@ namespace Start
 				var ui = root.GetComponent<LobbyUIManager>();
 				Add(root, "BackgroundUI", false);
 				ui.LobbyButton = Add(root, "LobbyPrefab", true, typeof(UI_LobbyBtn)).GetComponent<UI_LobbyBtn>();
+				Add(root, "LobbyPrefab/Btn_Inventory", true, typeof(InventoryPrefabs.BagButton));   // the way into the bag
 				Add(root, "TopAnchor/TopBarPrefab", true, typeof(UI_TobBarWindow));
 				Add(root, "TopRightAnchor/TopRight", true);
 				Add(root, "Global_ButtonPrefab", true, typeof(UI_Window_Global_Button));
@@ -236,6 +237,7 @@ namespace Start
 				Set(skills, "SkillBtn", buttons);
 				Set(skills, "skillIcon", icons);
 				root.GetComponent<CombatUI>().SkillButton = skills;
+				Add(root, "TopBar", true, typeof(UI_InGameTobBarWindow));   // the gems and their shop button (GoToShop_Gem)
 				// The challenge overlays: the duel's start countdown and the infinite challenge's wave
 				// banner, each an animation with the label CombatUI finds by name.
 				var hud = root.GetComponent<CombatUI>();
@@ -374,12 +376,12 @@ namespace Start
 		// What some windows' prefabs hold beyond their script (the parts their code relies on).
 		static readonly Dictionary<string, Action<GameObject>> s_windowParts = new Dictionary<string, Action<GameObject>>
 		{
-			// The item level-up window: an icon per material slot (five may be chosen) and per level-up effect.
+			// The item level-up window: an icon per material slot (five may be chosen), and its success effect.
 			["Window_ItemLevelUpPrefab"] = root =>
 			{
 				var w = root.GetComponent<UI_ItemLevelUpWindow>();
 				w._SrcItemIcons = new List<UI_ItemIcon>(Icons(root, "MatItems/Icon", 5));
-				w.Icon_LevelUpAnim = new List<UI_ItemIcon>(Icons(root, "LevelUpAnim/Icon", 5));
+				InventoryPrefabs.LevelUpAnim(root);
 			},
 			// The skill window: a tab per hero class and the common (passive) tab, fourth.
 			["Window_NewSkillPrefab"] = root =>
@@ -400,6 +402,7 @@ namespace Start
 				InventoryPrefabs.Skill(root);
 			},
 			["Window_ComboPrefab"] = InventoryPrefabs.Combo,
+			["Window_EquipSlotPrefab"] = InventoryPrefabs.EquipSlot,
 			["Window_MetaForce"] = InventoryPrefabs.MetaForce,
 			["Window_ItemEvolutionPrefab"] = InventoryPrefabs.Evolution,
 			["Window_ItemInfo_InvenPrefab"] = InventoryPrefabs.InvenItemDesc,

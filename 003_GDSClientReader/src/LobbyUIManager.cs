@@ -1298,6 +1298,9 @@ public class LobbyUIManager : MonoBehaviour
 		if (GetWindow(DefineLobbyUI.LobbyWindowID.Inventory))
 		{
 			_Window_Inventory.SetViewMode(UI_InventoryBag.ViewMode.Costume);
+			// The equipment window opens in its own view and takes the bag to it: its costume view
+			// keeps the bag's costume list.
+			(GetWindow(DefineLobbyUI.LobbyWindowID.EquipSlot) as UI_EquipSlotWindow).SetEquipSlotView(UI_EquipSlotWindow.ViewMode.Costume);
 			GoToInventory_Bag((ulong)0, (ulong)0);
 		}
 	}

@@ -2,13 +2,14 @@
 # Stand-in for the CDN's resource bundles of client 1.0.17 (googleplay/resources/v1.0.17/): writes
 # each bundle below as the Unity stand-in reads one (a zip of named entries) and the patch list
 # beside them (name,version,crc; crc 0 = not checked). A prefab entry's text names the scripts on
-# its root, one a line; other entries (fonts, textures, clips) are blank assets. The names are the
-# ones the client asks for (DataLoadManager, UI_BundleDataManager ...). Run it from anywhere.
-import os, zipfile
+# its root (or on the child at the path before one), one a line; other entries (fonts, textures,
+# clips) are blank assets. The names are the ones the client asks for (DataLoadManager,
+# UI_BundleDataManager ...). Run it from anywhere.
+import json, os, zipfile
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, 'googleplay', 'resources', 'v1.0.17')
-VERSION = 3
+VERSION = 4
 
 def prefab(*scripts):
     return '# a prefab; the scripts on its root:\n' + ''.join(s + '\n' for s in scripts)
@@ -30,6 +31,18 @@ def mob_model(prefix, reach, angle, *skills):
     return prefab('MonsterAI {"MonsterAniPrefix":"%s"}' % prefix, 'Animation', 'NavMeshAgent', STANDING,
                   anim_data(*[('%s_basic_attack_1_%d' % (prefix, n), reach, angle, 0.4) for n in (1, 2)]
                             + [(a, reach, angle, 0.5) for a in skills]))
+# A package shop panel (UI_PackageShop) with one package slot: its buy button, whose click is
+# Click_Btn_Buy(PackageShopID, PackID_1), with the price, the price's currency icon and the cash
+# symbol, and the sold-out mark that shows instead of the button.
+def package_panel():
+    shop = '@:UI_PackageShop'
+    click = {'mTarget': shop, 'mMethodName': 'Click_Btn_Buy',
+             'mParameters': [{'mObj': shop, 'mField': 'PackageShopID'}, {'mObj': shop, 'mField': 'PackID_1'}]}
+    return prefab('UI_PackageShop ' + json.dumps({'go_On': ['@Buy_1'], 'go_Off': ['@SoldOut_1'], 'MoneyValues': ['@Buy_1/Price'],
+                                                  'CashSimbols': ['@Buy_1/CashSymbol'], 'sprite_PriceType': ['@Buy_1/PriceType']}),
+                  'Buy_1/UIButton ' + json.dumps({'onClick': [click]}), 'Buy_1/Price/UILabel', 'Buy_1/CashSymbol/UILabel',
+                  'Buy_1/PriceType/UISprite', 'SoldOut_1/UISprite {"mSpriteName": "Package_SoldOut"}')
+
 BUNDLES = {
     'fonts': {'Kankin': BLANK},
     # Item icon atlases by main type (UI_BundleDataManager.GetItemIconAtlas).
@@ -62,7 +75,7 @@ BUNDLES = {
     'voice_english_country': {n: BLANK for n in ['STR_Voice_Robby01', 'DUG_Voice_Robby01', 'HVS_Voice_Robby01']
                               + ['TUTORIAL_%d' % i for i in (0, 1, 2, 3, 4, 5, 6, 27, 62)]},
     # The package shop's panels named by the PackageShop table.
-    'packagewindow': {n: prefab('UI_PackageShop') for n in ('PackageWnd_MonthGem', 'PackageWnd_Starter', 'PackageWnd_GemTest')},
+    'packagewindow': {n: package_panel() for n in ('PackageWnd_MonthGem', 'PackageWnd_Starter', 'PackageWnd_GemTest')},
 }
 
 def write_zip(path, entries):

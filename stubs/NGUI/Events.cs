@@ -7,17 +7,21 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using UnityEngine;
 
-// A callback to run: a C# delegate, or a method of a script found by name, with its arguments.
+// A callback to run: a C# delegate, or a method of a script found by name, with its arguments. The
+// script, the method's name and the arguments are serialized (a prefab's button keeps them).
+[Serializable]
 public class EventDelegate
 {
 	public delegate void Callback();
 
 	// An argument: 'obj' itself, or its field/property named 'field', read when the call is made.
+	[Serializable]
 	public class Parameter
 	{
-		readonly UnityEngine.Object mObj;
-		readonly string mField;
+		[SerializeField] UnityEngine.Object mObj;
+		[SerializeField] string mField;
 
+		Parameter() { }
 		public Parameter(UnityEngine.Object obj, string field) { mObj = obj; mField = field; }
 
 		internal object value
@@ -39,23 +43,32 @@ public class EventDelegate
 		}
 	}
 
-	readonly Callback mCallback;
-	readonly MonoBehaviour mTarget;
-	readonly MethodInfo mMethod;
-	readonly Parameter[] mParameters;
+	[NonSerialized] readonly Callback mCallback;
+	[SerializeField] UnityEngine.Object mTarget;   // a MonoBehaviour
+	[SerializeField] string mMethodName;
+	[SerializeField] Parameter[] mParameters;
+	[NonSerialized] MethodInfo mMethod;
 
+	EventDelegate() { }
 	public EventDelegate(Callback call) { mCallback = call; }
 
 	public EventDelegate(MonoBehaviour target, string methodName)
 	{
 		mTarget = target;
-		const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-		for (Type t = target != null ? target.GetType() : null; t != null && mMethod == null; t = t.BaseType)
-			foreach (MethodInfo m in t.GetMethods(any | BindingFlags.DeclaredOnly))
-				if (m.Name == methodName && !m.IsGenericMethodDefinition) { mMethod = m; break; }
+		mMethodName = methodName;
+		mMethod = Method();
 		if (mMethod == null && target != null)
 			Debug.LogError("EventDelegate: " + target.GetType().Name + " has no method " + methodName);
 		mParameters = new Parameter[mMethod != null ? mMethod.GetParameters().Length : 0];
+	}
+
+	MethodInfo Method()
+	{
+		const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+		for (Type t = mTarget != null ? mTarget.GetType() : null; t != null; t = t.BaseType)
+			foreach (MethodInfo m in t.GetMethods(any | BindingFlags.DeclaredOnly))
+				if (m.Name == mMethodName && !m.IsGenericMethodDefinition) return m;
+		return null;
 	}
 
 	// One slot per argument of the target method.
@@ -64,12 +77,13 @@ public class EventDelegate
 	internal void Invoke()
 	{
 		if (mCallback != null) { mCallback(); return; }
+		if (mMethod == null) mMethod = Method();   // a copy (Instantiate) or a prefab's data names it
 		if (mMethod == null || mTarget == null) return;   // method missing, or its script destroyed
 		ParameterInfo[] ps = mMethod.GetParameters();
 		var args = new object[ps.Length];
 		for (int i = 0; i < ps.Length; i++)
 		{
-			object v = mParameters[i] != null ? mParameters[i].value : null;
+			object v = mParameters != null && i < mParameters.Length && mParameters[i] != null ? mParameters[i].value : null;
 			args[i] = v != null && ps[i].ParameterType.IsInstanceOfType(v) ? v
 				: ps[i].ParameterType.IsValueType ? Activator.CreateInstance(ps[i].ParameterType) : null;
 		}

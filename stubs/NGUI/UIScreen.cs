@@ -156,16 +156,28 @@ public static class UIScreen
 	}
 
 	// The active object at 'path', or the one whose path ends with "/path". Among several, those
-	// that 'fits' accepts; same full paths (siblings of one name) resolve to the first in order.
+	// that 'fits' accepts; same full paths (siblings of one name) resolve to the first in order,
+	// unless a name in the path ends in [i]: the i-th (from 0) active sibling of that name, in the
+	// order Show lists them.
 	static GameObject Find(string path, Predicate<GameObject> fits)
 	{
-		path = (path ?? "").Trim('/');
+		string[] names = (path ?? "").Trim('/').Split('/');
+		int[] nth = new int[names.Length];
+		for (int i = 0; i < names.Length; i++)
+		{
+			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(names[i], @"^(.+)\[(\d+)\]$");
+			nth[i] = m.Success ? int.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) : -1;
+			if (m.Success) names[i] = m.Groups[1].Value;
+		}
+		path = string.Join("/", names);
 		if (path.Length == 0) return null;
 		var exact = new List<GameObject>();
 		var suffix = new List<GameObject>();
 		var paths = new Dictionary<GameObject, string>();
 		foreach (GameObject root in StandIn.AllRootObjects)
 			Collect(root.transform, "", path, exact, suffix, paths);
+		exact.RemoveAll(g => !Nth(g.transform, nth));
+		suffix.RemoveAll(g => !Nth(g.transform, nth));
 		List<GameObject> found = exact.Count > 0 ? exact : suffix;
 		if (found.Count == 1) return found[0];
 		List<GameObject> fitting = found.FindAll(fits);
@@ -176,6 +188,21 @@ public static class UIScreen
 		if (fitting.TrueForAll(g => paths[g] == first)) return fitting[0];
 		Debug.LogWarning("UIScreen: '" + path + "' is ambiguous: " + string.Join(", ", fitting.ConvertAll(g => paths[g])));
 		return null;
+	}
+
+	// Whether the object and those above it are, for each name of the path that gives an index,
+	// that one of the active siblings of their name.
+	static bool Nth(Transform t, int[] nth)
+	{
+		for (int i = nth.Length - 1; i >= 0 && t != null; i--, t = t.parent)
+		{
+			if (nth[i] < 0 || t.parent == null) continue;
+			int k = 0;
+			for (int c = 0; t.parent.GetChild(c) != t; c++)
+				if (t.parent.GetChild(c).name == t.name && t.parent.GetChild(c).gameObject.activeSelf) k++;
+			if (k != nth[i]) return false;
+		}
+		return true;
 	}
 
 	static void Collect(Transform t, string parent, string path, List<GameObject> exact, List<GameObject> suffix,

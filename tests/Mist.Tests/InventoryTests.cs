@@ -5,8 +5,8 @@ using NetworkData;
 using Xunit;
 
 /// <summary>
-/// One lobby for the inventory, upgrade and skill tests: a GM account at team level 20 with gold,
-/// polishing powder and upgrade stones from the console's cheats, and its class's starting gear worn.
+/// One lobby for the inventory, upgrade and skill tests: a GM account at team level 20 with gold from
+/// the console's cheats, and its class's starting gear worn.
 /// </summary>
 public sealed class InventoryLobby : IDisposable
 {
@@ -18,8 +18,7 @@ public sealed class InventoryLobby : IDisposable
 	{
 		Session.Server.SetGm(Pid, true);
 		Screen = Session.Start(string.Format(Session.FirstStart, "Bagger11"));
-		Session.Run("touch 4\nconsole eSetAllLevel 20\nwait 1s\nconsole eMakeCurrency 1 49000\nwait 1s\n"
-			+ "console eCreateItem 6 62001 10\nwait 1s\nconsole eCreateItem 6 63001 5\nwait 2s\n");
+		Session.Run("touch 4\nconsole eSetAllLevel 20\nwait 1s\nconsole eMakeCurrency 1 49000\nwait 2s\n");
 	}
 
 	public void Dispose() { Session.Dispose(); }
@@ -46,92 +45,38 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 
 	static float Attack() { return new PlayerStatCalculator(Pd.FindCharacterDesc(Hero)).AP_Avg; }
 
-	static ProtocolHandler Net { get { return LobbyManager.GetInstance().GetProtocolHandler(); } }
-
+	// The bag from the lobby's button, beside the equipment window: a worn slot opens its item, whose
+	// unequip takes it off (the stat panel drops by the item's main value); from the bag it goes back on.
 	[Fact]
-	public void TheWornWeaponComesOffAndGoesBackOnAndTheStatsFollow()
+	public void TheWornWeaponAndArmorComeOffAndGoBackOnAndTheStatsOnScreenFollow()
 	{
 		ItemInfo weapon = Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon);
-		Assert.NotNull(weapon);
-		float armed = Attack();
-
-		Net.Send_UnEquipItem(weapon.Serial);
-		lobby.Session.Run("wait 1s\n");
-		Assert.Equal(0, Pd.Inven_FindItem(weapon.Serial).OwnerCharacterID);
-		Assert.Null(Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon));
-		Assert.True(Attack() < armed);
-
-		Net.Send_EquipItem(weapon.Serial, (int)Hero);
-		lobby.Session.Run("wait 1s\n");
-		Assert.Equal((int)Hero, Pd.Inven_FindItem(weapon.Serial).OwnerCharacterID);
-		Assert.Equal(armed, Attack());
-
-		// The equipment window's stat panel (UI_PlayerStat_Info) shows the calculator's attack.
-		Ui.GoToInventory_Bag(0UL, 0UL);
-		string screen = lobby.Session.Run("wait 1\nshow\ntap LobbyUIManager.GoToMain()\n");
-		Assert.Contains("stat_window/AP_Value_Simple  \"" + UI_Helper.MakeUnitString(UI_Helper.UnitType.None, armed) + "\"", screen);
-	}
-
-	[Fact]
-	public void LevelUpSpendsGoldForItsMaterials()
-	{
 		ItemInfo armor = Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Armor);
-		ItemInfo powder = Stack(62001);
-		int gold = Gold, stack = powder.StackCount, exp = armor.LevelUpExp;
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyPrefab/Btn_Inventory\nwait 1\nshow\n");
+		Assert.Contains("EquipSlot/Weapon/cItemInfo/cItemIcon/ItemIcon  sprite:Item_" + weapon.itemTypeID, screen);
+		Assert.Contains("EquipSlot/Body/cItemInfo/cItemIcon/ItemIcon  sprite:Item_" + armor.itemTypeID, screen);
+		string ap = Label(screen, "stat_window/AP_Value_Simple"), dp = Label(screen, "stat_window/DP_Value_Simple");
+		Assert.Equal(UI_Helper.MakeUnitString(UI_Helper.UnitType.None, Attack()), ap);
 
-		Net.Send_LevelUpItem(armor.Serial, new List<ulong> { powder.Serial, powder.Serial });
-		lobby.Session.Run("wait 2s\n");
-		Assert.Equal(gold - 2 * GameDB.GetInstance().FindItem(62001).ItemPrice, Gold);
-		Assert.Equal(exp + 200, Pd.Inven_FindItem(armor.Serial).LevelUpExp);
-		Assert.Equal(stack - 2, Stack(62001).StackCount);
-	}
-
-	[Fact]
-	public void TheLevelUpWindowShowsThePriceAndWithoutGoldRefusesUnsent()
-	{
-		ItemInfo weapon = Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon);
-		ItemInfo powder = Stack(62001);
-		int gold = Gold, stack = powder.StackCount, exp = weapon.LevelUpExp;
-		try
+		foreach (var (slot, item, stat, before) in new[] { ("Weapon", weapon, "AP", ap), ("Body", armor, "DP", dp) })
 		{
-			lobby.Session.Run("console eMakeCurrency 1 -" + (gold - 20) + "\nwait 2s\n");
-			Assert.Equal(20, Gold);
-			Ui.GoToItemLevelUp(weapon.Serial);
-			UI_ItemLevelUpWindow window = Ui.GetWindow(DefineLobbyUI.LobbyWindowID.ItemLevelUp) as UI_ItemLevelUpWindow;
-			Assert.True(Pd.ItemMultiSelect_Add(powder.Serial));
-			window.RefreshMaterial();
-			Assert.Equal("50", window._ButtonGoldNum.text);
-			string screen = lobby.Session.Run("tap UI_ItemLevelUpWindow.DoLevelUp()\nwait 2s\nshow\n");
-			Assert.Contains("You do not have enough gold.", screen);
-			Assert.Equal(20, Gold);
-			Assert.Equal(exp, Pd.Inven_FindItem(weapon.Serial).LevelUpExp);
-			Assert.Equal(stack, Stack(62001).StackCount);
+			screen = lobby.Session.Run("tap EquipSlot/" + slot + "\nwait 1\nshow\n");
+			int value = int.Parse(Label(screen, "Window_ItemInfo_SlotPrefab(Clone)/cItemInfo_Main/label_ItemMainOption_Value"));
+			screen = lobby.Session.Run("tap UI_Window_EquipItemDesc.OnUnEquip()\nwait 1s\nshow\n");
+			Assert.Equal(0, Pd.Inven_FindItem(item.Serial).OwnerCharacterID);
+			Assert.Equal((int.Parse(before) - value).ToString(), Label(screen, "stat_window/" + stat + "_Value_Simple"));
+			Assert.DoesNotContain("EquipSlot/" + slot + "/cItemInfo/cItemIcon/ItemIcon", screen);
 		}
-		finally
+		foreach (var (slot, item) in new[] { ("Weapon", weapon), ("Body", armor) })
 		{
-			lobby.Session.Run("tap LobbyUIManager.GoToMain()\nconsole eMakeCurrency 1 " + (gold - 20) + "\nwait 2s\n");
+			OpenFromBag(item.Serial);
+			screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.EquipItem()\nwait 1s\nshow\n");
+			Assert.Equal((int)Hero, Pd.Inven_FindItem(item.Serial).OwnerCharacterID);
+			Assert.Contains("EquipSlot/" + slot + "/cItemInfo/cItemIcon/ItemIcon  sprite:Item_" + item.itemTypeID, screen);
 		}
-	}
-
-	[Fact]
-	public void ActiveAndPassiveSkillUpsRaiseTheLevelForTheirGold()
-	{
-		CharacterActiveSkill active = null;
-		foreach (CharacterActiveSkill s in Pd.CharacterActiveSkill)
-			if (GameDB.GetInstance().FindLevelUpSkillEffect_PlayerActive((GDE_SK_Active)s.TypeID, s.Level + 1)?.ClassType == Hero) { active = s; break; }
-		UserPassiveSkill passive = Pd.UserPassiveSkill[0];
-		int activeLevel = active.Level, passiveLevel = passive.Level, gold = Gold;
-
-		Net.Send_SkillUp_Active(active.Serial, Mist.Common.GameAssetType.GAT_GOLD);
-		lobby.Session.Run("wait 2s\n");
-		Assert.Equal(activeLevel + 1, Pd.Skill_FindMyActive(active.Serial).Level);
-		Assert.Equal(gold - 500 * (activeLevel + 1), Gold);
-
-		gold = Gold;
-		Net.Send_SkillUp_Passive(passive.Serial, (Mist.Common.GameAssetType)GDE_PriceType.GDE_PriceType_Gold);
-		lobby.Session.Run("wait 2s\n");
-		Assert.Equal(passiveLevel + 1, Pd.Skill_FindMyPassive(passive.Serial).Level);
-		Assert.Equal(gold - 1000 * (passiveLevel + 1), Gold);
+		Assert.Contains("stat_window/AP_Value_Simple  \"" + ap + "\"", screen);
+		Assert.Contains("stat_window/DP_Value_Simple  \"" + dp + "\"", screen);
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\n");
 	}
 
 	[Fact]
@@ -144,8 +89,8 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		lobby.Session.Run("tap UI_Window_InvenItemDesc.EquipItem()\nwait 2s\n");
 		Assert.Equal(spare.Serial, Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon).Serial);
 		Assert.Equal(0, Pd.Inven_FindItem(worn.Serial).OwnerCharacterID);
-		Net.Send_EquipItem(worn.Serial, (int)Hero);
-		lobby.Session.Run("wait 1s\ntap LobbyUIManager.GoToMain()\n");
+		OpenFromBag(worn.Serial);
+		lobby.Session.Run("tap UI_Window_InvenItemDesc.EquipItem()\nwait 1s\ntap LobbyUIManager.GoToMain()\n");
 		Assert.Equal(worn.Serial, Pd.Inven_GetEquipedItem((int)Hero, GDE_EquipSlot.GDE_EquipSlot_Weapon).Serial);
 	}
 
@@ -174,33 +119,73 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Equal(gold + price, Gold);
 	}
 
+	// The level-up window, from a blade in the bag: the price of the powder chosen (50 gold each),
+	// refused without the gold; with it, level-up after level-up in the same window (five powders at a
+	// time) up to the top of the blade's exp table. Evolution then refuses without its three stones,
+	// and with them turns the full blade into the next grade.
 	[Fact]
-	public void EvolutionRefusesWithoutStonesThenTurnsAFullBladeIntoTheNextGrade()
+	public void TheLevelUpWindowFillsABladeThenEvolutionTurnsItIntoTheNextGrade()
 	{
 		Make((30041, 1), (62001, 55));
-		lobby.Session.Run("console eMakeCurrency 1 10000\nwait 2s\n");
-		ItemInfo blade = Newest(30041);
-		List<ulong> powder = new List<ulong>();
-		for (int i = 0; i < 55; i++) powder.Add(Newest(62001).Serial);
-		Net.Send_LevelUpItem(blade.Serial, powder);   // 55 x 100 exp: the top of its exp table
-		if (Stack(63001) != null) Net.Send_SellItems(new List<ulong> { Stack(63001).Serial });
-		lobby.Session.Run("wait 2s\n");
+		ItemInfo blade = Newest(30041), powder = Newest(62001);
+		int gold = Gold;
+		string screen;
+		lobby.Session.Run("console eMakeCurrency 1 -" + (gold - 20) + "\nwait 2s\n");
+		try
+		{
+			Assert.Equal(20, Gold);
+			OpenFromBag(blade.Serial);
+			lobby.Session.Run("tap UI_Window_InvenItemDesc.LevelUpItem()\nwait 1\n");
+			screen = lobby.Session.Run("tap " + Cell(powder.Serial) + "\nwait 1\nshow\n");
+			Assert.Contains("_ButtonGoldNum  \"50\"", screen);
+			screen = lobby.Session.Run("tap UI_ItemLevelUpWindow.DoLevelUp()\nwait 1s\nshow\ntap UI_Window_PopUp.OnCancel()\n");
+			Assert.Contains("You do not have enough gold.", screen);
+			Assert.Equal(20, Gold);
+			Assert.Equal(0, Pd.Inven_FindItem(blade.Serial).LevelUpExp);
+			Assert.Equal(55, Stack(62001).StackCount);
+		}
+		finally
+		{
+			lobby.Session.Run("console eMakeCurrency 1 " + (gold - 20) + "\nwait 2s\n");
+		}
+		UI_ItemLevelUpWindow window = Ui.GetWindow(DefineLobbyUI.LobbyWindowID.ItemLevelUp) as UI_ItemLevelUpWindow;
+		for (int round = 0; round < 11; round++)   // 55 x 100 exp: the top of its exp table
+		{
+			int exp = Pd.Inven_FindItem(blade.Serial).LevelUpExp;
+			gold = Gold;
+			string taps = "";
+			for (int k = 0; k < 5; k++) taps += "tap " + Cell(powder.Serial) + "\n";
+			screen = lobby.Session.Run(taps + "wait 1\nshow\ntap UI_ItemLevelUpWindow.DoLevelUp()\n");
+			Assert.Contains("_ButtonGoldNum  \"250\"", screen);
+			for (int f = 0; f < 200 && (Pd.Inven_FindItem(blade.Serial).LevelUpExp == exp || window.IsPlayLevelUpAnim); f++)
+				lobby.Session.Run("wait 5\n");
+			Assert.Equal(exp + 500, Pd.Inven_FindItem(blade.Serial).LevelUpExp);
+			Assert.Equal(gold - 250, Gold);
+			Assert.Equal(50 - 5 * round, Stack(62001)?.StackCount ?? 0);
+		}
+		screen = lobby.Session.Run("wait 1\nshow\n");
+		Assert.Contains("Window_ItemLevelUpPrefab(Clone)/GaugeText  \"100%\"", screen);   // the top level
+		Assert.DoesNotContain("Anim_LevelUp", screen);   // the success effect is over
+		if (Stack(63001) != null)   // stones a stage dropped: sold first
+		{
+			OpenFromBag(Stack(63001).Serial);
+			lobby.Session.Run("tap UI_Window_InvenItemDesc.SellItemConfirm()\nwait 1\ntap UI_Window_PopUp.OnOk()\nwait 1s\n");
+		}
 
 		// Without its three stones the window refuses with its message and sends nothing.
-		int gold = Gold;
-		Ui.GoToItemEvolution(blade.Serial);
-		string screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 2s\nshow\ntap UI_Window_PopUp.OnOk()\n");
+		gold = Gold;
+		OpenFromBag(blade.Serial);
+		screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.GradeUpItem()\nwait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 2s\nshow\ntap UI_Window_PopUp.OnOk()\n");
 		Assert.Contains(Localization.Get("POP_DESC_ITEM_NONE_UPGRADE"), screen);
 		Assert.Equal(30041, Pd.Inven_FindItem(blade.Serial).itemTypeID);
 		Assert.Equal(gold, Gold);
 
 		Make((63001, 3));
-		int stones = Stack(63001).StackCount;
-		Ui.GoToItemEvolution(blade.Serial);
-		screen = lobby.Session.Run("wait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 3s\nshow\n");
+		OpenFromBag(blade.Serial);
+		screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.GradeUpItem()\nwait 1\ntap UI_Window_Evolution.DoEvolution()\nwait 3s\nshow\n");
 		Assert.Equal(30042, Pd.Inven_FindItem(blade.Serial).itemTypeID);
 		Assert.Equal(gold - 5000, Gold);
-		Assert.Equal(stones - 3, Stack(63001) == null ? 0 : Stack(63001).StackCount);
+		Assert.Null(Stack(63001));
 		Assert.Contains("Btn_Evolution_ResultOK", screen);
 		Assert.Contains("itemInfo_Evolution_Main/label_ItemName  \"" + Localization.Get(GameDB.GetInstance().FindItem(30042).Name) + "\"", screen);
 		lobby.Session.Run("tap UI_Window_Evolution.Click_ResultOK()\nwait 1\ntap LobbyUIManager.GoToMain()\n");
@@ -284,15 +269,29 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		lobby.Session.Run("tap LobbyUIManager.GoToMain()\n");
 	}
 
+	// The costume bag lists the costumes (its count against the costume bag's size); a costume's window
+	// names its main option, and its equip puts it in the costume slot. The hide button keeps its choice.
 	[Fact]
-	public void TheCostumeBagHidesTheCostumeWeaponAndKeepsTheChoice()
+	public void TheCostumeBagEquipsACostumeAndHidesTheCostumeWeaponAndKeepsTheChoice()
 	{
-		lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyUIManager.GoToInventory_Costume()\nwait 1\n");
+		int id = 60041 + ((int)Hero - 1) * 100;   // the hero's festival weapon
+		Make((id, 1));
+		ItemInfo costume = Newest(id);
+		string screen = lobby.Session.Run("tap LobbyUIManager.GoToMain()\ntap LobbyUIManager.GoToInventory_Costume()\nwait 1\nshow\n");
+		Assert.Contains("ItemViewCount_value  \"" + Pd.Inven_GetCostumeUnequipedItemCount() + " / " + GameDB.GetInstance().FindConstance("InvenItemMaxCount_Costume") + "\"", screen);
+		screen = lobby.Session.Run("tap " + Cell(costume.Serial) + "\nwait 1s\nshow\n");
+		Assert.Contains("Window_ItemInfo_InvenPrefab(Clone)/cItemInfo_Main/label_ItemMainOption  \"" + Localization.Get("NAME_MAINOPTION_NONE") + "\"", screen);
+		Assert.DoesNotContain("NAME_MAINOPTION_NONE", screen);
+		screen = lobby.Session.Run("tap UI_Window_InvenItemDesc.EquipItem()\nwait 1s\nshow\n");
+		Assert.Equal((int)Hero, Pd.Inven_FindItem(costume.Serial).OwnerCharacterID);
+		Assert.Contains("CostumeSlot/Costume_Weapon/cItemInfo/cItemIcon/ItemIcon  sprite:Item_" + id, screen);
+
 		int slot = Pd.FindSlot_ByClass(Hero);
 		bool hidden = Pd.GetCostumeHideInfo(slot).isHideWeapon;
 		lobby.Session.Run("tap UI_Btns_HideCostume.OnClickHideWeapon()\nwait 1\n");
 		Assert.Equal(!hidden, Pd.GetCostumeHideInfo(slot).isHideWeapon);
-		lobby.Session.Run("tap UI_Btns_HideCostume.OnClickHideWeapon()\nwait 1\ntap LobbyUIManager.GoToMain()\n");
+		// Back to the equipment view (the bag with it) before leaving.
+		lobby.Session.Run("tap UI_Btns_HideCostume.OnClickHideWeapon()\nwait 1\ntap UI_EquipSlotWindow.ToggleViewMode()\ntap LobbyUIManager.GoToMain()\n");
 		Assert.Equal(hidden, Pd.GetCostumeHideInfo(slot).isHideWeapon);
 	}
 
@@ -328,17 +327,21 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		return lobby.Session.Run(commands + "wait 1s\n");
 	}
 
-	// Opens an item from the bag as a player would: the bag, then a tap on that item's cell.
+	// Opens an item from the bag as a player would: the lobby's bag button, then a tap on that item's cell.
 	string OpenFromBag(ulong serial)
 	{
-		lobby.Session.Run("tap LobbyUIManager.GoToMain()\nwait 1\n");
-		Ui.GoToInventory_Bag(0UL, 0UL);
-		lobby.Session.Run("wait 1\n");
+		lobby.Session.Run("tap LobbyUIManager.GoToMain()\nwait 1\ntap LobbyPrefab/Btn_Inventory\nwait 1\n");
+		return lobby.Session.Run("tap " + Cell(serial) + "\nwait 1s\nshow\n");
+	}
+
+	// The path of the bag's cell that shows an item.
+	static string Cell(ulong serial)
+	{
 		string cell = null;
 		foreach (UI_InvenItem_Cell c in Ui.GetWindow(DefineLobbyUI.LobbyWindowID.Inventory).GetComponentsInChildren<UI_InvenItem_Cell>())
 			if (c.ItemSerial == serial) cell = c.name;
 		Assert.NotNull(cell);
-		return lobby.Session.Run("tap Window_InventoryPrefab(Clone)/ScrollView2/Grid/" + cell + "\nwait 1s\nshow\n");
+		return "Window_InventoryPrefab(Clone)/ScrollView2/Grid/" + cell;
 	}
 
 	[Fact]
@@ -366,14 +369,19 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Equal(level + 2, Pd.Skill_FindMyActive(effect).Level);
 		Assert.Equal(gems - gemPrice, Gems);
 
-		// The common tab: the six passives, the first one's details.
-		screen = lobby.Session.Run("tap CharTabs/Tab_3\nwait 1\nshow\ntap LobbyUIManager.GoToMain()\n");
+		// The common tab: the six passives, the first one's details, whose gold button raises it.
+		screen = lobby.Session.Run("tap CharTabs/Tab_3\nwait 1\nshow\n");
 		Assert.Contains("Passives/Slot_6/Lv", screen);
 		Assert.Contains("Passives/Detail/Name  \"" + Localization.Get(GameDB.GetInstance().FindLevelUpSkillEffect_UserPassive(GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack, 1).Title) + "\"", screen);
+		int passive = Pd.Skill_FindMyPassive(GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack).Level;
+		gold = Gold;
+		lobby.Session.Run("tap Passives/Detail/UI_PassiveSkillCell_Info.OnUpGradeByGold()\nwait 2s\ntap LobbyUIManager.GoToMain()\n");
+		Assert.Equal(passive + 1, Pd.Skill_FindMyPassive(GDE_SK_Passive.GDE_SK_Passive_IncreaseAttack).Level);
+		Assert.Equal(gold - 1000 * (passive + 1), Gold);
 	}
 
 	[Fact]
-	public void InAStageTheSwapButtonMakesAnotherHeroTheActiveOne()
+	public void InAStageTheSwapButtonMakesAnotherHeroTheActiveOneAndTheTopBarOpensTheShop()
 	{
 		// The other heroes (the GM cheat), then stage 1-1 played by hand: a swap button for each hero
 		// but the active one.
@@ -399,6 +407,31 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		Assert.Matches("PlayerChange/Change_" + first + "/Inactive/Count  \"[1-9][0-9]*\"", screen);
 		lobby.Session.Run("tap PlayerChange/Change_" + first + "\nwait 1\n");
 		Assert.Equal(picked, pc.GetActivePlayerClassType());
+
+		// The top bar's gem button opens the in-combat shop (its list asked for in the stage, 3552 →
+		// 2552); its cash gems are bought while this test's own store answers paid (3801 → 2801, 3802 →
+		// 2802), the gems granted in the stage.
+		GDS_ClientDefine.GDS_Shop row = GameDB.GetInstance().FindShopItem(2001);   // 100 gems for cash
+		NetmarbleS.IAP.IAP.StandInPaid = true;
+		try
+		{
+			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(row.Name_ID, "g-100", "1,100", "KRW", "W", "1,100", "100 Gems", ""));
+			MonoSingleton<ZENNOBEX_Mist>.instance.IAP_Create();
+			screen = lobby.Session.Run("wait 1s\ntap TopBar/UI_InGameTobBarWindow.GoToShop_Gem()\nwait 2s\nshow\n");
+			Assert.True(CombatManager.GetInstance().GetCombatUIMgr().IsActive_InGameShop());
+			Assert.Contains("Window_InGameShopPrefab(Clone)/ScrollView/Grid/Shop_Cell(Clone)/Title  \"100 Gems\"", screen);
+			int gems = Gems;
+			screen = lobby.Session.Run("tap Shop_Cell(Clone)/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
+			Assert.Contains("PopUp/ContentTitle  \"100 Gems\"", screen);
+			lobby.Session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 3s\n");
+			Assert.Equal(gems + 100, Gems);
+			Assert.True(GameController.IsValid());   // still in the stage
+		}
+		finally
+		{
+			NetmarbleS.IAP.IAP.StandInPaid = false;
+			NetmarbleS.IAP.IAP.StandInSkus.Clear();
+		}
 
 		// Back to the lobby through the stage's menu.
 		screen = lobby.Session.Run("tap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()\ntap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()\nwait 8s\nuntil _LabelGold\nshow\n");

@@ -47,60 +47,61 @@ public class ShopTests : IClassFixture<ShopSession>
 	void SetCurrency(GDE_PriceType price, int amount)
 	{
 		if (price == GDE_PriceType.GDE_PriceType_Gem) SetCurrency(GDE_PriceType.GDE_PriceType_CashGem, 0);
-		int have = PlayerData.gPlayerData.GetPlayerCurrency(price, true);
-		string said = session.Run("console eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
-		if (said.Contains("console: not run"))   // the console is closed: a GM's four-finger touch opens it
-			session.Run("touch 4\nconsole eMakeCurrency " + (int)price + " " + (amount - have) + "\nwait 1s\n");
+		Cheat("eMakeCurrency " + (int)price + " " + (amount - PlayerData.gPlayerData.GetPlayerCurrency(price, true)));
 		Assert.Equal(amount, PlayerData.gPlayerData.GetPlayerCurrency(price, true));
 	}
 
-	// The shop's item cell → its confirm popup → ProtocolHandler.Send_BuyShopItem (3550 → 2550):
-	// the potions land in the inventory and their price leaves the gold; once the gold runs short the
-	// popup refuses with its message instead.
-	[Fact]
-	public void AShopItemIsBoughtIntoTheInventoryUntilTheGoldRunsShort()
+	void Cheat(string line)
 	{
-		string screen = session.Run("tap LobbyUIManager.GoToShop()\nwait 2s\ntap Tab_Consume/UI_Window_Shop_Tab.TabClick()\nwait 1s\nshow\n");
-		Assert.Contains("Shop_Cell(Clone)/Title  \"5 Healing Potions\"", screen);
-
-		int gold = Gold, potions = PlayerData.gPlayerData.Inven_FindItemStackCount(20001);
-		Assert.True(gold >= 500, "a new player has the gold for one");
-		screen = session.Run("tap Shop_Cell(Clone)/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
-		Assert.Contains("PopUp/ContentTitle  \"5 Healing Potions\"", screen);
-		Assert.Contains("PopUp/Content  \"Buy this item?\"", screen);
-
-		screen = session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\nshow\n");
-		Assert.Equal(potions + 5, PlayerData.gPlayerData.Inven_FindItemStackCount(20001));
-		Assert.Equal(gold - 500, Gold);
-		Assert.Contains("_LabelGold  \"" + (gold - 500) + "\"", screen);
-		Assert.Contains("label_ItemName  \"Healing Potion x5\"", screen);
-
-		// Spend the rest, then one more try: refused by the popup, nothing sent.
-		for (int i = 0; i < 4 && Gold >= 500; i++)
-			session.Run("tap Shop_Cell(Clone)/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\ntap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\n");
-		Assert.True(Gold < 500);
-		gold = Gold;
-		potions = PlayerData.gPlayerData.Inven_FindItemStackCount(20001);
-		screen = session.Run("tap Shop_Cell(Clone)/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
-		Assert.Contains("PopUp/Content  \"" + Localization.Get("POP_DESC_ITEM_NONE_GOLD") + "\"", screen);
-		session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\n");
-		Assert.Equal(gold, Gold);
-		Assert.Equal(potions, PlayerData.gPlayerData.Inven_FindItemStackCount(20001));
+		if (session.Run("console " + line + "\nwait 1s\n").Contains("console: not run"))   // the console is closed: a GM's four-finger touch opens it
+			session.Run("touch 4\nconsole " + line + "\nwait 1s\n");
 	}
 
-	// A cash product (the shop's 100 gems for cash, as UI_Window_Shop_PopUp buys it) goes through
-	// ZENNOBEX_Mist.BuyShopItem: the store lists nothing while billing answers unpaid, so the purchase
-	// stops with the code's message before 3801 and nothing is granted.
+	// A tab's cells (each its title and its price) → a cell's confirm popup → Send_BuyShopItem (3550 →
+	// 2550): the second cells of the gold and the items tab are bought for their price into the
+	// currency and the inventory; once the gold runs short the popup refuses with its message instead.
 	[Fact]
-	public void ACashPurchaseIsRefusedWhileBillingIsUnpaid()
+	public void AnyCellOfATabIsBoughtForItsPriceUntilTheGoldRunsShort()
 	{
-		Assert.False(NetmarbleS.IAP.IAP.StandInPaid);
+		Cheat("eMakeCurrency " + (int)GDE_PriceType.GDE_PriceType_Gem + " 100");
 		int gems = Gems;
-		MonoSingleton<ZENNOBEX_Mist>.instance.BuyShopItem(0, 0, GameDB.GetInstance().FindShopItem(2001).Name_ID, 2);
-		string screen = session.Run("wait 2s\nshow\n");
-		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("BUY_IMPOSSIBLE_PRODUCT") + "\"", screen);
-		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
-		Assert.Equal(gems, Gems);
+		string screen = session.Run("tap LobbyUIManager.GoToShop()\nwait 2s\ntap Tab_Gold/UI_Window_Shop_Tab.TabClick()\nwait 1s\nshow\n");
+		Assert.Contains("Shop_Cell(Clone)/Title  \"120,000 Gold\"", screen);
+		Assert.Contains("Shop_Cell(Clone)/NonSale/Price  \"100\"", screen);
+		int gold = Gold;
+		screen = session.Run("tap ShopParentGrid/Shop_Cell(Clone)[1]/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
+		Assert.Contains("PopUp/ContentTitle  \"120,000 Gold\"", screen);
+		session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\ntap UI_Window_ItemAcquisition.CloseWindow()\n");
+		Assert.Equal(gold + 120000, Gold);
+		Assert.Equal(gems - 100, Gems);
+
+		SetCurrency(GDE_PriceType.GDE_PriceType_Gold, 1100);
+		screen = session.Run("tap Tab_Consume/UI_Window_Shop_Tab.TabClick()\nwait 1s\nshow\n");
+		Assert.Contains("Shop_Cell(Clone)/Title  \"5 Healing Potions\"", screen);
+		Assert.Contains("Shop_Cell(Clone)/NonSale/Price  \"500\"", screen);
+		Assert.Contains("Shop_Cell(Clone)/Title  \"3 Upgrade Stones\"", screen);
+		Assert.Contains("Shop_Cell(Clone)/NonSale/Price  \"600\"", screen);
+		int potions = Count(20001), stones = Count(63001);
+		screen = session.Run("tap ShopParentGrid/Shop_Cell(Clone)[0]/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
+		Assert.Contains("PopUp/ContentTitle  \"5 Healing Potions\"", screen);
+		Assert.Contains("PopUp/Content  \"Buy this item?\"", screen);
+		screen = session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\nshow\n");
+		Assert.Equal(potions + 5, Count(20001));
+		Assert.Contains("_LabelGold  \"600\"", screen);
+		Assert.Contains("label_ItemName  \"Healing Potion x5\"", screen);
+		screen = session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap ShopParentGrid/Shop_Cell(Clone)[1]/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
+		Assert.Contains("PopUp/ContentTitle  \"3 Upgrade Stones\"", screen);
+		screen = session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\nshow\n");
+		Assert.Equal(stones + 3, Count(63001));
+		Assert.Equal(0, Gold);
+		Assert.Contains("label_ItemName  \"Upgrade Stone x3\"", screen);
+
+		// No gold left: refused by the popup, nothing sent.
+		screen = session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap ShopParentGrid/Shop_Cell(Clone)[0]/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
+		Assert.Contains("PopUp/Content  \"" + Localization.Get("POP_DESC_ITEM_NONE_GOLD") + "\"", screen);
+		session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Equal(0, Gold);
+		Assert.Equal(potions + 5, Count(20001));
 	}
 
 	// The shop's costume tab → the hero's cell → the bag's costume shop (the hero's dress and weapon at
@@ -130,7 +131,8 @@ public class ShopTests : IClassFixture<ShopSession>
 
 	// The special offer window (3553 → 2553) shows the offer rows of the player's level in its slots and
 	// sells them together for 100 gems (3554 → 2554). Closing it offers the gem package (its
-	// WindowCondition): the package shop's panel, bought for 50 gems after its confirm popup (3806 → 2804).
+	// WindowCondition): the package shop's panel, its buy button's price 50 gems, bought after its
+	// confirm popup (3806 → 2804).
 	[Fact]
 	public void TheSpecialOfferThenTheGemPackageAreBought()
 	{
@@ -147,10 +149,8 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Equal(50, Gems);
 
 		screen = session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap LobbyUIManager.GoBack()\nwait 2s\nshow\n");
-		Assert.Contains("Window_PackagePrefab(Clone)/pivot_PackageWindow/PackageWnd_GemTest(Clone)/UI_PackageShop.Init()", screen);
-		UI_PackageShop panel = Array.Find(UnityEngine.Object.FindObjectsOfType<UI_PackageShop>(), p => p.PackageShopID == 3);
-		panel.Click_Btn_Buy(3, 3);
-		screen = session.Run("wait 1s\nshow\n");
+		Assert.Contains("Window_PackagePrefab(Clone)/pivot_PackageWindow/PackageWnd_GemTest(Clone)/Buy_1/Price  \"50\"", screen);
+		screen = session.Run("tap PackageWnd_GemTest(Clone)/Buy_1\nwait 1s\nshow\n");
 		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_EXPLIAN_ITEMBUY") + "\"", screen);
 		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
 		Assert.Equal(gold + 5000 + 20000, Gold);
@@ -234,17 +234,21 @@ public class ShopTests : IClassFixture<ShopSession>
 	// With this test's own store set to paid (the stand-in's default stays unpaid), the monthly gem
 	// package goes through ZENNOBEX_Mist.BuyShopItem: InitializePayment 3801 → 2801, the store's
 	// purchase, then VerifyPayment 3802 → 2802 grants its gems and starts its 30 days, and the store's
-	// transaction is consumed.
+	// transaction is consumed. The store lists the starter package too, which the next start's lobby
+	// offers (its package shop); bought by its button once billing answers unpaid again, it reaches the
+	// store, which refuses it: the client's message, and nothing given.
 	[Fact]
-	public void AMonthlyPackageIsDeliveredWhenTheStoreIsPaid()
+	public void AMonthlyPackageIsDeliveredWhenTheStoreIsPaidAndACashPackageRefusedWhenUnpaid()
 	{
 		GDS_ClientDefine.GDS_PackageShop shop = GameDB.GetInstance().FindPackageShop_ByName("PACKAGE_MONTHGEM");
 		GDS_ClientDefine.GDS_Package package = GameDB.GetInstance().FindPackage(shop.Package1);
+		GDS_ClientDefine.GDS_Package starter = GameDB.GetInstance().FindPackage(GameDB.GetInstance().FindPackageShop_ByName("PACKAGE_STARTER").Package1);
 		int gems = Gems;
 		NetmarbleS.IAP.IAP.StandInPaid = true;
 		try
 		{
 			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(package.GoodsCode, "m-month", "5,500", "KRW", "W", "5,500", "Monthly Gems", ""));
+			NetmarbleS.IAP.IAP.StandInSkus.Add(new NetmarbleS.IAP.IAPSku(starter.GoodsCode, "m-starter", "1,100", "KRW", "W", "1,100", "Starter Pack", ""));
 			MonoSingleton<ZENNOBEX_Mist>.instance.IAP_Create();   // the store lists the product again
 			session.Run("wait 1s\n");
 			Assert.True(MonoSingleton<ZENNOBEX_Mist>.instance.CheckShopItem(package.GoodsCode));
@@ -269,6 +273,18 @@ public class ShopTests : IClassFixture<ShopSession>
 			Assert.True(Gems > gems);
 			screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 			Assert.Contains("MonthGamUI/label_RemainDay  \"D-29\"", screen);
+			Assert.Contains("PackageWnd_Starter(Clone)/Buy_1/Price  \"1,100\"", screen);
+
+			NetmarbleS.IAP.IAP.StandInPaid = false;
+			int gold = Gold, stones = Count(63001);
+			gems = Gems;
+			screen = session.Run("tap PackageWnd_Starter(Clone)/Buy_1\nwait 2s\nshow\n");
+			Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_POINTSHOP_BUY_FAIL") + "\"", screen);
+			session.Run("tap UI_Window_PopUp.OnOk()\nwait 1s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+			Assert.Equal(gold, Gold);
+			Assert.Equal(stones, Count(63001));
+			Assert.Equal(gems, Gems);
+			Assert.Null(PlayerData.gPlayerData.Find_PackagePaidInfo(starter.ID));
 		}
 		finally
 		{
