@@ -1,7 +1,8 @@
 // The start's prefabs for the stages: the world map (story chapters), the dropped gold's coin, and a
 // stage's end: the reward panel (CheckStageResult_Reward: the auto-play and manual-play reward screens,
 // each with its reward row and OK button), the team level-up notice and the reward pick
-// (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown after the pick).
+// (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown after the pick);
+// the failure guide's buttons; the combat HUD's combo list, skill buttons and close menu (Hud).
 // Registered after the rest (Prefabs.Register), so these win.
 using System;
 using System.Collections.Generic;
@@ -112,7 +113,83 @@ namespace Start
 				Set(w, "StageButtonList", buttons);
 				return root;
 			});
+			// The failure guide (UI_Window_FailContents): in its button row the OK and the link to the
+			// contents that would help (a GameButton the window wires, its label naming the contents).
+			StandIn.RegisterPrefab("Program/UI/Lobby/Window_FailContents", () =>
+			{
+				var root = new GameObject("Window_FailContents", typeof(UI_Window_FailContents));
+				var w = root.GetComponent<UI_Window_FailContents>();
+				GameObject row = Add(root, "Buttons", true);
+				Set(w, "_btnParent", row);
+				Set(w, "_btnOK", Button(row, "Btn_OK", "OnClickOK"));
+				Set(w, "_btnLink", Add(row, "Btn_Link", true, typeof(GameButton), typeof(BoxCollider)));
+				Set(w, "_labelBtnLink", Add(row, "Btn_Link/Label", true, typeof(UILabel)).GetComponent<UILabel>());
+				return root;
+			});
 			SpecialStagePrefabs.Register();
+			// A combo list row (UI_ComboList): a widget 40 high, the place of its key icons, the icon
+			// it copies per key and the backlight it copies when the combo is new.
+			StandIn.RegisterPrefab("Program/UI/Combat/UI_ComboList", () =>
+			{
+				var row = new GameObject("UI_ComboList", typeof(UIWidget), typeof(UI_ComboList));
+				row.GetComponent<UIWidget>().height = 40;
+				var list = row.GetComponent<UI_ComboList>();
+				list.Combocell_Parent = Add(row, "Keys", true);
+				list.Combocell = Resources.Load<GameObject>("Program/UI/Combat/ComboKey");
+				list.backLight = Resources.Load<GameObject>("Program/UI/Combat/ComboBackLight");
+				return row;
+			});
+			StandIn.RegisterPrefab("Program/UI/Combat/ComboKey", () => new GameObject("ComboKey", typeof(UISprite)));
+			StandIn.RegisterPrefab("Program/UI/Combat/ComboBackLight", () => new GameObject("ComboBackLight", typeof(UISprite), typeof(TweenAlpha)));
+		}
+
+		// The combat HUD's parts for the stages: the combo list (UI_MistOperator: its panel with the
+		// background and the rows' place, the buttons that show and hide it, and the row it copies per
+		// combo), the skill buttons' script and parts, the close menu's button and its panel with the
+		// stage's items (UI_Combat_ClosePopup_HaveItem: the items, its confirm popup and its buttons:
+		// continue, lobby, world map).
+		internal static void Hud(GameObject hud)
+		{
+			var combo = Add(hud, "ComboList", true, typeof(UI_MistOperator)).GetComponent<UI_MistOperator>();
+			combo.PrefabUIComboList = Add(hud, "ComboList/List", true);
+			combo.Background = Add(hud, "ComboList/List/Background", true, typeof(UISprite)).GetComponent<UISprite>();
+			combo.ComboList_Parent = Add(hud, "ComboList/List/Rows", true);
+			combo.OpenComboGuideButton = Button(combo.gameObject, "Open", "ComboGuide_On");
+			combo.CloseComboGuideButton = Button(combo.gameObject, "Close", "ComboGuid_Off");
+			combo.ComboGuidWindow = Add(hud, "ComboList/GuideWindow", false, typeof(TweenAlpha));
+			combo.PlayerChange = hud.GetComponentInChildren<UI_PlayerChangeButtonMgr>(true).PlayerChange;
+			combo.ComboList = Resources.Load<GameObject>("Program/UI/Combat/UI_ComboList");
+			hud.GetComponent<CombatUI>().ComboList = combo;
+
+			// The active-skill buttons (SkillButton, by slot): a tap uses the hero's skill of that slot;
+			// the cool-down cover (its fill, light and seconds left), the lock with the level that
+			// learns it, and the effect played on use.
+			for (int i = 0; i < 3; i++)
+			{
+				GameObject b = hud.transform.Find("SkillButton/Skill_" + i).gameObject;
+				var skill = b.AddComponent<SkillButton>();
+				skill.ButtonIndex = i;
+				Set(skill, "sprite_Icon", b.transform.Find("Icon").GetComponent<UISprite>());
+				Set(skill, "goCool", Add(b, "Cool", false));
+				Set(skill, "sprite_Cool", Add(b, "Cool/Fill", true, typeof(UISprite)).GetComponent<UISprite>());
+				Set(skill, "goCoolLight", Add(b, "Cool/Light", true));
+				Set(skill, "label_RemainTime", Add(b, "Cool/RemainTime", true, typeof(UILabel)).GetComponent<UILabel>());
+				Set(skill, "goLock", Add(b, "Lock", false));
+				Set(skill, "label_ReqLv", Add(b, "Lock/ReqLv", true, typeof(UILabel)).GetComponent<UILabel>());
+				skill.anim = Add(b, "UseEffect", false, typeof(Animation)).GetComponent<Animation>();
+			}
+
+			var menu = hud.GetComponent<CombatUI>().CombatMenu = Add(hud, "CombatMenu", true, typeof(UI_Combat_Menu)).GetComponent<UI_Combat_Menu>();
+			menu.CloseButton = Add(hud, "CombatMenu/CloseButton", true, typeof(UI_CloseButton), typeof(BoxCollider));
+			var close = menu.closePopup = Add(hud, "CombatMenu/closePopup", true, typeof(UI_Combat_ClosePopup)).GetComponent<UI_Combat_ClosePopup>();
+			close.noneItem = Add(hud, "CombatMenu/closePopup/noneItem", true, typeof(UI_Combat_ClosePopup_NoneItem)).GetComponent<UI_Combat_ClosePopup_NoneItem>();
+			GameObject have = Add(hud, "CombatMenu/closePopup/haveItem", true, typeof(UI_Combat_ClosePopup_HaveItem));
+			close.haveItem = have.GetComponent<UI_Combat_ClosePopup_HaveItem>();
+			close.haveItem.ClosePopUp = Add(have, "ClosePopUp", false, typeof(UI_Combat_PopUp)).GetComponent<UI_Combat_PopUp>();
+			Set(close.haveItem, "items", RewardItems(have, "items"));
+			TargetButton.Add(have, "Btn_Continue", close.noneItem, "OnBtnContinue");
+			TargetButton.Add(have, "Btn_Lobby", close.haveItem.ClosePopUp, "SetPopUp_GoToLobby");
+			TargetButton.Add(have, "Btn_WorldMap", close.haveItem.ClosePopUp, "SetPopUp_GoToWorldMap");
 		}
 
 		// A button (a collider) under 'parent' that calls the method of the script above it.
@@ -123,15 +200,37 @@ namespace Start
 			return b;
 		}
 
-		// The reward row: an icon and a holder per dropped item, filled from the end.
+		// The reward row: an icon and a holder per dropped item, filled from the end; a holder opens
+		// with its fade, scale and turn (StartOpenAni).
 		internal static UI_StageResult_Reward_Items RewardItems(GameObject screen, string name = "RewardItems")
 		{
 			var items = Add(screen, name, true, typeof(UI_StageResult_Reward_Items)).GetComponent<UI_StageResult_Reward_Items>();
 			items.Items = Icons(screen, name + "/Icon", RewardSlots);
 			items.ItemHolders = new UI_StageResult_Reward_Items_Holder[RewardSlots];
 			for (int i = 0; i < RewardSlots; i++)
-				items.ItemHolders[i] = Add(screen, name + "/Holder_" + i, false, typeof(UI_StageResult_Reward_Items_Holder)).GetComponent<UI_StageResult_Reward_Items_Holder>();
+				items.ItemHolders[i] = Add(screen, name + "/Holder_" + i, false, typeof(UI_StageResult_Reward_Items_Holder),
+					typeof(TweenAlpha), typeof(TweenScale), typeof(TweenRotation)).GetComponent<UI_StageResult_Reward_Items_Holder>();
 			return items;
 		}
+	}
+
+	/// <summary>
+	/// A prefab button whose click calls Method (no arguments) on Target, a script elsewhere in the
+	/// prefab, as an NGUI button's event list names its target.
+	/// </summary>
+	public sealed class TargetButton : MonoBehaviour
+	{
+		public MonoBehaviour Target;
+		public string Method;
+
+		internal static GameObject Add(GameObject parent, string name, MonoBehaviour target, string method)
+		{
+			GameObject b = Prefabs.Add(parent, name, true, typeof(BoxCollider), typeof(TargetButton));
+			b.GetComponent<TargetButton>().Target = target;
+			b.GetComponent<TargetButton>().Method = method;
+			return b;
+		}
+
+		void OnClick() { Target.GetType().GetMethod(Method, Type.EmptyTypes).Invoke(Target, null); }
 	}
 }

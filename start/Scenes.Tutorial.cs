@@ -33,6 +33,7 @@ namespace Start
 			StandIn.RegisterPrefab("Program/UI/Utility/DialogueBox", () =>
 			{
 				var root = new GameObject("DialogueBox", typeof(UI_DialogueBox), typeof(UIPanel));
+				root.layer = LayerMask.NameToLayer("GUI");   // it goes under the camera that draws its layer (the UI's, not a stage's)
 				var box = root.GetComponent<UI_DialogueBox>();
 				Set(box, "MainWidget", Add(root, "MainWidget", true));
 				Set(box, "tex_Char", Add(root, "MainWidget/tex_Char", true, typeof(UITexture)).GetComponent<UITexture>());

@@ -253,6 +253,7 @@ namespace Start
 				Set(hud, "_StartWave", Add(root, "_StartWave", false, typeof(Animation)).GetComponent<Animation>());
 				Add(root, "_StartWave/@Text_wave", true, typeof(UILabel));
 				PlayerChangePrefabs.Build(root);   // the party swap buttons
+				StagePrefabs.Hud(root);   // the combo list, the skill buttons' parts and the close menu
 				return root;
 			});
 			// The heroes' info window of the loading screen: the two tab buttons with their labels, the
@@ -306,7 +307,14 @@ namespace Start
 			StandIn.RegisterPrefab("Program/RoomCamera", () =>
 			{
 				var root = new GameObject("RoomCamera");
-				Add(root, "TargetCamera", true, typeof(Camera), typeof(TargetCamera)).tag = "MainCamera";   // Camera.main in the stage
+				// The follow camera: the rig, its offset and the camera itself (Camera.main in the stage), whose
+				// listener a cutscene switches off and on.
+				var target = Add(root, "TargetCamera", true, typeof(TargetCamera)).GetComponent<TargetCamera>();
+				Set(target, "tr_CamOffset", Add(root, "TargetCamera/CamOffset", true).transform);
+				GameObject cam = Add(root, "TargetCamera/CamOffset/Camera", true, typeof(Camera), typeof(AudioListener));
+				cam.tag = "MainCamera";
+				cam.GetComponent<Camera>().cullingMask = ~(1 << LayerMask.NameToLayer("GUI"));   // the world, not the UI
+				Set(target, "cam", cam.GetComponent<Camera>());
 				Add(root, "KillCamera", true, typeof(KillCamera));
 				Add(root, "ResultCamera", true, typeof(ResultCamera_Success));
 				return root;

@@ -356,8 +356,6 @@ public partial class ProtocolHandler
                 sc.TotalPoint = s.total_point;
                 sc.StageClear = (byte)s.progress_mask;
                 pd.StageClearInfo.Add(sc);
-                if (s.stage_id > pd.LastClearStageID && s.progress_mask != 0)
-                    pd.LastClearStageID = s.stage_id;
             }
         }
 
@@ -1122,7 +1120,7 @@ public partial class ProtocolHandler
     }
 
     // The clear of the played stage in the player's records at once (the player info of the return
-    // comes after the lobby's start checks, which read the last clear: a new act's popup).
+    // comes after the lobby's start checks, which read the last clear: a new act's or hero's popup).
     static void RecordStageClear(int stageId, GDE_StageMode mode)
     {
         PlayerData pd = PlayerData.gPlayerData;
@@ -1136,8 +1134,6 @@ public partial class ProtocolHandler
             pd.StageClearInfo.Add(sc);
         }
         sc.StageClear |= bit;
-        if (stageId > pd.LastClearStageID)
-            pd.LastClearStageID = stageId;
     }
 
     static void GoToLobbyAfterError()

@@ -39,7 +39,9 @@ BUNDLES = {
     'uitexture': {n: BLANK for n in ['Loading_Main', 'Loading_01', 'Loading_02', 'Portrait_Starfell', 'Portrait_Elly',
                                      'Portrait_Gordon'] + ['MetaFrame_%d' % i for i in range(6)]
                   + ['UI_BossImage_Combat_' + n for n in ('Char_str', 'Char_gig', 'Char_dug', 'Goblin', 'GoblinArcher',
-                                                           'GoblinChief', 'StoneGolem')]},
+                                                           'GoblinChief', 'StoneGolem')]
+                  # The pictures of the new hero's popup (UI_Window_CharOpenPopup).
+                  + ['UI_CutScene_Character_cutimg_' + n for n in ('str_0', 'dug_0', 'gig_0')]},
     # Monster models (Monster table Model; bundle "monster" + the first two digits) and props (EnvObject).
     'monster10': {'101_Goblin': mob_model('goblin', 2.5, 90), '101_GoblinArcher': mob_model('goblinarcher', 8, 30),
                   '102_StoneGolem': mob_model('stonegolem', 3, 120), '103_GoblinChief': mob_model('goblinchief', 3, 120, 'goblinchief_skill_1')},

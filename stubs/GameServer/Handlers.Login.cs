@@ -146,19 +146,24 @@ namespace GameServer
 				r.res = NetResult.NR_DuplicatedCharaterType;
 			else
 			{
-				a.Info.heroInfos.Add(new HeroInfoArgs { h_heroid = a.NewSerial(), h_herotype = req.charactertype });
+				AddHero(a, req.charactertype);
 				a.Stats.last_selected_hero_id = req.charactertype;
-				// The class's starting gear, worn (LobbyManager's offline inventory: StartItem rows but helmets).
-				foreach (GDS_ClientDefine.GDS_Item row in GameData.Table<GDS_ClientReader.GDS_ItemMgr>().DataList.Values)
-					if (row.StartItem && (int)row.Req_Class == req.charactertype && row.ItemEquipSlot != GDE_EquipSlot.GDE_EquipSlot_Helmet)
-					{
-						ItemInfoArgs gear = ItemRules.Create(a, row.ID, 1);
-						gear.owner_flag = req.charactertype;
-						a.Info.itemInfos.Add(gear);
-					}
 				r.res = NetResult.NR_OK;
 			}
 			s.Send(S2C_Protocol.S2C_CreateCharacterResponse, r);
+		}
+
+		/// <summary>A hero of that class with the class's starting gear, worn (LobbyManager's offline inventory: StartItem rows but helmets).</summary>
+		static void AddHero(Account a, int charactertype)
+		{
+			a.Info.heroInfos.Add(new HeroInfoArgs { h_heroid = a.NewSerial(), h_herotype = charactertype });
+			foreach (GDS_ClientDefine.GDS_Item row in GameData.Table<GDS_ClientReader.GDS_ItemMgr>().DataList.Values)
+				if (row.StartItem && (int)row.Req_Class == charactertype && row.ItemEquipSlot != GDE_EquipSlot.GDE_EquipSlot_Helmet)
+				{
+					ItemInfoArgs gear = ItemRules.Create(a, row.ID, 1);
+					gear.owner_flag = charactertype;
+					a.Info.itemInfos.Add(gear);
+				}
 		}
 
 		[Handles(C2S_Protocol.C2S_GetPlayerInfo)]

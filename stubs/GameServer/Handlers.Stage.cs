@@ -8,7 +8,8 @@
 //     result screen adds the same exp to both), occupy points (the Easy row's CompletePoint, story
 //     only, capped at OccupyPointMax), the boss drop set (BossDrop_ID, Item_Count_Min..Max picks
 //     weighted by rate) and the extra drop (AddDropID, with AddDropRate per mille), and once, for a
-//     first clear played by hand, the Easy row's ManualCompleteItemCount as gems;
+//     first clear played by hand, the Easy row's ManualCompleteItemCount as gems; the first clear of
+//     the story stage a CharacterGet2 / CharacterGet3 constant names brings the next hero;
 //   the reward pick: three rewards drawn at entry from the StageDrop row (gold GoldMin..GoldMax,
 //     loot sets LootID_1/2) filled up from the boss drop set; the first pick is free, the second
 //     costs RewardSelectGem, a third is refused;
@@ -110,6 +111,8 @@ namespace GameServer
 						// The story missions count the clear: any story stage, and this stage's key.
 						MissionEvent(a, GDE_MissionType.GDE_MissionType_StageStory, GDE_MissionTargetType.GDE_MissionTargetType_None, 0, 1);
 						MissionEvent(a, GDE_MissionType.GDE_MissionType_StageStory, GDE_MissionTargetType.GDE_MissionTargetType_StageKeyID, stage.KeyID, 1);
+						if (firstClear)
+							JoinHero(a, run.StageId);
 					}
 					a.Set(Price.Gold, a.Get(Price.Gold) + run.Gold);
 					GDS_Stage easy = StageRow(run.StageId, (int)GDE_StageMode.GDE_StageMode_Easy);
@@ -342,6 +345,22 @@ namespace GameServer
 					if (dropped < Math.Max(1, add.DropCountMax) && e[0] != 0 && DropRoll(e[2]) && GiveStageItem(a, e[0], Random.Shared.Next(1, Math.Max(1, e[1]) + 1), items))
 						dropped++;
 				}
+			}
+		}
+
+		/// <summary>
+		/// The first clear of the stage a CharacterGet2 / CharacterGet3 constant names brings the second /
+		/// third hero: the class the first hero's Player row names for it (as the lobby's popup shows it).
+		/// </summary>
+		static void JoinHero(Account a, int stageId)
+		{
+			foreach (GDS_Player first in GameData.Table<GDS_PlayerMgr>().DataList.Values)
+			{
+				if (a.Info.heroInfos.Count == 0 || (int)first.ClassType != a.Info.heroInfos[0].h_herotype) continue;
+				int cls = stageId == StageConst("CharacterGet2") ? (int)first.CharacterGet_2 : stageId == StageConst("CharacterGet3") ? (int)first.CharacterGet_3 : 0;
+				if (cls > 0 && !a.Info.heroInfos.Exists(h => h.h_herotype == cls))
+					AddHero(a, cls);
+				return;
 			}
 		}
 

@@ -250,7 +250,11 @@ table('ItemSubOption', 'ID:i GroupID:i SubOptionType:h ValueLowMin:i ValueLowMax
       'ValueMiddleMax:i ValueMiddleRate:i ValueHighMin:i ValueHighMax:i ValueHighRate:i',
       [dict(ID=g * 100 + n + 1, GroupID=g, SubOptionType='GDE_ItemSubOption_' + o, ValueLowMin=10, ValueLowMax=20,
             ValueLowRate=600, ValueMiddleMin=21, ValueMiddleMax=40, ValueMiddleRate=300, ValueHighMin=41, ValueHighMax=60,
-            ValueHighRate=100) for g, opts in SUBGROUPS.items() for n, o in enumerate(opts)])
+            ValueHighRate=100) for g, opts in SUBGROUPS.items() for n, o in enumerate(opts)] +
+      # The starting gear's one sub-option (a magic item has one): a fixed regen, per second a tenth of the value
+      # (PlayerStatCalculator), stamina on the weapon (group 5), HP on the armor (group 6).
+      [dict(ID=g * 100 + 1, GroupID=g, SubOptionType='GDE_ItemSubOption_' + o, ValueLowMin=v, ValueLowMax=v, ValueLowRate=1000)
+       for g, o, v in [(5, 'RegenSecST', 50), (6, 'RegenSecHP', 20)]])
 # Exp groups: 1 (normal gear, levels 1..10), 2 (rare and better, levels 1..20); GainExp is cumulative.
 table('ItemExp', 'KeyID:i ID:i Lv:i GainExp:i Price:i',
       [dict(KeyID=g * 100 + lv, ID=g, Lv=lv, GainExp=50 * g * lv * (lv + 1), Price=100 * g * lv)
@@ -278,14 +282,14 @@ for c, pre, _, cls in CLASSES:
     sub, noun = WEAPON[c]
     w, a = 30000 + (c - 1) * 1000, 35000 + (c - 1) * 1000      # 30041 / 31041 / 32041 and 35041 / 36041 / 37041
     others = [x for x in (1, 2, 3) if x != c]
-    item(w + 41, 'Iron ' + noun, 'Weapon', sub, 'GDE_EquipSlot_Weapon', cls, lv=1, price=1000, ItemExpID=1,
-         ItemUpgradeID=1, ItemUpgradeItemID=w + 42, OptionID=1, SubOptionGroupID=1, Equip_Model='041', StartItem=True,
+    item(w + 41, 'Iron ' + noun, 'Weapon', sub, 'GDE_EquipSlot_Weapon', cls, 'GDE_ItemGrade_Magic', lv=1, price=1000, ItemExpID=1,
+         ItemUpgradeID=1, ItemUpgradeItemID=w + 42, OptionID=1, SubOptionGroupID=5, Equip_Model='041', StartItem=True,
          OtherItem1=30041 + (others[0] - 1) * 1000, OtherItem2=30041 + (others[1] - 1) * 1000, ItemChangeGem=50)
     item(w + 42, 'Steel ' + noun, 'Weapon', sub, 'GDE_EquipSlot_Weapon', cls, 'GDE_ItemGrade_Rare', lv=5, price=5000,
          ItemExpID=2, OptionID=2, SubOptionGroupID=1, Equip_Model='042',
          OtherItem1=30042 + (others[0] - 1) * 1000, OtherItem2=30042 + (others[1] - 1) * 1000, ItemChangeGem=100)
-    item(a + 41, 'Leather Armor', 'Armor', 'Armor', 'GDE_EquipSlot_Armor', cls, lv=1, price=800, ItemExpID=1,
-         ItemUpgradeID=1, ItemUpgradeItemID=a + 42, OptionID=11, SubOptionGroupID=2, Equip_Model='041', StartItem=True,
+    item(a + 41, 'Leather Armor', 'Armor', 'Armor', 'GDE_EquipSlot_Armor', cls, 'GDE_ItemGrade_Magic', lv=1, price=800, ItemExpID=1,
+         ItemUpgradeID=1, ItemUpgradeItemID=a + 42, OptionID=11, SubOptionGroupID=6, Equip_Model='041', StartItem=True,
          OtherItem1=35041 + (others[0] - 1) * 1000, OtherItem2=35041 + (others[1] - 1) * 1000, ItemChangeGem=50)
     item(a + 42, 'Chain Armor', 'Armor', 'Armor', 'GDE_EquipSlot_Armor', cls, 'GDE_ItemGrade_Rare', lv=5, price=4000,
          ItemExpID=2, OptionID=12, SubOptionGroupID=2, Equip_Model='042',
@@ -347,13 +351,15 @@ table('Monster', 'ID:i Name:s Model:s SightRange:f AttackType:h Icon:s BrainID:i
 ])
 LOC.update({'MOB_NAME_1001': 'Goblin', 'MOB_NAME_1002': 'Goblin Archer', 'MOB_NAME_1003': 'Goblin Chief',
             'MOB_NAME_1101': 'Stone Golem'})
+# A hit takes the hero's defence off the monster's attack (MonsterState_BaseAttack.DemageWeight): chapter 1's goblins
+# and the golem outhit a new hero's defence (about 70), so one who stands still falls within about a minute.
 table('MonsterStatus', 'ID:i MobDPS:f MobDmgRNG:i MobAttackSPD:f MobMoveSPD:f MobDamageReduction:i Base_MHP:i Base_Critical:i '
       'Base_CriticalDamage:f Execution_Rate:i Interrupt_Rate:i', [
-    dict(ID=1, MobDPS=20.0, MobDmgRNG=200, MobAttackSPD=1.0, MobMoveSPD=3.0, Base_MHP=300, Base_Critical=50, Base_CriticalDamage=1.5),
-    dict(ID=2, MobDPS=15.0, MobDmgRNG=200, MobAttackSPD=1.0, MobMoveSPD=3.0, Base_MHP=200, Base_Critical=50, Base_CriticalDamage=1.5),
-    dict(ID=3, MobDPS=40.0, MobDmgRNG=200, MobAttackSPD=0.8, MobMoveSPD=2.5, MobDamageReduction=100, Base_MHP=3000,
+    dict(ID=1, MobDPS=100.0, MobDmgRNG=200, MobAttackSPD=1.0, MobMoveSPD=3.0, Base_MHP=300, Base_Critical=50, Base_CriticalDamage=1.5),
+    dict(ID=2, MobDPS=90.0, MobDmgRNG=200, MobAttackSPD=1.0, MobMoveSPD=3.0, Base_MHP=200, Base_Critical=50, Base_CriticalDamage=1.5),
+    dict(ID=3, MobDPS=90.0, MobDmgRNG=200, MobAttackSPD=0.8, MobMoveSPD=2.5, MobDamageReduction=100, Base_MHP=3000,
          Base_Critical=100, Base_CriticalDamage=1.5, Execution_Rate=50, Interrupt_Rate=50),
-    dict(ID=4, MobDPS=15.0, MobDmgRNG=100, MobAttackSPD=0.7, MobMoveSPD=2.0, MobDamageReduction=100, Base_MHP=600,
+    dict(ID=4, MobDPS=100.0, MobDmgRNG=100, MobAttackSPD=0.7, MobMoveSPD=2.0, MobDamageReduction=100, Base_MHP=600,
          Base_Critical=50, Base_CriticalDamage=1.5),
 ])
 table('MonsterSkill', 'ID:i Name:s Hit_1_SkillType:h Hit_1_Param_1:f Hit_1_Param_2:f Hit_1_Param_3:f Hit_2_SkillType:h '
