@@ -187,9 +187,9 @@ namespace Start
 			close.haveItem = have.GetComponent<UI_Combat_ClosePopup_HaveItem>();
 			close.haveItem.ClosePopUp = Add(have, "ClosePopUp", false, typeof(UI_Combat_PopUp)).GetComponent<UI_Combat_PopUp>();
 			Set(close.haveItem, "items", RewardItems(have, "items"));
-			TargetButton.Add(have, "Btn_Continue", close.noneItem, "OnBtnContinue");
-			TargetButton.Add(have, "Btn_Lobby", close.haveItem.ClosePopUp, "SetPopUp_GoToLobby");
-			TargetButton.Add(have, "Btn_WorldMap", close.haveItem.ClosePopUp, "SetPopUp_GoToWorldMap");
+			TargetButton(have, "Btn_Continue", close.noneItem, "OnBtnContinue");
+			TargetButton(have, "Btn_Lobby", close.haveItem.ClosePopUp, "SetPopUp_GoToLobby");
+			TargetButton(have, "Btn_WorldMap", close.haveItem.ClosePopUp, "SetPopUp_GoToWorldMap");
 		}
 
 		// A button (a collider) under 'parent' that calls the method of the script above it.
@@ -197,6 +197,15 @@ namespace Start
 		{
 			GameObject b = Add(parent, name, true, typeof(BoxCollider), typeof(ButtonMessage));
 			b.GetComponent<ButtonMessage>().Method = method;
+			return b;
+		}
+
+		// A button that calls a method (no arguments) of a script elsewhere in the prefab, as an NGUI
+		// button's event list names its target.
+		static GameObject TargetButton(GameObject parent, string name, MonoBehaviour target, string method)
+		{
+			GameObject b = Add(parent, name, true, typeof(BoxCollider), typeof(UIButton));
+			b.GetComponent<UIButton>().onClick.Add(new EventDelegate(target, method));
 			return b;
 		}
 
@@ -212,25 +221,5 @@ namespace Start
 					typeof(TweenAlpha), typeof(TweenScale), typeof(TweenRotation)).GetComponent<UI_StageResult_Reward_Items_Holder>();
 			return items;
 		}
-	}
-
-	/// <summary>
-	/// A prefab button whose click calls Method (no arguments) on Target, a script elsewhere in the
-	/// prefab, as an NGUI button's event list names its target.
-	/// </summary>
-	public sealed class TargetButton : MonoBehaviour
-	{
-		public MonoBehaviour Target;
-		public string Method;
-
-		internal static GameObject Add(GameObject parent, string name, MonoBehaviour target, string method)
-		{
-			GameObject b = Prefabs.Add(parent, name, true, typeof(BoxCollider), typeof(TargetButton));
-			b.GetComponent<TargetButton>().Target = target;
-			b.GetComponent<TargetButton>().Method = method;
-			return b;
-		}
-
-		void OnClick() { Target.GetType().GetMethod(Method, Type.EmptyTypes).Invoke(Target, null); }
 	}
 }
