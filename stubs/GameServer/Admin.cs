@@ -181,7 +181,7 @@ namespace GameServer
 						DayOffset = N(1);
 						return "the server's clock is " + DayOffset + " day(s) ahead";
 					default:
-						return "unknown: " + w[0] + " (mail, notice, emergency, event, kick, gm, coupon, day)";
+						return "unknown: " + w[0] + " (mail, notice, emergency, event, kick, gm, level, coupon, day)";
 				}
 			}
 			catch (Exception e) when (e is ArgumentException || e is OverflowException)

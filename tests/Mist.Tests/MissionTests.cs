@@ -114,8 +114,8 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.Contains("Text  \"" + Localization.Get("LEVELUP_MAX_METAFORCE") + "\"", screen);
 		Assert.True(LobbyManager.GetInstance().GetLobbyUIMgr().AbilityButton.MetaforceOpen.IsEnter());
 
-		// The unlock of a new act: stage 101 cleared by a GM's cheat, 102 (the chapter's last) played
-		// and cleared; back in the lobby the next stage is chapter 2's, and act 2's popup opens.
+		// The unlock of a new chapter: stage 101 cleared by a GM's cheat, 102 (the chapter's last) played
+		// and cleared; back in the lobby the next stage is chapter 2's, and chapter 2's popup opens.
 		Run("tap TeamLevelUpNotification.Close()\ntap UI_Window_Mission.CloseWindow()\nwait 1s\n");
 		Run("touch 4\nconsole eCompleteStage 101\nwait 2s\n");
 		LobbyManager.GetInstance().GetLobbyUIMgr().SelectStage(102);
@@ -130,9 +130,9 @@ public class MissionTests : IClassFixture<MissionLobby>
 		Assert.Equal(StateID.eStateID_GameState_Normal_Ending, stage.CurRoundFSM.GetStateId());
 		GameController.GetInstance().GoToLobby(PlayerData.GoToLobbyReason.Lobby, PlayerData.GoToLobbyState.Clear);
 
-		screen = Run("wait 12s\nuntil Act 2 Opened!\nshow\n");
+		screen = Run("wait 12s\nuntil Chapter 2 Opened!\nshow\n");
 		Assert.Contains("[lobby]", screen);
-		Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Act 2 Opened!\"", screen);
+		Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Chapter 2 Opened!\"", screen);
 		Assert.Equal(2, Pd.OpenedChapterID);
 
 		// A mission's reward is taken once: a second request is refused (the client's server-error

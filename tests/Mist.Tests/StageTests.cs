@@ -220,7 +220,7 @@ public class StageTests
 			// Stage 1-2 again, by auto-combat: the subtitle again (not yet cleared), then room 1; with half
 			// the stage's monsters down, the close menu shows the panel with the stage's items and its
 			// buttons, and continue goes on; the chief's room is cleared, and the rewards as for 1-1. Back
-			// in the lobby the next act opens (the last playable stage is 201's chapter).
+			// in the lobby chapter 2 opens (the last playable stage is 201's chapter).
 			screen = session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\ntap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_2\nwait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 3s\n"
 				+ "until label_Dial\ntap UI_DialogueBox.PressNextBtn()\nwait 1\n");
 			stage = GameController.GetInstance().gameStageMgr;
@@ -236,8 +236,20 @@ public class StageTests
 			screen = session.Run("wait 1\nuntil StageResult_Reward(Clone)/Reward/OKBtn\nshow\n");
 			Assert.Contains("Reward/TotalGoldUI  \"500\"", screen);
 			screen = session.Run("tap StageResult_Reward(Clone)/Reward/OKBtn\nwait 2s\nuntil Box_2/ColBox\ntap Box_2/ColBox\nwait 3s\ntap btnObject/Btn_Continue\nwait 1s\ntap gameBtnObject/Btn_Lobby\nuntil Window_ActOpenPrefab(Clone)/label_Title\nshow\n");
-			Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Act 2 Opened!\"", screen);
+			Assert.Contains("Window_ActOpenPrefab(Clone)/label_Title  \"Chapter 2 Opened!\"", screen);
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(102, GDE_StageMode.GDE_StageMode_Easy));
+
+			// After the popup the scenario map opens on chapter 2, its stages laid out as chapter 1's;
+			// stage 2-1 (201) is entered, cleared by auto-combat, and the way back leads to the lobby.
+			screen = session.Run("tap UI_Window_ActOpenPopup.ResetLobby()\nwait 1s\nuntil LobbyUIManager.GoToScenarioMap()\ntap LobbyUIManager.GoToScenarioMap()\nwait 1s\nshow\n");
+			Assert.Contains("label_ChapterName  \"Chapter 2 - The Misty Ford\"", screen);
+			Assert.Contains("Stages/Stage_2  [button]", screen);
+			screen = session.Run("tap Stages/Stage_1\nwait 1s\ntap UI_WindowStageDescription.CheckClearStage()\ntap UI_RewardAuto_Popup.SelectAutoPlay()\ntap UI_RewardAuto_Popup.GotoCombat()\nwait 5s\nshow\n");
+			Assert.Contains("_StageInfoUI/Stage  \"Misty Ford\"", screen);
+			stage = GameController.GetInstance().gameStageMgr;
+			Assert.True(PlayUntil(stage, StateID.eStateID_GameState_Normal_Ending, 180));
+			session.Run("wait 1\nuntil StageResult_Reward(Clone)/Reward/OKBtn\ntap StageResult_Reward(Clone)/Reward/OKBtn\nwait 2s\nuntil Box_2/ColBox\ntap Box_2/ColBox\nwait 3s\ntap btnObject/Btn_Continue\nwait 1s\ntap gameBtnObject/Btn_Lobby\n");
+			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfoMode(201, GDE_StageMode.GDE_StageMode_Easy));
 
 			// A special stage: the lobby's special button opens the special map, its chapter's card the
 			// chapter's stages, and stage 1 (10101) its window; the entry (C2S_EnterGame) costs its one
@@ -246,7 +258,7 @@ public class StageTests
 			// (C2S_EndGame) shows the materials won, and the exit goes back to the lobby.
 			int special = PlayerData.gPlayerData.PlayerInfo.SpecialBattery;
 			int powder = PlayerData.gPlayerData.Inven_FindItemStackCount(62001);
-			screen = session.Run("tap UI_Window_ActOpenPopup.ResetLobby()\nwait 1s\nuntil UI_LobbyBtn.Btn_CombatSpecialEnter()\ntap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\n"
+			screen = session.Run("until UI_LobbyBtn.Btn_CombatSpecialEnter()\ntap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\n"
 				+ "tap Special_ChapterCell(Clone)\nwait 1s\nshow\n");
 			Assert.Contains("Special_StageMapPrefab(Clone)/label_ChapterName  \"Polishing Grounds\"", screen);
 			screen = session.Run("tap StageChapter/Stage_1\nwait 1s\nshow\n");
@@ -260,6 +272,12 @@ public class StageTests
 			Assert.False(FightByHand(session, stage, 300, true));
 			screen = session.Run("tap SkillButton/Skill_0\nwait 1\nshow\n");
 			Assert.Contains("SkillButton/Skill_0/Cool/RemainTime  \"10\"", screen);
+			// The golem is the stage's boss: once hit, the HUD's boss bar falls below full.
+			MonsterAI golem = StageRoundTests.LiveMonsters().Find(m => m.GetMonsterID() == 1101);
+			for (int i = 0; i < 300 && golem.GetHPRatio() >= 1f; i++)
+				FightByHand(session, stage, 1);
+			screen = session.Run("wait 1\nshow\n");
+			Assert.Matches(@"CombatBossFrame/HP  value:0\.(?!00)\d\d", screen);
 			Assert.True(FightByHand(session, stage, 600));
 			Assert.Empty(StageRoundTests.LiveMonsters());
 			Assert.True(PlayerController.GetInstance().GetActivePlayer().GetStatus().HP < PlayerController.GetInstance().GetActivePlayer().GetStatus().HP_Max);   // the golem struck back

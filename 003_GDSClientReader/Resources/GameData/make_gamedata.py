@@ -347,7 +347,7 @@ table('Monster', 'ID:i Name:s Model:s SightRange:f AttackType:h Icon:s BrainID:i
     dict(ID=1003, Name='MOB_NAME_1003', Model='103_GoblinChief', SightRange=12.0, AttackType='GDE_NearAttack',
          Icon='GoblinChief', BrainID=2, Grade='GDE_MobGrade_Boss', StatusID=3, DropID=2, Lv=3, Exp=100),
     dict(ID=1101, Name='MOB_NAME_1101', Model='102_StoneGolem', SightRange=8.0, AttackType='GDE_NearAttack',
-         Icon='StoneGolem', BrainID=1, Grade='GDE_MobGrade_Elite', StatusID=4, DropID=1, Lv=5, Exp=40),
+         Icon='StoneGolem', BrainID=1, Grade='GDE_MobGrade_Boss', StatusID=4, DropID=1, Lv=5, Exp=40),   # special stage 10101's boss
     # The raid's boss: the goblin chief under the one ID whose damage the client adds to the raid's total (MonsterStatus).
     dict(ID=99009, Name='MOB_NAME_1003', Model='103_GoblinChief', SightRange=12.0, AttackType='GDE_NearAttack',
          Icon='GoblinChief', BrainID=2, Grade='GDE_MobGrade_Boss', StatusID=3, DropID=2, Lv=3, Exp=100),
@@ -415,7 +415,9 @@ for m in (1, 2, 3):
                   StageBossImg=1003, AutoClearGem=5, AddDropRate=100, AddDropID=1, ManualCompleteItemCount=1)
     stage(101, m, Room_1=1, Room_2=2, BossDrop_ID=1, **common)
     stage(102, m, Room_1=1, Room_2=3, BossDrop_ID=2, Chapter_Boss=True, **common)
-    stage(201, m, Room_1=1, Room_2=2, BossDrop_ID=1, **common)   # chapter 2's first stage (opens on 102's clear)
+    # Chapter 2 (12): as many stages as chapter 1, since the world map lays out one list of stage buttons for every chapter.
+    stage(201, m, Room_1=1, Room_2=2, BossDrop_ID=1, **dict(common, Level_Index=12))   # opens on 102's clear
+    stage(202, m, Room_1=1, Room_2=3, BossDrop_ID=2, Chapter_Boss=True, **dict(common, Level_Index=12))
 stage(10000, 1, CheckAct=0, DungeonType='GDE_DungeonType_Tutorial', Level_Index=100, Room_1=1, CompleteCondition=600)
 stage(10101, 1, CheckAct=1, DungeonType='GDE_DungeonType_Special', Level_Index=101, Room_1=1, Battery=1,
       RewardDropID=2, BossDrop_ID=0, OccupyPointMax=100, CompleteGold=300, CompleteExp=80, CompleteTeamExp=40,
@@ -444,13 +446,13 @@ table('Stage', 'KeyID:i StageID:i CheckAct:i DungeonType:h Name:s ' +
       'OccupyCompleteItem_2:i OccupyCompleteItemCount_2:i OccupyCompleteItemType_3:h OccupyCompleteItem_3:i '
       'OccupyCompleteItemCount_3:i StageBossImg:i ModePoint:i FirstReward:i Enter_Level:i LoadingImg:s StartBuffGold_HP:i '
       'StartBuffGold_AutoSkill:i AutoClearGem:i AddDropRate:i AddDropID:i Chapter_Boss:b ManualCompleteItemCount:i', STAGE_ROWS)
-LOC.update({'STAGE_NAME_201': 'Misty Ford'})
+LOC.update({'STAGE_NAME_201': 'Misty Ford', 'STAGE_NAME_202': 'The Ford Chief'})
 LOC.update({'STAGE_NAME_101': 'Goblin Outpost', 'STAGE_NAME_102': "The Chief's Camp", 'STAGE_NAME_10000': 'Prologue',
             'STAGE_NAME_10101': 'Golem Quarry'})
 
 table('StagePack', 'ID:i ' + ' '.join('Stage_%d:i' % n for n in range(1, 11)),
       [dict(ID=10 + m, Stage_1=1010 + m, Stage_2=1020 + m) for m in (1, 2, 3)] +
-      [dict(ID=20 + m, Stage_1=2010 + m) for m in (1, 2, 3)] +
+      [dict(ID=20 + m, Stage_1=2010 + m, Stage_2=2020 + m) for m in (1, 2, 3)] +
       [dict(ID=1001, Stage_1=100001), dict(ID=1011, Stage_1=101011)])
 CHAPTER = 'ID:i StagePack_ID_Easy:i StagePack_ID_Normal:i StagePack_ID_Hard:i Name:s UI_Order:i LevelName:s SpawnIndex:s ' \
           'ChapterImg:s Enable_Type:h Enable_Time:t Enable_Duration:i Reward_text:s ChapterIcon:i ChapterType:h'
@@ -762,7 +764,7 @@ LOC.update({
     'MISSION_TEAM_EXP': 'Team exp', 'CHALLENGE_POINT': 'Challenge Points', 'CHALLENGE_POINTNAME': 'Challenge Point',
     'TRAIN_POINT': 'Train Points', 'TRAIN_KEY': 'Train Key', 'STORY_KEY': 'Energy', 'SPECIAL_KEY': 'Special Energy',
     'DUEL_RESET': 'Reset', 'POINTSHOP_RESET_BTN': 'Reset', 'DESC_POINTSHOP_RESET_BTN': 'Reset the shop list.',
-    'CSCODE_COPY': 'Copied to the clipboard.', 'LANGUAGE_CHANGE': 'Language', 'DESC_LANGUAGE_CHANGE': 'The language was changed.',
+    'CSCODE_COPY': 'Copied to the clipboard.', 'LANGUAGE_CHANGE': 'Language', 'DESC_LANGUAGE_CHANGE': 'Change the language? The screens will reload.',
     'DESC_FUNCTION_RESTART': 'Restart the game to apply.', 'GAME_NOTICE': 'Notice', 'SERVER_CHECK': 'The server is under maintenance.',
     'PERMISSION_DENIED': 'Permission denied.', 'PERMISSION_RATIONALE': 'The game needs storage access to save data.',
     'PUSH_BATTERY_FULL': 'Your energy is full!', 'PUSH_LAST_VISIT': 'Your heroes miss you!', 'DESC_ID_INPUT': 'Enter an ID',
@@ -795,8 +797,8 @@ LOC.update({
     'LOGINDESC_BLOCK_REASON': 'Reason', 'ACCOUNT_BLOCK': 'This account is blocked.',
     'ACCOUNT_CONNECT_RELEASE': 'Unlink the account?', 'ACCOUNT_CONNECT_RELEASE_RESTART': 'The account was unlinked. The game restarts.',
     'SYSTEM_MSG_RETRY_CONNECT_TO_SERVER_TITLE': 'Reconnecting', 'SYSTEM_SERVER_ACCESS_CANCEL': 'Connection cancelled.',
-    'CREATE_NICKNAME_FAIL_1': 'Enter a nickname.', 'CREATE_NICKNAME_FAIL_2': 'This nickname cannot be used.',
-    'NICKNAME_OVERLAP': 'This nickname is already taken.', 'CAN_NOT_USE_NICK_NAME': 'This nickname contains words that are not allowed.',
+    'CREATE_NICKNAME_FAIL_1': 'The nickname is too short (6 letters at least).', 'CREATE_NICKNAME_FAIL_2': 'The nickname is too long (16 letters at most).',
+    'NICKNAME_OVERLAP': 'This nickname is already taken.', 'CAN_NOT_USE_NICK_NAME': 'This nickname cannot be used.',
     'FENRETO_APPPUSH_AGREE': 'You agreed to push messages ({0}-{1}-{2}).',
     'FENRETO_APPPUSH_REFUSAL': 'You refused push messages ({0}-{1}-{2}).',
     'GETCHARACTER_INFORMATION': 'How to get: {0}', 'TOOLTIP_GETCHARACTER_1': 'Your first hero',
@@ -841,7 +843,7 @@ LOC.update({
     'POP_DESC_TUTORIAL_COMPLETE': 'You finished the tutorial!', 'POP_DESC_END_TUTORIAL': 'End the tutorial?',
     'POP_BATTLEEND_LOBBY': 'Return to the lobby?', 'POP_BATTLEEND_WORLDMAP': 'Return to the world map?',
     'POP_BATTLEEND_TUTO': 'Leave the tutorial?', 'POP_DESC_OPENCONTENTS': 'Opens at team level {0}.',
-    'POP_DESC_OPENCONTENTS_NAME': 'Locked', 'POP_TITLE_NEWAREA_OPEN': 'Act {0} Opened!', 'POP_TASK_NEWAREA_LEVEL_H': 'Hard mode of Act {0} opened.',
+    'POP_DESC_OPENCONTENTS_NAME': 'Locked', 'POP_TITLE_NEWAREA_OPEN': 'Chapter {0} Opened!', 'POP_TASK_NEWAREA_LEVEL_H': 'Hard mode of Chapter {0} opened.',
     'NEWAREA_OPEN_STORY_1': 'The mist border lies ahead.', 'NEWAREA_OPEN_STORY_2': 'A new land appears.',
     'POP_TITLE_CHALLENGE': 'Challenge', 'POP_DESC_CHALLENGE_LOCK': 'The challenge is closed now.',
     'POP_DESC_CHALLENGE_GOTO_LOBBY': 'Return to the lobby?', 'POP_NAME_CHALLENGERESETINFO': 'Challenge',
@@ -946,7 +948,7 @@ KOREA = {
     'RESET_TIMER_1': '{0}시간 {1}분', 'RESET_TIMER_2': '{0}:{1:00}',
     'COUNTRY_KR': '대한민국', 'COUNTRY_US': '미국', 'COUNTRY_JP': '일본', 'COUNTRY_TW': '대만', 'COUNTRY_CN': '중국',
     'COUNTRY_GLOBAL': '글로벌', 'COUNTRY_ALL': '글로벌', 'CSCODE_COPY': '클립보드에 복사했습니다.',
-    'LANGUAGE_CHANGE': '언어', 'DESC_LANGUAGE_CHANGE': '언어가 변경되었습니다.',
+    'LANGUAGE_CHANGE': '언어', 'DESC_LANGUAGE_CHANGE': '언어를 변경할까요? 화면을 다시 불러옵니다.',
     'FENRETO_APPPUSH_AGREE': '푸시 메시지 수신에 동의했습니다 ({0}-{1}-{2}).',
     'FENRETO_APPPUSH_REFUSAL': '푸시 메시지 수신을 거부했습니다 ({0}-{1}-{2}).',
 }
