@@ -2,7 +2,8 @@
 // stage's end: the reward panel (CheckStageResult_Reward: the auto-play and manual-play reward screens,
 // each with its reward row and OK button), the team level-up notice and the reward pick
 // (UI_Combat_Gotcha: three cards, each picked by its button, and the buttons shown after the pick);
-// the failure guide's buttons; the combat HUD's combo list, skill buttons and close menu (Hud).
+// the failure screens' revive buttons with their price; the failure guide's buttons; the combat HUD's
+// combo list, skill buttons and close menu (Hud).
 // Registered after the rest (Prefabs.Register), so these win.
 using System;
 using System.Collections.Generic;
@@ -113,6 +114,28 @@ namespace Start
 				Set(w, "StageButtonList", buttons);
 				return root;
 			});
+			// The stage's result (UI_Combat_StageResult): its failure screens (UI_MissionFailedNew: the
+			// plain one and the one with the stage's items), each with the revive's button in the story's
+			// and the special stages' button rows, the button showing the revive's gem price.
+			StandIn.RegisterPrefab("Program/UI/Combat/StageResult", () =>
+			{
+				var root = new GameObject("StageResult", typeof(UI_Combat_StageResult));
+				var failed = root.GetComponent<UI_Combat_StageResult>().StageResult_Failed = Add(root, "StageResult_Failed", true, typeof(UI_MissionFailedNew)).GetComponent<UI_MissionFailedNew>();
+				foreach (var (field, script) in new[] { ("showFaileResult", typeof(UI_Combat_ShowFailedResult)), ("showFailedResultItem", typeof(UI_Combat_ShowFailedResultItem)) })
+				{
+					Component screen = Add(root, "StageResult_Failed/" + field, true, script).GetComponent(script.Name);
+					Set(failed, field, screen);
+					var gems = new List<UILabel>();
+					foreach (string row in new[] { "StoryButton", "SpecialButton" })
+					{
+						Set(screen, row, Add(screen.gameObject, row, true));
+						Button(screen.gameObject, row + "/Btn_Recovery", "Recovery");
+						gems.Add(Add(screen.gameObject, row + "/Btn_Recovery/GemCount", true, typeof(UILabel)).GetComponent<UILabel>());
+					}
+					Set(screen, "GemCount", gems.ToArray());
+				}
+				return root;
+			});
 			// The failure guide (UI_Window_FailContents): in its button row the OK and the link to the
 			// contents that would help (a GameButton the window wires, its label naming the contents).
 			StandIn.RegisterPrefab("Program/UI/Lobby/Window_FailContents", () =>
@@ -145,9 +168,10 @@ namespace Start
 
 		// The combat HUD's parts for the stages: the combo list (UI_MistOperator: its panel with the
 		// background and the rows' place, the buttons that show and hide it, and the row it copies per
-		// combo), the skill buttons' script and parts, the close menu's button and its panel with the
-		// stage's items (UI_Combat_ClosePopup_HaveItem: the items, its confirm popup and its buttons:
-		// continue, lobby, world map).
+		// combo), the skill buttons' script and parts, the close menu's button and its dialog: the panel
+		// without items (UI_Combat_ClosePopup_NoneItem) and the one with the stage's items
+		// (UI_Combat_ClosePopup_HaveItem: the items), each with its confirm popup and its buttons:
+		// continue, lobby, world map.
 		internal static void Hud(GameObject hud)
 		{
 			var combo = Add(hud, "ComboList", true, typeof(UI_MistOperator)).GetComponent<UI_MistOperator>();
@@ -181,8 +205,14 @@ namespace Start
 
 			var menu = hud.GetComponent<CombatUI>().CombatMenu = Add(hud, "CombatMenu", true, typeof(UI_Combat_Menu)).GetComponent<UI_Combat_Menu>();
 			menu.CloseButton = Add(hud, "CombatMenu/CloseButton", true, typeof(UI_CloseButton), typeof(BoxCollider));
-			var close = menu.closePopup = Add(hud, "CombatMenu/closePopup", true, typeof(UI_Combat_ClosePopup)).GetComponent<UI_Combat_ClosePopup>();
-			close.noneItem = Add(hud, "CombatMenu/closePopup/noneItem", true, typeof(UI_Combat_ClosePopup_NoneItem)).GetComponent<UI_Combat_ClosePopup_NoneItem>();
+			menu.CloseDialog = Add(hud, "CombatMenu/closePopup", false, typeof(UI_Combat_ClosePopup));   // shown while the menu is open
+			var close = menu.closePopup = menu.CloseDialog.GetComponent<UI_Combat_ClosePopup>();
+			GameObject none = Add(hud, "CombatMenu/closePopup/noneItem", true, typeof(UI_Combat_ClosePopup_NoneItem));
+			close.noneItem = none.GetComponent<UI_Combat_ClosePopup_NoneItem>();
+			close.noneItem.ClosePopUp = Add(none, "ClosePopUp", false, typeof(UI_Combat_PopUp)).GetComponent<UI_Combat_PopUp>();
+			TargetButton(none, "Btn_Continue", close.noneItem, "OnBtnContinue");
+			TargetButton(none, "Btn_Lobby", close.noneItem, "OnBtnLobby");
+			TargetButton(none, "Btn_WorldMap", close.noneItem, "OnBtnGoWorld");
 			GameObject have = Add(hud, "CombatMenu/closePopup/haveItem", true, typeof(UI_Combat_ClosePopup_HaveItem));
 			close.haveItem = have.GetComponent<UI_Combat_ClosePopup_HaveItem>();
 			close.haveItem.ClosePopUp = Add(have, "ClosePopUp", false, typeof(UI_Combat_PopUp)).GetComponent<UI_Combat_PopUp>();

@@ -434,7 +434,7 @@ public class InventoryTests : IClassFixture<InventoryLobby>
 		}
 
 		// Back to the lobby through the stage's menu.
-		screen = lobby.Session.Run("tap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()\ntap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()\nwait 8s\nuntil _LabelGold\nshow\n");
+		screen = lobby.Session.Run("tap CombatMenu/CloseButton\ntap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()\ntap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()\nwait 8s\nuntil _LabelGold\nshow\n");
 		Assert.Contains("[lobby]", screen);
 	}
 }

@@ -73,7 +73,8 @@ wait 1s
 until UI_MistTitleTouch.OnClickEvent()
 tap UI_MistTitleTouch.OnClickEvent()
 wait 8s
-until UI_Combat_ClosePopup_NoneItem.OnBtnLobby()
+until CombatMenu/CloseButton
+tap CombatMenu/CloseButton
 tap UI_Combat_ClosePopup_NoneItem.OnBtnLobby()
 tap noneItem/ClosePopUp/UI_Combat_PopUp.Click_Ok()
 wait 8s

@@ -185,6 +185,15 @@ public class StageTests
 			Assert.Contains("DialogueBox(Clone)/MainWidget/label_Dial  \"The goblin chief is ahead. Stay sharp!\"", screen);
 			screen = session.Run("tap UI_DialogueBox.PressNextBtn()\nwait 1\nshow\n");
 			Assert.DoesNotContain("label_Dial", screen);
+			// The close menu is hidden until its button opens it: with no monster down, the panel
+			// without items, whose continue goes back to the fight.
+			Assert.DoesNotContain("closePopup/", screen);
+			screen = session.Run("tap CombatMenu/CloseButton\nwait 1\nshow\n");
+			Assert.Contains("closePopup/noneItem/Btn_Continue  [button]", screen);
+			Assert.Contains("closePopup/noneItem/Btn_WorldMap  [button]", screen);
+			screen = session.Run("tap noneItem/Btn_Continue\nwait 1\nshow\n");
+			Assert.DoesNotContain("closePopup/", screen);
+			Assert.Equal(1f, Time.timeScale);
 			Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
 			stage = GameController.GetInstance().gameStageMgr;
 			Player hero = PlayerController.GetInstance().GetActivePlayer();
@@ -192,6 +201,7 @@ public class StageTests
 			screen = session.Run("until StageResult_Failed/\nshow\n");
 			Assert.False(hero.IsAlive());
 			Assert.DoesNotContain("TipText  \"Free revive\"", screen);
+			Assert.Contains("StoryButton/Btn_Recovery/GemCount  \"10\"", screen);   // the revive's price
 			// The failure screen is the one with the stage's items when enough monsters fell, else the plain one.
 			string failed = screen.Contains("UI_Combat_ShowFailedResultItem.Recovery()") ? "UI_Combat_ShowFailedResultItem" : "UI_Combat_ShowFailedResult";
 			session.Run("tap " + failed + ".Recovery()\nwait 3s\n");
