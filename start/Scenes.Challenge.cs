@@ -96,6 +96,9 @@ namespace Start
 					Set(root.GetComponent<UI_WindowLobbyBase>(), "ScrollView2", RankList(root, "MainWidget/Ranking/All", cell, labels));
 					Set(root.GetComponent<UI_WindowLobbyBase>(), friends, RankList(root, "MainWidget/Ranking/Friends", cell, labels));
 					if (t != typeof(UI_Window_ChallengePVPMain)) Set(root.GetComponent<UI_WindowLobbyBase>(), "StartBuff", StartBuff(root));
+					// The entry count on the enter button (the duel's window hides the button once the entries are used up).
+					Set(root.GetComponent<UI_WindowLobbyBase>(), "go_BtnEnter", Add(root, "go_BtnEnter", true));
+					Set(root.GetComponent<UI_WindowLobbyBase>(), "label_EnterCount", Add(root, "go_BtnEnter/label_EnterCount", true, typeof(UILabel)).GetComponent<UILabel>());
 					return root;
 				});
 			}

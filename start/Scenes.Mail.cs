@@ -99,6 +99,9 @@ namespace Start
 				w.mailViewer.attachItemList.Add(Add(root, "mailViewer/Attachments/Item_" + i, false, typeof(MailAttachItemCell)).GetComponent<MailAttachItemCell>());
 			w.mailPopUp = Add(root, "mailPopUp", false, typeof(UI_Window_Mail_PopUp)).GetComponent<UI_Window_Mail_PopUp>();
 			w.mailReward = Add(root, "mailReward", false, typeof(UI_MailReward_Popup)).GetComponent<UI_MailReward_Popup>();
+			// The unread count: its label inside the object that the window hides when none are unread.
+			w.mailUnreadCountObject = Add(root, "mailUnreadCount", false);
+			w.mailUnreadCountLabel = Add(root, "mailUnreadCount/Label", true, typeof(UILabel)).GetComponent<UILabel>();
 			return root;
 		}
 	}

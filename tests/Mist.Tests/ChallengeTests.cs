@@ -95,7 +95,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Session session = lobby.Session;
 		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_PVP_Count;
 		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
-		Assert.Contains("Challenge_PVPPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
 
 		screen = session.Run("tap UI_Window_ChallengePVPMain.GoPVP()\nwait 1s\nshow\n");
 		Assert.Contains("Challenge_PVPReadyPrefab(Clone)/P1_Name  \"" + ChallengeLobby.Name + " Lv.1\"", screen);
@@ -195,7 +195,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Session session = lobby.Session;
 		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count;
 		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\nshow\n");
-		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		Assert.Contains("Challenge_RaidPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
 		screen = session.Run("tap UI_Window_ChallengeRaidMain.GoReady()\nwait 2s\nshow\n");
 		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_SoloRaid_Count);
 		Assert.Contains("CombatBossFrame/CharImg  texture:UI_BossImage_Combat_GoblinChief", screen);
@@ -242,9 +242,19 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		// asks for its player info again and takes the count from it.
 		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_SoloRaid + " " + max);
 
+		// The duel's entries left show on its enter button; used up too, the window opened again hides the
+		// button with its count. The duel's count is then put back.
+		int duels = pi.Challenge_PVP_Count, maxDuels = GameDB.GetInstance().DuelDailyEnterMaxCount;
+		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + (maxDuels - duels) + "/" + maxDuels + ")\"", screen);
+		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_Duel + " " + maxDuels);
+		screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
+		Assert.Equal(maxDuels, pi.Challenge_PVP_Count);
+		Assert.DoesNotContain("label_EnterCount", screen);
+		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_Duel + " " + duels);
+
 		// The weekly rewards (the mode's ChallengeReward row): gems and challenge money by rank tier.
-		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\n"
-			+ "tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
+		screen = session.Run("tap UI_Window_ChallengePVPMain.GoOpenWeeklyReward()\nwait 1s\nshow\n");
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/Num  \"100\"", screen);
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward1/ChallengeMoney  \"300\"", screen);
 		Assert.Contains("Challenge_WeeklyRewardPrefab(Clone)/MainWidget/Reward3/Num  \"20\"", screen);
@@ -256,7 +266,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\n"
 			+ "tap UI_Window_ChallengeRaidMain.GoReady()\nwait 1s\nshow\n");
 		Assert.Equal(max, pi.Challenge_SoloRaid_Count);
-		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(0/" + max + ")\"", screen);
+		Assert.Contains("Challenge_RaidPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(0/" + max + ")\"", screen);
 		Assert.Contains("No entries left today. Reset them to enter again.", screen);
 		Assert.StartsWith("[lobby]", screen);
 
@@ -268,7 +278,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
 		Assert.Equal(0, pi.Challenge_SoloRaid_Count);
 		Assert.Equal(gems - price, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gem));
-		Assert.Contains("Challenge_RaidPrefab(Clone)/label_EnterCount  \"(" + max + "/" + max + ")\"", screen);
+		Assert.Contains("Challenge_RaidPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + max + "/" + max + ")\"", screen);
 		session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap LobbyUIManager.GoBack()\nwait 1s\n");
 	}
 
@@ -278,7 +288,7 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Session session = lobby.Session;
 		int tries = PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count;
 		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoInfiniteChallenge()\nwait 2s\nshow\n");
-		Assert.Contains("Challenge_IfCPrefab(Clone)/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
+		Assert.Contains("Challenge_IfCPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + (5 - tries) + "/5)\"", screen);
 		session.Run("tap UI_Window_ChallengeIfCMain.GoReady()\nwait 2s\n");
 		Assert.Equal(tries + 1, PlayerData.gPlayerData.PlayerInfo.Challenge_TimeAttack_Count);
 

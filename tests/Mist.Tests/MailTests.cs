@@ -57,12 +57,22 @@ public class MailTests : IClassFixture<MailLobby>
 		Assert.Null(Pd.Mail_Find(letter));
 		Assert.DoesNotContain("_LabelMailCount", screen);
 
+		// Taking all of an item and then friend points empties the box: the reward popup keeps the item's
+		// icon and name, and the box's unread count goes.
+		lobby.Session.Run("server mail " + MailLobby.Name + " 1 11 10 Friend points\nserver mail " + MailLobby.Name + " 2 63001 1 Stone\n");
+		screen = lobby.Session.Run("until _LabelMailCount  \"2\"\ntap UI_Window_MailBox.CloseWindow()\ntap UI_TobBarWindow.Btn_MailBox()\nuntil Mail_1/MailInfoCell\nshow\n");
+		Assert.Contains("mailUnreadCount/Label  \"2\"", screen);
+		screen = lobby.Session.Run("tap UI_MailList.NotifyEvent_MailReciveAll()\nuntil UI_MailReward_Popup.ClosePopup()\nshow\ntap UI_MailReward_Popup.ClosePopup()\n");
+		Assert.Contains("mailReward/itemIcon/ItemIcon  sprite:Item_63001", screen);
+		Assert.Contains("mailReward/label_RewardDesc  \"Upgrade Stone\"", screen);
+		Assert.DoesNotContain("mailUnreadCount", screen);
+
 		// Taking all stops below MaxFriendPoint (1000), as a single take would: the oldest mail stays.
 		foreach (int points in new[] { 500, 400, 300 })
 			lobby.Session.Run("server mail " + MailLobby.Name + " 1 11 " + points + " Friend points\n");
 		screen = lobby.Session.Run("until _LabelMailCount  \"3\"\ntap UI_Window_MailBox.CloseWindow()\ntap UI_TobBarWindow.Btn_MailBox()\nuntil Mail_2/MailInfoCell\n"
 			+ "tap UI_MailList.NotifyEvent_MailReciveAll()\nuntil _LabelMailCount  \"1\"\nshow\ntap UI_MailReward_Popup.ClosePopup()\ntap UI_Window_MailBox.CloseWindow()\n");
-		Assert.Contains("_LabelFriendPoint  \"700/1000\"", screen);
+		Assert.Contains("_LabelFriendPoint  \"710/1000\"", screen);
 		Assert.Contains("_LabelMailCount  \"1\"", screen);
 	}
 

@@ -867,7 +867,7 @@ LOC.update({
     'POP_INVITE_FRIEND': 'Friend Request', 'DESC_INVITE_ERROR_MY': 'You can send {0} requests a day.',
     'DESC_FRIEND_LIST_FULL': 'Your friend list is full.', 'DESC_REJECT_FRIEND': ': reject the friend request?', 'POP_REJECT_FRIEND': 'Reject',
     'FRIEND_ACCEPT_FAIL': 'Could not accept.', 'FRIEND_DELETE_FAIL': 'Could not delete.', 'FRIEND_INVITE_FAIL': 'Request Failed',
-    'POP_SENDING_GIFT': 'The gift was sent.',
+    'POP_SENDING_GIFT': 'Friend Points',
     # mail
     'DESC_MAIL_SENDER_SYSTEM': 'System', 'MAIL_TITLE_GIFT': 'Gift', 'MAIL_DESC_GIFT': 'A gift from {0}.', 'MAIL_SENT_WEEK_PVP': 'Duel',
     'MAIL_TITLE_WEEK_PVP': 'Weekly Duel Reward', 'MAIL_DESC_WEEK_PVP': 'Rank {0} in this week\'s duel.',
