@@ -13,7 +13,8 @@
 //   level <player> <n>                 sets the team level (the team exp its level starts at)
 //   coupon <pid> <code>                the player typed a code on the platform's coupon page (EnterCoupon)
 //   day <n>                            moves the server's clock n days ahead of the real one (daily login,
-//                                      daily missions, the challenge entries and ranking weeks)
+//                                      daily missions, the challenge entries and ranking weeks, the
+//                                      batteries' charge)
 // <player> is a PID, a player id or a nickname.
 using System;
 using System.Collections.Generic;

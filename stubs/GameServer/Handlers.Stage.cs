@@ -22,7 +22,8 @@
 // only within CompleteCondition seconds).
 // Gems are spent free gems first, then paid ones (the client counts both as one sum). Items, rewards
 // and the team level go through Rewards.cs (Account.GiveItem, CheckReward/GiveReward, SetTeamExp).
-// A sweep's battery goes to the client as the push S2C_UpdatePlayerBattery (its reply has no room for it).
+// A sweep's battery goes to the client as the push S2C_UpdatePlayerBattery (its reply has no room for it),
+// with the time to its next charge (Batteries.cs).
 using System;
 using System.Collections.Generic;
 using GDS_ClientDefine;
@@ -220,11 +221,9 @@ namespace GameServer
 				r.rewards.Add(new S2C_AutoSweepGame.Reward { type = GameAssetType.GAT_EXP, value = stage.CompleteExp });
 				r.TotalPoint = rec.total_point;
 				r.res = NetResult.NR_OK;
-				// The reply's player assets are currencies only; the battery goes as its own push.
-				s.Send(S2C_Protocol.S2C_UpdatePlayerBattery, new S2C_UpdatePlayerBattery
-				{
-					player_asset = new PlayerAsset { price_type = battery.battery_type, price_value = battery.battery },
-				});
+				// The reply's player assets are currencies only; the battery and its charge time go as pushes.
+				ChargeBatteries(a);
+				PushBattery(s, battery);
 			}
 			if (r.res != NetResult.NR_OK) r.player_asset.Clear();
 			s.Send(S2C_Protocol.S2C_AutoSweepGame, r);

@@ -113,6 +113,7 @@ namespace GameServer
 		readonly List<Session> sessions = new List<Session>();
 		int nextSession;
 		volatile bool stopped;
+		Timer charger;
 
 		/// <summary>The ports actually bound (differ from the settings only where those are 0).</summary>
 		public int AuthPort { get; private set; }
@@ -144,6 +145,7 @@ namespace GameServer
 				foreach (TcpListener l in s.listeners) l.Stop();
 				throw;
 			}
+			s.charger = new Timer(_ => s.ChargeConnected(), null, 1000, 1000);   // the batteries (Batteries.cs)
 			s.Log("listening on " + Host + ": auth " + s.AuthPort + ", game " + s.GamePort + ", chat " + s.ChatPort
 				+ "; store " + (s.settings.StorePath ?? "in memory") + "; GM PIDs [" + string.Join(",", s.settings.GmPids) + "]");
 			return s;
@@ -154,6 +156,7 @@ namespace GameServer
 		{
 			if (stopped) return;
 			stopped = true;
+			charger.Dispose();
 			foreach (TcpListener l in listeners) l.Stop();
 			List<Session> open;
 			lock (gate) open = new List<Session>(sessions);
@@ -282,6 +285,7 @@ namespace GameServer
 					return;
 				}
 				Log("<- " + Name(cmd) + " from " + s);
+				if (s.Account != null) ChargeBatteries(s.Account);
 				try
 				{
 					h.Method.Invoke(this, h.Arg == null ? new object[] { s } : new object[] { s, arg });

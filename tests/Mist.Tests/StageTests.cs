@@ -126,6 +126,14 @@ public class StageTests
 			Assert.Contains("[lobby]", screen);
 			Assert.Contains("Window_CharOpen(Clone)/uiTex  texture:UI_CutScene_Character_cutimg_dug_0", screen);
 			Assert.Contains("_LabelBattery  \"25/30\"", screen);   // the stage's 5
+			// They charge back one every Charging_Time (5 minutes): the top bar counts down to the next;
+			// a day later by the server's clock all are back (pushed) and the timer gone. The GM cheat
+			// takes the 5 again for the sweep below.
+			Assert.Matches("_LabelBatteryTime  \"[0-4]:[0-5][0-9]\"", screen);
+			Assert.DoesNotContain("_LabelBatteryTime  \"0:00\"", screen);
+			screen = session.Run("server day 1\nuntil _LabelBattery  \"30/30\"\nserver day 0\nshow\n");
+			Assert.DoesNotContain("_LabelBatteryTime", screen);
+			session.Run("touch 4\nwait 2\nconsole eMakeBattery 1 -5\ntouch 4\nuntil _LabelBattery  \"25/30\"\n");
 			// The stage's CompleteGold 500, and the picked card's gold if it was gold.
 			int gold = 1500 + (pick.Type == StageRewardType.Gold ? pick.Value : 0);
 			Assert.Equal(gold, PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold));
