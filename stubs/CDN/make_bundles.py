@@ -59,6 +59,8 @@ BUNDLES = {
     'monster10': {'101_Goblin': mob_model('goblin', 2.5, 90), '101_GoblinArcher': mob_model('goblinarcher', 8, 30),
                   '102_StoneGolem': mob_model('stonegolem', 3, 120), '103_GoblinChief': mob_model('goblinchief', 3, 120, 'goblinchief_skill_1')},
     'envobject': {'Barrel01': prefab()},
+    # The story chapters' boss models on the world map (UI_WindowStageChapter: "<chapter, 2 digits>_Boss").
+    'uimodel': {'%02d_Boss' % c: prefab() for c in (11, 12)},
     'lobbycreatecharsceneroot': {'LobbyCreateCharSceneRoot': prefab('LobbyCreateCharacter')},
     # The heroes' models (PlayerUnit: a bundle per model, named like it in lower case).
     # The blows: the combos (<pre>_combo_<n>), the skills and the executions of the PlayerHit table.

@@ -931,7 +931,7 @@ LOC.update({
     'TUTORIAL_52': 'Combos appear in this list.', 'TUTORIAL_53': 'Skills have a cool time.', 'TUTORIAL_54': 'Your other heroes wait here.',
     'TUTORIAL_57': 'The enemy is down!', 'TUTORIAL_58': 'Tap here to see your combos.', 'TUTORIAL_59': 'The ambush button calls your team.',
     'TUTORIAL_60': 'Combos fill the ambush gauge.', 'TUTORIAL_61': 'The gauge is full!', 'TUTORIAL_62': 'Tap the ambush button.',
-    'TUTO_FREEREVIVE_2': 'Free revive', 'TUTO_FREEREVIVE_3': 'Revive for free during the tutorial.',
+    'TUTO_FREEREVIVE_2': 'Free revive', 'TUTO_FREEREVIVE_3': 'Revive with gems to fight on.',
     # block reasons
     'BLOCKTYPE_SLANG': 'Abusive language', 'BLOCKTYPE_INFOCHANGE': 'Account change', 'BLOCKTYPE_SERVERINACTIVE': 'Server inactive',
     'BLOCKTYPE_CHAROVER': 'Character limit', 'BLOCKTYPE_ADVERTISE': 'Advertising', 'BLOCKTYPE_BREAKGAMERULE': 'Rule violation',
