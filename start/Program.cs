@@ -9,6 +9,7 @@
 //   joystick <x> <y>     the on-screen stick held at that axis (each -1..1) until moved again; 0 0 lets go
 //   server <line>        an admin line for the game-server stand-in (stubs/GameServer/Admin.cs)
 //   touch <n>            n fingers on the screen, the last one just down, for one frame
+//   swipe <dx> <dy>      one finger put down mid-screen, moved by (dx, dy) pixels over five frames, then lifted
 //   coupon <code>        a code typed and sent in the platform's coupon view (while it is open)
 //   quit
 using System;
@@ -166,6 +167,13 @@ namespace Start
 						RunFrames(1);
 						StandIn.SetTouches();
 						break;
+					case "swipe":
+						string[] by = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+						if (by.Length != 2 || !float.TryParse(by[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float dx)
+							|| !float.TryParse(by[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float dy))
+							output.WriteLine("swipe <dx> <dy> (pixels; y up)");
+						else Swipe(new Vector2(dx, dy));
+						break;
 					case "coupon":
 						if (!NMUiView.EnterCoupon(rest)) output.WriteLine("coupon: not sent (no coupon view open, or an empty code)");
 						break;
@@ -174,7 +182,7 @@ namespace Start
 						if (said.Length > 0) output.WriteLine(said);
 						break;
 					default:
-						output.WriteLine("unknown command: " + cmd + " (show, tap, type, wait, joystick, console, server, touch, coupon, quit)");
+						output.WriteLine("unknown command: " + cmd + " (show, tap, type, wait, joystick, console, server, touch, swipe, coupon, quit)");
 						break;
 				}
 			}
@@ -196,6 +204,24 @@ namespace Start
 			}
 			int frames = seconds ? (int)Math.Ceiling(n / StandIn.FixedDelta - 1e-4) : (int)n;
 			RunFrames(frames);
+		}
+
+		// One finger down mid-screen for a frame, moved by 'by' over five, ended for one, then gone
+		// (OneFingerSwipeModule takes a finger gone from Input.touches as lifted).
+		static void Swipe(Vector2 by)
+		{
+			float x = StandIn.ScreenWidth / 2f, y = StandIn.ScreenHeight / 2f;
+			StandIn.SetTouches((0, new Vector2(x, y), TouchPhase.Began));
+			RunFrames(1);
+			for (int i = 1; i <= 5; i++)
+			{
+				StandIn.SetTouches((0, new Vector2(x + by.x * i / 5f, y + by.y * i / 5f), TouchPhase.Moved));
+				RunFrames(1);
+			}
+			StandIn.SetTouches((0, new Vector2(x + by.x, y + by.y), TouchPhase.Ended));
+			RunFrames(1);
+			StandIn.SetTouches();
+			RunFrames(1);
 		}
 
 		// Runs frames, paced to the clock when RealTime; stops early if the program quits.

@@ -180,7 +180,9 @@ namespace Start
 			StandIn.RegisterPrefab("Program/UI/UI Root", () =>
 			{
 				var root = new GameObject("UI Root", typeof(UIRoot));
-				Add(root, "Camera", true, typeof(Camera));
+				var camera = Add(root, "Camera", true, typeof(Camera)).GetComponent<Camera>();
+				camera.orthographic = true;   // NGUI's UI camera: two units the screen's height (as UIRoot scales)
+				camera.orthographicSize = 1f;
 				Add(root, "Camera/LobbyAudioListener", true);
 				foreach (string overlay in new[] { "NetUI_Preloader", "NetUI_TxtPleaseWait", "NetUI_ConnectServerScreenMask", "NetUI_NotRecive", "ENMSDK_LogViewer" })
 					Add(root, overlay, false);
@@ -209,7 +211,11 @@ namespace Start
 				ui.AbilityButton.MetaforceOpen = TutorialPrefabs.OpenContents(root, "Ability_ButtonPrefab/MetaforceOpen", GDE_OpenContents.GDE_OpenContents_Metaforce);
 				var select = Add(root, "RotateCharacter/SelectCharacter", true, typeof(UI_Lobby_SelectCharacter)).GetComponent<UI_Lobby_SelectCharacter>();
 				select.charInfo = new GameObject[3];
-				for (int i = 0; i < 3; i++) select.charInfo[i] = Add(root, "RotateCharacter/SelectCharacter/CharInfo_" + (i + 1), true, typeof(LobbyCharacterInfo));
+				for (int i = 0; i < 3; i++)
+				{
+					select.charInfo[i] = Add(root, "RotateCharacter/SelectCharacter/CharInfo_" + (i + 1), true, typeof(LobbyCharacterInfo));
+					foreach (string part in new[] { "back", "Icon_leader", "@Label", "@LabelSub" }) Add(select.charInfo[i], part, true);   // faded while the heroes turn
+				}
 				ui.noti_mgr = Add(root, "NotificationManager", false, typeof(NotificationManager)).GetComponent<NotificationManager>();
 				return root;
 			});
@@ -346,6 +352,7 @@ namespace Start
 			});
 			StandIn.LeaveUnset(typeof(UI_MistResorceDownload), "PatchMgr"); // the script finds the scene's one
 			StandIn.LeaveUnset(typeof(UI_Lobby_SelectCharacter), "swipe"); // Awake adds its own (a second one, never set up, fails on touches)
+			StandIn.SetExecutionOrder(typeof(OneFingerSwipeModule), -100); // its users read the lift in their Update, before its LateUpdate clears it
 			SocialPrefabs.Register();
 			MailPrefabs.Register();
 			TrainCenterPrefabs.Register();

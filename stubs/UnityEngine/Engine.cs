@@ -14,7 +14,8 @@ namespace UnityEngine
 		const BindingFlags Declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
 		static readonly List<GameObject> s_objects = new List<GameObject>();
-		static readonly List<MonoBehaviour> s_behaviours = new List<MonoBehaviour>();  // awoken, in wake order
+		static readonly List<MonoBehaviour> s_behaviours = new List<MonoBehaviour>();  // awoken, by execution order, then in wake order
+		internal static readonly Dictionary<Type, int> s_order = new Dictionary<Type, int>();  // the project's Script Execution Order (0 if unnamed)
 		static readonly List<MonoBehaviour> s_startQueue = new List<MonoBehaviour>();
 		static readonly List<Component> s_tickers = new List<Component>();
 		static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
@@ -126,7 +127,9 @@ namespace UnityEngine
 			if (!mb.m_awoken)
 			{
 				mb.m_awoken = true;
-				s_behaviours.Add(mb);
+				int at = s_behaviours.Count, order = Order(mb);
+				while (at > 0 && Order(s_behaviours[at - 1]) > order) at--;
+				s_behaviours.Insert(at, mb);
 				if (!mb.m_wired) Wiring.Wire(mb);
 				Send(mb, "Awake");
 				if (mb.m_destroyed || !go.activeInHierarchy) return;
@@ -143,6 +146,8 @@ namespace UnityEngine
 				Send(mb, "OnDisable");
 			}
 		}
+
+		static int Order(MonoBehaviour mb) { return s_order.TryGetValue(mb.GetType(), out int o) ? o : 0; }
 
 		static void RunStarts()
 		{
@@ -615,7 +620,7 @@ namespace UnityEngine
 		{
 			foreach (GameObject go in Roots()) DestroyTree(go);
 			foreach (GameObject go in s_objects) go.m_destroyed = true;
-			s_objects.Clear(); s_behaviours.Clear(); s_startQueue.Clear(); s_tickers.Clear();
+			s_objects.Clear(); s_behaviours.Clear(); s_order.Clear(); s_startQueue.Clear(); s_tickers.Clear();
 			s_coroutines.Clear(); s_destroyQueue.Clear(); s_deferred.Clear(); s_loads.Clear();
 			s_deferDepth = 0; s_assetDepth = 0;
 			s_scenes.Clear(); s_sceneOrder.Clear();

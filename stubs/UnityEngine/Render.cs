@@ -14,6 +14,9 @@ namespace UnityEngine
 		internal static Camera s_main;
 
 		public float fieldOfView { get; set; } = 60f;
+		// An orthographic camera sees 2 * orthographicSize world units of height (in the viewport conversions).
+		public bool orthographic { get; set; }
+		public float orthographicSize { get; set; } = 5f;
 		internal float nearClipPlane = 0.3f, farClipPlane = 1000f;
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
 		public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
@@ -72,6 +75,7 @@ namespace UnityEngine
 		public Vector3 WorldToViewportPoint(Vector3 p)
 		{
 			Vector3 c = Quaternion.Inverse(transform.rotation) * (p - transform.position);
+			if (orthographic) return new Vector3((c.x / (orthographicSize * Aspect) + 1f) * 0.5f, (c.y / orthographicSize + 1f) * 0.5f, c.z);
 			float t = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f);
 			if (Math.Abs(c.z) < 1e-12f) return new Vector3(0.5f, 0.5f, 0f);
 			float nx = c.x / (c.z * t * Aspect), ny = c.y / (c.z * t);
@@ -85,8 +89,8 @@ namespace UnityEngine
 		}
 		public Vector3 ViewportToWorldPoint(Vector3 v)
 		{
-			float t = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f);
-			var c = new Vector3((v.x * 2f - 1f) * v.z * t * Aspect, (v.y * 2f - 1f) * v.z * t, v.z);
+			float t = orthographic ? orthographicSize : (float)Math.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f) * v.z;
+			var c = new Vector3((v.x * 2f - 1f) * t * Aspect, (v.y * 2f - 1f) * t, v.z);
 			return transform.position + transform.rotation * c;
 		}
 		public Vector3 ScreenToWorldPoint(Vector3 s)

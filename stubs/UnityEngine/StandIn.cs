@@ -66,6 +66,9 @@ namespace UnityEngine
 		// A serialized field that the scene or prefab left empty (e.g. a link the script looks up
 		// itself): no placeholder is made for it.
 		public static void LeaveUnset(Type script, string field) { Wiring.s_unset.Add((script, field)); }
+		// The project's Script Execution Order: a script's Update/LateUpdate/FixedUpdate run before
+		// (lower) or after (higher) those of the scripts not named (0).
+		public static void SetExecutionOrder(Type script, int order) { Engine.s_order[script] = order; }
 		// Optional prefab builders for Resources.Load(path); objects they create stay out of the scene.
 		public static void RegisterPrefab(string path, Func<GameObject> build) { Resources.s_builders[path] = build; }
 		// What Application.LoadLevel does: immediate outside a frame, at the end of the frame inside one.

@@ -141,6 +141,11 @@ public class StageTests
 			screen = session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\nshow\n");
 			Assert.Contains("SelectCharacter/CharInfo_2/_labelName  \"Elly\"", screen);
 			Assert.Contains("SelectCharacter/CharInfo_2/_labelLevel  \"Lv 1\"", screen);
+			// A swipe to the left turns the hero selector to the next one: Elly leads (her info first),
+			// and the stages are entered with her.
+			screen = session.Run("swipe -300 0\nwait 1s\nshow\n");
+			Assert.Contains("SelectCharacter/CharInfo_1/_labelName  \"Elly\"", screen);
+			Assert.Equal((int)GDE_ClassType.GDE_Class_Shooter, PlayerData.gPlayerData.PlayerInfo.MainCharacterID);
 
 			// Auto-sweep of the cleared stage: the start buff chosen, the entry sends C2S_AutoSweepGame,
 			// and the sweep window shows the stage's rewards; the battery, the gems it costs, the gold
@@ -188,6 +193,7 @@ public class StageTests
 			Assert.False(MonoSingleton<AutoCombatManager>.instance.IsAutoCombat());
 			stage = GameController.GetInstance().gameStageMgr;
 			Player hero = PlayerController.GetInstance().GetActivePlayer();
+			Assert.Equal(GDE_ClassType.GDE_Class_Shooter, hero.GetPlayerClassType());   // the lead chosen in the lobby
 			Assert.True(PlayUntil(() => stage.CurStageState == StageManager.StageState.StageResult_Failed, 90));
 			screen = session.Run("until StageResult_Failed/\nshow\n");
 			Assert.False(hero.IsAlive());
@@ -216,6 +222,10 @@ public class StageTests
 			// Its link goes to the inventory.
 			screen = session.Run("tap Buttons/Btn_Link\nwait 1s\nshow\n");
 			Assert.Contains("Window_InventoryPrefab(Clone)", screen);
+			// A swipe back to the right: Starfell leads again (the special stage below is his); leaving the
+			// lobby's main sends the lead (C2S_SelectHero), which the server's player info then keeps.
+			screen = session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\nswipe 300 0\nwait 1s\nshow\ntap LobbyUIManager.GoToScenarioMap()\nwait 1s\n");
+			Assert.Contains("SelectCharacter/CharInfo_1/_labelName  \"Starfell\"", screen);
 
 			// Stage 1-2 again, by auto-combat: the subtitle again (not yet cleared), then room 1; with half
 			// the stage's monsters down, the close menu shows the panel with the stage's items and its
