@@ -9,7 +9,7 @@ import json, os, zipfile
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 OUT = os.path.join(HERE, 'googleplay', 'resources', 'v1.0.17')
-VERSION = 4
+VERSION = 5
 
 def prefab(*scripts):
     return '# a prefab; the scripts on its root:\n' + ''.join(s + '\n' for s in scripts)
@@ -54,7 +54,9 @@ BUNDLES = {
                   + ['UI_BossImage_Combat_' + n for n in ('Char_str', 'Char_gig', 'Char_dug', 'Goblin', 'GoblinArcher',
                                                            'GoblinChief', 'StoneGolem')]
                   # The pictures of the new hero's popup (UI_Window_CharOpenPopup).
-                  + ['UI_CutScene_Character_cutimg_' + n for n in ('str_0', 'dug_0', 'gig_0')]},
+                  + ['UI_CutScene_Character_cutimg_' + n for n in ('str_0', 'dug_0', 'gig_0')]
+                  # The world map's story chapter pictures (UI_Window_StageSelect).
+                  + ['UI_WorldmapChapterImg_Scenario_Chapter_%d' % c for c in (11, 12)]},
     # Monster models (Monster table Model; bundle "monster" + the first two digits) and props (EnvObject).
     'monster10': {'101_Goblin': mob_model('goblin', 2.5, 90), '101_GoblinArcher': mob_model('goblinarcher', 8, 30),
                   '102_StoneGolem': mob_model('stonegolem', 3, 120), '103_GoblinChief': mob_model('goblinchief', 3, 120, 'goblinchief_skill_1')},
