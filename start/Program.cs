@@ -149,11 +149,8 @@ namespace Start
 						Wait(rest, output);
 						break;
 					case "joystick":
-						string[] xy = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-						if (xy.Length != 2 || !float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float jx)
-							|| !float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float jy))
-							output.WriteLine("joystick <x> <y> (each -1..1; 0 0 lets go)");
-						else if (!EasyJoystick.SetAxis(null, new Vector2(jx, jy))) output.WriteLine("joystick: ignored (the stick is off)");
+						if (!TryPair(rest, out Vector2 axis)) output.WriteLine("joystick <x> <y> (each -1..1; 0 0 lets go)");
+						else if (!EasyJoystick.SetAxis(null, axis)) output.WriteLine("joystick: ignored (the stick is off)");
 						break;
 					case "console":
 						if (!DevConsole.Console.Run(rest)) output.WriteLine("console: not run (console closed or no such command)");
@@ -168,11 +165,8 @@ namespace Start
 						StandIn.SetTouches();
 						break;
 					case "swipe":
-						string[] by = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-						if (by.Length != 2 || !float.TryParse(by[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float dx)
-							|| !float.TryParse(by[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float dy))
-							output.WriteLine("swipe <dx> <dy> (pixels; y up)");
-						else Swipe(new Vector2(dx, dy));
+						if (!TryPair(rest, out Vector2 by)) output.WriteLine("swipe <dx> <dy> (pixels; y up)");
+						else Swipe(by);
 						break;
 					case "coupon":
 						if (!NMUiView.EnterCoupon(rest)) output.WriteLine("coupon: not sent (no coupon view open, or an empty code)");
@@ -204,6 +198,18 @@ namespace Start
 			}
 			int frames = seconds ? (int)Math.Ceiling(n / StandIn.FixedDelta - 1e-4) : (int)n;
 			RunFrames(frames);
+		}
+
+		// Two numbers ("x y") as a vector.
+		static bool TryPair(string text, out Vector2 v)
+		{
+			string[] xy = text.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			v = Vector2.zero;
+			if (xy.Length != 2 || !float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float x)
+				|| !float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float y))
+				return false;
+			v = new Vector2(x, y);
+			return true;
 		}
 
 		// One finger down mid-screen for a frame, moved by 'by' over five, ended for one, then gone
