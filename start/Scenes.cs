@@ -509,6 +509,14 @@ namespace Start
 				Set(equip, "info_Sub", InventoryPrefabs.SubInfo(root, "itemAcq_Equip/info_Sub"));
 				Set(w, "itemAcq_Equip", equip);
 				Set(w, "itemAcq_Etc", Add(root, "itemAcq_Etc", false, typeof(UI_ItemAcq_Etc)).GetComponent<UI_ItemAcq_Etc>());
+				// The re-buy price (its label and currency sprite) sits on the re-buy button, hidden with it.
+				foreach (string view in new[] { "itemAcq_Equip", "itemAcq_Etc" })
+				{
+					UI_ItemAcq acq = root.transform.Find(view).GetComponent<UI_ItemAcq>();
+					Set(acq, "Btn_ReBuy", Add(root, view + "/Btn_ReBuy", true));
+					Set(acq, "label_GemPrice", Add(root, view + "/Btn_ReBuy/label_GemPrice", true, typeof(UILabel)).GetComponent<UILabel>());
+					Set(acq, "Sprite_GemPrice", Add(root, view + "/Btn_ReBuy/Sprite_GemPrice", true, typeof(UISprite)).GetComponent<UISprite>());
+				}
 			},
 			// The chat's filter drop-down: a main button and its sub-buttons (named ButtonSort<i>), with colliders.
 			["Window_Chat"] = root =>
@@ -540,6 +548,8 @@ namespace Start
 			w.StageDescription = Add(root, "DescScroll/Grid/StageDescription", true, typeof(UILabel)).GetComponent<UILabel>();
 			w.RewardObject = Add(root, "Reward", true, typeof(UIScrollView));
 			Set(w, "RewardIcons", Icons(root, "Reward/Icon", 24));
+			// The first play's auto/manual popup, hidden until CheckClearStage opens it.
+			w.RewardAutoPopup = Add(root, "RewardAutoPopup", false, typeof(UI_RewardAuto_Popup)).GetComponent<UI_RewardAuto_Popup>();
 		},
 		["Special_StageDescription"] = root =>
 		{

@@ -89,6 +89,7 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Equal(potions + 5, Count(20001));
 		Assert.Contains("_LabelGold  \"600\"", screen);
 		Assert.Contains("label_ItemName  \"Healing Potion x5\"", screen);
+		Assert.Contains("itemAcq_Etc/Btn_ReBuy/label_GemPrice  \"500\"", screen);   // the re-buy price, on its button
 		screen = session.Run("tap UI_Window_ItemAcquisition.CloseWindow()\ntap ShopParentGrid/Shop_Cell(Clone)[1]/UI_Window_Shop_Cell.ClickEvent()\nwait 1s\nshow\n");
 		Assert.Contains("PopUp/ContentTitle  \"3 Upgrade Stones\"", screen);
 		screen = session.Run("tap UI_Window_Shop_PopUp.Click_Ok()\nwait 2s\nshow\n");
@@ -152,7 +153,9 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Contains("Window_PackagePrefab(Clone)/pivot_PackageWindow/PackageWnd_GemTest(Clone)/Buy_1/Price  \"50\"", screen);
 		screen = session.Run("tap PackageWnd_GemTest(Clone)/Buy_1\nwait 1s\nshow\n");
 		Assert.Contains("Window_PopUpPrefab/TextContent  \"" + Localization.Get("POP_EXPLIAN_ITEMBUY") + "\"", screen);
-		session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		screen = session.Run("tap UI_Window_PopUp.OnOk()\nwait 2s\nshow\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+		Assert.Contains("itemAcq_Etc/label_ItemName  \"Gold x20000\"", screen);
+		Assert.DoesNotContain("label_GemPrice", screen);   // no re-buy for a package: its price hidden with its button
 		Assert.Equal(gold + 5000 + 20000, Gold);
 		Assert.Equal(stones + 3 + 5, Count(63001));
 		Assert.Equal(0, Gems);

@@ -160,6 +160,7 @@ public class StageTests
 			// and the occupy points it pays are shown.
 			screen = session.Run("tap LobbyUIManager.GoToScenarioMap()\nwait 1s\ntap Stages/Stage_1\nwait 1s\ntap UI_StartBuff.OnSelectBuff_AutoSweep()\ntap UI_WindowStageDescription.CheckClearStage()\nwait 3s\nshow\n");
 			Assert.Contains("Window_AutoSweepPrefab(Clone)/UI_Window_AutoSweep.OnOk()", screen);
+			Assert.DoesNotContain("RewardAutoPopup", screen);   // a cleared stage's window opens no first-play popup
 			Assert.Contains("_LabelBattery  \"20/30\"", screen);
 			Assert.Contains("_LabelTear  \"" + (gems - 5) + "\"", screen);      // AutoClearGem 5
 			Assert.Contains("_LabelGold  \"" + (gold + 500) + "\"", screen);
