@@ -461,10 +461,12 @@ namespace Start
 					w.ui_imgselet.CharImgList.Add(info);
 				}
 			},
-			// The shop: a tab per category sold (named Tab_<category>), and the item cell it fills its grid with.
+			// The shop: a tab per category sold (named Tab_<category>), its scroll view with the grid inside, and the item cell it fills the grid with.
 			["Window_ShopPrefab"] = root =>
 			{
 				var w = root.GetComponent<UI_Window_Shop>();
+				w.scrollView = Add(root, "scrollView", true, typeof(UIScrollView)).GetComponent<UIScrollView>();
+				w.ShopParentGrid = Add(root, "scrollView/ShopParentGrid", true, typeof(UIGrid)).GetComponent<UIGrid>();
 				var tabs = new List<UI_Window_Shop_Tab>();
 				foreach (GDE_ShopCategory cat in new[] { GDE_ShopCategory.GDE_ShopCategory_Gold, GDE_ShopCategory.GDE_ShopCategory_Gem,
 					GDE_ShopCategory.GDE_ShopCategory_Battery, GDE_ShopCategory.GDE_ShopCategory_Consume, GDE_ShopCategory.GDE_ShopCategory_Costume })

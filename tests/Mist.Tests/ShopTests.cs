@@ -104,15 +104,20 @@ public class ShopTests : IClassFixture<ShopSession>
 		Assert.Equal(potions + 5, Count(20001));
 	}
 
-	// The shop's costume tab → the hero's cell → the bag's costume shop (the hero's dress and weapon at
-	// 300 gems): refused with its message while the gems run short, then bought through the cell's
-	// confirm popup (3550 → 2550) into the inventory, its price taken from the gems.
+	// The shop's costume tab (after the gold tab, whose cells it hides with their scroll view) → the
+	// hero's cell → the bag's costume shop (the hero's dress and weapon at 300 gems): refused with its
+	// message while the gems run short, then bought through the cell's confirm popup (3550 → 2550) into
+	// the inventory, its price taken from the gems.
 	[Fact]
 	public void ACostumeIsBoughtInTheBagsCostumeShop()
 	{
 		SetCurrency(GDE_PriceType.GDE_PriceType_Gem, 299);
-		string screen = session.Run("tap LobbyUIManager.GoToShop()\nwait 2s\ntap Tab_Costume/UI_Window_Shop_Tab.TabClick()\nwait 1s\n"
-			+ "tap Cell_Striker/UI_Window_Shop_Costume_Cell.ClickBtn()\nwait 2s\nshow\n");
+		string screen = session.Run("tap LobbyUIManager.GoToShop()\nwait 2s\ntap Tab_Gold/UI_Window_Shop_Tab.TabClick()\ntap Tab_Costume/UI_Window_Shop_Tab.TabClick()\nwait 1s\n"
+			+ "tap ShopParentGrid/Shop_Cell(Clone)[0]/UI_Window_Shop_Cell.ClickEvent()\nshow\n");
+		Assert.Contains("CostumeTab/Cell_Striker/UI_Window_Shop_Costume_Cell.ClickBtn()", screen);
+		Assert.DoesNotContain("/Shop_Cell(Clone)/", screen);
+		Assert.Contains("nothing to tap at ShopParentGrid/Shop_Cell(Clone)[0]", screen);
+		screen = session.Run("tap Cell_Striker/UI_Window_Shop_Costume_Cell.ClickBtn()\nwait 2s\nshow\n");
 		Assert.Contains("CostumeShop/ScrollView/Grid/CostumeShop_Cell(Clone)/label_Price  \"300\"", screen);
 
 		screen = session.Run("tap CostumeShop_Cell(Clone)/UI_CostumeShop_Cell.TryBuy()\nwait 1s\nshow\n");

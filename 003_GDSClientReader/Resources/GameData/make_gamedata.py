@@ -857,7 +857,7 @@ LOC.update({
     'POP_SHOP_COSTUM_BUY_NAME': 'Buy Costume', 'POP_SHOP_COSTUM_BUY_EXPLAIN': 'Buy this costume?',
     'POP_SHOP_COSTUM_BUYALL_NAME': 'Buy Set', 'POP_SHOP_COSTUM_BUYALL_EXPLAIN': 'Buy the whole set for {0} gems?',
     'POP_TITLE_GUEST_MONTHGEM': 'Monthly Gems', 'POP_DESC_GUEST_MONTHGEM': 'Guests cannot buy this package.',
-    'POP_PACKAGE_MONTHGEM': 'Monthly Gems', 'POP_DESC_PACKAGE': 'Buy this package?', 'POP_DESC_CHAT_ERR': 'The message could not be sent.',
+    'POP_PACKAGE_MONTHGEM': 'Monthly Gems', 'POP_DESC_PACKAGE': 'No package is on sale right now.', 'POP_DESC_CHAT_ERR': 'The message could not be sent.',
     # chat and friends
     'CHAT_NORMAL': 'Chat', 'CHAT_SYSTEM': 'System', 'CHAT_NOFIFY': 'Notice', 'CHAT_TIP': 'Tip',
     'CHAT_SERVER_ACCESS': 'Connected to the chat server.', 'CHAT_CURRENT_CHANNEL': 'Channel {0}',
