@@ -205,6 +205,13 @@ namespace Start
 				var top = Add(root, "TopAnchor/TopBarPrefab", true, typeof(UI_TobBarWindow)).GetComponent<UI_TobBarWindow>();
 				top.NewMailEffect = Add(root, "TopAnchor/TopBarPrefab/NewMailEffect", false);   // the unread-mail badge, its count inside
 				top._LabelMailCount = Add(root, "TopAnchor/TopBarPrefab/NewMailEffect/_LabelMailCount", true, typeof(UILabel)).GetComponent<UILabel>();
+				// The energies: each one's count and timer inside the state object that TopbarChangeToNormal / TopbarChangeToSpecial shows.
+				top.StateNormalBattery = Add(root, "TopAnchor/TopBarPrefab/StateNormalBattery", true);
+				top._LabelBattery = Add(top.StateNormalBattery, "_LabelBattery", true, typeof(UILabel)).GetComponent<UILabel>();
+				top._LabelBatteryTime = Add(top.StateNormalBattery, "_LabelBatteryTime", true, typeof(UILabel)).GetComponent<UILabel>();
+				top.StateSpecialBattery = Add(root, "TopAnchor/TopBarPrefab/StateSpecialBattery", false);
+				top._LabelSpecialBattery = Add(top.StateSpecialBattery, "_LabelSpecialBattery", true, typeof(UILabel)).GetComponent<UILabel>();
+				top._LabelSpecialBatteryTime = Add(top.StateSpecialBattery, "_LabelSpecialBatteryTime", true, typeof(UILabel)).GetComponent<UILabel>();
 				Add(root, "TopRightAnchor/TopRight", true);
 				Add(root, "Global_ButtonPrefab", true, typeof(UI_Window_Global_Button));
 				ui.AbilityButton = Add(root, "Ability_ButtonPrefab", true, typeof(UI_Ability_Button)).GetComponent<UI_Ability_Button>();

@@ -289,6 +289,9 @@ public class StageTests
 			screen = session.Run("until UI_LobbyBtn.Btn_CombatSpecialEnter()\ntap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\n"
 				+ "tap Special_ChapterCell(Clone)\nwait 1s\nshow\n");
 			Assert.Contains("Special_StageMapPrefab(Clone)/label_ChapterName  \"Polishing Grounds\"", screen);
+			// The special map's top bar shows the special battery, not the normal one.
+			Assert.Contains("TopBarPrefab/StateSpecialBattery/_LabelSpecialBattery  \"" + special + "/20\"", screen);
+			Assert.DoesNotContain("_LabelBattery  ", screen);
 			screen = session.Run("tap StageChapter/Stage_1\nwait 1s\nshow\n");
 			Assert.Contains("Special_StageDescription(Clone)/StageName  \"Golem Quarry\"", screen);
 			Assert.Contains("Special_StageDescription(Clone)/NeedBattery  \"-1\"", screen);
@@ -315,6 +318,11 @@ public class StageTests
 			screen = session.Run("tap StageResult_RewardSpecial(Clone)/Btn_Exit\nuntil LobbyUIManager(Clone)/TopAnchor/TopBarPrefab/_LabelGold\nshow\n");
 			Assert.Contains("[lobby]", screen);
 			Assert.Equal(special - 1, PlayerData.gPlayerData.PlayerInfo.SpecialBattery);
+			// The lobby's top bar shows the normal battery only; the special map's the special one spent.
+			Assert.Contains("TopBarPrefab/StateNormalBattery/_LabelBattery  \"", screen);
+			Assert.DoesNotContain("_LabelSpecialBattery", screen);
+			screen = session.Run("tap UI_LobbyBtn.Btn_CombatSpecialEnter()\nwait 1s\nshow\n");
+			Assert.Contains("TopBarPrefab/StateSpecialBattery/_LabelSpecialBattery  \"" + (special - 1) + "/20\"", screen);
 			Assert.True(PlayerData.gPlayerData.Inven_FindItemStackCount(62001) > powder);
 			Assert.NotNull(PlayerData.gPlayerData.FindStageClearInfo(10101));
 		}
