@@ -99,6 +99,13 @@ namespace Start
 					// The entry count on the enter button (the duel's window hides the button once the entries are used up).
 					Set(root.GetComponent<UI_WindowLobbyBase>(), "go_BtnEnter", Add(root, "go_BtnEnter", true));
 					Set(root.GetComponent<UI_WindowLobbyBase>(), "label_EnterCount", Add(root, "go_BtnEnter/label_EnterCount", true, typeof(UILabel)).GetComponent<UILabel>());
+					// The duel's reset button in its place once they are used up: the price's icon (gems, or the reset tickets owned) and amount.
+					if (t == typeof(UI_Window_ChallengePVPMain))
+					{
+						Set(root.GetComponent<UI_WindowLobbyBase>(), "go_BtnResetCount", Add(root, "go_BtnResetCount", false));
+						Set(root.GetComponent<UI_WindowLobbyBase>(), "sprite_ResetIcon", Add(root, "go_BtnResetCount/sprite_ResetIcon", true, typeof(UISprite)).GetComponent<UISprite>());
+						Set(root.GetComponent<UI_WindowLobbyBase>(), "label_ResetCount", Add(root, "go_BtnResetCount/label_ResetCount", true, typeof(UILabel)).GetComponent<UILabel>());
+					}
 					return root;
 				});
 			}

@@ -4,7 +4,8 @@
 // request of the player comes in, and every second for the players connected; a battery at or over
 // Max_Count (shop, cheat) is left as it is, and its charge starts when it falls below. The client
 // counts down the battery_charge_remain_time it was sent and asks nothing when it reaches 0, so a
-// battery that went up is pushed (S2C_UpdatePlayerBattery: the count, then the remaining time).
+// battery that went up is pushed (S2C_UpdatePlayerBattery: the count, then the remaining time) to
+// the connections that have had their player info (which carries both).
 using System;
 using System.Collections.Generic;
 using GDS_ClientDefine;
@@ -41,7 +42,7 @@ namespace GameServer
 				b.battery_charge_remain_time = b.battery >= row.Max_Count ? 0 : a.ChargeFrom[b.battery_type] + period - now;
 				if (charged == 0) continue;
 				any = true;
-				foreach (Session s in GameSessionsOf(a)) PushBattery(s, b);
+				foreach (Session s in GameSessionsOf(a)) if (s.HasPlayerInfo) PushBattery(s, b);
 			}
 			return any;
 		}

@@ -170,12 +170,14 @@ namespace GameServer
 		void GetPlayerInfo(Session s, C2S_GetPlayerInfo req)
 		{
 			s.Send(S2C_Protocol.S2C_GetPlayerInfoResponse, PlayerInfo(s.Account, req.notice_sequence, req.event_sequence));
+			s.HasPlayerInfo = true;
 		}
 
 		[Handles(C2S_Protocol.C2S_ReturnToLobby)]
 		void ReturnToLobby(Session s, C2S_ReturnToLobby req)
 		{
 			s.Send(S2C_Protocol.S2C_GetPlayerInfoResponse, PlayerInfo(s.Account, req.notice_sequence, req.event_sequence));
+			s.HasPlayerInfo = true;
 		}
 
 		/// <summary>The whole player as the client reads it; notices and events only for a client with another sequence.</summary>

@@ -335,6 +335,8 @@ namespace GameServer
 		internal int Channel, ShardId;
 		internal string ChatName;
 		internal long NetworkId;
+		/// <summary>Game connections: the player info was sent (the battery pushes wait for it, as the client reads them into it).</summary>
+		internal bool HasPlayerInfo;
 
 		internal Session(Server server, TcpClient client, Kind kind, int number)
 		{

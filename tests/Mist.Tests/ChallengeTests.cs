@@ -243,7 +243,8 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_SoloRaid + " " + max);
 
 		// The duel's entries left show on its enter button; used up too, the window opened again hides the
-		// button with its count. The duel's count is then put back.
+		// button with its count and shows the reset button with its gem price; the paid reset brings back
+		// the enter button alone. The duel's count is then put back.
 		int duels = pi.Challenge_PVP_Count, maxDuels = GameDB.GetInstance().DuelDailyEnterMaxCount;
 		string screen = session.Run("tap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
 		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + (maxDuels - duels) + "/" + maxDuels + ")\"", screen);
@@ -251,6 +252,12 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		screen = session.Run("tap LobbyUIManager.GoBack()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoPVP()\nwait 2s\nshow\n");
 		Assert.Equal(maxDuels, pi.Challenge_PVP_Count);
 		Assert.DoesNotContain("label_EnterCount", screen);
+		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnResetCount/sprite_ResetIcon  sprite:Icon_Gem_1", screen);
+		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnResetCount/label_ResetCount  \"" + GameDB.GetInstance().FindConstance("DuelEnterMaxCountResetGem") + "\"", screen);
+		screen = session.Run("tap UI_Window_ChallengePVPMain.TryResetCount()\nwait 1s\ntap UI_Window_PopUp.OnOk()\nwait 2s\nshow\n");
+		Assert.Contains("Challenge_PVPPrefab(Clone)/go_BtnEnter/label_EnterCount  \"(" + maxDuels + "/" + maxDuels + ")\"", screen);
+		Assert.DoesNotContain("sprite_ResetIcon", screen);
+		Assert.DoesNotContain("label_ResetCount", screen);
 		Cheat("eSetDailyCount " + (int)GDE_DungeonType.GDE_DungeonType_Duel + " " + duels);
 
 		// The weekly rewards (the mode's ChallengeReward row): gems and challenge money by rank tier.
