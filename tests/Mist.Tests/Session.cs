@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using GameServer;
@@ -11,6 +12,8 @@ public sealed class Session : IDisposable
 {
 	public readonly Server Server;
 	public readonly string DataDir = Path.Combine(Path.GetTempPath(), "mist-test-" + Guid.NewGuid().ToString("N"));
+	/// <summary>The texts of the "until" lines that the screen never showed (for a test's failure message).</summary>
+	public readonly List<string> Missed = new List<string>();
 
 	public Session(string playerId)
 	{
@@ -47,13 +50,15 @@ public sealed class Session : IDisposable
 			global::Start.Program.Run(new StringReader(batch.ToString()), screen);
 			batch.Clear();
 			string text = line.Substring("until ".Length).Trim();
-			for (int i = 0; i < 180 && !UnityEngine.StandIn.QuitRequested; i++)
+			bool met = false;
+			for (int i = 0; i < 180 && !met && !UnityEngine.StandIn.QuitRequested; i++)
 			{
 				StringWriter shown = new StringWriter();
 				global::Start.Program.Run(new StringReader("show\n"), shown);
-				if (shown.ToString().Contains(text)) break;
-				global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
+				met = shown.ToString().Contains(text);
+				if (!met) global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
 			}
+			if (!met) Missed.Add(text);
 		}
 		global::Start.Program.Run(new StringReader(batch.ToString()), screen);
 		return screen.ToString();

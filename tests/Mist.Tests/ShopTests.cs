@@ -36,6 +36,7 @@ public class ShopTests : IClassFixture<ShopSession>
 	{
 		session = shop.Session;
 		Assert.Contains("[lobby]", shop.Lobby);
+		Assert.True(PlayerData.gPlayerData != null, "no player data; screen never showed: " + string.Join(" | ", session.Missed) + "\n" + shop.Lobby);
 	}
 
 	static int Gold { get { return PlayerData.gPlayerData.GetPlayerCurrency(GDE_PriceType.GDE_PriceType_Gold); } }
