@@ -34,7 +34,9 @@ public sealed class Session : IDisposable
 	/// <summary>
 	/// Runs commands in the running program; returns what it printed. A line "until <text>" (the
 	/// harness's own) runs half a second of frames at a time until the screen shows the text, for
-	/// at most 90 seconds, so that a slow machine waits longer instead of tapping too early.
+	/// at most 90 seconds, so that a slow machine waits longer instead of tapping too early. While
+	/// it waits, the client's reconnect popup is tapped as a user would (the socket package can miss
+	/// a connect that completes at once; the client's own retry then goes on).
 	/// </summary>
 	public string Run(string commands)
 	{
@@ -56,6 +58,7 @@ public sealed class Session : IDisposable
 				StringWriter shown = new StringWriter();
 				global::Start.Program.Run(new StringReader("show\n"), shown);
 				met = shown.ToString().Contains(text);
+				if (!met && shown.ToString().Contains(Retry)) global::Start.Program.Run(new StringReader("tap " + Retry + "\n"), screen);
 				if (!met) global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
 			}
 			if (!met) Missed.Add(text);
@@ -63,6 +66,8 @@ public sealed class Session : IDisposable
 		global::Start.Program.Run(new StringReader(batch.ToString()), screen);
 		return screen.ToString();
 	}
+
+	const string Retry = "NetUI_RetryConnectServer.RetryConnectToServer()";
 
 	/// <summary>A new user's first start, as the README's example: up to the lobby's main screen and through its tutorial.</summary>
 	public const string FirstStart = @"
