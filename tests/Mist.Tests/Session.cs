@@ -53,13 +53,14 @@ public sealed class Session : IDisposable
 			batch.Clear();
 			string text = line.Substring("until ".Length).Trim();
 			bool met = false;
-			for (int i = 0; i < 180 && !met && !UnityEngine.StandIn.QuitRequested; i++)
+			for (int i = 0; i < 180 && !UnityEngine.StandIn.QuitRequested; i++)
 			{
 				StringWriter shown = new StringWriter();
 				global::Start.Program.Run(new StringReader("show\n"), shown);
 				met = shown.ToString().Contains(text);
-				if (!met && shown.ToString().Contains(Retry)) global::Start.Program.Run(new StringReader("tap " + Retry + "\n"), screen);
-				if (!met) global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
+				if (met) break;
+				if (shown.ToString().Contains(Retry)) global::Start.Program.Run(new StringReader("tap " + Retry + "\n"), screen);
+				global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
 			}
 			if (!met) Missed.Add(text);
 		}
