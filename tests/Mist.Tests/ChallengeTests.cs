@@ -109,16 +109,16 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 		Assert.Contains("eStateID_GameState_PVP_Running", seen);
 		Player me = Fighter(PlayerUnitID.Avatar), foe = Fighter(PlayerUnitID.Player1);
 		Assert.NotNull(foe);
-		float gap = UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition());
 		var ai = new List<string>();
-		// It closes in (at some moment: it also steps back at times, by its data).
-		float closest = gap;
+		// Its attacks reach the player within 30 s, the player's HP falling (a Striker runs in, a
+		// Shooter fires from where it stands).
+		float hp = me.GetCurrentHP(), lowest = hp;
 		for (int s = 0; s < 30; s++)
 		{
 			Follow(seen, 1, "", fast: true, frames: true, ai: ai);
-			closest = Math.Min(closest, UnityEngine.Vector3.Distance(me.GetCurrentPosition(), foe.GetCurrentPosition()));
+			lowest = Math.Min(lowest, me.GetCurrentHP());
 		}
-		Assert.True(closest < gap);
+		Assert.True(lowest < hp);
 		// Its behaviour is drawn by the weights of its data (NetPlayerAIDatabase): mostly chasing
 		// and attacking, at times one of the others (reading, spacing out, escaping, defending).
 		Assert.Contains("eStateID_NetPlayerAI_Chase", ai);
