@@ -57,9 +57,10 @@ public sealed class Session : IDisposable
 			{
 				StringWriter shown = new StringWriter();
 				global::Start.Program.Run(new StringReader("show\n"), shown);
-				met = shown.ToString().Contains(text);
+				string now = shown.ToString();
+				met = now.Contains(text);
 				if (met) break;
-				if (shown.ToString().Contains(Retry)) global::Start.Program.Run(new StringReader("tap " + Retry + "\n"), screen);
+				if (now.Contains(Retry)) global::Start.Program.Run(new StringReader("tap " + Retry + "\n"), screen);
 				global::Start.Program.Run(new StringReader("wait 0.5s\n"), screen);
 			}
 			if (!met) Missed.Add(text);
