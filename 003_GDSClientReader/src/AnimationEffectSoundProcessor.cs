@@ -124,9 +124,9 @@ public class AnimationEffectSoundProcessor
                 break;
             case AnimationSoundInfo.Type.Group:
                 // GetRandomWeightItem returns null for an unknown group or when no item is picked.
-                // The line after it reads item without checking for null.
+                // In that case no sound is played.
                 AnimationSoundGroupItem item = Sound.GetRandomWeightItem(info.GroupName);
-                if (item.SoundClip != null)
+                if (item != null && item.SoundClip != null)
                 {
                     CreateAnimSound(item.SoundClip, item.Volume, item.Pitch);
                 }
