@@ -33,6 +33,12 @@ public class CharacterStateBase : FSMState<Character>
 	{
 		_Machine.Owner.LastStateAnimation = _StateAnimationName;
 
+		if (_IgnoreCullision)
+		{
+			_IgnoreCullision = false;
+			MonoSingleton<CollisionManager>.instance.Pop(CollisionID.ProcessStateMoving, CollisionChannel.PC_VS_Monster);
+		}
+
 		base.OnExit();
 	}
 	
@@ -92,7 +98,7 @@ public class CharacterStateBase : FSMState<Character>
 
 		PrepareAnimationData( aniname );
 
-		PrepareEffectAndSound( aniname, false );
+		PrepareEffectAndSound( aniname, bCritical );
 
 		_StateAnimationName = aniname;
 		_Machine.Owner.CurrStateAnimation = _StateAnimationName;
