@@ -27,6 +27,19 @@ public class CollisionManager : MonoSingleton<CollisionManager>
 	/// </summary>
 	private CollisionManager()
 	{
+	}
+
+	private bool bInitialized = false;
+
+	/// <summary>
+	/// Initialization on first use
+	/// </summary>
+	private void Initialize()
+	{
+		if (bInitialized)
+			return;
+		bInitialized = true;
+
 		for(LayerIndex Idx = LayerIndex.Player; Idx < LayerIndex.Max; ++Idx)
 			SetLayer(Idx);
 
@@ -45,6 +58,7 @@ public class CollisionManager : MonoSingleton<CollisionManager>
 	//Interface
 	public void Reset()
 	{
+		Initialize();
 		//Collision의 정보는 Default로 리셋된다.
 		//하지만 Default가 아닌 Channel 정보를 가지고 있다면 BUG로 인식하고 에러출력
 		for (CollisionChannel Channel = CollisionChannel.PC_VS_Monster; Channel < CollisionChannel.Max; ++Channel)
@@ -69,6 +83,7 @@ public class CollisionManager : MonoSingleton<CollisionManager>
 
 	public void Push(CollisionID ID, CollisionChannel eChannel, bool bOnOff)
 	{
+		Initialize();
 		ChannelCollisionInfo info;
 		info.ID = ID;
 		info.Channel = eChannel;
@@ -80,6 +95,7 @@ public class CollisionManager : MonoSingleton<CollisionManager>
 
 	public void Pop(CollisionID ID, CollisionChannel eChannel)
 	{
+		Initialize();
 		int nCount = 0;
 		List<ChannelCollisionInfo> Info = ChannelValues[(int)eChannel];
 		// Searches from the top so the most recent push with this ID is removed when the same ID
