@@ -206,9 +206,12 @@ public class CombatManager : MonoBehaviour
 
     public void OpenServerResponseError()
     {
-        EnableJoystic(false);
+        if (null != _ServerResponse_Error)
+        {
+            EnableJoystic(false);
 
-        _ServerResponse_Error.OpenWindow();
+            _ServerResponse_Error.OpenWindow();
+        }
     }
 
     /// <summary>
