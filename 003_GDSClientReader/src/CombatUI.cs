@@ -147,6 +147,16 @@ public class CombatUI : MonoBehaviour
             btn_ChangeChar_SlotMain.SetActive(_active);
         }
 
+        if ((GameBtnsMask & (int)GameBtns.CharChange_Slot1) != 0)
+        {
+            btn_ChangeChar_Slot1.SetActive(_active);
+        }
+
+        if ((GameBtnsMask & (int)GameBtns.CharChange_Slot2) != 0)
+        {
+            btn_ChangeChar_Slot2.SetActive(_active);
+        }
+
         if ((GameBtnsMask & (int)GameBtns.Ambush) != 0)
         {
             btn_goAmbush.SetActive(_active);
@@ -199,6 +209,10 @@ public class CombatUI : MonoBehaviour
                 go = btn_ChangeChar_Slot2;
                 break;
 
+            case GameBtns.CharChange_SlotMain:
+                go = btn_ChangeChar_SlotMain;
+                break;
+
             case GameBtns.Ambush:
                 go = btn_goAmbush;
                 break;
@@ -215,7 +229,7 @@ public class CombatUI : MonoBehaviour
             return -Vector3.one;
         }
 
-        return root.transform.InverseTransformVector(go.transform.position);
+        return root.transform.InverseTransformPoint(go.transform.position);
     }
 
     public GameObject GetGameBtnGameObject(GameBtns Btn)
@@ -257,6 +271,10 @@ public class CombatUI : MonoBehaviour
 
             case GameBtns.CharChange_Slot2:
                 go = btn_ChangeChar_Slot2;
+                break;
+
+            case GameBtns.CharChange_SlotMain:
+                go = btn_ChangeChar_SlotMain;
                 break;
 
             case GameBtns.Ambush:
