@@ -95,6 +95,7 @@ public class CombatUIManager : MonoBehaviour {
 		// References are cleared because Destroy takes effect at frame end; the null checks above
 		// and in the public methods rely on these fields.
 		_InGameShop = null;
+		_bWaitStageStartForCutScene = false;
 		_goCombatUIRoot     = null;
 		_StageResult        = null;
 		_Gotcha             = null;
