@@ -201,7 +201,10 @@ public class CutsceneManager : MonoSingleton< CutsceneManager >
 		{
 			// Zero delay destroys the actor at the end of this frame; attached effects go
 			// immediately.
-			Pair.Value.Remove(0.0f);
+			if (null != Pair.Value)
+			{
+				Pair.Value.Remove(0.0f);
+			}
 		}
 		
 		CutsceneObjects.Clear();
