@@ -95,7 +95,7 @@ public class CutsceneObject : MonoBehaviour
 	
 	void Update()
 	{
-		if(null == Anim)
+		if(null == Anim || null == CurAnimInfo)
 		{
 			return;
 		}
