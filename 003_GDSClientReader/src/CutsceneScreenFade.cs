@@ -17,6 +17,7 @@ public class CutsceneScreenFade
 	
 	//. protected varaibles
 	float ScreenFadeCurTime = 0.0f;
+	int ScreenFadeHoldFrame = -1;
 	
 	/// <summary>
 	/// Shared 1x1 white texture, tinted black by GUI.color when drawn.
@@ -115,9 +116,12 @@ public class CutsceneScreenFade
 					tempcallback();		
 				}
 
-				// The hold counts down per GUI event, not per frame, so it can run faster than
-				// real time.
-				ScreenFadeEndWaitTime = Mathf.Max(ScreenFadeEndWaitTime - Time.deltaTime, 0.0f);
+				// The hold counts down once per frame, even though Draw runs every GUI event.
+				if (Time.frameCount != ScreenFadeHoldFrame)
+				{
+					ScreenFadeHoldFrame = Time.frameCount;
+					ScreenFadeEndWaitTime = Mathf.Max(ScreenFadeEndWaitTime - Time.deltaTime, 0.0f);
+				}
 				if (0.0f >= ScreenFadeEndWaitTime)
 				{
 					ScreenFadeInOut = false;
