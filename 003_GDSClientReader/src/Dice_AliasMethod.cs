@@ -49,11 +49,12 @@ public class Dice_AliasMethod : Dice
 			int big = bigs.Pop();
 			
 			// 앨리어스 탐색 용 수를 만든다
-			Probability[small] = (_probabilities[big] + _probabilities[small] - average);
+			Probability[small] = _probabilities[small] / average;
+			_probabilities[big] = (_probabilities[big] + _probabilities[small] - average);
 			Alias[small] = big;
 
 			// Compares with the same 1/Count average; the tall entry's value is read from the
-			// unchanged copy, not reduced by what it gave away.
+			// working copy, reduced by what it gave away.
 			if (_probabilities[big] >= (float)1/(float)_probabilities.Count)
 				bigs.Push (big);
 			else 
