@@ -10,18 +10,18 @@ public class Dice_RouletteWheelSelection : Dice
 	protected class RouletteCompare : IComparer <RouletteRange>
 	{
 		/// <summary>
-		/// Returns 0 when x.r_val lies in [y.l_val, y.r_val), so BinarySearch finds the range
+		/// Returns 0 when y.r_val lies in [x.l_val, x.r_val), so BinarySearch finds the range
 		/// holding the key; a key past every range gives a negative result.
 		/// </summary>
 		public int Compare( RouletteRange x, RouletteRange y )
 		{
-			if ( x.r_val < y.l_val )
+			if ( x.r_val <= y.r_val )
 			{ // x is Smaller than y
 				return -1;
 			}
 			else
 			{ // x is bigger than y
-				if ( x.r_val >= y.r_val ) 
+				if ( x.l_val > y.r_val ) 
 				{
 					return 1;
 				}
