@@ -175,7 +175,7 @@ public class EffectAndSound : MonoBehaviour
 				// Sound is used without a null check here, unlike the string overload of
 				// CreateAnimSound.
 				AnimationSoundGroupItem item = Sound.GetRandomWeightItem(info.GroupName);
-				if (item.SoundClip != null)
+				if (item != null && item.SoundClip != null)
 				{
 					CreateAnimSound(item.SoundClip, item.Volume, item.Pitch);
 				}
