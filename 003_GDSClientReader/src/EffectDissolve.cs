@@ -89,6 +89,8 @@ public class EffectDissolve : EffectObject {
             //transform renderers matreials
             Material[] mats = Renderers[i].materials;
             for (int j = 0; j < mats.Length; ++j) {
+                // Materials skipped in RunEvent keep their original shader and have no entry.
+                if (idx >= DissolveMatreials.Count || mats[j].shader != DissolveMatreials[idx].DissolveMatreial.shader) continue;
                 var multiple = 1f;
                 //increase multiply time for Reflection surface
                 if (DissolveMatreials[idx].DissolveMatreial.renderQueue == 3000) {
