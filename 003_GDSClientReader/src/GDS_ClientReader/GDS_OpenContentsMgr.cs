@@ -71,9 +71,10 @@ namespace GDS_ClientReader
                 // Header: 16-bit type, 16-bit version, 32-bit record count.
                 BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
                 int FileType = Reader.ReadInt16();
-                // Type 5098 is required; on mismatch the reader is left open.
+                // Type 5098 is required; on mismatch the reader is closed before throwing.
                 if (FileType != 5098)
                 {
+                    Reader.Close();
                     throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
                 }
 
@@ -81,6 +82,7 @@ namespace GDS_ClientReader
                 // The only version rule is a minimum of 1.
                 if (FileVer < 1)
                 {
+                    Reader.Close();
                     throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
                 }
 
