@@ -65,13 +65,19 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                     // Same type tag as the other tables, so a wrong table file is not detected
                     // here.
                     if (iDataType != 0x13EA)		// 데이터 타입 검사
+                    {
+                        Reader.Close();
                         throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
+                    }
 
                     int iVersion = Reader.ReadInt16();
                     // Only versions below 1 fail, and any newer version is parsed with this
                     // layout.
                     if ( iVersion < 1 )		// 버젼을 검사해서 클래스가 처리할 수 없는 버젼이 아니라면 통과 (데이터 버젼 상위 호환을 지원)
+                    {
+                        Reader.Close();
                         throw new NotMatchedVersionException("데이터 버젼이 낮습니다");
+                    }
                     ///////////////////////////
 
                     ///////////////////////////
