@@ -57,7 +57,7 @@ namespace GDS_ClientReader
 			}
 			
 			// An exception before Close leaves the stream open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
