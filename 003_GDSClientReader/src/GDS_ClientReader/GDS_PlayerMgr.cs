@@ -63,7 +63,8 @@ namespace GDS_ClientReader
 				}
 
 
-				BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+				using (BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open)))
+				{
 				// Header layout is Int16 type tag, Int16 version, Int32 record count, then the
 				// records.
 				int id = _br.ReadInt16();
@@ -84,6 +85,7 @@ namespace GDS_ClientReader
 				}
 				_br.Close();
 				break;
+				}
 			}
 		}
 
