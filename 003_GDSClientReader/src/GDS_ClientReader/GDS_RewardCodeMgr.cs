@@ -64,7 +64,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open)))
+                {
 
 
                 // The tag must be 5098 and the version at least 1. Either failure throws before
@@ -82,8 +83,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // Skipped on exceptions, so the stream stays open.
+                // On exceptions the using block closes the stream.
                 binReader.Close();
+                }
                 break;
             }
         }
