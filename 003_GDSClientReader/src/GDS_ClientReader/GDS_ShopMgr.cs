@@ -74,6 +74,8 @@ namespace GDS_ClientReader {
 				else
 				{
 					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open)) ;
+					try
+					{
 
 					var type = reader.ReadInt16();
 					// The same type tag is checked by every table reader here, so it does not tell
@@ -94,7 +96,11 @@ namespace GDS_ClientReader {
 					for(int i = 0 ; i < dataCount ; i ++)
 						{ ReadRecode(reader) ; }
 
-					reader.Close();
+					}
+					finally
+					{
+						reader.Close();
+					}
 
 					break;
 				}
