@@ -908,9 +908,9 @@ public class IntroTutoStep_3 : IntroTutoStepBase
                 // skill the SK_1 slot holds.
                 switch (PlayerController.GetInstance().GetActivePlayer().LastStateAnimation)
 				{
-					case "dub_skill_blackrain":
-					case "dub_skill_confuse":
-					case "dub_skill_multishot":
+					case "dug_skill_blackrain":
+					case "dug_skill_confuse":
+					case "dug_skill_multishot":
 					case "gig_skill_cyclone":
 					case "gig_skill_steampack":
 					case "gig_skill_stuncry":
