@@ -263,9 +263,10 @@ public class GameDB
 
 	public bool IsNeedChatFilter( string _word )
 	{
+		_word = _word.ToLower();
 		for(int i = 0; i < m_reservedChat_array_count; ++i )
 		{
-			if( m_reservedChat_array[i].Contains(_word) )
+			if( _word.Contains(m_reservedChat_array[i]) )
 				return true;
 		}
 		
