@@ -269,7 +269,10 @@ public class GameObject_MonsterSpawnTrigger_AreaSphere : MonoBehaviour {
 			if(MobSpawner != null)
 			{
 				if(bTrigger == false)
+				{
+					GameController.GetInstance().gameStageMgr.SetSpawingMobs(false);
 					yield break;
+				}
 
 				if(MobSpawner.SpawnMonster(TriggerMobs[i].Pos, TriggerMobs[i].Rot, TriggerMobs[i].MonsterID, TriggerMobs[i].MonsterLv, RoomNO, true, TriggerMobs[i].SpawnAni, this))
 					TriggerAliveMobCount ++;
