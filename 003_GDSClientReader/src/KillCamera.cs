@@ -41,6 +41,7 @@ public class KillCamera : CameraMode_Base
 	/// CML 모드 종료
 	/// </summary>
 	public override void EndCameraMode(){
+		Time.timeScale = 1.0f;
 		Player player = PlayerController.GetInstance().GetActivePlayer();
 		if(! player){
 			Debug.LogError("ResultCamera_Success ==> Not Found TargetPlayer..");
