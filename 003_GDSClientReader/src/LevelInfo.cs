@@ -24,8 +24,8 @@ public class LevelInfo : MonoBehaviour
 
 	public RoomInfo FindRoomInfo(int RoomNo)
 	{
-		if(RoomNo >= 0 && RoomNo < MaxRoomCount)
-			return Rooms[RoomNo];
+		if(RoomNo > 0 && RoomNo <= MaxRoomCount)
+			return Rooms[RoomNo - 1];
 
 		return null;
 	}
