@@ -121,6 +121,7 @@ public class LoadingUI : MonoBehaviour {
 		LoadImage(image.ImageName);
 
         // 설명
+		if (tipDescList.Count == 0) return;
 		int index = Random.Range(0, tipDescList.Count);
 		label_LoadingTip.text = Localization.Get(tipDescList[index]);
 	}
