@@ -717,7 +717,8 @@ public class LobbyUIManager : MonoBehaviour
 				// 다이렉트로 스테이지 선택으로 간다
 				if( (stage_id % 100 - 1) > 0 )
 				{
-					GoToSpecialReady(stage_id - 1);
+					GDS_ClientDefine.GDS_Stage prev_level = GameDB.GetInstance().FindStage( stage_id - 1, GDE_StageMode.GDE_StageMode_Easy );
+					GoToSpecialReady(prev_level.Level_Index, stage_id - 1);
 				}
 				return false;
 
@@ -931,6 +932,7 @@ public class LobbyUIManager : MonoBehaviour
 		}
 		else
 		{
+			PlayerData.gPlayerData.list_MonthInfo = null;
 			StartLobby(false);
 		}
 	}
