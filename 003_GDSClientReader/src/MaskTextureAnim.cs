@@ -59,7 +59,7 @@ public class MaskTextureAnim : MonoBehaviour
                 elasped_time = 0.0f;
                 cur_idx = 0;
             }
-            else
+            if (cur_idx != 0 || Loop)
             {
                 GetComponent<Renderer>().material = MaskTextureMaterial[cur_idx];
             }
@@ -87,6 +87,8 @@ public class MaskTextureAnim : MonoBehaviour
             }
             _bInitComponent = true;
         }
+        if (MaskTextureMaterial.Count > 0)
+            GetComponent<Renderer>().material = MaskTextureMaterial[cur_idx];
     }
 
 }
