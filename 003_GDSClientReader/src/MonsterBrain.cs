@@ -205,9 +205,9 @@ public class MonsterBrain
                 // target sequence the one to return to afterwards.
                 if (owner.TimeAfterSpawn > (float)ExtraParams[0])
                 {
-                    brain.SetSequence((int)ParamFloat);
                     if (ParamInt_1 > 0)
                     {
+                        brain.SetSequence((int)ParamFloat);
                         brain.SetSequence((int)ParamFloat, (int)ParamFloat);
                     }
                     else
