@@ -26,8 +26,8 @@ static public class MonsterManager
 	}
 
 	/// <summary>
-	/// Returns null when the BeatableManager is not valid; callers index the result without a
-	/// check.
+	/// Returns null when the BeatableManager is not valid; callers check the result before
+	/// indexing it.
 	/// </summary>
 	static List<Beatable> GetAllMonsters()
 	{
@@ -49,6 +49,8 @@ static public class MonsterManager
 	static public void KillAllMonstersByResult()
 	{
 		List<Beatable> list = MonsterManager.GetAllMonsters();
+		if (null == list)
+			return;
 		for (int i = 0; i < list.Count; ++i)
 		{
 			MonsterAI monster = list[i] as MonsterAI;
@@ -66,6 +68,8 @@ static public class MonsterManager
 	static public bool IsDiedAllMonsters()
 	{
 		List<Beatable> list = MonsterManager.GetAllMonsters();
+		if (null == list)
+			return true;
 		for (int i = 0; i < list.Count; ++i)
 		{
 			MonsterAI monster = list[i] as MonsterAI;
@@ -90,6 +94,8 @@ static public class MonsterManager
 	static public void KillAllEnvObjByResult()
 	{
 		List<Beatable> list = MonsterManager.GetAllEnvObj();
+		if (null == list)
+			return;
 		for (int i = 0; i < list.Count; ++i)
 		{
 			EnvObject obj = list[i] as EnvObject;
