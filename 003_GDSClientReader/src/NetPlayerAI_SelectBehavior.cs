@@ -57,6 +57,7 @@ public class NetPlayerAI_SelectBehavior : Common_AttackBase
             //캐릭터
             if( null == _charData 
                 && null != ActiveChar
+                && null != target
                 )
             {
                 GDE_ClassType curClassType = ActiveChar.GetPlayerClassType();
@@ -65,8 +66,8 @@ public class NetPlayerAI_SelectBehavior : Common_AttackBase
                     if( charData.ClassType == curClassType )
                     {
                         float hpRatio_Active = ActiveChar.GetHPRatio();
-                        // Target may be null here if the nearest enemy is not a Player; the class
-                        // branch only runs when a ratio set was not already chosen.
+                        // Target is a Player here; the class branch only runs when a ratio set
+                        // was not already chosen.
                         float hpRatio_AI = target.GetHPRatio();
 
                         // Own health over target health, e.g. 0.6 / 0.3 = 2, picks the High set;
