@@ -889,7 +889,7 @@ public class NetworkState_ReconectingAndSendAllPendingMsg : NetworkFSMState
                     }
                     else
                     {
-                        _GetNetworkMgr().SetNextState((int)prevStateID);
+                        _GetNetworkMgr().SetNextState((int)prevStateID >= 0 ? (int)prevStateID : (int)ClientNetworkManager.NetworkStateID.Ready);
                     }
                         
                 }
