@@ -10,8 +10,8 @@ public class NotificationManager : MonoBehaviour
     private UI_Window_webView web_noti;
 
     /// <summary>
-    /// Countdown per notice, index-aligned with all_noti; CheckAllNoti rebuilds both together, so a
-    /// list swapped in by OnEnable alone can leave the indexes out of step.
+    /// Countdown per notice, index-aligned with all_noti; CheckAllNoti rebuilds both together, and
+    /// OnEnable rebuilds it when it swaps in a list.
     /// </summary>
     private List<float> cycleTime = new List<float>();
     List<NotiInfo> all_noti = new List<NotiInfo>();
@@ -23,6 +23,9 @@ public class NotificationManager : MonoBehaviour
         if ( all_noti != PlayerData.gPlayerData.GetNotiData())
         {
             all_noti = PlayerData.gPlayerData.GetNotiData();
+            cycleTime.Clear();
+            for (int i = 0; i < all_noti.Count; i++)
+                cycleTime.Add(all_noti[i].cycle_term);
         }
     }
     private void Update()
