@@ -388,6 +388,7 @@ public class OneFingerSwipeModule : MonoBehaviour
                                 // A press outside the touch zone or inside the ignore zone is
                                 // still tracked, so no other finger can start a swipe until it
                                 // lifts, but every query returns nothing for it.
+                                isIgnoreInput = false;
                                 if ((haveTouchZone && !touchZone.Contains(pos_Input)) || (haveIgnoreZone && ignoreZone.Contains(pos_Input)))
                                 {
                                     isIgnoreInput = true;
@@ -396,6 +397,7 @@ public class OneFingerSwipeModule : MonoBehaviour
                                 touchTime = 0;
                                 touchID = t.fingerId;
                                 touch_Input = t;
+                                touch_output = t;
 
                                 break;
                             }
@@ -415,6 +417,7 @@ public class OneFingerSwipeModule : MonoBehaviour
                             Vector3 temp_pos = new Vector3(tempTouches[i].position.x, tempTouches[i].position.y, 0);
 
                             pos_Output = temp_pos;
+                            touch_output = tempTouches[i];
 
                             checkTouch = true;
                             break;
@@ -425,6 +428,7 @@ public class OneFingerSwipeModule : MonoBehaviour
                     // once, while bIsUpCrrFrame keeps the lift readable until LateUpdate.
                     if (!checkTouch)
                     {
+                        pos_Output = new Vector3(touch_output.position.x, touch_output.position.y, 0);
                         bIsUpCrrFrame = true;
 
                         touchID = -1;
