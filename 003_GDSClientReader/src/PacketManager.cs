@@ -698,7 +698,7 @@ public class PacketManager<T> where T : CommandBase
             int nextLen;
             // nextLen is the number of bytes left after this frame; the next frame starts that
             // many bytes before the end of the data.
-            var packetHeader = CommandReader.GetCommandInfo(buffer, currentIndex, totalLen, out nextLen);
+            var packetHeader = CommandReader.GetCommandInfo(buffer, currentIndex, left, out nextLen);
 
             // The reader may hand over to another reader that keeps state for a frame split across
             // reads.
@@ -718,8 +718,8 @@ public class PacketManager<T> where T : CommandBase
             if (nextLen <= 0)
                 break;
 
+            currentIndex = currentIndex + left - nextLen;
             left = nextLen;
-            currentIndex = totalLen - nextLen;
         }
     }
     #endregion
@@ -763,8 +763,8 @@ public class PacketManager<T> where T : CommandBase
         
 		try
 		{
-			// CloseSocket acts only on a connected session, so a session still connecting is
-			// replaced without being closed.
+			// CloseSocket closes any earlier session, connected or still connecting, before it
+			// is replaced.
 			CloseSocket();
 
             TcpSession = new AsyncTcpSession();
@@ -800,8 +800,10 @@ public class PacketManager<T> where T : CommandBase
             ChangeReciveState(StateID.Wait_SocketConnect);
         IsSuccessConnect = false;
 
-        if (null != CurrPacket )
-            Enqueue_SendPacket(CurrPacket, true);
+        PacketNode pending = CurrPacket;
+        CurrPacket = null;
+        if (null != pending && pending.WaitProtocol > 0)
+            Enqueue_SendPacket(pending, true);
 
         string _IP = ServerIP;
         int _Port = ServerPort;
@@ -838,8 +840,10 @@ public class PacketManager<T> where T : CommandBase
 
     public void CloseSocket()
     {
-        if (TcpSession != null && TcpSession.IsConnected)
+        if (TcpSession != null)
         {
+            TcpSession.Connected -= SocketEvent_OnReconnect;
+            TcpSession.DataReceived -= RecivePacket;
             TcpSession.Close();
             TcpSession = null;
         }
