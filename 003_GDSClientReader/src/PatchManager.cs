@@ -1015,6 +1015,9 @@ public class PatchManager : MonoBehaviour
                 if (www.error != null)
                 {
                     Debug.LogError("Error load bundle : " + www.error);
+
+                    SetErrorNextStep("LOAD_NEXT_NO_NEED_GAME_DATA_BUNDLE_FILE", www.error);
+                    SetNextStep("PATCH_ERROR");
                     yield break;
                 }
 
@@ -1183,6 +1186,9 @@ public class PatchManager : MonoBehaviour
                 if (www.error != null)
                 {
                     Debug.LogError("Error load bundle : " + www.error);
+
+                    SetErrorNextStep("LOAD_NEXT_NO_NEED_BUNDLE_FILE", www.error);
+                    SetNextStep("PATCH_ERROR");
                     yield break;
                 }
                 
