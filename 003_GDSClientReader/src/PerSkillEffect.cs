@@ -90,7 +90,7 @@ public class PerSkillEffect : EffectObject
         if (SInfo.Hit_1_SkillType == GDE_SkillEffect.GDE_SKT_Reflection) 
             return SInfo.Hit_1_Param_2;
         if (SInfo.Hit_1_SkillType == GDE_SkillEffect.GDE_SKT_Dot) 
-            return SInfo.Hit_3_Param_2;
+            return SInfo.DOT_Duration;
         return EInfo.EffectLifetime;
     }
     void SetPlayerEffect(PlayerEffectObjectDamager damager)
