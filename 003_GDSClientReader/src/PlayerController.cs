@@ -233,12 +233,15 @@ public class PlayerController
     }
 
     /// <summary>
-    /// Releasing Y here still fires its normal or charge attack unless auto combat is on.
+    /// Releasing a held Y here still fires its normal or charge attack unless auto combat is on.
     /// </summary>
     public void ClearInputState()
     {
         OnComboBtnReleased_X();
-        OnComboBtnReleased_Y();
+        if (ComboBtnPressTime_Y > 0.0f)
+        {
+            OnComboBtnReleased_Y();
+        }
     }
 
     //공격 버튼을 홀드해서 다시 시작하는 것을 막기 위한 플래그-다음 콤보가 시작할 때까지 유효
