@@ -2439,14 +2439,9 @@ public class PlayerData
 
         System.DateTime now = gPlayerData.GetServerTime();
 
-        // TimeSpan(days, hours, minutes, seconds, milliseconds) here is fed year, month, hour,
-        // minute and second, so the day of the month is dropped. This value is only compared
+        // The full date and time is taken as ticks. This value is only compared
         // against start and end times built the same way.
-        System.TimeSpan nowTime = GetTimeOfYear(now.Year,
-                                                now.Month,
-                                                now.Hour,
-                                                now.Minute,
-                                                now.Second);
+        System.TimeSpan nowTime = new System.TimeSpan(now.Ticks);
 
         //여기서 현재 스테이지를 통해 normal 스테이지인지 special스테이지의 3버째 스테이지인지 판단해준다.
         int currStageID = gPlayerData.GetLastClearStage();
@@ -2497,17 +2492,9 @@ public class PlayerData
                     System.DateTime start = UI_Helper.ConvertFromUnixTimestamp(list_Shop[i].start_time);
                     System.DateTime end = UI_Helper.ConvertFromUnixTimestamp(list_Shop[i].end_time);
 
-                    System.TimeSpan start_time = GetTimeOfYear(start.Year,
-                                                               start.Month,
-                                                               start.Hour,
-                                                               start.Minute,
-                                                               start.Second);
+                    System.TimeSpan start_time = new System.TimeSpan(start.Ticks);
 
-                    System.TimeSpan end_time = GetTimeOfYear(end.Year,
-                                                               end.Month,
-                                                               end.Hour,
-                                                               end.Minute,
-                                                               end.Second);
+                    System.TimeSpan end_time = new System.TimeSpan(end.Ticks);
 
 
                     if (nowTime >= start_time && nowTime < end_time)
