@@ -162,8 +162,8 @@ public class PlayerInput : MonoBehaviour
 				if (JoystickAxis.magnitude > 0.3f) {
 					Quaternion rotateQuat = this.TransInputToQuat_ByMainCamRot (JoystickAxis);
 					CurPlayer.DoRolling (rotateQuat);
-					// Uses this component's forward, not the player's.
-					CurPlayer.SetMovingDirection (this.transform.forward * Time.deltaTime);
+					// Moves along the rolled facing.
+					CurPlayer.SetMovingDirection (rotateQuat * Vector3.forward * Time.deltaTime);
 				}
 				else
 				{
@@ -176,7 +176,7 @@ public class PlayerInput : MonoBehaviour
 					if (JoystickAxis_DPAD.magnitude > 0.3f) {
 						Quaternion rotateQuat = this.TransInputToQuat_ByMainCamRot (JoystickAxis_DPAD);
 						CurPlayer.DoRolling (rotateQuat);
-						CurPlayer.SetMovingDirection (this.transform.forward * Time.deltaTime);
+						CurPlayer.SetMovingDirection (rotateQuat * Vector3.forward * Time.deltaTime);
 					}
 				}
 				// Always returns false, even when a roll was started.
