@@ -303,6 +303,7 @@ public class PlayerStateComboBase : PlayerState_Base
 		if ( null == hitinfo)
 		{
 			Debug.LogError("PlayerStateComboBase.OnHitMark() ==> Could not found hit info");
+			return;
 		}
 
 		GDE_SkillEffect skill_effect_type =	hitinfo.SkillType;
