@@ -231,7 +231,7 @@ public class PlayerState_Base : CharacterStateBase
 				Vector3 EndPos = ListTargets[Nth].GetBeatablePos() + Vector3.up;
 				Vector3 OwnerDir = (StartPos - EndPos).normalized;
 				
-				if ( Physics.Raycast(EndPos, OwnerDir, out HitInfoInstance, MonsterLayer) )
+				if ( Physics.Raycast(EndPos, OwnerDir, out HitInfoInstance, Vector3.Distance(StartPos, EndPos)) )
 				{
 					if (HitInfoInstance.collider.gameObject.layer == MonsterLayer)
 					{						
