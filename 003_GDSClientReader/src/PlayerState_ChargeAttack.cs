@@ -131,7 +131,7 @@ public class PlayerState_ChargeAttack : PlayerState_Base
 								SoundManagerTools.make2D(ref item2);
 							}
 							// A null source can be added here when there was no clip, and OnExit
-							// calls Stop on every entry.
+							// skips such entries when stopping.
 							this._listLoopSounds.Add(item2);
 						}
 					}
@@ -208,7 +208,10 @@ public class PlayerState_ChargeAttack : PlayerState_Base
 		this._listLoopEffects.Clear();
 		for (int j = 0; j < this._listLoopSounds.Count; j++)
 		{
-			this._listLoopSounds[j].Stop();
+			if (this._listLoopSounds[j] != null)
+			{
+				this._listLoopSounds[j].Stop();
+			}
 		}
 		this._listLoopSounds.Clear();
 		this._Owner.ComboProcessor.ClearChargeTime();
