@@ -321,6 +321,7 @@ public class PlayerState_SkillBase : PlayerState_Base
         else
         {
             Debug.LogError("PlayerState_SkillBase.OnHitMark() ==> Null Skill Hit Info..");
+            return;
         }
 
         if (GetAllAroundCharacter_CheckHit(hitinfo.AttackRange, hitinfo.AttackAngle, ref _TmpMonsterList, false) > 0)
@@ -347,10 +348,18 @@ public class PlayerState_SkillBase : PlayerState_Base
                 int killcount_execution = 0;
                 
                 bool bBossEpic = false;
+                float baseDamage = Damage;
+                float baseParam1 = param1;
+                float baseParam2 = param2;
+                float baseParam3 = param3;
                 
                 for (int i = 0; i < _TmpMonsterList.Count; i++)
                 {
 					Character _char = _TmpMonsterList[i] as Character;
+					Damage = baseDamage;
+					param1 = baseParam1;
+					param2 = baseParam2;
+					param3 = baseParam3;
                     // 분기
                     DemageWeightToPVP(_TmpMonsterList[i], ref Damage );
 					// The first argument is true only on the final hit of the animation
@@ -405,6 +414,7 @@ public class PlayerState_SkillBase : PlayerState_Base
 
                 if(_HitTimeExecutionTargetCheck)
                 {
+                    killcount_execution = killcount;
                     GameController.GetInstance().gameStageMgr.CombatMgr.AddNewCombatResult_Excution(killcount_execution, bBossEpic);
                 }
 
