@@ -12,7 +12,8 @@ public class PlayerUnit
     /// <summary>
     /// Base switch cooldown in seconds; passive skills lower it in CalPlayerReadyCoolTime.
     /// </summary>
-    float _PlayerMaxCoolTime = 120.0f;
+    const float _PlayerBaseCoolTime = 120.0f;
+    float _PlayerMaxCoolTime = _PlayerBaseCoolTime;
 	
     List<Player> _Players = null;
     Dictionary<GDE_ClassType, Player> dic_Players = null;
@@ -368,6 +369,7 @@ public class PlayerUnit
 
     void CalPlayerReadyCoolTime()
     {
+        _PlayerMaxCoolTime = _PlayerBaseCoolTime;
         if (null == PlayerData.gPlayerData || null == _ActivePlayer)
         {
             return;
@@ -383,7 +385,7 @@ public class PlayerUnit
                 return;
             }
 
-            // The reduction is subtracted from the current value, so every call lowers it further;
+            // The reduction is subtracted from the base value set above;
             // the 0.1 s floor keeps it positive.
             _PlayerMaxCoolTime -= levelEffect.EffectValue;
 
