@@ -640,6 +640,7 @@ public partial class ProtocolHandler
                         info.itemInfo = item.Value;
                         acquisitionInfos.Add(info);
                     }
+                    validItems.Clear();
                     break;
                 case GDE_RewardType.GDE_RewardType_Gacha:
                     {
@@ -650,6 +651,7 @@ public partial class ProtocolHandler
                             info.itemInfo = item.Value;
                             acquisitionInfos.Add(info); 
                         }
+                        validItems.Clear();
                     }
                 break;
             }
