@@ -15,6 +15,7 @@ public class RollBombShot : EffectObject
     Transform BombRoll;
     Rigidbody Body;
     float CurTime;
+    bool Completed;
     Vector3 TargetPos;
     Beatable Owner;
 
@@ -150,6 +151,11 @@ public class RollBombShot : EffectObject
 
     void OnCompleted()
     {
+        if (Completed)
+        {
+            return;
+        }
+        Completed = true;
         OnDamage();
         OnExplosion();
         DestroyBomb();
