@@ -188,7 +188,7 @@ public class SceneLoadManager : MonoSingleton<SceneLoadManager>
 		gameObject.SetActive(false);
 		if(null != fnEvent)
 		{
-			fnEvent(); fnEvent = null;
+			EventDelegate.Callback fn = fnEvent; fnEvent = null; fn();
 		}
 	}
 
