@@ -396,8 +396,11 @@ public class SequenceCutsceneManager : MonoBehaviour {
         // swapped out there.
         if (CombatManager.GetInstance().GetCombatUIMgr().IsActiveCineView() == false)
         {
+            global::SequenceInfo playSeq = crr_Seq;
             EventDelegate.Callback playCallBack = delegate()
             {
+                if (crr_Seq != playSeq)
+                    return;
                 crr_Seq.gameObject.SetActive(true);
                 RenderSettings.skybox = crr_Seq.mat_SkyBox;
 
@@ -477,10 +480,10 @@ public class SequenceCutsceneManager : MonoBehaviour {
 
         EventDelegate.Callback delCallBack = StopCallBack;
         // Leaving cutscene mode is deferred to the fade callback. If the cine view is already
-        // inactive, no cleanup runs at all here.
+        // inactive, the cleanup runs at once here.
         if (AutoInActiveCineView == true)
         {
-            if (CombatManager.GetInstance().GetCombatUIMgr().IsActiveCineView())
+            bool cineViewActive = CombatManager.GetInstance().GetCombatUIMgr().IsActiveCineView();
             {
                 EventDelegate.Callback finishCallback = delegate()
                 {
@@ -545,9 +548,13 @@ public class SequenceCutsceneManager : MonoBehaviour {
                         delCallBack();
                 };
 
-                if (CombatManager.GetInstance() != null)
+                if (cineViewActive && CombatManager.GetInstance() != null)
                 {
                     CombatManager.GetInstance().ActiveCutSceneMode(false, del_Seq.bEndFade, finishCallback);
+                }
+                else
+                {
+                    finishCallback();
                 }
             }
         }
