@@ -16,8 +16,8 @@ public class SequenceEnvTrigger : MonoBehaviour {
 		
         public void OnTriggerEnter(Collider col)
         {
-            // After the first play this returns early only when isOnce is false.
-            if (isOnce == false && isPlay == true)
+            // After the first play this returns early only when isOnce is true.
+            if (isOnce == true && isPlay == true)
                 return;
 
             if (col.gameObject == PlayerController.GetInstance().GetActivePlayer().gameObject )				
