@@ -121,7 +121,7 @@ public class SimpleNavigator : MonoBehaviour {
 				else
 				{
 					nStart = 1;
-					nEnd = NavAgent.path.corners.Length - 1;
+					nEnd = NavAgent.path.corners.Length;
 					nStep = 1;
 				}
 				
