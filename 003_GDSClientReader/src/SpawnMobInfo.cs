@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -63,14 +64,14 @@ public class SpawnMobInfo
 				{
 					MonsterLv = 1;
 				}
-				// Convert.ToSingle parses with the current culture's number format.
-				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value);
-				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value);
-				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value);
-				Rot.x = Convert.ToSingle(Node.Attributes["Rot_X"].Value);
-				Rot.y = Convert.ToSingle(Node.Attributes["Rot_Y"].Value);
-				Rot.z = Convert.ToSingle(Node.Attributes["Rot_Z"].Value);
-				Rot.w = Convert.ToSingle(Node.Attributes["Rot_W"].Value);
+				// Convert.ToSingle parses with the invariant culture's number format.
+				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value, CultureInfo.InvariantCulture);
+				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value, CultureInfo.InvariantCulture);
+				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value, CultureInfo.InvariantCulture);
+				Rot.x = Convert.ToSingle(Node.Attributes["Rot_X"].Value, CultureInfo.InvariantCulture);
+				Rot.y = Convert.ToSingle(Node.Attributes["Rot_Y"].Value, CultureInfo.InvariantCulture);
+				Rot.z = Convert.ToSingle(Node.Attributes["Rot_Z"].Value, CultureInfo.InvariantCulture);
+				Rot.w = Convert.ToSingle(Node.Attributes["Rot_W"].Value, CultureInfo.InvariantCulture);
 				if(Node.Attributes["Active"] != null)
 				{
 					Active = Convert.ToBoolean(Node.Attributes["Active"].Value);
