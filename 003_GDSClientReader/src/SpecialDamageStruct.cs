@@ -362,9 +362,9 @@ public class RectDamageProcessor : DamageProcessor
 			return false;
 		}
 
-		// Z is compared by absolute value, so the zone also reaches AttackHeight behind the pivot.
-		// A target at local z = -3 with height 5 counts as hit.
-		if (Mathf.Abs(fPositionZ) > AttackHeight )
+		// The zone reaches only forward from the pivot, from local z = 0 to AttackHeight.
+		// A target at local z = -3 with height 5 does not count as hit.
+		if (fPositionZ < 0.0f || fPositionZ > AttackHeight )
 		{
 			return false;
 		}
