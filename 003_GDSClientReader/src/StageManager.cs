@@ -139,8 +139,8 @@ public class StageManager
     }
 
     /// <summary>
-    /// Unknown stage/mode pairs leave every field untouched and load nothing. The handler is added
-    /// with +=, so calling this twice on one manager runs OnLevelLoadComplete twice per load.
+    /// Unknown stage/mode pairs leave every field untouched and load nothing. The handler is removed
+    /// before it is added, so OnLevelLoadComplete runs once per load however often this is called.
     /// </summary>
     public void EnterStage(int StageID, GDE_StageMode StageMode)    // 엔트리포인트
     {
@@ -151,6 +151,7 @@ public class StageManager
             CurStageID = StageID;
             CurStageMode = StageMode;
             int LevelIndex = StageInfo.Level_Index;
+            chapterLevelLoader.OnLoadComplete -= OnLevelLoadComplete;
             chapterLevelLoader.OnLoadComplete += OnLevelLoadComplete;
             chapterLevelLoader.LoadChapterLevel(LevelIndex);
             CurStageState = StageManager.StageState.StageRunning;
