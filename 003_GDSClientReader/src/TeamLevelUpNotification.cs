@@ -62,7 +62,7 @@ public class TeamLevelUpNotification : MonoBehaviour
 
     void CheckNewCommonSkill()
     {
-        if (GameDB.GetInstance().IsExistIncreasePossiblePassiveSkill(PlayerData.gPlayerData.PlayerInfo.AccountLv))
+        if (cnt_CellUse < cells.Length && GameDB.GetInstance().IsExistIncreasePossiblePassiveSkill(PlayerData.gPlayerData.PlayerInfo.AccountLv))
         {
             // Shown only when some passive skill can be raised at the new account level.
             cells[cnt_CellUse].gameObject.SetActive(true);
@@ -76,7 +76,7 @@ public class TeamLevelUpNotification : MonoBehaviour
     {
         foreach (var one in GameDB.GetInstance().DB_OpenContents.DataList)
         {
-            if (one.Value.ReqTeamLv == PlayerData.gPlayerData.PlayerInfo.AccountLv)
+            if (cnt_CellUse < cells.Length && one.Value.ReqTeamLv == PlayerData.gPlayerData.PlayerInfo.AccountLv)
             {
                 cells[cnt_CellUse].gameObject.SetActive(true);
                 cells[cnt_CellUse].Icon.spriteName = GetOpenContentImageString(one.Value.Type);
@@ -84,7 +84,7 @@ public class TeamLevelUpNotification : MonoBehaviour
                 cells[cnt_CellUse].Icon.SetDimensions(56, 56);
                 ++cnt_CellUse;
             }
-            // Stops once every cell is used; the skill check before it has no such bound.
+            // Stops once every cell is used; the skill check before it is bounded the same way.
             if (cnt_CellUse >= cells.Length)
                 break;
         }
