@@ -846,8 +846,10 @@ public class TutorialController : MonoBehaviour
 
 				foreach (UIButton btn in uiButtons)
 				{
+					EventDelegate setBtn = new EventDelegate(this, "SetClickedBtn");
+					setBtn.parameters[0] = new EventDelegate.Parameter(btn.gameObject, "gameObject");
 					prevBtnEvents_UIButton_OnClick.Add(btn.onClick);
-					btn.onClick = new List<EventDelegate>() { EndStepEvent };
+					btn.onClick = new List<EventDelegate>() { setBtn, EndStepEvent };
 					bCheckBtn = true;
 				}
 
@@ -1016,16 +1018,6 @@ public class TutorialController : MonoBehaviour
 							if (trigger.gameObject == Btn_Click)
 							{
 								EventDelegate.Execute(trigger.onPress);
-							}
-						}
-						
-						trigger.onRelease = prevBtnEvents_Trigger_onRelease[i] ;
-
-						if (!UnDoReleaseAction)
-						{
-							if (trigger.gameObject == Btn_Click)
-							{
-								EventDelegate.Execute(trigger.onRelease);
 							}
 						}
 						
