@@ -208,6 +208,13 @@ public class TutorialPanel : MonoBehaviour
 		tex_Back.gameObject.SetActive(false);
 		go_Focus.SetActive(false);
 
+		// An attach that LateUpdate has not applied yet has nothing to undo.
+		if(bUpdateAttechObj)
+		{
+			bUpdateAttechObj = false;
+			tr_Atteched = null;
+		}
+
 		if(tr_Atteched != null)
 		{
 			if(uiPanel_Clipping_AttechGo != null)
