@@ -71,6 +71,7 @@ public class UIEffectRenderQSetter : MonoBehaviour
 				parentT != null && widget == null;
 				widget = parentT.GetComponent<UIWidget>(), parentT = parentT.parent)
 			{}
+			TargetWidget = widget;
 			
 			if(widget == null || widget.drawCall == null)
 			{
