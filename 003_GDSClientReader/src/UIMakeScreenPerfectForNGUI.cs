@@ -94,7 +94,7 @@ public class UIMakeScreenPerfectForNGUI : MonoBehaviour
                 Vector3 sacle = transform.localScale;
                 // Divides by this transform's local scale so the scaled widget spans the target,
                 // then adds 2. For example, 1280 at scale 0.5 gives 2562.
-                it.SetDimensions(gap + Mathf.CeilToInt(((Perfact_Width) ? scrSize.x : widgetSize.x) / sacle.x), gap + Mathf.CeilToInt(((Perfact_Height) ? scrSize.y : widgetSize.y) / sacle.y));
+                it.SetDimensions((Perfact_Width) ? gap + Mathf.CeilToInt(scrSize.x / sacle.x) : Mathf.CeilToInt(widgetSize.x), (Perfact_Height) ? gap + Mathf.CeilToInt(scrSize.y / sacle.y) : Mathf.CeilToInt(widgetSize.y));
             }
         }
     }
