@@ -79,8 +79,8 @@ public class UI_ActiveSkillEffect : MonoBehaviour {
     }
 
     /// <summary>
-    /// Shows the row's own level data; prices here are ReqGem and ReqGold of the current level
-    /// entry.
+    /// Shows the row's own level data; prices here are ReqGem and ReqGold of the next level
+    /// entry, or of the current entry when no next level exists.
     /// </summary>
     void _SetData(GDS_ClientDefine.GDS_PlayerLevelSkillEffect_Active db_skill)
     {
@@ -102,8 +102,11 @@ public class UI_ActiveSkillEffect : MonoBehaviour {
         // The localized description is a format string with EffectValue as argument {0}.
         _Description.text = string.Format(descTxt,db_skill.EffectValue);
 
-        _NumGem.text = db_skill.ReqGem.ToString();
-        _NumGold.text = db_skill.ReqGold.ToString();
+        GDS_ClientDefine.GDS_PlayerLevelSkillEffect_Active next_skill = GameDB.GetInstance().FindLevelUpSkillEffect_PlayerActive(SkillEffectID, CurSkillLevel + 1);
+        if (null == next_skill)
+            next_skill = db_skill;
+        _NumGem.text = next_skill.ReqGem.ToString();
+        _NumGold.text = next_skill.ReqGold.ToString();
     }
 
 }
