@@ -219,5 +219,9 @@ public class UI_AmbushButton : MonoBehaviour {
 				MonoSingleton<AudioClipManager>.instance.BtnEff_SoundEvent( AudioClipManager.eEffectAudioClip.Combo_absortion_active_clip );
 			}
 		}
+		else
+		{
+			go_ComboFullGauge.SetActive(false);
+		}
 	}
 }
