@@ -25,9 +25,9 @@ public class UI_Animation : MonoBehaviour
 	
 	// Update is called once per frame
 	void Update () {
-		// Only WrapMode.Once counts down, so a loop started by StartAnimationLoop never hides
-		// itself here.
-		if (gameObject.active == true && StartAni.wrapMode == WrapMode.Once) {
+		// WrapMode.Once and WrapMode.Loop count down, so a loop started by StartAnimationLoop
+		// hides itself once its given time runs out.
+		if (gameObject.active == true && (StartAni.wrapMode == WrapMode.Once || StartAni.wrapMode == WrapMode.Loop)) {
 			if (_fAniTime >= 0.0f) {
 				_fAniTime -= Time.deltaTime;
 			} else {
