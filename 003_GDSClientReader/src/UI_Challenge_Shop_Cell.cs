@@ -82,6 +82,7 @@ public class UI_Challenge_Shop_Cell : MonoBehaviour
         if( IsSettingItem( iItemId ) == true )
         {
             OpenCell.gameObject.SetActive( false );
+            SoldCell.SetCell(m_Shopitem_db);
             SoldCell.gameObject.SetActive( true );
         }
     }
