@@ -237,6 +237,11 @@ public class UI_ChapterStageButton : MonoBehaviour {
 
                     }
                 }
+                else if (last_clear == 0 && _StageIndex == 0)
+                {
+                    Focus.SetActive(false);
+                    Lock.SetActive(true);
+                }
                 break;               
             case GDE_StageMode.GDE_StageMode_Easy:
                 if (last_clear == 0 && _StageIndex == 0)
