@@ -181,10 +181,9 @@ public class UI_Chapter_SpecialCell : MonoBehaviour {
     }
 
     /// <summary>
-    /// The window opens each day at Enable_Time on the server date and lasts 24 hours. Because
-    /// StartTime is built from today's date, the open check only covers the span from Enable_Time
-    /// to midnight. Example: with Enable_Time 05:00 and the server at 03:00, the chapter reads as
-    /// closed.
+    /// The window opens each day at Enable_Time on the server date and lasts 24 hours. Before
+    /// today's Enable_Time, the window that opened on the previous day is still running. Example:
+    /// with Enable_Time 05:00 and the server at 03:00, the chapter reads as open.
     /// </summary>
     bool CheckOpenChatperTime( GDS_ClientDefine.GDS_Chapter chapter )
     {
@@ -197,6 +196,8 @@ public class UI_Chapter_SpecialCell : MonoBehaviour {
             System.DateTime ServerTime = PlayerData.gPlayerData.GetServerTime();
 
             System.DateTime StartTime = new System.DateTime( ServerTime.Year, ServerTime.Month, ServerTime.Day, chapter.Enable_Time.Hour, chapter.Enable_Time.Minute, chapter.Enable_Time.Second );
+            if( ServerTime < StartTime )
+                StartTime = StartTime.AddDays(-1);
             System.DateTime EndTime = StartTime.AddDays(1);
 
             if( ServerTime >= StartTime && ServerTime < EndTime )
