@@ -76,7 +76,7 @@ public class UI_Chapter_SpecialStageButton : MonoBehaviour {
 			StageLevel.text = string.Format("[ffaa00]Lv[-] {0}", StageDB.Enter_Level);
 
 			// 깨기 정보 찾고
-			NetworkData.StageClearInfo tmpInfo = PlayerData.gPlayerData.FindStageClearInfo(StageID);
+			NetworkData.StageClearInfo tmpInfo = PlayerData.gPlayerData != null ? PlayerData.gPlayerData.FindStageClearInfo(StageID) : null;
 
 			if (tmpInfo != null)
 			{
