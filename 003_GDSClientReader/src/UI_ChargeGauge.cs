@@ -36,7 +36,7 @@ public class UI_ChargeGauge : MonoBehaviour
 			else
 			{
 				_gauge_lable.alpha = 1f;
-				_gauge_slider.alpha = 0f;
+				_gauge_slider.alpha = 1f;
 				
 				// At a max time of 3 with chargeTime 1.5, the slider value is 0.5.
 				float updateValue = (float)( chargeTime / activePlayer.ComboProcessor.GetChargeMaxTime() );
