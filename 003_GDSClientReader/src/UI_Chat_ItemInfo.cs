@@ -16,6 +16,7 @@ public class UI_Chat_ItemInfo : MonoBehaviour {
 	public GameObject go_CallObj;
 
 	private bool isOpen = false;
+	private int baseWidth = -1;
 
 	void Start () {
 	}
@@ -75,12 +76,15 @@ public class UI_Chat_ItemInfo : MonoBehaviour {
             
         }
 
+        if (baseWidth < 0)
+            baseWidth = BG.width;
+
         // Both width increases apply in turn, so the width grows by main plus class.
         if (mainInfo.incresePos_main > 0f)
-            BG.SetDimensions(BG.width + (int)mainInfo.incresePos_main, nWindowHeight);
+            BG.SetDimensions(baseWidth + (int)mainInfo.incresePos_main, nWindowHeight);
 
         else
-            BG.SetDimensions(BG.width, nWindowHeight);
+            BG.SetDimensions(baseWidth, nWindowHeight);
 
         if (mainInfo.incresePos_class > 0f)
             BG.SetDimensions(BG.width + (int)mainInfo.incresePos_class, nWindowHeight);
