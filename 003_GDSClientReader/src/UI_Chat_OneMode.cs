@@ -89,6 +89,7 @@ public class UI_Chat_OneMode : MonoBehaviour {
     {
         gameObject.SetActive(true);
         ResetLabelPosition();
+        _waitTime = 0f;
         oneModeLabel.text = SetTextInputLabel(chatQueue.category, chatQueue.args);
         nowState = ChatLabelState.Show;
     }
