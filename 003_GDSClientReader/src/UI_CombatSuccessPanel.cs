@@ -71,11 +71,18 @@ public class UI_CombatSuccessPanel : MonoBehaviour
 
         for (int qNum = 0; qNum < _TempQueue.Count; qNum++)
         {
-            // Only ComboSuccess entries are shown; Excution and AirStriker entries are dropped
-            // once their delay ends.
+            // Each entry is shown by the method that matches its type once its delay ends.
             if(_TempQueue[qNum].MsgType == ResultMessageType.ComboSuccess)
             {
                 _AddMessage_ComboSuccess(_TempQueue[qNum].AffectCount);
+            }
+            else if(_TempQueue[qNum].MsgType == ResultMessageType.Excution)
+            {
+                _AddMessage_Excution(_TempQueue[qNum].AffectCount);
+            }
+            else if(_TempQueue[qNum].MsgType == ResultMessageType.AirStriker)
+            {
+                _AddMessage_AirStrike(_TempQueue[qNum].AffectCount);
             }
         }
     }
