@@ -428,17 +428,22 @@ public class UI_Combat_Gotcha : MonoBehaviour
 	{
 		_isSelectedSecond = true;
 
-		// Only slots 0 and 1 are filled in the second round, with rewards 1 and 2; slot 2 is left
-		// as it is.
-		for (int i = 0; i < 2; ++i)
+		// Only two slots are filled in the second round, the picked one with reward 1 and the
+		// first other slot with reward 2; the remaining slot is left as it is.
+		int bNext = 0;
+		for (int i = 0; i < 3; ++i)
 		{
 			if (i == iSlot)
 			{
 				GotchaBox[i].SetGotchaItem( GetGachaRewardData(1), true );
 			}
-			else
+			else if (bNext++ == 0)
 			{
 				GotchaBox[i].SetGotchaItem( GetGachaRewardData(2), false );
+			}
+			else
+			{
+				continue;
 			}
 
 			GotchaBox[i].ChangeCardState(UI_Gotcha_ItemBox.UIState.Openning);
