@@ -228,14 +228,14 @@ public class UI_ComboButton : MonoBehaviour
 		if( IsXComboKey == true )
 			return;
 
-		bool keyDown = Input.GetKeyDown(UI_Helper.Key_Y);
+		bool keyDown = Input.GetKey(UI_Helper.Key_Y);
 
-		if (keyDown)
+		if (keyDown && !IsJoyYComboKey)
 		{
 			IsJoyYComboKey = true;
 			OnPress( true );
 		}
-		else if (IsJoyYComboKey)
+		else if (!keyDown && IsJoyYComboKey)
 		{
 			IsJoyYComboKey = false;
 			OnPress( false );

@@ -108,6 +108,7 @@ namespace UnityEngine
 		}
 
 		public static float GetAxis(string axisName) { return s_axes.TryGetValue(axisName, out float v) ? v : 0f; }
+		public static bool GetKey(KeyCode key) { return s_keys.Contains(key); }
 		public static bool GetKeyDown(KeyCode key) { return s_keys.Contains(key) && !s_prevKeys.Contains(key); }
 		public static bool GetButtonUp(string buttonName) { return !s_buttons.Contains(buttonName) && s_prevButtons.Contains(buttonName); }
 		public static bool GetMouseButton(int button) { return button >= 0 && button < 3 && s_mouse[button]; }
