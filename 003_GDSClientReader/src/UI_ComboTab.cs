@@ -42,7 +42,7 @@ public class UI_ComboTab : MonoBehaviour
 
             // The list is refreshed after the highlight switches so both always show the same
             // hero.
-            ComboListWindow.RefreshAllItems();
+            ComboListWindow.SelectCharacter(Type);
         }
         // 슈터
         else if (Type == GDE_ClassType.GDE_Class_Shooter)
@@ -51,7 +51,7 @@ public class UI_ComboTab : MonoBehaviour
             Btn_2_On.SetActive(true);
             Btn_3_On.SetActive(false);
 
-            ComboListWindow.RefreshAllItems();
+            ComboListWindow.SelectCharacter(Type);
         }
         // 자이언트
         else if (Type == GDE_ClassType.GDE_Class_Giantic)
@@ -60,7 +60,7 @@ public class UI_ComboTab : MonoBehaviour
             Btn_2_On.SetActive(false);
             Btn_3_On.SetActive(true);
 
-            ComboListWindow.RefreshAllItems();
+            ComboListWindow.SelectCharacter(Type);
         }
     }
 
