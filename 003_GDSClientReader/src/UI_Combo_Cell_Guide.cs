@@ -80,6 +80,10 @@ public class UI_Combo_Cell_Guide : MonoBehaviour
                             break;
                     }
                 } // idx가 resultComboStr가 가진 길이보다 작을때
+                else
+                {
+                    ComboSprite[i].alpha = 0.0f;
+                }
             } // null != ComboSprite[i]
         } // COMBOCOUNT_MAX 만큼 for문 돌림
     }
