@@ -81,6 +81,7 @@ public class UI_CostumeShop : MonoBehaviour
 	void OnDisable()
 	{
 		ClearSelected();
+		PreViewAvatar();
 		UpdateAvatar();
 	}
 
