@@ -57,7 +57,7 @@ public class UI_CutsceneWindow : UI_WindowBase
     {
         // Time.unscaledDeltaTime is used so that fast-forward (Time.timeScale 16) and pause do not
         // change the length of the view transition.
-        if (time_CineVeiwChange > 0)
+        if (time_CineVeiwChange > 0 || callBack_CineVeiwChange != null)
         {
             time_CineVeiwChange -= Time.unscaledDeltaTime;
 
