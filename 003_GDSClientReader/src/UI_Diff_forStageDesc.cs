@@ -51,16 +51,18 @@ public class UI_Diff_forStageDesc : MonoBehaviour {
         // fall below every band and land in the weakest slot.
         _CombatPower = Player01DP + Player02DP + Player03DP;
 
-        Vector3 BarScale = Bar.transform.localScale;
-        Vector3 BarPos = Bar.transform.position;
+        Vector3 BarScale = Bar.transform.lossyScale;
+        Transform IndicatorParent = CurIndicator.transform.parent;
+        Vector3 BarPos = IndicatorParent.InverseTransformPoint(Bar.transform.position);
+        BarScale.x /= IndicatorParent.lossyScale.x;
 
         float BarWidth = BarScale.x * Bar.width;
         Vector3 CurBarScale = CurIndicator.transform.localScale;
 
         float CurIndicatorScale = CurBarScale.x * CurIndicator.width;
 
-        // This is the left edge in world space, because it comes from position; the result is then
-        // written to localPosition, so both match only while the parent has no offset or scale.
+        // This is the left edge in the indicator parent's local space, the same space as the
+        // localPosition the result is written to.
         float TargetBarWidth = BarPos.x - (BarWidth / 2.0f);
 
         // The bar is split into StageGradeCount slots, but only slots 1 to 5 are used, so the
