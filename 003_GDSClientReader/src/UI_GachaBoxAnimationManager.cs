@@ -22,9 +22,8 @@ public class UI_GachaBoxAnimationManager : MonoBehaviour
             if (string.IsNullOrEmpty(animName) == false)
             {
                 AnimationState aniState = base.animation[animName];
-                // The speed is doubled on every call, so repeated calls to PlayAnim for the same
-                // clip keep getting faster.
-                aniState.normalizedSpeed *= 2.0f;
+                // The clip plays at twice its normal speed, whatever the number of calls.
+                aniState.speed = 2.0f;
 
                 this.animation.Play(animName);
             }
