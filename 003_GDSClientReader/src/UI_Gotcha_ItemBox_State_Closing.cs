@@ -40,17 +40,17 @@ public class UI_Gotcha_ItemBox_State_Closing : UI_Gotcha_ItemBox_State_Base
 
     public override void OnUpdate()
     {
-		// UpdateTime is advanced twice per frame, so this state finishes in about half the clip
+		// UpdateTime is advanced once per frame, so this state finishes after the clip
 		// length.
 		UpdateTime += Time.deltaTime;
 
         CheckAndPlayAni();
 
-        UpdateTime += Time.deltaTime;
         // When there is no Animation component, AniLength is 0, so the state moves to Close on the
         // first frame.
         if (UpdateTime > AniLength)
         {
+            FlipImage();
             _Machine.SetNextState((int)UI_Gotcha_ItemBox.UIState.Close);
         }
         else if (UpdateTime > (AniLength * 0.5f) )
