@@ -351,6 +351,7 @@ public class UI_ItemInfo_Main : MonoBehaviour
         }
         else
         {        
+            label_ItemMainOption.gameObject.SetActive(true);
             string main_type_text = string.Format("{0}{1}[-]", "[eaac2f]", UI_Helper.GetText_MainAvil( avilDB.MainOption));
 
             // DB 데이터 값만.
