@@ -670,9 +670,10 @@ public partial class UI_ItemLevelUpWindow : UI_WindowLobbyBase
 		float SkipTime = 0.4f * matItemCount + 0.5f;
 		// Waits for both the clip to finish and the gauge to settle before the real item data is
 		// reloaded.
-		while (Anim_LevelUp[Anim_LevelUp.clip.name].normalizedTime <= 1.0f || bIsPlayLvSuccessProgress)
+		while ((Anim_LevelUp.clip != null && Anim_LevelUp[Anim_LevelUp.clip.name].normalizedTime <= 1.0f) || bIsPlayLvSuccessProgress)
 		{
 			if (bSkip == false
+				&& Anim_LevelUp.clip != null
 				&& Anim_LevelUp[Anim_LevelUp.clip.name].time > SkipTime)
 			{
 				bSkip = true;
