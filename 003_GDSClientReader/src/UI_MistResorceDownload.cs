@@ -33,8 +33,8 @@ public class UI_MistResorceDownload : MonoBehaviour {
 	}
 
 	private void InitComponent() {
-		// The patch is only armed when a PatchManager is found here; if PatchMgr was assigned in
-		// the inspector, bPatchStart stays false and StartPatch is never called.
+		// The patch is armed whenever a PatchManager is available, whether it was assigned in
+		// the inspector or found here.
 		if (null == PatchMgr) {
 			
 			GameObject PatchObject = GameObject.Find("PatchObject");
@@ -44,6 +44,9 @@ public class UI_MistResorceDownload : MonoBehaviour {
 				bPatchStart = true;
 				bPatchEnd = false;
 			}
+		} else {
+			bPatchStart = true;
+			bPatchEnd = false;
 		}
 
 		//All Patch Download bar
