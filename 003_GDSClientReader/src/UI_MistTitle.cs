@@ -138,7 +138,8 @@ public class UI_MistTitle : MonoBehaviour {
 	/// 다음씬으로 이동...
 	/// </summary>
 	private void GoToNext() {
-		// The End state is never left, so this callback fires every frame once reached.
+		// The End state is left here, so this callback fires only once.
+		eState = ESingInState.None;
 		if (this.fnCallbackEvent != null) {
 			this.fnCallbackEvent();
 		}
