@@ -137,9 +137,9 @@ public class UI_OccupyRewardItemIcon : MonoBehaviour {
 			break;
 		case UI_Window_ItemAcquisition.GainType.GainType_FriendPoint :
 			_rewardIcon.SetCurrencyIcon(GDE_PriceType.GDE_PriceType_FriendPoint);
-			// Friend points are written to the rank label and not the stack label, and the rank
-			// object is hidden at the top of this method.
-			_actLabel.text = GetNumberOfItem (acqInfo.value);
+			// Friend points are written to the stack label, since the rank object is hidden at
+			// the top of this method.
+			_stackLabel.text = GetNumberOfItem (acqInfo.value);
 			break;
 		}
 	}
