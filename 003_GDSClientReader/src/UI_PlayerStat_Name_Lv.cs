@@ -25,7 +25,7 @@ public class UI_PlayerStat_Name_Lv : MonoBehaviour
         if (LobbyChar)
         {
             PlayerStatCalculator statCal = LobbyChar.GetStatCalculator();
-            statCal.Refresh(charDesc);
+            if (statCal != null) statCal.Refresh(charDesc);
 
         Name.text = UI_Helper.GetUIText_Class(cType);
         
