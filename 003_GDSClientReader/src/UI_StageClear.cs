@@ -26,6 +26,8 @@ public class UI_StageClear : MonoBehaviour
 		// Starts the countdown that the label shows; it begins only after the last line tween
 		// finishes.
 		ExitToLobbyTime = 6.0f;		
+		ExitTimeLabel_Static.SetActive( true );
+		ExitTimeLabel.SetActive( true );
 	}
 	
 	void Update()
