@@ -163,8 +163,8 @@ public class UI_StageResult_Reward : MonoBehaviour
         {
             PlayerData.gPlayerData.PlayerInfo.LastLevelUpTime = (int)(System.DateTime.Now.ToLocalTime() - new DateTime(1970, 1, 1, 0, 0, 0, 0).ToLocalTime()).TotalSeconds;
             MonoSingleton<ZENNOBEX_Mist>.instance.Log_LevelUp(UI_Helper.ConvertFromUnixTimestamp(PlayerData.gPlayerData.PlayerInfo.LastLevelUpTime));
-            OKBtn.SetActive(true);
         }
+        OKBtn.SetActive(true);
     }
 
     private void SetResultValue()
@@ -209,8 +209,8 @@ public class UI_StageResult_Reward : MonoBehaviour
             _TotalGold = _CompleteGold + _StageGold;
             _TotalExp = _CompleteExp + _StageExp;
 
-            // Read from the Easy entry with no null check, as at the earlier use of StoryInfo.
-            _MaxOccupyPoint = StoryInfo.OccupyPointMax;
+            // Read from the Easy entry; zero when the stage has no Easy entry.
+            _MaxOccupyPoint = (StoryInfo != null) ? StoryInfo.OccupyPointMax : 0;
             _CurOccupyPoint = 0;
 
             //공략 점수
