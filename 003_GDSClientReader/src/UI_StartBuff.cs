@@ -86,6 +86,8 @@ public class UI_StartBuff : MonoBehaviour {
         if (clearInfo != null)
         {
             _bClearStageUseBuff = true;
+            if (dbStage != null)
+                nowType = dbStage.DungeonType;
         }
         else if(clearInfo == null)
         {
@@ -357,6 +359,7 @@ public class UI_StartBuff : MonoBehaviour {
         // Any auto-sweep click, even one that fails on cost, clears both gold buffs.
         _bBuff_AutoSkill = false;
         _bBuff_IncHitpoint = false;
+        _iTotalGold = 0;
 
         if (PlayerData.gPlayerData != null)
         {
