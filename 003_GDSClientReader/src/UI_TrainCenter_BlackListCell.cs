@@ -26,6 +26,8 @@ public class UI_TrainCenter_BlackListCell : MonoBehaviour
     public void SetItem(TreasureDiscoveryShipData.ShipPlunderInfo Info)
     {
         _Info = Info;
+        if (!this.gameObject.activeSelf)
+            this.gameObject.SetActive(true);
         Lv.text     = _Info.level.ToString();
         Name.text   = (null != _Info.name) ? _Info.name.ToString() : string.Empty;
         Times.text  = _Info.plundercount.ToString();
@@ -36,6 +38,7 @@ public class UI_TrainCenter_BlackListCell : MonoBehaviour
 
     public void ClearData()
     {
+        _Info = null;
         if(this.gameObject.activeSelf)
             this.gameObject.SetActive(false);
     }
