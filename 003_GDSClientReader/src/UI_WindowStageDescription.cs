@@ -216,7 +216,7 @@ public class UI_WindowStageDescription : UI_WindowLobbyBase
 
 	/// <summary>
 	/// The current stage must be cleared, and also cleared in the current mode, before moving on.
-	/// The next stage is looked up under Easy, so it only has to exist in GameDB.
+	/// The next stage is looked up in the current mode, so it must exist in GameDB for that mode.
 	/// </summary>
 	public void GoNextStage()
 	{
@@ -237,7 +237,7 @@ public class UI_WindowStageDescription : UI_WindowLobbyBase
 		int	nStageID	= GameDB.GetInstance().GetNextStageID_Story(this.iStageId);
 
 		// GameDB 존재하는지 확인
-		GDS_ClientDefine.GDS_Stage _stage_DB = GameDB.GetInstance().FindStage(nStageID, GDE_StageMode.GDE_StageMode_Easy);
+		GDS_ClientDefine.GDS_Stage _stage_DB = GameDB.GetInstance().FindStage(nStageID, CurStageMode);
 
 		if(_stage_DB == null)
 		{
