@@ -177,10 +177,14 @@ public class UI_Window_AutoSweep : UI_WindowLobbyBase
 
 		StoryMode.SetActive(true);
 
-		// Sorts by item grade, highest first; FindItem is called inside the comparer, so an
-		// unknown type_id makes the comparer fail before the null check below.
+		// Sorts by item grade, highest first; an unknown type_id sorts last and is reported by
+		// the null check below.
 		items_list.Sort( delegate(ItemInfoArgs pre, ItemInfoArgs next) {
-			return -1 * GameDB.GetInstance().FindItem(pre.type_id).ItemGrade.CompareTo( GameDB.GetInstance().FindItem(next.type_id).ItemGrade );
+			var preItem = GameDB.GetInstance().FindItem(pre.type_id);
+			var nextItem = GameDB.GetInstance().FindItem(next.type_id);
+			if (preItem == null || nextItem == null)
+				return (preItem == null).CompareTo(nextItem == null);
+			return -1 * preItem.ItemGrade.CompareTo( nextItem.ItemGrade );
 		});
 
 		for(INT i=0;i<items_list.Count;++i)
