@@ -294,7 +294,13 @@ public class UI_Window_ChallengeRaidMain : UI_WindowLobbyBase
                         else
                         {
                             // A page is appended only when it starts after the last stored rank.
-                            // This keeps a repeated or older page from duplicating rows.
+                            // This keeps a repeated or older page from duplicating rows. A first page
+                            // sent again (the window reopened) replaces the list and its page count.
+                            if (0 < NetRaidInfo.RaidRankList.Count && rankList[0].target_rank <= NetRaidInfo.RaidRankList[0].target_rank)
+                            {
+                                NetRaidInfo.RaidRankList.Clear();
+                                CurEndPage = 1;
+                            }
                             if (0 == NetRaidInfo.RaidRankList.Count || rankList[0].target_rank > NetRaidInfo.RaidRankList[NetRaidInfo.RaidRankList.Count - 1].target_rank)
                                 NetRaidInfo.RaidRankList.AddRange(rankList);
                         }
