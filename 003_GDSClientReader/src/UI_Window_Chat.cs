@@ -30,7 +30,7 @@ public class UI_Window_Chat : UI_WindowLobbyBase
     private const int MAX_COPY_CHECK = 5;
     /// <summary>
     /// Five identical messages in a row, or reaching the send limit, switches the chat rule to Ban
-    /// in UpdateSendMessage. COPY_CHAT_CHECK and checkChatTime are not read here.
+    /// in UpdateSendMessage. The send count is cleared every COPY_CHAT_CHECK seconds, tracked by checkChatTime.
     /// </summary>
     private const float COPY_CHAT_CHECK = 60;
 
@@ -181,6 +181,12 @@ public class UI_Window_Chat : UI_WindowLobbyBase
                 sendCopyCheck = 0;
                 break;
             case ChatManager.CHAT_RULE.Normal:
+                checkChatTime += Time.deltaTime;
+                if (checkChatTime >= COPY_CHAT_CHECK)
+                {
+                    checkChatTime = 0;
+                    sendMessage = 0;
+                }
                 if (sendMessage >= ChatManager.GetInstance().GetMaxChatSend() || sendCopyCheck >= MAX_COPY_CHECK)
                 {
                     ChatManager.GetInstance().SetChatRule(ChatManager.CHAT_RULE.Ban);
@@ -294,9 +300,9 @@ public class UI_Window_Chat : UI_WindowLobbyBase
         if (string.IsNullOrEmpty(inputString) == true)
             return;
 
-        // This must stay consistent with UpdateInputText. Because that already trims to 50, a
-        // 50-character input is rejected here with an error.
-        if (inputString.Length >= 50)
+        // This must stay consistent with UpdateInputText. Because that already trims to 50, only
+        // input longer than 50 characters is rejected here with an error.
+        if (inputString.Length > 50)
         {
             label_Input.GetComponent<UIInput>().value = string.Empty;
             ChatManager.GetInstance().EnQueue(new ChatQueue(UI_Window_Chat.ChattingState.SYSTEM,
