@@ -223,15 +223,18 @@ public class UI_Window_FailContents : UI_WindowLobbyBase
     }
 
     /// <summary>
-    /// Each call adds the delegate again to the button's onClick list. If the window is reused,
-    /// earlier links stay attached and also run on the next click.
+    /// Each call replaces the previously added link delegate on the button's onClick list, so a
+    /// reused window runs only the current link on the next click.
     /// </summary>
     private void SetBtnClick()
     {
         if (_btnLink != null)
         {
             _btnObj = _btnLink.GetComponent<GameButton>();
-            _btnObj.onClick.Add(_FailContents.delgateEvent);
+            if (_delegate != null)
+                _btnObj.onClick.Remove(_delegate);
+            _delegate = _FailContents.delgateEvent;
+            _btnObj.onClick.Add(_delegate);
             _labelBtnLink.text = _FailContents.linkName;
         }
     }
