@@ -318,7 +318,7 @@ public class UI_Window_Friend : UI_WindowLobbyBase
                 this.list_FriendCell.Clear();
                 // Shown as "current/max", for example "12/50", with the max read from the
                 // MaxFriendCount constant.
-                this.friendCountMax.text = string.Format("{0}/{1}", this.list_net_Friend.Count, GameDB.GetInstance().FindConstance("MaxFriendCount"));
+                this.friendCountMax.text = string.Format("{0}/{1}", (this.list_net_Friend == null) ? 0 : this.list_net_Friend.Count, GameDB.GetInstance().FindConstance("MaxFriendCount"));
                 // The single | evaluates both null checks, with no short-circuit.
                 if (this.scroll_Friend == null | this.list_net_Friend == null)
                 {
