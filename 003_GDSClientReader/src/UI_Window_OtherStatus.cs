@@ -150,6 +150,7 @@ public class UI_Window_OtherStatus : UI_WindowLobbyBase
                 renderQue.Add(new int[allrenderer[i].materials.Length]);
                 for (int j = 0; j < allrenderer[i].materials.Length; ++j)
                 {
+                    renderQue[i][j] = allrenderer[i].materials[j].renderQueue;
                     Debug.Log("renderQue[" + i + "][" + j + "] :" + allrenderer[i].materials[j].renderQueue);
                 }
             }
@@ -297,9 +298,8 @@ public class UI_Window_OtherStatus : UI_WindowLobbyBase
     {
         cnt_SelectedChar = charIdx;
 
-        // Rebuilds the character with queue 40000 rather than the queue derived from the back
-        // texture.
-        LobbyManager.GetInstance().GetLobbyUIMgr().InitLobbyPlayerCharacter(PlayerID, LobbyPlayerType.RankDetailInfo, 40000);
+        // Rebuilds the character one queue above the back texture.
+        LobbyManager.GetInstance().GetLobbyUIMgr().InitLobbyPlayerCharacter(PlayerID, LobbyPlayerType.RankDetailInfo, BackRenderObject.drawCall.renderQueue + 1);
         LobbyManager.GetInstance().GetLobbyUIMgr().SetCharacterOtherStatus(PlayerID, cnt_SelectedChar);
 
         for (int i = 0; i < SlotChar.Length; ++i)
