@@ -289,8 +289,7 @@ public class UI_Window_Shop : UI_WindowLobbyBase
     {
         var windowID = GetCurToggleFlags();
         var toggleFlag = LobbyUIManager.UIStateToggleObjectID.UIBackGround |
-                         LobbyUIManager.UIStateToggleObjectID.GlobalButton |
-                         LobbyUIManager.UIStateToggleObjectID.LobbyTobBar;
+                         LobbyUIManager.UIStateToggleObjectID.GlobalButton;
 
 
         // MainLobby is checked before Challenge, so when both flags are set, the challenge top bar
