@@ -111,12 +111,16 @@ public class UI_Window_SpecialOffer : UI_WindowLobbyBase
 	}
         
 	/// <summary>
-	/// endTime becomes the first refresh time after now; if none is later, endTime keeps its
-	/// previous value.
+	/// endTime becomes the first refresh time after now; if none is later, endTime becomes the
+	/// first refresh time of the next day.
 	/// </summary>
 	private void FindStartEndTime(DateTime currTime)
 	{
 		TimeSpan currSpan = GetTimeTick(currTime);
+		if(checkTimeList.Count > 0)
+		{
+			endTime = checkTimeList[0].AddDays(1);
+		}
 		for(int i = 0; i < checkTimeList.Count; i++ )
 		{
 			TimeSpan checkSpan = GetTimeTick(checkTimeList[i]);
@@ -189,7 +193,7 @@ public class UI_Window_SpecialOffer : UI_WindowLobbyBase
 		if(currSpan >= endSpan)
 		{
 			LoadItmes();
-            FindStartEndTime(currTime);
+            Init();
 		}
 		
 		labelTime.text = GetNextOpentTime(endSpan - currSpan);
