@@ -388,6 +388,8 @@ public class UI_Window_SpecialStageDescription : UI_WindowLobbyBase
             goPrevBtn.gameObject.SetActive( iStageId % 10 == 1 ? false : true );
 
             // 다음 버튼
+            if ( null == _chapter_DB )
+                return;
             int iNextStageID   = PlayerData.gPlayerData.GetLastClearLastSpecialStage( _chapter_DB.ChapterType );
             // Overrides the previous line: the back button hides only on the chapter type's first
             // special stage.
