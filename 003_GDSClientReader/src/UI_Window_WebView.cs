@@ -76,6 +76,11 @@ public class UI_Window_webView : UI_WindowLobbyBase
 
             string strUrl = noti_info[ShowCount].contents;
 
+            if (webViewObj_NotiInfo != null)
+            {
+                Destroy(webViewObj_NotiInfo.gameObject);
+            }
+
             // A new web view is created for each notice shown.
             webViewObj_NotiInfo = new GameObject("WebViewObject").AddComponent<WebViewObject>();
             webViewObj_NotiInfo.Init((msg) =>
