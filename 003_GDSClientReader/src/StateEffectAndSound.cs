@@ -235,7 +235,7 @@ public class StateEffectAndSound
                 // Group sounds are chosen by weighted random on each firing, so one mark can play
                 // a different clip each time.
                 AnimationSoundGroupItem item = Sound.GetRandomWeightItem(info.GroupName);
-                if (item.SoundClip != null)
+                if (item != null && item.SoundClip != null)
                     Owner.CreateAnimSound(item.SoundClip, item.Volume, item.Pitch);
             }
             break;
