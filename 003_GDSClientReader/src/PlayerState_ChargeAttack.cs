@@ -118,7 +118,7 @@ public class PlayerState_ChargeAttack : PlayerState_Base
 							case AnimationSoundInfo.Type.Group:
 							{
 								AnimationSoundGroupItem randomWeightItem = this._Owner.AnimSound.GetRandomWeightItem(animationSoundInfo.GroupName);
-								if (randomWeightItem.SoundClip != null)
+								if (randomWeightItem != null && randomWeightItem.SoundClip != null)
 								{
 									item2 = SoundManager.PlaySFX(randomWeightItem.SoundClip, 1f, 1f, Vector3.zero, true, 0f, null, SoundDuckingSetting.DoNotDuck, 0f, 1f);
 								}
