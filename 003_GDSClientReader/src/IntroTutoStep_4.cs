@@ -53,7 +53,7 @@ public class IntroTutoStep_4: IntroTutoStepBase
 		case State.Rolling:
 			switch (PlayerController.GetInstance().GetActivePlayer().LastStateAnimation)
 			{
-			case "dub_roll":
+			case "dug_roll":
 			case "gig_roll":
 			case "str_roll":
 				if(!bCheck)
