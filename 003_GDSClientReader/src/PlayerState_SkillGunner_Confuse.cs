@@ -116,8 +116,9 @@ public class PlayerState_SkillGunner_Confuse : PlayerState_SkillBase
 
                 for (int i = 0; i < _TmpMonsterList.Count; i++)
                 {
-                    DemageWeightToPVP(_TmpMonsterList[i], ref dmg );
-                    killcount += _TmpMonsterList[i].AffectSkill(skEffect, param1, param2, param3, dmg, _Owner.GetCurrentPosition(), 1, 1, true, _Owner.IsFarAttacker(), _Owner.GetLv(), _Owner.GetBeatableType(), false);
+                    float damage = dmg;
+                    DemageWeightToPVP(_TmpMonsterList[i], ref damage );
+                    killcount += _TmpMonsterList[i].AffectSkill(skEffect, param1, param2, param3, damage, _Owner.GetCurrentPosition(), 1, 1, true, _Owner.IsFarAttacker(), _Owner.GetLv(), _Owner.GetBeatableType(), false);
                 }
             }
             else
