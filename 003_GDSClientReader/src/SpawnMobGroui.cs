@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -45,14 +46,14 @@ public class AreaTriggerInfo
 			try
 			{
 				TriggerID = Convert.ToInt32(Node.Attributes["TriggerID"].Value);
-				Radius = Convert.ToSingle(Node.Attributes["Radius"].Value);
-				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value);
-				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value);
-				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value);
-				Rot.x = Convert.ToSingle(Node.Attributes["Rot_X"].Value);
-				Rot.y = Convert.ToSingle(Node.Attributes["Rot_Y"].Value);
-				Rot.z = Convert.ToSingle(Node.Attributes["Rot_Z"].Value);
-				Rot.w = Convert.ToSingle(Node.Attributes["Rot_W"].Value);
+				Radius = Convert.ToSingle(Node.Attributes["Radius"].Value, CultureInfo.InvariantCulture);
+				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value, CultureInfo.InvariantCulture);
+				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value, CultureInfo.InvariantCulture);
+				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value, CultureInfo.InvariantCulture);
+				Rot.x = Convert.ToSingle(Node.Attributes["Rot_X"].Value, CultureInfo.InvariantCulture);
+				Rot.y = Convert.ToSingle(Node.Attributes["Rot_Y"].Value, CultureInfo.InvariantCulture);
+				Rot.z = Convert.ToSingle(Node.Attributes["Rot_Z"].Value, CultureInfo.InvariantCulture);
+				Rot.w = Convert.ToSingle(Node.Attributes["Rot_W"].Value, CultureInfo.InvariantCulture);
 				// Active, Indicator, TriggerGroupID, NextTriggerTimer, SpawnDelayTimer and
 				// VisibleSpawnPoint are optional and default to true, true, 0, 0, 0 and true. The
 				// rest are required.
@@ -82,7 +83,7 @@ public class AreaTriggerInfo
 				}
 				if (Node.Attributes["NextTriggerTimer"] != null)
 				{
-					NextTriggerTimer = Convert.ToSingle(Node.Attributes["NextTriggerTimer"].Value);
+					NextTriggerTimer = Convert.ToSingle(Node.Attributes["NextTriggerTimer"].Value, CultureInfo.InvariantCulture);
 				}
 				else
 				{
@@ -90,7 +91,7 @@ public class AreaTriggerInfo
 				}
 				if (Node.Attributes["SpawnDelayTimer"] != null)
 				{
-					SpawnDelayTimer = Convert.ToSingle(Node.Attributes["SpawnDelayTimer"].Value);
+					SpawnDelayTimer = Convert.ToSingle(Node.Attributes["SpawnDelayTimer"].Value, CultureInfo.InvariantCulture);
 				}
 				else
 				{
@@ -132,9 +133,9 @@ public class SpawnMobGroup
 			Name = Node.Attributes["Name"].Value;
 			try
 			{
-				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value);
-				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value);
-				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value);
+				Pos.x =	Convert.ToSingle(Node.Attributes["Pos_X"].Value, CultureInfo.InvariantCulture);
+				Pos.y =	Convert.ToSingle(Node.Attributes["Pos_Y"].Value, CultureInfo.InvariantCulture);
+				Pos.z =	Convert.ToSingle(Node.Attributes["Pos_Z"].Value, CultureInfo.InvariantCulture);
 			}
 			catch(Exception ex)
 			{
