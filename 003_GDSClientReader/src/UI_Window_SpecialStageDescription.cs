@@ -508,6 +508,8 @@ public class UI_Window_SpecialStageDescription : UI_WindowLobbyBase
 		System.DateTime ServerTime = PlayerData.gPlayerData.GetServerTime();
 
 		System.DateTime StartTime = new System.DateTime( ServerTime.Year, ServerTime.Month, ServerTime.Day, _chapter.Enable_Time.Hour, _chapter.Enable_Time.Minute, _chapter.Enable_Time.Second );
+		if( ServerTime < StartTime )
+			StartTime = StartTime.AddDays(-1);
 		System.DateTime EndTime = StartTime.AddDays(1);
 
 		if( ServerTime >= StartTime && ServerTime < EndTime )
