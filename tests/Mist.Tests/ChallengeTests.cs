@@ -185,7 +185,17 @@ public class ChallengeTests : IClassFixture<ChallengeLobby>
 			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/Name  \"Rival01\"", screen);
 			Assert.Contains("Challenge_OtherStatus(Clone)/PlayerInfo_Main/CharName  \"Elly\"", screen);   // its hero, class 2
 			Assert.Matches("PlayerStat_Window/HP_Value_Simple  \"[1-9]", screen);
-			session.Run("tap UI_Window_OtherStatus.CloseWindow()\nwait 1s\ntap LobbyUIManager.GoToMain()\nwait 1s\n");
+
+			// It deals more damage; the ranking opened again from the hub gets its first page again,
+			// which replaces the ranks the window held.
+			start = rival.Ask<Mist.Common.S2C_Challenge_SoloRaid_Start_Stage>(3616, new Mist.Common.C2S_Challenge_SoloRaid_Start_Stage
+				{ stage_key_id = GameDB.GetInstance().FindStage(GDE_DungeonType.GDE_DungeonType_SoloRaid).KeyID }, 2616);
+			Assert.Equal(Mist.Common.NetResult.NR_OK, rival.Ask<Mist.Common.S2C_Challenge_SoloRaid_End_Stage>(3617,
+				new Mist.Common.C2S_Challenge_SoloRaid_End_Stage { cert_key = (int)new Mist.Common.UUID(start.cert_key).CRC(), score = 1000 }, 2617).res);
+			screen = session.Run("tap UI_Window_OtherStatus.CloseWindow()\nwait 1s\ntap LobbyUIManager.GoToChallengeMap()\nwait 1s\ntap UI_Window_ChallengeStageSelect.GoBossRaid()\nwait 2s\nshow\n");
+			row = System.Text.RegularExpressions.Regex.Match(screen, @"(Ranking/All/Grid/Cell_\d+)/label_Name  ""Rival01""").Groups[1].Value;
+			Assert.Contains(row + "/label_Score  \"5321\"", screen);
+			session.Run("tap LobbyUIManager.GoToMain()\nwait 1s\n");
 		}
 	}
 
