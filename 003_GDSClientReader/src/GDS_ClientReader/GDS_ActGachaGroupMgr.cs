@@ -65,7 +65,7 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 
 
                 // The header is a 2-byte type tag, then a 2-byte version, then a 4-byte record

@@ -81,7 +81,7 @@ namespace GDS_ClientReader
                 }
 
                 // Expects the type, version and count header before the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
                 int FileType = Reader.ReadInt16();
                 // The type must be 5098.
                 if (FileType != 5098)

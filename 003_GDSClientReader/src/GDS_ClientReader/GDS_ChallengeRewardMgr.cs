@@ -71,7 +71,7 @@ namespace GDS_ClientReader {
 				}
 				else
 				{
-					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open)) ;
+					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)) ;
 
 					var type = reader.ReadInt16();
 					if(type != 0x13EA)

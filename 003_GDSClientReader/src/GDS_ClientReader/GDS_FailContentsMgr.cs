@@ -64,7 +64,7 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 
 
                 // The type tag must be 5098 and the version at least 1. The Int32 count follows.

@@ -60,7 +60,7 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                     Thread.Sleep(1000);
                 else
                 {
-                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 
                     ///////////////////////////
                     // Header 부분

@@ -56,7 +56,7 @@ namespace GDS_ClientReader
 			}
 			
 			// The stream is not closed if loading throws.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)

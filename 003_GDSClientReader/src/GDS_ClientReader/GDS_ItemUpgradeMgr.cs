@@ -65,7 +65,7 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                 {
                     // If an exception is thrown below, Reader is never closed and the file handle
                     // stays open until finalization.
-                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 
                     ///////////////////////////
                     // Header 부분

@@ -93,7 +93,7 @@ namespace GDS_ClientReader
 
                 // The file must start with a 16-bit type code, a 16-bit version and a 32-bit
                 // record count, followed by the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
                 int FileType = Reader.ReadInt16();
                 // 5098 is the type code every table in this set checks for.
                 if (FileType != 5098)

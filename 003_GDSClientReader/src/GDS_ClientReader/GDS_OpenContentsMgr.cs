@@ -69,7 +69,7 @@ namespace GDS_ClientReader
                 }
 
                 // Header: 16-bit type, 16-bit version, 32-bit record count.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
                 int FileType = Reader.ReadInt16();
                 // Type 5098 is required; on mismatch the reader is closed before throwing.
                 if (FileType != 5098)

@@ -64,7 +64,7 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 
 
                 // The header is an Int16 type tag that must be 5098, an Int16 version of at least

@@ -61,7 +61,7 @@ namespace GDS_ClientReader
 			
 			// The reader is closed only at the end, so an exception from a header check or a short
 			// record leaves the file handle open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 			
 			// The header is a 16-bit type id followed by a 16-bit version, both little-endian as
 			// BinaryReader reads them. Every table shown here expects the same id.

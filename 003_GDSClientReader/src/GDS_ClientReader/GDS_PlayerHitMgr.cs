@@ -57,7 +57,7 @@ namespace GDS_ClientReader
 			}
 			
 			// An early throw skips Close and leaves the file open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)

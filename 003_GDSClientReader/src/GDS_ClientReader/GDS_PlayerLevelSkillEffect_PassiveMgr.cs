@@ -58,7 +58,7 @@ namespace GDS_ClientReader
 			}
 			
 			// The stream is not disposed if the header check or record parsing throws.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)

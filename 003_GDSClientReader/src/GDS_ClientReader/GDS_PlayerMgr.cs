@@ -63,7 +63,7 @@ namespace GDS_ClientReader
 				}
 
 
-				using (BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open)))
+				using (BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
 				{
 				// Header layout is Int16 type tag, Int16 version, Int32 record count, then the
 				// records.

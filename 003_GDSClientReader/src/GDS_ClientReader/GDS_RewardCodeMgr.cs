@@ -64,7 +64,7 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open)))
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
                 {
 
 

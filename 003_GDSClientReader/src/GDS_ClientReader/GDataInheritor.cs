@@ -67,7 +67,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					// The header is Int16 type, then Int16 version, then Int32 record count, 8
 					// bytes in all, little-endian as BinaryReader always reads. The type value is
 					// shared by every table in this file, so it does not tell one table from
@@ -221,7 +221,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					// This table's records are a fixed 26 bytes each: five Int32 fields and one
 					// Int16. For example, 4 records give a file of 8 + 4 × 26 = 112 bytes.
 					int dataNum = binary.ReadInt16();
@@ -351,7 +351,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -502,7 +502,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					// Same 8-byte header as the other tables.
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
@@ -625,7 +625,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -750,7 +750,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -878,7 +878,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -1003,7 +1003,7 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open));
+			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
