@@ -65,7 +65,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The header is a 2-byte type tag, then a 2-byte version, then a 4-byte record
@@ -84,8 +85,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // The reader is not closed if a header check or a record read throws.
+                // The using block also closes the reader if a header check or a record read throws.
                 binReader.Close();
+                }
                 break;
             }
         }

@@ -74,7 +74,8 @@ public class GDS_ActMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// The header is an Int16 tag, an Int16 version and an Int32 record count, 8 bytes in
 			// all.
@@ -94,6 +95,7 @@ public class GDS_ActMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

@@ -81,7 +81,8 @@ namespace GDS_ClientReader
                 }
 
                 // Expects the type, version and count header before the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // The type must be 5098.
                 if (FileType != 5098)
@@ -104,6 +105,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

@@ -73,7 +73,8 @@ namespace GDS_ClientReader {
 				}
 				else
 				{
-					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)) ;
+					using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 
 					// The header is a 16-bit type tag, then a 16-bit version, then a 32-bit record
 					// count; a file with a different tag is rejected before any record is read.
@@ -96,6 +97,7 @@ namespace GDS_ClientReader {
 						{ ReadRecode(reader) ; }
 
 					reader.Close();
+					}
 
 					break;
 				}

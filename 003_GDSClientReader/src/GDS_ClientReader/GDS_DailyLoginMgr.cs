@@ -71,7 +71,8 @@ namespace GDS_ClientReader
                 }
 
                 // Layout: 16-bit type, 16-bit version, 32-bit record count, then the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // Only files marked with type 5098 are accepted.
                 if (FileType != 5098)
@@ -95,6 +96,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

@@ -76,7 +76,8 @@ public class GDS_EnvObjectMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// The header is an Int16 tag, an Int16 version and an Int32 count, which makes 8
 			// bytes.
@@ -96,6 +97,7 @@ public class GDS_EnvObjectMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

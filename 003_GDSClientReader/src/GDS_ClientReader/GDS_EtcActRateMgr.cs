@@ -72,7 +72,8 @@ namespace GDS_ClientReader {
 				}
 				else
 				{
-					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)) ;
+					using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 
 					var type = reader.ReadInt16();
 					if(type != 0x13EA)
@@ -89,6 +90,7 @@ namespace GDS_ClientReader {
 						{ ReadRecode(reader) ; }
 
 					reader.Close();
+					}
 
 					break;
 				}

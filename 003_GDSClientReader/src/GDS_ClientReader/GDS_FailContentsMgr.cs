@@ -64,7 +64,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The type tag must be 5098 and the version at least 1. The Int32 count follows.
@@ -81,8 +82,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // Not closed when an exception escapes above.
+                // If an exception escapes above, the using block closes the reader instead.
                 binReader.Close();
+                }
                 break;
             }
         }

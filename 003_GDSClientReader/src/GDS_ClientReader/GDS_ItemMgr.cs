@@ -55,8 +55,9 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// The stream stays open if parsing throws.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// The using block closes the stream even if parsing throws.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
@@ -74,6 +75,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

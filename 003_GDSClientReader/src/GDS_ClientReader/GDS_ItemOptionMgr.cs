@@ -55,8 +55,9 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// The file handle leaks if a check or a read throws.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// The using block closes the file even if a check or a read throws.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
@@ -74,6 +75,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

@@ -76,7 +76,8 @@ namespace GDS_ClientReader
                 }
 
                 // Layout: 16-bit type 5098, 16-bit version, 32-bit count, then the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 if (FileType != 5098)
                 {
@@ -99,6 +100,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

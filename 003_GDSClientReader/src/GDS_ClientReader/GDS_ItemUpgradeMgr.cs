@@ -63,9 +63,10 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                     Thread.Sleep(1000);
                 else
                 {
-                    // If an exception is thrown below, Reader is never closed and the file handle
-                    // stays open until finalization.
-                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                    // If an exception is thrown below, the using block still closes Reader and the
+                    // file handle.
+                    using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                    {
 
                     ///////////////////////////
                     // Header 부분
@@ -93,6 +94,7 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                         ReadRecode(Reader);
                     ///////////////////////////
                     Reader.Close();
+                    }
                     // Leaves the polling loop after one successful read.
                     break;
                 }

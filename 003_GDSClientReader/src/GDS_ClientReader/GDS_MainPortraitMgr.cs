@@ -64,7 +64,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The header is a 5098 type tag, a version of at least 1, and an Int32 count. A
@@ -82,8 +83,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // Not reached if an exception is thrown, so the handle leaks on bad data.
+                // Not reached if an exception is thrown; the using block closes the handle then.
                 binReader.Close();
+                }
                 break;
             }
         }

@@ -93,12 +93,13 @@ namespace GDS_ClientReader
 
                 // The file must start with a 16-bit type code, a 16-bit version and a 32-bit
                 // record count, followed by the records.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // 5098 is the type code every table in this set checks for.
                 if (FileType != 5098)
                 {
-                    // Throwing here leaves the reader and its file handle open.
+                    // Throwing here still closes the reader, through the using block.
                     throw new NotMatchedDataTypeException("데이터 타입이 맞지 않습니다.");
                 }
 
@@ -120,6 +121,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

@@ -80,7 +80,8 @@ public class GDS_MonsterSkillMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// The header is 8 bytes: an Int16 type tag, an Int16 version and an Int32 record
 			// count, read in that order.
@@ -102,6 +103,7 @@ public class GDS_MonsterSkillMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

@@ -57,7 +57,8 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                     Thread.Sleep(1000);
                 else
                 {
-                    BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                    using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                    {
 
                     ///////////////////////////
                     // Header 부분
@@ -82,6 +83,7 @@ namespace GDS_ClientReader	// GDS_ClientReader 명명규칙 : GDS_*_Mgr
                         ReadRecode(Reader);
                     ///////////////////////////
                     Reader.Close();
+                    }
                     break;
                 }
             }

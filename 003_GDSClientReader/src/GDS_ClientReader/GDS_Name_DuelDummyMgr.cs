@@ -64,7 +64,8 @@ namespace GDS_ClientReader
                 }
 
                 // Header: 16-bit type, 16-bit version, 32-bit count.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // Only type 5098 is accepted.
                 if (FileType != 5098)
@@ -87,6 +88,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

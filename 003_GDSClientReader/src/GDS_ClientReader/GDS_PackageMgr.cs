@@ -65,7 +65,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The type tag 5098 and a version of at least 1 are required. A mismatch throws
@@ -83,8 +84,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // An exception above skips this Close and leaves the file handle open.
+                // An exception above skips this Close; the using block closes the file handle then.
                 binReader.Close();
+                }
                 break;
             }
         }

@@ -64,7 +64,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The header is an Int16 type tag that must be 5098, an Int16 version of at least
@@ -82,8 +83,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // The reader stays open if any read or check above throws.
+                // The using block closes the reader if any read or check above throws.
                 binReader.Close();
+                }
                 break;
             }
         }

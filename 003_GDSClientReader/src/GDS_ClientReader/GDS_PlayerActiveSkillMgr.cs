@@ -59,9 +59,10 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// The reader is closed only at the end, so an exception from a header check or a short
-			// record leaves the file handle open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// The using block closes the reader even when an exception comes from a header check or a
+			// short record.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			// The header is a 16-bit type id followed by a 16-bit version, both little-endian as
 			// BinaryReader reads them. Every table shown here expects the same id.
@@ -85,6 +86,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

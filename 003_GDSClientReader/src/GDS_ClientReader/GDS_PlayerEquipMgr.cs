@@ -64,7 +64,8 @@ namespace GDS_ClientReader {
                     continue;
                 }
 
-                System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (System.IO.BinaryReader binReader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
 
 
                 // The header order is fixed: Int16 tag 5098, Int16 version of at least 1, Int32
@@ -82,8 +83,9 @@ namespace GDS_ClientReader {
                 {
                     ReadRecode(binReader);
                 }
-                // The reader is left open if a check or read above throws.
+                // The using block closes the reader if a check or read above throws.
                 binReader.Close();
+                }
                 break;
             }
         }

@@ -56,8 +56,9 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// An early throw skips Close and leaves the file open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// An early throw skips Close, but the using block still closes the file.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
@@ -75,6 +76,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

@@ -56,8 +56,9 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// An exception before Close leaves the stream open.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// On an exception before Close, the using block closes the stream.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
@@ -77,6 +78,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

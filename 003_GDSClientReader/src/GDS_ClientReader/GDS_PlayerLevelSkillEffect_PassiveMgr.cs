@@ -57,8 +57,9 @@ namespace GDS_ClientReader
 				Thread.Sleep(1000);
 			}
 			
-			// The stream is not disposed if the header check or record parsing throws.
-			BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			// The using block disposes the stream if the header check or record parsing throws.
+			using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			
 			int HeaderID = reader.ReadInt16();
 			if (HeaderID != 5098)
@@ -77,6 +78,7 @@ namespace GDS_ClientReader
 			
 			
 			reader.Close();
+			}
 			
 		}
 		

@@ -62,7 +62,8 @@ namespace GDS_ClientReader
 				}
 
 
-				BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+				using (BinaryReader _br = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+				{
 				// Header layout is Int16 type tag, Int16 version, Int32 record count, then the
 				// records.
 				int id = _br.ReadInt16();
@@ -82,6 +83,7 @@ namespace GDS_ClientReader
 					ReadRecode(_br);
 				}
 				_br.Close();
+				}
 				break;
 			}
 		}

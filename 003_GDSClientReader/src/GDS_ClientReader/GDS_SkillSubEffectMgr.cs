@@ -75,7 +75,8 @@ public class GDS_SkillSubEffectMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// Reads the 8-byte header in this order: Int16 tag, Int16 version, Int32 count.
 			int DataType = Reader.ReadInt16();
@@ -94,6 +95,7 @@ public class GDS_SkillSubEffectMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

@@ -71,7 +71,8 @@ namespace GDS_ClientReader {
 				}
 				else
 				{
-					BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)) ;
+					using (BinaryReader reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 
 					var type = reader.ReadInt16();
 					if(type != 0x13EA)
@@ -88,6 +89,7 @@ namespace GDS_ClientReader {
 						{ ReadRecode(reader) ; }
 
 					reader.Close();
+					}
 
 					break;
 				}

@@ -77,7 +77,8 @@ public class GDS_StageMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// The header is read in this fixed order: Int16 tag, Int16 version, Int32 count.
 			int DataType = Reader.ReadInt16();
@@ -98,6 +99,7 @@ public class GDS_StageMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

@@ -76,7 +76,8 @@ public class GDS_StagePackMgr : GDS_ManagerReader
 			   continue;
 			}
 			
-			BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));		
+			using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+			{
 			   
 			// The header is an Int16 tag, an Int16 version and an Int32 count.
 			int DataType = Reader.ReadInt16();
@@ -95,6 +96,7 @@ public class GDS_StagePackMgr : GDS_ManagerReader
 			}
 
 			Reader.Close();			
+			}
 			break;
 		}	   
 	 }

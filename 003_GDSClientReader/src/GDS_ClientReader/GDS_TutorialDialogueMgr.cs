@@ -69,7 +69,8 @@ namespace GDS_ClientReader
                 }
 
                 // Header fields come before the records: type, version, count.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // A type other than 5098 throws before any record is read.
                 if (FileType != 5098)
@@ -92,6 +93,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

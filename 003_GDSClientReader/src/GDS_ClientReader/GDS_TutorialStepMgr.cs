@@ -85,7 +85,8 @@ namespace GDS_ClientReader
                 }
 
                 // Expects a 16-bit type, a 16-bit version and then a 32-bit count.
-                BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+                using (BinaryReader Reader = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+                {
                 int FileType = Reader.ReadInt16();
                 // Type 5098 is the only one accepted.
                 if (FileType != 5098)
@@ -108,6 +109,7 @@ namespace GDS_ClientReader
                 }
 
                 Reader.Close();
+                }
                 break;
             }
         }

@@ -67,7 +67,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					// The header is Int16 type, then Int16 version, then Int32 record count, 8
 					// bytes in all, little-endian as BinaryReader always reads. The type value is
 					// shared by every table in this file, so it does not tell one table from
@@ -100,6 +101,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					// Leaves the retry loop only after a complete read. A thrown exception also
 					// leaves it.
 					break;
@@ -221,7 +223,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					// This table's records are a fixed 26 bytes each: five Int32 fields and one
 					// Int16. For example, 4 records give a file of 8 + 4 × 26 = 112 bytes.
 					int dataNum = binary.ReadInt16();
@@ -242,6 +245,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -351,7 +355,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -370,6 +375,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -502,7 +508,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					// Same 8-byte header as the other tables.
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
@@ -522,6 +529,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -625,7 +633,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -644,6 +653,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -750,7 +760,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -769,6 +780,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -878,7 +890,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -897,6 +910,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
@@ -1003,7 +1017,8 @@ namespace GDS_ClientReader
 				else
 				{
 					// 파일에 Write Lock이 걸려 있지 않다면.. 읽기 시작.
-			    	BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read));
+			    	using (BinaryReader binary = new BinaryReader(File.Open(DataFilePath, FileMode.Open, FileAccess.Read)))
+					{
 					int dataNum = binary.ReadInt16();
 					if (dataNum != 0x13EA)
 					{
@@ -1022,6 +1037,7 @@ namespace GDS_ClientReader
 						ReadRecode(binary);
 					}
 					binary.Close();
+					}
 					break;
 				}
 			}			
