@@ -42,10 +42,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             case 6:
                 return Read(((Mist.Common.S2C_DetailBlockInfo)value), source);
             // Key 7 goes to a helper that receives value as a plain object instead of a cast made
-            // here. Any type check or conversion for this key happens inside _7, and the
-            // compile-time overload choice described at key 0 does not apply.
+            // here. Any type check or conversion for this key happens inside
+            // ReadBoxedAssociationAccount, and the compile-time overload choice described at key 0
+            // does not apply.
             case 7:
-                return _7(value, source);
+                return ReadBoxedAssociationAccount(value, source);
             case 8:
                 return Read(((Mist.CommunicationData.BroadChatMsg)value), source);
             case 9:
@@ -97,10 +98,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 return Read(((Mist.CommunicationData.NotiShardBlockMsg)value), source);
             case 29:
                 return Read(((Mist.CommunicationData.TotalGMToolInfo)value), source);
-            // As with key 7, value reaches _30 uncast, so this case carries no type of its own at
-            // this point.
+            // As with key 7, value reaches ReadBoxedCommunityResult uncast, so this case carries no
+            // type of its own at this point.
             case 30:
-                return _30(value, source);
+                return ReadBoxedCommunityResult(value, source);
             case 31:
                 return Read(((Mist.Common.ItemInfoArgs)value), source);
             case 32:
@@ -291,11 +292,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             case 121:
                 return Read(((Mist.Common.EventArg.EventValue)value), source);
             // Keys 122 and 123 both hand value to helpers uncast. Any type they expect is checked
-            // inside _122 and _123, not by this switch.
+            // inside ReadBoxedEventType and ReadBoxedEventValueType, not by this switch.
             case 122:
-                return _122(value, source);
+                return ReadBoxedEventType(value, source);
             case 123:
-                return _123(value, source);
+                return ReadBoxedEventValueType(value, source);
             case 124:
                 return Read(((Mist.Common.C2S_EventMsg)value), source);
             case 125:
@@ -609,17 +610,17 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // S2C_UpdateChatServerInfo.ChatServerList and PlayerBattleInfo. Each one receives
             // value as a plain object, like the other helper keys.
             case 277:
-                return _277(value, source);
+                return ReadBoxedGameAssetType(value, source);
             case 278:
-                return _278(value, source);
+                return ReadBoxedEnumTestMailType(value, source);
             case 279:
-                return _279(value, source);
+                return ReadBoxedEnumCheatType(value, source);
             case 280:
-                return _280(value, source);
+                return ReadBoxedEnumTargetInfoContentsType(value, source);
             case 281:
-                return _281(value, source);
+                return ReadBoxedEnumKickType(value, source);
             case 282:
-                return _282(value, source);
+                return ReadBoxedFriendInviteType(value, source);
             case 283:
                 return Read(((Mist.Common.PlayerBattleInfo)value), source);
             case 284:
@@ -636,17 +637,17 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // PlayerBattleInfoChunk at 288 and the Mist.TreasureDiscoveryShipData types that start
             // at 295.
             case 289:
-                return _289(value, source);
+                return ReadBoxedNetResult(value, source);
             case 290:
-                return _290(value, source);
+                return ReadBoxedMistTestType(value, source);
             case 291:
-                return _291(value, source);
+                return ReadBoxedStoreType(value, source);
             case 292:
-                return _292(value, source);
+                return ReadBoxedPurchaseType(value, source);
             case 293:
-                return _293(value, source);
+                return ReadBoxedS2C_Protocol(value, source);
             case 294:
-                return _294(value, source);
+                return ReadBoxedC2S_Protocol(value, source);
             // From this key through 302, every type comes from Mist.TreasureDiscoveryShipData
             // instead of Mist.Common or Mist.CommunicationData. The namespace is still written out
             // in full, so these cases read the same whichever namespaces the file imports.
@@ -670,11 +671,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // Key 305 is the highest key with a reader; anything above it reaches the default
             // branch.
             case 303:
-                return _303(value, source);
+                return ReadBoxedDiscoveryShipResult(value, source);
             case 304:
-                return _304(value, source);
+                return ReadBoxedShipCabinStatus(value, source);
             case 305:
-                return _305(value, source);
+                return ReadBoxedDiscoveryShipType(value, source);
             // Any key outside 0 to 305, including a negative one, ends here. It returns null
             // without touching source, so no bytes are consumed and any instance passed in value
             // is dropped. Callers get null rather than an exception and have to treat it as "no

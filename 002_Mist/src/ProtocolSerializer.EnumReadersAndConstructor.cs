@@ -10,7 +10,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 	/// matching typed Read overload is chosen, and the result is returned boxed as object. The null
 	/// check is needed because unboxing null into an enum throws NullReferenceException.
 	/// </summary>
-	internal static object _7(object value, ProtoReader reader)
+	internal static object ReadBoxedAssociationAccount(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.AssociationAccount)value, reader)));
@@ -22,10 +22,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 		}
 	}
 	/// <summary>
-	/// Same rule as _7. A non-null value of an unrelated type makes the cast throw
-	/// InvalidCastException.
+	/// Same rule as ReadBoxedAssociationAccount. A non-null value of an unrelated type makes the
+	/// cast throw InvalidCastException.
 	/// </summary>
-	internal static object _30(object value, ProtoReader reader)
+	internal static object ReadBoxedCommunityResult(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.CommunicationData.CommunityResult)value, reader)));
@@ -33,7 +33,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.CommunicationData.CommunityResult), reader)));
 		}
 	}
-	internal static object _122(object value, ProtoReader reader)
+	internal static object ReadBoxedEventType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EventArg.EventType)value, reader)));
@@ -41,7 +41,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EventArg.EventType), reader)));
 		}
 	}
-	internal static object _123(object value, ProtoReader reader)
+	internal static object ReadBoxedEventValueType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EventArg.EventValueType)value, reader)));
@@ -49,7 +49,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EventArg.EventValueType), reader)));
 		}
 	}
-	internal static object _277(object value, ProtoReader reader)
+	internal static object ReadBoxedGameAssetType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.GameAssetType)value, reader)));
@@ -57,7 +57,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.GameAssetType), reader)));
 		}
 	}
-	internal static object _278(object value, ProtoReader reader)
+	internal static object ReadBoxedEnumTestMailType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EnumTestMailType)value, reader)));
@@ -65,7 +65,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EnumTestMailType), reader)));
 		}
 	}
-	internal static object _279(object value, ProtoReader reader)
+	internal static object ReadBoxedEnumCheatType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EnumCheatType)value, reader)));
@@ -73,7 +73,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EnumCheatType), reader)));
 		}
 	}
-	internal static object _280(object value, ProtoReader reader)
+	internal static object ReadBoxedEnumTargetInfoContentsType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EnumTargetInfoContentsType)value, reader)));
@@ -81,7 +81,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EnumTargetInfoContentsType), reader)));
 		}
 	}
-	internal static object _281(object value, ProtoReader reader)
+	internal static object ReadBoxedEnumKickType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.EnumKickType)value, reader)));
@@ -89,7 +89,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.EnumKickType), reader)));
 		}
 	}
-	internal static object _282(object value, ProtoReader reader)
+	internal static object ReadBoxedFriendInviteType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.FriendInviteType)value, reader)));
@@ -97,7 +97,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.FriendInviteType), reader)));
 		}
 	}
-	internal static object _289(object value, ProtoReader reader)
+	internal static object ReadBoxedNetResult(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.NetResult)value, reader)));
@@ -105,7 +105,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.NetResult), reader)));
 		}
 	}
-	internal static object _290(object value, ProtoReader reader)
+	internal static object ReadBoxedMistTestType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.MistTestType)value, reader)));
@@ -113,7 +113,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.MistTestType), reader)));
 		}
 	}
-	internal static object _291(object value, ProtoReader reader)
+	internal static object ReadBoxedStoreType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.StoreType)value, reader)));
@@ -121,7 +121,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.StoreType), reader)));
 		}
 	}
-	internal static object _292(object value, ProtoReader reader)
+	internal static object ReadBoxedPurchaseType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.PurchaseType)value, reader)));
@@ -129,7 +129,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.PurchaseType), reader)));
 		}
 	}
-	internal static object _293(object value, ProtoReader reader)
+	internal static object ReadBoxedS2C_Protocol(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.S2C_Protocol)value, reader)));
@@ -137,7 +137,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.S2C_Protocol), reader)));
 		}
 	}
-	internal static object _294(object value, ProtoReader reader)
+	internal static object ReadBoxedC2S_Protocol(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.Common.C2S_Protocol)value, reader)));
@@ -145,7 +145,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.Common.C2S_Protocol), reader)));
 		}
 	}
-	internal static object _303(object value, ProtoReader reader)
+	internal static object ReadBoxedDiscoveryShipResult(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.TreasureDiscoveryShipData.DiscoveryShipResult)value, reader)));
@@ -153,7 +153,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.TreasureDiscoveryShipData.DiscoveryShipResult), reader)));
 		}
 	}
-	internal static object _304(object value, ProtoReader reader)
+	internal static object ReadBoxedShipCabinStatus(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.TreasureDiscoveryShipData.ShipCabinStatus)value, reader)));
@@ -161,7 +161,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			return ((Read(default(global::Mist.TreasureDiscoveryShipData.ShipCabinStatus), reader)));
 		}
 	}
-	internal static object _305(object value, ProtoReader reader)
+	internal static object ReadBoxedDiscoveryShipType(object value, ProtoReader reader)
 	{
 		if (value != null) {
 			return ((Read((global::Mist.TreasureDiscoveryShipData.DiscoveryShipType)value, reader)));
