@@ -5,9 +5,9 @@ using ProtoBuf.Meta;
 
 public sealed partial class ProtocolSerializer : TypeModel
 {
-    static void Write(DiscoveryShipCabinReward a, ProtoWriter b)
+    static void Write(DiscoveryShipCabinReward value, ProtoWriter writer)
     {
-        DiscoveryShipCabinReward _a = a;
+        DiscoveryShipCabinReward _a = value;
         // Rejects any subclass of DiscoveryShipCabinReward, because this writer only knows the
         // five fields below. Without the check, a derived type's extra state would be dropped
         // silently from the output.
@@ -16,8 +16,8 @@ public sealed partial class ProtocolSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(DiscoveryShipCabinReward),((object) _a).GetType());
         }
         { // shipType (0) - DiscoveryShipType
-            DiscoveryShipType _l1_ = a.shipType;
-            ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+            DiscoveryShipType _l1_ = value.shipType;
+            ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
             // This mapping repeats the one in Write(DiscoveryShipType), and the read side repeats
             // Read(DiscoveryShipType). Adding or renumbering a ship type means changing all four
             // switches to match. The wire number comes from the case literal, not from the enum's
@@ -26,53 +26,53 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 case (int)(DiscoveryShipType.DST_Platinum):
                 {
-                    ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Diamond):
                 {
-                    ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Gold):
                 {
-                    ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Silver):
                 {
-                    ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Bronze):
                 {
-                    ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Private):
                 {
-                    ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+                    ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
                 }
                 break;
                 default:
                 {
                     // A shipType outside the six known members throws, so a message is never
                     // written with an undefined ship type. The break after it is never reached.
-                    ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) _l1_);
+                    ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) _l1_);
                 }
                 break;
             }
         }
         { // cabinID (1) - System.Int32
-            int _l2_ = a.cabinID;
+            int _l2_ = value.cabinID;
             // cabinID is always written, even when it is zero. For example, 300 goes out as header
             // 0x10 followed by the varint bytes 0xAC 0x02. A negative cabinID is sign-extended and
             // costs ten varint bytes.
-            ProtoWriter.WriteFieldHeader(2,(WireType) WireType.Variant,(ProtoWriter) b);
-            ProtoWriter.WriteInt32(_l2_,(ProtoWriter) b);
+            ProtoWriter.WriteFieldHeader(2,(WireType) WireType.Variant,(ProtoWriter) writer);
+            ProtoWriter.WriteInt32(_l2_,(ProtoWriter) writer);
         }
         { // targetName (2) - System.String
-            System.String _l3_ = a.targetName;
+            System.String _l3_ = value.targetName;
             // A null targetName writes no field 3 at all, and a reader then keeps whatever
             // targetName its instance already holds. An empty string is different: it is written
             // as a header plus a zero length byte.
@@ -80,35 +80,35 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 // The header for field 3 with the length-delimited wire type is the single byte
                 // 0x1A, that is (3 << 3) | 2. The UTF-8 byte length follows it, then the bytes.
-                ProtoWriter.WriteFieldHeader(3,(WireType) WireType.String,(ProtoWriter) b);
-                ProtoWriter.WriteString(_l3_,(ProtoWriter) b);
+                ProtoWriter.WriteFieldHeader(3,(WireType) WireType.String,(ProtoWriter) writer);
+                ProtoWriter.WriteString(_l3_,(ProtoWriter) writer);
             }
         }
         { // targetID (3) - System.Int64
-            long _l4_ = a.targetID;
-            ProtoWriter.WriteFieldHeader(4,(WireType) WireType.Variant,(ProtoWriter) b);
+            long _l4_ = value.targetID;
+            ProtoWriter.WriteFieldHeader(4,(WireType) WireType.Variant,(ProtoWriter) writer);
             // targetID is written as a plain varint, not zigzag. Any negative ID therefore takes
             // the full ten bytes.
-            ProtoWriter.WriteInt64(_l4_,(ProtoWriter) b);
+            ProtoWriter.WriteInt64(_l4_,(ProtoWriter) writer);
         }
         { // sendMailNum (4) - System.Int32
-            int _l5_ = a.sendMailNum;
+            int _l5_ = value.sendMailNum;
             // sendMailNum is always written, even when it is zero. A reader therefore cannot tell
             // "sent as 0" apart from "never set".
-            ProtoWriter.WriteFieldHeader(5,(WireType) WireType.Variant,(ProtoWriter) b);
-            ProtoWriter.WriteInt32(_l5_,(ProtoWriter) b);
+            ProtoWriter.WriteFieldHeader(5,(WireType) WireType.Variant,(ProtoWriter) writer);
+            ProtoWriter.WriteInt32(_l5_,(ProtoWriter) writer);
         }
         // Writes out any fields that Read kept as extension data but does not know. A message can
         // then pass through this code without losing fields added by a newer sender. They always
         // come after the known fields 1 to 5.
-        ProtoWriter.AppendExtensionData((IExtensible) a,(ProtoWriter) b);
+        ProtoWriter.AppendExtensionData((IExtensible) value,(ProtoWriter) writer);
     }
-    static DiscoveryShipCabinReward Read(DiscoveryShipCabinReward a, ProtoReader b)
+    static DiscoveryShipCabinReward Read(DiscoveryShipCabinReward value, ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message. If a field number repeats, the
         // later value overwrites the earlier one for every field here.
-        while((num = b.ReadFieldHeader()) > 0)
+        while((num = reader.ReadFieldHeader()) > 0)
         {
             switch(num)
             {
@@ -120,13 +120,13 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // case repeats this check. NoteObject registers the new instance with the
                         // reader before it is filled in, as the other cases and the post-loop
                         // check also do.
-                        if((object) a == null)
+                        if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l6_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l6_,(ProtoReader) b);
-                            a = _l6_;
+                            ProtoReader.NoteObject((System.Object) _l6_,(ProtoReader) reader);
+                            value = _l6_;
                         }
-                        int _l7n_ = b.ReadInt32();
+                        int _l7n_ = reader.ReadInt32();
                         switch(_l7n_)
                         {
                             case 1:
@@ -163,13 +163,13 @@ public sealed partial class ProtocolSerializer : TypeModel
                             {
                                 // An unknown ship number on the wire throws rather than storing an
                                 // undefined enum value in shipType.
-                                b.ThrowEnumException(typeof(DiscoveryShipType), _l7n_);
+                                reader.ThrowEnumException(typeof(DiscoveryShipType), _l7n_);
                             }
                             break;
                         }
                         // shipType is set only after a valid number has been mapped. An invalid
                         // number throws first and leaves the previous value untouched.
-                        a.shipType = (DiscoveryShipType) _l7_;
+                        value.shipType = (DiscoveryShipType) _l7_;
                     }
                     // shipType
                     break;
@@ -177,14 +177,14 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case (int)(2):
                 {
                     { // cabinID (1) - System.Int32
-                        if((object) a == null)
+                        if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l8_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l8_,(ProtoReader) b);
-                            a = _l8_;
+                            ProtoReader.NoteObject((System.Object) _l8_,(ProtoReader) reader);
+                            value = _l8_;
                         }
-                        System.Int32 _l9_ = b.ReadInt32();
-                        a.cabinID = (System.Int32) _l9_;
+                        System.Int32 _l9_ = reader.ReadInt32();
+                        value.cabinID = (System.Int32) _l9_;
                     }
                     // cabinID
                     break;
@@ -192,18 +192,18 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case (int)(3):
                 {
                     { // targetName (2) - System.String
-                        if((object) a == null)
+                        if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l10_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l10_,(ProtoReader) b);
-                            a = _l10_;
+                            ProtoReader.NoteObject((System.Object) _l10_,(ProtoReader) reader);
+                            value = _l10_;
                         }
-                        System.String _l11_ = b.ReadString();
+                        System.String _l11_ = reader.ReadString();
                         // Assigns only when a string was actually read, so a null result leaves
                         // the existing targetName in place.
                         if(_l11_ != (System.String) null)
                         {
-                            a.targetName = (System.String) _l11_;
+                            value.targetName = (System.String) _l11_;
                         }
                     }
                     // targetName
@@ -212,14 +212,14 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case (int)(4):
                 {
                     { // targetID (3) - System.Int64
-                        if((object) a == null)
+                        if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l12_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l12_,(ProtoReader) b);
-                            a = _l12_;
+                            ProtoReader.NoteObject((System.Object) _l12_,(ProtoReader) reader);
+                            value = _l12_;
                         }
-                        System.Int64 _l13_ = b.ReadInt64();
-                        a.targetID = (System.Int64) _l13_;
+                        System.Int64 _l13_ = reader.ReadInt64();
+                        value.targetID = (System.Int64) _l13_;
                     }
                     // targetID
                     break;
@@ -227,29 +227,29 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case (int)(5):
                 {
                     { // sendMailNum (4) - System.Int32
-                        if((object) a == null)
+                        if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l14_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l14_,(ProtoReader) b);
-                            a = _l14_;
+                            ProtoReader.NoteObject((System.Object) _l14_,(ProtoReader) reader);
+                            value = _l14_;
                         }
-                        System.Int32 _l15_ = b.ReadInt32();
-                        a.sendMailNum = (System.Int32) _l15_;
+                        System.Int32 _l15_ = reader.ReadInt32();
+                        value.sendMailNum = (System.Int32) _l15_;
                     }
                     // sendMailNum
                     break;
                 }
                 default:
                 {
-                    if((object) a == null)
+                    if((object) value == null)
                     {
                         DiscoveryShipCabinReward _l16_ = new DiscoveryShipCabinReward();
-                        ProtoReader.NoteObject((System.Object) _l16_,(ProtoReader) b);
-                        a = _l16_;
+                        ProtoReader.NoteObject((System.Object) _l16_,(ProtoReader) reader);
+                        value = _l16_;
                     }
                     // Any field number other than 1 to 5 is kept as extension data instead of
                     // being skipped. Write then sends it back out after the known fields.
-                    b.AppendExtensionData((IExtensible) a);
+                    reader.AppendExtensionData((IExtensible) value);
                 }
                 break;
             }
@@ -257,167 +257,167 @@ public sealed partial class ProtocolSerializer : TypeModel
         // An empty message has no field headers, so the loop never creates the object. This makes
         // sure the caller always gets an instance, with every field at its default, and never
         // null.
-        if((object) a == null)
+        if((object) value == null)
         {
             DiscoveryShipCabinReward _l17_ = new DiscoveryShipCabinReward();
-            ProtoReader.NoteObject((System.Object) _l17_,(ProtoReader) b);
-            a = _l17_;
+            ProtoReader.NoteObject((System.Object) _l17_,(ProtoReader) reader);
+            value = _l17_;
         }
-        return a;
+        return value;
     }
     /// <summary>
     /// This writes a standalone result code as field 1, as a varint. Only the 27 listed members are
     /// accepted, and any other value throws.
     /// </summary>
-    static void Write(DiscoveryShipResult a, ProtoWriter b)
+    static void Write(DiscoveryShipResult value, ProtoWriter writer)
     {
         // The wire number is chosen by the switch below, not by this cast. The enum's own
         // numbering can change without changing the bytes, as long as the case literals stay the
         // same.
-        System.Int32 _l18_ = (System.Int32) a;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        System.Int32 _l18_ = (System.Int32) value;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
         switch((System.Int32) _l18_)
         {
             case (int)(DiscoveryShipResult.DSR_OK):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_Err):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_ProtectectionStatus):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelStatus):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidStatus):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_OverPlunderCount):
             {
-                ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
             }
             break;
             // No result maps to wire value 7. A peer that sends 7 gets an enum exception from
             // Read, and values from 8 up keep their numbers.
             case (int)(DiscoveryShipResult.DSR_AlreadyDominated):
             {
-                ProtoWriter.WriteInt32(8, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(8, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DiscoveryFinished):
             {
-                ProtoWriter.WriteInt32(9, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(9, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_UnavailableServer):
             {
-                ProtoWriter.WriteInt32(10, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(10, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DBAccessError):
             {
-                ProtoWriter.WriteInt32(11, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(11, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidPlunder):
             {
-                ProtoWriter.WriteInt32(12, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(12, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NoResponseFromServer):
             {
-                ProtoWriter.WriteInt32(13, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(13, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidShipID):
             {
-                ProtoWriter.WriteInt32(14, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(14, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelAI):
             {
-                ProtoWriter.WriteInt32(15, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(15, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelPlayer):
             {
-                ProtoWriter.WriteInt32(16, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(16, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidCertKey):
             {
-                ProtoWriter.WriteInt32(17, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(17, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotEnoughTicket):
             {
-                ProtoWriter.WriteInt32(18, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(18, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidOccupant):
             {
-                ProtoWriter.WriteInt32(19, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(19, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_FailedToInitServer):
             {
-                ProtoWriter.WriteInt32(20, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(20, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_OverDuelTime):
             {
-                ProtoWriter.WriteInt32(21, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(21, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotEnoughDuelTime):
             {
-                ProtoWriter.WriteInt32(22, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(22, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotDuelStatus):
             {
-                ProtoWriter.WriteInt32(23, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(23, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidChallenger):
             {
-                ProtoWriter.WriteInt32(24, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(24, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotSelectionStatus):
             {
-                ProtoWriter.WriteInt32(25, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(25, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_ServerIsBusy):
             {
-                ProtoWriter.WriteInt32(26, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(26, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_WaitForRequestDuelResult):
             {
-                ProtoWriter.WriteInt32(27, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(27, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_FinishWaitForRequestDuel):
             {
-                ProtoWriter.WriteInt32(28, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(28, (ProtoWriter) writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
             }
             break;
         }
@@ -426,12 +426,12 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// This reads only the varint value of the current field, without reading a field header. The
     /// incoming argument plays no part in the result.
     /// </summary>
-    static DiscoveryShipResult Read(DiscoveryShipResult a, ProtoReader b)
+    static DiscoveryShipResult Read(DiscoveryShipResult value, ProtoReader reader)
     {
         {
             DiscoveryShipResult _l19_ = default(DiscoveryShipResult);
             // Only 1 to 6 and 8 to 28 are accepted. Zero, negatives and anything above 28 throw.
-            int _l19n_ = b.ReadInt32();
+            int _l19n_ = reader.ReadInt32();
             switch(_l19n_)
             {
                 case 1:
@@ -573,7 +573,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 break;
                 default:
                 {
-                    b.ThrowEnumException(typeof(DiscoveryShipResult), _l19n_);
+                    reader.ThrowEnumException(typeof(DiscoveryShipResult), _l19n_);
                 }
                 break;
             }
@@ -584,51 +584,51 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// The cabin status maps wire values 1 to 5. Any other member value throws instead of being
     /// written.
     /// </summary>
-    static void Write(ShipCabinStatus a, ProtoWriter b)
+    static void Write(ShipCabinStatus value, ProtoWriter writer)
     {
-        System.Int32 _l20_ = (System.Int32) a;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        System.Int32 _l20_ = (System.Int32) value;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
         switch((System.Int32) _l20_)
         {
             case (int)(ShipCabinStatus.SCS_Protection):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Duel):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Occupation):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Void):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Selection):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
             }
             break;
         }
     }
-    static ShipCabinStatus Read(ShipCabinStatus a, ProtoReader b)
+    static ShipCabinStatus Read(ShipCabinStatus value, ProtoReader reader)
     {
         {
             ShipCabinStatus _l21_ = default(ShipCabinStatus);
             // Only 1 to 5 are valid here. Zero and any other number throw, so this never returns
             // the default status by accident.
-            int _l21n_ = b.ReadInt32();
+            int _l21n_ = reader.ReadInt32();
             switch(_l21n_)
             {
                 case 1:
@@ -658,7 +658,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 break;
                 default:
                 {
-                    b.ThrowEnumException(typeof(ShipCabinStatus), _l21n_);
+                    reader.ThrowEnumException(typeof(ShipCabinStatus), _l21n_);
                 }
                 break;
             }
@@ -669,56 +669,56 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// This is the standalone form of the ship type mapping that is also inlined in the reward
     /// message writer. Both must list the same six members with the same wire numbers.
     /// </summary>
-    static void Write(DiscoveryShipType a, ProtoWriter b)
+    static void Write(DiscoveryShipType value, ProtoWriter writer)
     {
-        System.Int32 _l22_ = (System.Int32) a;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) b);
+        System.Int32 _l22_ = (System.Int32) value;
+        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
         switch((System.Int32) _l22_)
         {
             case (int)(DiscoveryShipType.DST_Platinum):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Diamond):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Gold):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Silver):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Bronze):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Private):
             {
-                ProtoWriter.WriteInt32(6, (ProtoWriter) b);
+                ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) b, (System.Object) a);
+                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
             }
             break;
         }
     }
-    static DiscoveryShipType Read(DiscoveryShipType a, ProtoReader b)
+    static DiscoveryShipType Read(DiscoveryShipType value, ProtoReader reader)
     {
         {
             DiscoveryShipType _l23_ = default(DiscoveryShipType);
             // Only 1 to 6 are accepted. An unknown number throws rather than being cast through to
             // an undefined ship type.
-            int _l23n_ = b.ReadInt32();
+            int _l23n_ = reader.ReadInt32();
             switch(_l23n_)
             {
                 case 1:
@@ -753,7 +753,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 break;
                 default:
                 {
-                    b.ThrowEnumException(typeof(DiscoveryShipType), _l23n_);
+                    reader.ThrowEnumException(typeof(DiscoveryShipType), _l23n_);
                 }
                 break;
             }
