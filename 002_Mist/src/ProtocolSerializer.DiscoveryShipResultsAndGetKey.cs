@@ -17,7 +17,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         { // shipType (0) - DiscoveryShipType
             DiscoveryShipType _l1_ = value.shipType;
-            ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             // This mapping repeats the one in Write(DiscoveryShipType), and the read side repeats
             // Read(DiscoveryShipType). Adding or renumbering a ship type means changing all four
             // switches to match. The wire number comes from the case literal, not from the enum's
@@ -26,39 +26,39 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 case (int)(DiscoveryShipType.DST_Platinum):
                 {
-                    ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(1, writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Diamond):
                 {
-                    ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(2, writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Gold):
                 {
-                    ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(3, writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Silver):
                 {
-                    ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(4, writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Bronze):
                 {
-                    ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(5, writer);
                 }
                 break;
                 case (int)(DiscoveryShipType.DST_Private):
                 {
-                    ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
+                    ProtoWriter.WriteInt32(6, writer);
                 }
                 break;
                 default:
                 {
                     // A shipType outside the six known members throws, so a message is never
                     // written with an undefined ship type. The break after it is never reached.
-                    ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) _l1_);
+                    ProtoWriter.ThrowEnumException(writer, (System.Object) _l1_);
                 }
                 break;
             }
@@ -68,8 +68,8 @@ public sealed partial class ProtocolSerializer : TypeModel
             // cabinID is always written, even when it is zero. For example, 300 goes out as header
             // 0x10 followed by the varint bytes 0xAC 0x02. A negative cabinID is sign-extended and
             // costs ten varint bytes.
-            ProtoWriter.WriteFieldHeader(2,(WireType) WireType.Variant,(ProtoWriter) writer);
-            ProtoWriter.WriteInt32(_l2_,(ProtoWriter) writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
+            ProtoWriter.WriteInt32(_l2_,writer);
         }
         { // targetName (2) - System.String
             System.String _l3_ = value.targetName;
@@ -80,28 +80,28 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 // The header for field 3 with the length-delimited wire type is the single byte
                 // 0x1A, that is (3 << 3) | 2. The UTF-8 byte length follows it, then the bytes.
-                ProtoWriter.WriteFieldHeader(3,(WireType) WireType.String,(ProtoWriter) writer);
-                ProtoWriter.WriteString(_l3_,(ProtoWriter) writer);
+                ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
+                ProtoWriter.WriteString(_l3_,writer);
             }
         }
         { // targetID (3) - System.Int64
             long _l4_ = value.targetID;
-            ProtoWriter.WriteFieldHeader(4,(WireType) WireType.Variant,(ProtoWriter) writer);
+            ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
             // targetID is written as a plain varint, not zigzag. Any negative ID therefore takes
             // the full ten bytes.
-            ProtoWriter.WriteInt64(_l4_,(ProtoWriter) writer);
+            ProtoWriter.WriteInt64(_l4_,writer);
         }
         { // sendMailNum (4) - System.Int32
             int _l5_ = value.sendMailNum;
             // sendMailNum is always written, even when it is zero. A reader therefore cannot tell
             // "sent as 0" apart from "never set".
-            ProtoWriter.WriteFieldHeader(5,(WireType) WireType.Variant,(ProtoWriter) writer);
-            ProtoWriter.WriteInt32(_l5_,(ProtoWriter) writer);
+            ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
+            ProtoWriter.WriteInt32(_l5_,writer);
         }
         // Writes out any fields that Read kept as extension data but does not know. A message can
         // then pass through this code without losing fields added by a newer sender. They always
         // come after the known fields 1 to 5.
-        ProtoWriter.AppendExtensionData((IExtensible) value,(ProtoWriter) writer);
+        ProtoWriter.AppendExtensionData((IExtensible) value,writer);
     }
     static DiscoveryShipCabinReward Read(DiscoveryShipCabinReward value, ProtoReader reader)
     {
@@ -123,7 +123,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l6_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l6_,(ProtoReader) reader);
+                            ProtoReader.NoteObject((System.Object) _l6_,reader);
                             value = _l6_;
                         }
                         int _l7n_ = reader.ReadInt32();
@@ -180,7 +180,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l8_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l8_,(ProtoReader) reader);
+                            ProtoReader.NoteObject((System.Object) _l8_,reader);
                             value = _l8_;
                         }
                         System.Int32 _l9_ = reader.ReadInt32();
@@ -195,7 +195,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l10_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l10_,(ProtoReader) reader);
+                            ProtoReader.NoteObject((System.Object) _l10_,reader);
                             value = _l10_;
                         }
                         System.String _l11_ = reader.ReadString();
@@ -215,7 +215,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l12_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l12_,(ProtoReader) reader);
+                            ProtoReader.NoteObject((System.Object) _l12_,reader);
                             value = _l12_;
                         }
                         System.Int64 _l13_ = reader.ReadInt64();
@@ -230,7 +230,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if((object) value == null)
                         {
                             DiscoveryShipCabinReward _l14_ = new DiscoveryShipCabinReward();
-                            ProtoReader.NoteObject((System.Object) _l14_,(ProtoReader) reader);
+                            ProtoReader.NoteObject((System.Object) _l14_,reader);
                             value = _l14_;
                         }
                         System.Int32 _l15_ = reader.ReadInt32();
@@ -244,7 +244,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     if((object) value == null)
                     {
                         DiscoveryShipCabinReward _l16_ = new DiscoveryShipCabinReward();
-                        ProtoReader.NoteObject((System.Object) _l16_,(ProtoReader) reader);
+                        ProtoReader.NoteObject((System.Object) _l16_,reader);
                         value = _l16_;
                     }
                     // Any field number other than 1 to 5 is kept as extension data instead of
@@ -260,7 +260,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if((object) value == null)
         {
             DiscoveryShipCabinReward _l17_ = new DiscoveryShipCabinReward();
-            ProtoReader.NoteObject((System.Object) _l17_,(ProtoReader) reader);
+            ProtoReader.NoteObject((System.Object) _l17_,reader);
             value = _l17_;
         }
         return value;
@@ -275,149 +275,149 @@ public sealed partial class ProtocolSerializer : TypeModel
         // numbering can change without changing the bytes, as long as the case literals stay the
         // same.
         System.Int32 _l18_ = (System.Int32) value;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
+        ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         switch((System.Int32) _l18_)
         {
             case (int)(DiscoveryShipResult.DSR_OK):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(1, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_Err):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(2, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_ProtectectionStatus):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(3, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelStatus):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(4, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidStatus):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(5, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_OverPlunderCount):
             {
-                ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(6, writer);
             }
             break;
             // No result maps to wire value 7. A peer that sends 7 gets an enum exception from
             // Read, and values from 8 up keep their numbers.
             case (int)(DiscoveryShipResult.DSR_AlreadyDominated):
             {
-                ProtoWriter.WriteInt32(8, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(8, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DiscoveryFinished):
             {
-                ProtoWriter.WriteInt32(9, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(9, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_UnavailableServer):
             {
-                ProtoWriter.WriteInt32(10, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(10, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DBAccessError):
             {
-                ProtoWriter.WriteInt32(11, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(11, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidPlunder):
             {
-                ProtoWriter.WriteInt32(12, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(12, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NoResponseFromServer):
             {
-                ProtoWriter.WriteInt32(13, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(13, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidShipID):
             {
-                ProtoWriter.WriteInt32(14, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(14, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelAI):
             {
-                ProtoWriter.WriteInt32(15, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(15, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_DuelPlayer):
             {
-                ProtoWriter.WriteInt32(16, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(16, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidCertKey):
             {
-                ProtoWriter.WriteInt32(17, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(17, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotEnoughTicket):
             {
-                ProtoWriter.WriteInt32(18, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(18, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidOccupant):
             {
-                ProtoWriter.WriteInt32(19, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(19, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_FailedToInitServer):
             {
-                ProtoWriter.WriteInt32(20, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(20, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_OverDuelTime):
             {
-                ProtoWriter.WriteInt32(21, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(21, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotEnoughDuelTime):
             {
-                ProtoWriter.WriteInt32(22, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(22, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotDuelStatus):
             {
-                ProtoWriter.WriteInt32(23, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(23, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_InvalidChallenger):
             {
-                ProtoWriter.WriteInt32(24, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(24, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_NotSelectionStatus):
             {
-                ProtoWriter.WriteInt32(25, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(25, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_ServerIsBusy):
             {
-                ProtoWriter.WriteInt32(26, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(26, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_WaitForRequestDuelResult):
             {
-                ProtoWriter.WriteInt32(27, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(27, writer);
             }
             break;
             case (int)(DiscoveryShipResult.DSR_FinishWaitForRequestDuel):
             {
-                ProtoWriter.WriteInt32(28, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(28, writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
+                ProtoWriter.ThrowEnumException(writer, (System.Object) value);
             }
             break;
         }
@@ -587,37 +587,37 @@ public sealed partial class ProtocolSerializer : TypeModel
     static void Write(ShipCabinStatus value, ProtoWriter writer)
     {
         System.Int32 _l20_ = (System.Int32) value;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
+        ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         switch((System.Int32) _l20_)
         {
             case (int)(ShipCabinStatus.SCS_Protection):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(1, writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Duel):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(2, writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Occupation):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(3, writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Void):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(4, writer);
             }
             break;
             case (int)(ShipCabinStatus.SCS_Selection):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(5, writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
+                ProtoWriter.ThrowEnumException(writer, (System.Object) value);
             }
             break;
         }
@@ -672,42 +672,42 @@ public sealed partial class ProtocolSerializer : TypeModel
     static void Write(DiscoveryShipType value, ProtoWriter writer)
     {
         System.Int32 _l22_ = (System.Int32) value;
-        ProtoWriter.WriteFieldHeader(1,(WireType) WireType.Variant,(ProtoWriter) writer);
+        ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         switch((System.Int32) _l22_)
         {
             case (int)(DiscoveryShipType.DST_Platinum):
             {
-                ProtoWriter.WriteInt32(1, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(1, writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Diamond):
             {
-                ProtoWriter.WriteInt32(2, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(2, writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Gold):
             {
-                ProtoWriter.WriteInt32(3, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(3, writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Silver):
             {
-                ProtoWriter.WriteInt32(4, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(4, writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Bronze):
             {
-                ProtoWriter.WriteInt32(5, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(5, writer);
             }
             break;
             case (int)(DiscoveryShipType.DST_Private):
             {
-                ProtoWriter.WriteInt32(6, (ProtoWriter) writer);
+                ProtoWriter.WriteInt32(6, writer);
             }
             break;
             default:
             {
-                ProtoWriter.ThrowEnumException((ProtoWriter) writer, (System.Object) value);
+                ProtoWriter.ThrowEnumException(writer, (System.Object) value);
             }
             break;
         }
