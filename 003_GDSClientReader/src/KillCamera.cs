@@ -41,14 +41,13 @@ public class KillCamera : CameraMode_Base
 	/// CML 모드 종료
 	/// </summary>
 	public override void EndCameraMode(){
+		// Resets to 1, not to any earlier value.
 		Time.timeScale = 1.0f;
 		Player player = PlayerController.GetInstance().GetActivePlayer();
 		if(! player){
 			Debug.LogError("ResultCamera_Success ==> Not Found TargetPlayer..");
 			return;
 		}
-		// Resets to 1, not to any earlier value.
-		Time.timeScale = 1.0f;
 	}
 
 	void Update ()

@@ -2548,19 +2548,6 @@ public class PlayerData
         return null; ;
     }
 
-    private System.TimeSpan GetTimeOfYear(int year,
-                                            int month,
-                                            int hour,
-                                            int min,
-                                            int sec)
-    {
-        return new System.TimeSpan(year,
-                                   month,
-                                   hour,
-                                   min,
-                                   sec);
-    }
-
     public bool Find_PackageShopActive(int PackageShopID)
     {
         // Null or empty lists mean no package is active.
