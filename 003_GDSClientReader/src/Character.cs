@@ -141,7 +141,7 @@ public class Character : Beatable {
 		if (null != AnimData) {
 			AnimationData_Combat data = AnimData.GetCombatData(aniname);
 			if (data != null) {
-				return data.AttackRange;
+				return data.AttackAngle;
 			}
 		}
 		return 0f;
