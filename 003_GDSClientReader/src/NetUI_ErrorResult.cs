@@ -29,7 +29,7 @@ public class NetUI_ErrorResult : MonoBehaviour
             case NetResult.NR_InvalidAppVersion:
                 {
                     Title.text = Localization.Get("POP_TITLE_SERVER_ERR");
-                    Content.text = Localization.Get("DESC_ALREADY_DELETED_FRIEND");
+                    Content.text = Localization.Get("POP_DESC_NEW_VERSION_RELEASE");
                 }
                 break;
             case NetResult.NR_ServerChecking:
