@@ -16,7 +16,7 @@ public class UI_SystemWindow_NetworkError : MonoBehaviour
     public void SetNetworkResultMsg(NetResult net_error)
     {
 
-        if( NetResult.NR_OK != net_result)
+        if( NetResult.NR_OK != net_error)
         {
             msg = net_error.ToString();
             label_Content.text = msg;
