@@ -48,8 +48,8 @@ public class UI_ActiveSkillEffect_Info : MonoBehaviour
     {
         NetworkData.CharacterActiveSkill skillinfo = PlayerData.gPlayerData.Skill_FindMyActive(eSkillId);
                 
-        // An unowned skill is shown as level 1 with the gem button hidden; gemLock is true only
-        // when the skill is owned.
+        // An unowned skill is shown as level 1 with both upgrade buttons hidden; gemLock is true
+        // only when the skill is owned.
         int Level = 1;
         bool gemLock = false;
         if (null != skillinfo)
@@ -111,11 +111,11 @@ public class UI_ActiveSkillEffect_Info : MonoBehaviour
                         PlayerData.gPlayerData.CharacterSlot_FindCharacter((int)GameDB.GetInstance().GetActiveSkillOwnerType(eSkillId));
                     if (character != null)
                     {                      
-                        // Gold needs the character level to reach the next level's ReqLv; gem
-                        // needs only ownership.
+                        // Gold needs ownership and the character level to reach the next level's
+                        // ReqLv; gem needs only ownership.
                         bool isEnableReqLv = GameDB.GetInstance().CalculatePlayerLevel(character.Exp) >= db_skill_next.ReqLv;
 
-                        UpGrade_Gold.SetActive(isEnableReqLv);
+                        UpGrade_Gold.SetActive(isEnableReqLv && gemLock);
                         UpGrade_Gem.SetActive(gemLock);
                     }
                     else
