@@ -257,7 +257,8 @@ public class ClientNetworkManager
 
     public void ReconnectChat()
     {
-        chatClient.Close();
+        if (chatClient != null)
+            chatClient.Close();
 
         System.Random random = new System.Random();
 
