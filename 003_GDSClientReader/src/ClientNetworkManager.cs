@@ -1510,8 +1510,7 @@ public class ClientNetworkManager
 		{
 			int next;
 			// Each pass gives the reader the bytes not read yet (left, from offset), and the reader's
-			// leftover count drives the loop. The offset becomes length - next, which assumes the
-			// leftover bytes sit at the end of the buffer.
+			// leftover count drives the loop. The offset moves past the bytes this pass used.
 			var commandInfo = FindCommand(data, offset, left, out next);
 
 			if (commandInfo == null) break; //프로토콜이 더이상 조합할 수 없는 경우
@@ -1527,9 +1526,9 @@ public class ClientNetworkManager
 			// buffer was used up exactly.
 			if (next <= 0) break;//처리한휴 남은 데이터가 없는경우
 
-			left = next;//조합하고 남은 데이터가 있는 경우
+			offset = offset + left - next;
 
-			offset = length - next;
+			left = next;//조합하고 남은 데이터가 있는 경우
 		}
 
 	}
