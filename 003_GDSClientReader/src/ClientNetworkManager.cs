@@ -1686,11 +1686,12 @@ public class ClientNetworkManager
 					else
 					{
 						// 인턴넷 주소가 여러개인 경우 IPv6 주소를 찾는다. 못찾을 경우에는 아무거나 리턴.
+						resultRedirectConnectionIPAddress = ResolveIPHost.AddressList[0];
+						fSuccess = true;
 						foreach (IPAddress tempIPAddress in ResolveIPHost.AddressList)
 						{
-							// With several addresses, only an IPv6 one is accepted. If there are
-							// only IPv4 addresses, the result is null and the call reports
-							// failure.
+							// With several addresses, an IPv6 one is preferred. If there are only
+							// IPv4 addresses, the first address is kept.
 							if (tempIPAddress.AddressFamily == AddressFamily.InterNetworkV6)
 							{
 								resultRedirectConnectionIPAddress = tempIPAddress;
