@@ -785,7 +785,7 @@ public class PlayerStatCalculator
 
     private float cal_Inr_BySetData()
     {
-        return cal_Inr(lv_Stat.Execution_Rate, subOptionValues[(int)GDE_AvilType.Avil_RigiRate].get());
+        return cal_Inr(lv_Stat.Interrupt_Rate, subOptionValues[(int)GDE_AvilType.Avil_RigiRate].get());
     }
 
     // 체력 회복량 계산
