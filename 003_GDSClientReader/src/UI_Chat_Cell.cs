@@ -155,6 +155,9 @@ public class UI_Chat_Cell : MonoBehaviour
 				{
 					S2C_EventMsg cMsg = (S2C_EventMsg)chatObject;
 					EventArg.EventType eType = cMsg.msg.eventType;
+					// Resets the id before the item text sets it, so an event type that sets no
+					// sender opens nothing on a name click.
+					userAccountID = 0;
 
 					switch(eType) 
 					{	
@@ -165,10 +168,6 @@ public class UI_Chat_Cell : MonoBehaviour
 							itemlabel.GetComponent<UILabel>().color = CheckItemColor(cMsg);
 							break;
 						}
-
-					// Resets the id after the item text set it, so a name click on an item drop
-					// opens nothing.
-					userAccountID = 0;
 				}
 				break;
 			case ChatManager.CHAT_TYPE.ENTER_CHAT_SERVER:{
