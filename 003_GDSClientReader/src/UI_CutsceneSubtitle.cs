@@ -208,6 +208,10 @@ public class UI_CutsceneSubtitle : MonoBehaviour
             if (!CombatManager.GetInstance().GetCombatUIMgr().GetCutSceneUI().IsHideSkipButton)
                 CombatManager.GetInstance().GetCombatUIMgr().GetCutSceneUI().SetSkipCallBack(CheckAndCloseCine);
 
+            isShowCutScene = true;
+
+            bClose = false;
+
             // SetUICutsceneInfo advances _iOrder past the first row.
             // GetCurrentCutsceneData(_iOrder) below therefore returns the second row, not the one
             // just started.
@@ -216,10 +220,6 @@ public class UI_CutsceneSubtitle : MonoBehaviour
 
 
 
-
-            isShowCutScene = true;
-
-            bClose = false;
 
             Debug.Log(string.Format("Exist!! Type : {0} / TrgNum : {1}", eType, iParam));
 
