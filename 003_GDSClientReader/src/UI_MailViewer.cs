@@ -197,8 +197,8 @@ public class UI_MailViewer : MonoBehaviour
 				// 0000249 - '메일 수령시 이펙트'
 				bool invenFlag = false;
 
-				// The loop stops at the first item or gacha attachment, because one of those is
-				// enough to require the inventory check.
+				// Every attachment is looked at; invenFlag ends true if any is an item or gacha,
+				// which requires the inventory check.
 				foreach (S2C_GetMailDetailInfo.MailItemInfo item in mail_detail_Info.item_info_list)
 				{
 					switch (item.type)
@@ -213,10 +213,6 @@ public class UI_MailViewer : MonoBehaviour
 						break;
 						case (int)GDE_RewardType.GDE_RewardType_Battery:
 							BtnEffSound( global::AudioClipManager.eEffectAudioClip.Coin_clip );
-							// A battery or currency found after an inventory-type reward cannot
-							// reach this line, because the loop has already stopped, so invenFlag
-							// is only reset before any inventory-type reward is seen.
-							invenFlag = false;
 						break;
 						case (int)GDE_RewardType.GDE_RewardType_Curruncy:
 						{
@@ -233,12 +229,8 @@ public class UI_MailViewer : MonoBehaviour
 							}
 
 							BtnEffSound( global::AudioClipManager.eEffectAudioClip.Coin_clip );
-							invenFlag = false;
 						} break;
 					}
-
-					if( invenFlag )
-						break;
 				}
 
 				// 0000376 요청: 상품 수령시 인증 제한 초과에 대하여 검증 처리.

@@ -74,6 +74,17 @@ public class MailTests : IClassFixture<MailLobby>
 			+ "tap UI_MailList.NotifyEvent_MailReciveAll()\nuntil _LabelMailCount  \"1\"\nshow\ntap UI_MailReward_Popup.ClosePopup()\ntap UI_Window_MailBox.CloseWindow()\n");
 		Assert.Contains("_LabelFriendPoint  \"710/1000\"", screen);
 		Assert.Contains("_LabelMailCount  \"1\"", screen);
+
+		// A mail of an item then friend points past the cap: its viewer refuses the take with the
+		// friend-point popup, stays open and sends nothing.
+		long full = lobby.Session.Server.SendMail(MailLobby.Name, "Stone and points",
+			new TotalRewardInfo { type = (int)GDE_RewardType.GDE_RewardType_Item, param1 = 63001, param2 = 1 },
+			new TotalRewardInfo { type = (int)GDE_RewardType.GDE_RewardType_Curruncy, param1 = (int)GDE_PriceType.GDE_PriceType_FriendPoint, param2 = 300 });
+		screen = lobby.Session.Run("until _LabelMailCount  \"2\"\ntap UI_TobBarWindow.Btn_MailBox()\nuntil Mail_1/MailInfoCell\ntap Mail_0/MailInfoCell.Event_OpenMail()\n"
+			+ "until UI_MailViewer.Event_ReciveItems()\ntap UI_MailViewer.Event_ReciveItems()\nwait 1s\nshow\ntap UI_Window_PopUp.OnOk()\ntap UI_Window_MailBox.CloseWindow()\n");
+		Assert.Contains("Window_PopUpPrefab/TextContent  \"Your friend points are full.\"", screen);
+		Assert.Contains("mailViewer/label_Title  \"Stone and points\"", screen);
+		Assert.NotNull(Pd.Mail_Find(full));
 	}
 
 	[Fact]
